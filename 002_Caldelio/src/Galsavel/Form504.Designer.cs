@@ -1,0 +1,1063 @@
+namespace Galsavel
+{
+    partial class Form504
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows Form Designer generated code
+
+        private void InitializeComponent()
+        {
+            this.components = new System.ComponentModel.Container();
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Form504));
+            this.groupBox2 = new System.Windows.Forms.GroupBox();
+            this.PbMinSize = new System.Windows.Forms.PictureBox();
+            this.PbMaxSize = new System.Windows.Forms.PictureBox();
+            this.LbAnalogInput4 = new System.Windows.Forms.Label();
+            this.LbAnalogInput3 = new System.Windows.Forms.Label();
+            this.LbAnalogInput2 = new System.Windows.Forms.Label();
+            this.LbAnalogInput1 = new System.Windows.Forms.Label();
+            this.AnalogInputsValue1 = new System.Windows.Forms.Label();
+            this.AnalogInputsUnit4 = new System.Windows.Forms.Label();
+            this.AnalogInputsUnit3 = new System.Windows.Forms.Label();
+            this.AnalogInputsUnit2 = new System.Windows.Forms.Label();
+            this.AnalogInputsValue4 = new System.Windows.Forms.Label();
+            this.AnalogInputsUnit1 = new System.Windows.Forms.Label();
+            this.AnalogInputsValue3 = new System.Windows.Forms.Label();
+            this.AnalogInputsValue2 = new System.Windows.Forms.Label();
+            this.GbInitialization = new System.Windows.Forms.GroupBox();
+            this.ChbRange6 = new System.Windows.Forms.CheckBox();
+            this.ChbRange5 = new System.Windows.Forms.CheckBox();
+            this.ChbRange4 = new System.Windows.Forms.CheckBox();
+            this.ChbRange3 = new System.Windows.Forms.CheckBox();
+            this.ChbRange2 = new System.Windows.Forms.CheckBox();
+            this.ChbRange1 = new System.Windows.Forms.CheckBox();
+            this.TbInfo = new System.Windows.Forms.TextBox();
+            this.BtInitialization = new System.Windows.Forms.Button();
+            this.groupBox3 = new System.Windows.Forms.GroupBox();
+            this.LbAnalogInputsAI4 = new System.Windows.Forms.Label();
+            this.LbAnalogInputsAI3 = new System.Windows.Forms.Label();
+            this.LbAnalogInputsAI2 = new System.Windows.Forms.Label();
+            this.LbAnalogInputsAI1 = new System.Windows.Forms.Label();
+            this.LbAnalogInputsHexAI1 = new System.Windows.Forms.Label();
+            this.LbAnalogInputsHexAI2 = new System.Windows.Forms.Label();
+            this.LbAnalogInputsHexAI3 = new System.Windows.Forms.Label();
+            this.LbAnalogInputsHexAI4 = new System.Windows.Forms.Label();
+            this.CbRangeAI1 = new System.Windows.Forms.ComboBox();
+            this.CbRangeAI2 = new System.Windows.Forms.ComboBox();
+            this.CbRangeAI3 = new System.Windows.Forms.ComboBox();
+            this.CbRangeAI4 = new System.Windows.Forms.ComboBox();
+            this.toolTip1 = new System.Windows.Forms.ToolTip(this.components);
+            this.CbBaudrate = new System.Windows.Forms.ComboBox();
+            this.CbNewAddress = new System.Windows.Forms.ComboBox();
+            this.CalibratorSerialPort = new System.IO.Ports.SerialPort(this.components);
+            this.ReadingTimer = new System.Windows.Forms.Timer(this.components);
+            this.groupBox4 = new System.Windows.Forms.GroupBox();
+            this.TbFirmwareHex = new System.Windows.Forms.TextBox();
+            this.TbAddress = new System.Windows.Forms.TextBox();
+            this.TbModulHexa = new System.Windows.Forms.TextBox();
+            this.LbModul = new System.Windows.Forms.Label();
+            this.LbAddress = new System.Windows.Forms.Label();
+            this.LbBaudrate = new System.Windows.Forms.Label();
+            this.LbFirmware = new System.Windows.Forms.Label();
+            this.LbNewAddress = new System.Windows.Forms.Label();
+            this.BtWriteAllToEeprom = new System.Windows.Forms.Button();
+            this.openFileDialog1 = new System.Windows.Forms.OpenFileDialog();
+            this.saveFileDialog1 = new System.Windows.Forms.SaveFileDialog();
+            this.groupBox5 = new System.Windows.Forms.GroupBox();
+            this.LbRangeAI4 = new System.Windows.Forms.Label();
+            this.LbRangeAI3 = new System.Windows.Forms.Label();
+            this.LbRangeAI2 = new System.Windows.Forms.Label();
+            this.LbRangeAI1 = new System.Windows.Forms.Label();
+            this.menuStrip1 = new System.Windows.Forms.MenuStrip();
+            this.mainToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.refreshToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.writeAllToEepromToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.closeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.toolsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.graphToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.createRegisterFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.openSettingFileToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.statusStrip1 = new System.Windows.Forms.StatusStrip();
+            this.toolStripStatusSTATUS = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripProgressBar1 = new System.Windows.Forms.ToolStripProgressBar();
+            this.toolStripStatusINIT = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusUPTIME = new System.Windows.Forms.ToolStripStatusLabel();
+            this.toolStripStatusEEPROMWRITE = new System.Windows.Forms.ToolStripStatusLabel();
+            this.groupBox2.SuspendLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PbMinSize)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PbMaxSize)).BeginInit();
+            this.GbInitialization.SuspendLayout();
+            this.groupBox3.SuspendLayout();
+            this.groupBox4.SuspendLayout();
+            this.groupBox5.SuspendLayout();
+            this.menuStrip1.SuspendLayout();
+            this.statusStrip1.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // groupBox2
+            // 
+            this.groupBox2.Controls.Add(this.PbMinSize);
+            this.groupBox2.Controls.Add(this.PbMaxSize);
+            this.groupBox2.Controls.Add(this.LbAnalogInput4);
+            this.groupBox2.Controls.Add(this.LbAnalogInput3);
+            this.groupBox2.Controls.Add(this.LbAnalogInput2);
+            this.groupBox2.Controls.Add(this.LbAnalogInput1);
+            this.groupBox2.Controls.Add(this.AnalogInputsValue1);
+            this.groupBox2.Controls.Add(this.AnalogInputsUnit4);
+            this.groupBox2.Controls.Add(this.AnalogInputsUnit3);
+            this.groupBox2.Controls.Add(this.AnalogInputsUnit2);
+            this.groupBox2.Controls.Add(this.AnalogInputsValue4);
+            this.groupBox2.Controls.Add(this.AnalogInputsUnit1);
+            this.groupBox2.Controls.Add(this.AnalogInputsValue3);
+            this.groupBox2.Controls.Add(this.AnalogInputsValue2);
+            this.groupBox2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.groupBox2.Location = new System.Drawing.Point(159, 27);
+            this.groupBox2.Name = "groupBox2";
+            this.groupBox2.Size = new System.Drawing.Size(150, 210);
+            this.groupBox2.TabIndex = 28;
+            this.groupBox2.TabStop = false;
+            this.groupBox2.Text = "Analog inputs";
+            // 
+            // PbMinSize
+            // 
+            this.PbMinSize.Image = ((System.Drawing.Image)(resources.GetObject("PbMinSize.Image")));
+            this.PbMinSize.Location = new System.Drawing.Point(127, 187);
+            this.PbMinSize.Name = "PbMinSize";
+            this.PbMinSize.Size = new System.Drawing.Size(21, 21);
+            this.PbMinSize.TabIndex = 41;
+            this.PbMinSize.TabStop = false;
+            this.toolTip1.SetToolTip(this.PbMinSize, "Resize window");
+            this.PbMinSize.Click += new System.EventHandler(this.PbMinSize_Click);
+            // 
+            // PbMaxSize
+            // 
+            this.PbMaxSize.Image = ((System.Drawing.Image)(resources.GetObject("PbMaxSize.Image")));
+            this.PbMaxSize.Location = new System.Drawing.Point(127, 187);
+            this.PbMaxSize.Name = "PbMaxSize";
+            this.PbMaxSize.Size = new System.Drawing.Size(21, 21);
+            this.PbMaxSize.TabIndex = 40;
+            this.PbMaxSize.TabStop = false;
+            this.toolTip1.SetToolTip(this.PbMaxSize, "Resize window");
+            this.PbMaxSize.Click += new System.EventHandler(this.PbMaxSize_Click);
+            // 
+            // LbAnalogInput4
+            // 
+            this.LbAnalogInput4.AutoSize = true;
+            this.LbAnalogInput4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInput4.Location = new System.Drawing.Point(12, 82);
+            this.LbAnalogInput4.Name = "LbAnalogInput4";
+            this.LbAnalogInput4.Size = new System.Drawing.Size(26, 13);
+            this.LbAnalogInput4.TabIndex = 28;
+            this.LbAnalogInput4.Text = "AI4:";
+            // 
+            // LbAnalogInput3
+            // 
+            this.LbAnalogInput3.AutoSize = true;
+            this.LbAnalogInput3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInput3.Location = new System.Drawing.Point(12, 61);
+            this.LbAnalogInput3.Name = "LbAnalogInput3";
+            this.LbAnalogInput3.Size = new System.Drawing.Size(26, 13);
+            this.LbAnalogInput3.TabIndex = 28;
+            this.LbAnalogInput3.Text = "AI3:";
+            // 
+            // LbAnalogInput2
+            // 
+            this.LbAnalogInput2.AutoSize = true;
+            this.LbAnalogInput2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInput2.Location = new System.Drawing.Point(12, 39);
+            this.LbAnalogInput2.Name = "LbAnalogInput2";
+            this.LbAnalogInput2.Size = new System.Drawing.Size(26, 13);
+            this.LbAnalogInput2.TabIndex = 28;
+            this.LbAnalogInput2.Text = "AI2:";
+            // 
+            // LbAnalogInput1
+            // 
+            this.LbAnalogInput1.AutoSize = true;
+            this.LbAnalogInput1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInput1.Location = new System.Drawing.Point(12, 18);
+            this.LbAnalogInput1.Name = "LbAnalogInput1";
+            this.LbAnalogInput1.Size = new System.Drawing.Size(26, 13);
+            this.LbAnalogInput1.TabIndex = 28;
+            this.LbAnalogInput1.Text = "AI1:";
+            // 
+            // AnalogInputsValue1
+            // 
+            this.AnalogInputsValue1.AutoSize = true;
+            this.AnalogInputsValue1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.AnalogInputsValue1.Location = new System.Drawing.Point(76, 19);
+            this.AnalogInputsValue1.Name = "AnalogInputsValue1";
+            this.AnalogInputsValue1.Size = new System.Drawing.Size(34, 13);
+            this.AnalogInputsValue1.TabIndex = 8;
+            this.AnalogInputsValue1.Text = "0,000";
+            // 
+            // AnalogInputsUnit4
+            // 
+            this.AnalogInputsUnit4.AutoSize = true;
+            this.AnalogInputsUnit4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.AnalogInputsUnit4.Location = new System.Drawing.Point(123, 82);
+            this.AnalogInputsUnit4.Name = "AnalogInputsUnit4";
+            this.AnalogInputsUnit4.Size = new System.Drawing.Size(14, 13);
+            this.AnalogInputsUnit4.TabIndex = 27;
+            this.AnalogInputsUnit4.Text = "V";
+            // 
+            // AnalogInputsUnit3
+            // 
+            this.AnalogInputsUnit3.AutoSize = true;
+            this.AnalogInputsUnit3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.AnalogInputsUnit3.Location = new System.Drawing.Point(123, 61);
+            this.AnalogInputsUnit3.Name = "AnalogInputsUnit3";
+            this.AnalogInputsUnit3.Size = new System.Drawing.Size(14, 13);
+            this.AnalogInputsUnit3.TabIndex = 26;
+            this.AnalogInputsUnit3.Text = "V";
+            // 
+            // AnalogInputsUnit2
+            // 
+            this.AnalogInputsUnit2.AutoSize = true;
+            this.AnalogInputsUnit2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.AnalogInputsUnit2.Location = new System.Drawing.Point(123, 40);
+            this.AnalogInputsUnit2.Name = "AnalogInputsUnit2";
+            this.AnalogInputsUnit2.Size = new System.Drawing.Size(14, 13);
+            this.AnalogInputsUnit2.TabIndex = 25;
+            this.AnalogInputsUnit2.Text = "V";
+            // 
+            // AnalogInputsValue4
+            // 
+            this.AnalogInputsValue4.AutoSize = true;
+            this.AnalogInputsValue4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.AnalogInputsValue4.Location = new System.Drawing.Point(76, 82);
+            this.AnalogInputsValue4.Name = "AnalogInputsValue4";
+            this.AnalogInputsValue4.Size = new System.Drawing.Size(34, 13);
+            this.AnalogInputsValue4.TabIndex = 11;
+            this.AnalogInputsValue4.Text = "0,000";
+            // 
+            // AnalogInputsUnit1
+            // 
+            this.AnalogInputsUnit1.AutoSize = true;
+            this.AnalogInputsUnit1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.AnalogInputsUnit1.Location = new System.Drawing.Point(123, 19);
+            this.AnalogInputsUnit1.Name = "AnalogInputsUnit1";
+            this.AnalogInputsUnit1.Size = new System.Drawing.Size(14, 13);
+            this.AnalogInputsUnit1.TabIndex = 24;
+            this.AnalogInputsUnit1.Text = "V";
+            // 
+            // AnalogInputsValue3
+            // 
+            this.AnalogInputsValue3.AutoSize = true;
+            this.AnalogInputsValue3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.AnalogInputsValue3.Location = new System.Drawing.Point(76, 61);
+            this.AnalogInputsValue3.Name = "AnalogInputsValue3";
+            this.AnalogInputsValue3.Size = new System.Drawing.Size(34, 13);
+            this.AnalogInputsValue3.TabIndex = 10;
+            this.AnalogInputsValue3.Text = "0,000";
+            // 
+            // AnalogInputsValue2
+            // 
+            this.AnalogInputsValue2.AutoSize = true;
+            this.AnalogInputsValue2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.AnalogInputsValue2.Location = new System.Drawing.Point(76, 40);
+            this.AnalogInputsValue2.Name = "AnalogInputsValue2";
+            this.AnalogInputsValue2.Size = new System.Drawing.Size(34, 13);
+            this.AnalogInputsValue2.TabIndex = 9;
+            this.AnalogInputsValue2.Text = "0,000";
+            // 
+            // GbInitialization
+            // 
+            this.GbInitialization.Controls.Add(this.ChbRange6);
+            this.GbInitialization.Controls.Add(this.ChbRange5);
+            this.GbInitialization.Controls.Add(this.ChbRange4);
+            this.GbInitialization.Controls.Add(this.ChbRange3);
+            this.GbInitialization.Controls.Add(this.ChbRange2);
+            this.GbInitialization.Controls.Add(this.ChbRange1);
+            this.GbInitialization.Controls.Add(this.TbInfo);
+            this.GbInitialization.Controls.Add(this.BtInitialization);
+            this.GbInitialization.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.GbInitialization.Location = new System.Drawing.Point(3, 243);
+            this.GbInitialization.Name = "GbInitialization";
+            this.GbInitialization.Size = new System.Drawing.Size(618, 155);
+            this.GbInitialization.TabIndex = 32;
+            this.GbInitialization.TabStop = false;
+            this.GbInitialization.Text = "Initialization";
+            this.GbInitialization.Visible = false;
+            // 
+            // ChbRange6
+            // 
+            this.ChbRange6.AutoSize = true;
+            this.ChbRange6.Checked = true;
+            this.ChbRange6.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ChbRange6.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.ChbRange6.Location = new System.Drawing.Point(472, 104);
+            this.ChbRange6.Name = "ChbRange6";
+            this.ChbRange6.Size = new System.Drawing.Size(118, 17);
+            this.ChbRange6.TabIndex = 40;
+            this.ChbRange6.Text = "Range -20 + 20 mA";
+            this.ChbRange6.UseVisualStyleBackColor = true;
+            // 
+            // ChbRange5
+            // 
+            this.ChbRange5.AutoSize = true;
+            this.ChbRange5.Checked = true;
+            this.ChbRange5.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ChbRange5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.ChbRange5.Location = new System.Drawing.Point(472, 87);
+            this.ChbRange5.Name = "ChbRange5";
+            this.ChbRange5.Size = new System.Drawing.Size(125, 17);
+            this.ChbRange5.TabIndex = 39;
+            this.ChbRange5.Text = "Range -0.15 + 0.15V";
+            this.ChbRange5.UseVisualStyleBackColor = true;
+            // 
+            // ChbRange4
+            // 
+            this.ChbRange4.AutoSize = true;
+            this.ChbRange4.Checked = true;
+            this.ChbRange4.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ChbRange4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.ChbRange4.Location = new System.Drawing.Point(472, 70);
+            this.ChbRange4.Name = "ChbRange4";
+            this.ChbRange4.Size = new System.Drawing.Size(113, 17);
+            this.ChbRange4.TabIndex = 38;
+            this.ChbRange4.Text = "Range -0.5 + 0.5V";
+            this.ChbRange4.UseVisualStyleBackColor = true;
+            // 
+            // ChbRange3
+            // 
+            this.ChbRange3.AutoSize = true;
+            this.ChbRange3.Checked = true;
+            this.ChbRange3.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ChbRange3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.ChbRange3.Location = new System.Drawing.Point(472, 53);
+            this.ChbRange3.Name = "ChbRange3";
+            this.ChbRange3.Size = new System.Drawing.Size(92, 17);
+            this.ChbRange3.TabIndex = 37;
+            this.ChbRange3.Text = "Range -1 +1V";
+            this.ChbRange3.UseVisualStyleBackColor = true;
+            // 
+            // ChbRange2
+            // 
+            this.ChbRange2.AutoSize = true;
+            this.ChbRange2.Checked = true;
+            this.ChbRange2.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ChbRange2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.ChbRange2.Location = new System.Drawing.Point(472, 36);
+            this.ChbRange2.Name = "ChbRange2";
+            this.ChbRange2.Size = new System.Drawing.Size(92, 17);
+            this.ChbRange2.TabIndex = 36;
+            this.ChbRange2.Text = "Range  -5+5V";
+            this.ChbRange2.UseVisualStyleBackColor = true;
+            // 
+            // ChbRange1
+            // 
+            this.ChbRange1.AutoSize = true;
+            this.ChbRange1.Checked = true;
+            this.ChbRange1.CheckState = System.Windows.Forms.CheckState.Checked;
+            this.ChbRange1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.ChbRange1.Location = new System.Drawing.Point(472, 19);
+            this.ChbRange1.Name = "ChbRange1";
+            this.ChbRange1.Size = new System.Drawing.Size(107, 17);
+            this.ChbRange1.TabIndex = 35;
+            this.ChbRange1.Text = "Range -10 + 10V";
+            this.ChbRange1.UseVisualStyleBackColor = true;
+            // 
+            // TbInfo
+            // 
+            this.TbInfo.BackColor = System.Drawing.SystemColors.Window;
+            this.TbInfo.Font = new System.Drawing.Font("Courier New", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.TbInfo.Location = new System.Drawing.Point(6, 19);
+            this.TbInfo.Multiline = true;
+            this.TbInfo.Name = "TbInfo";
+            this.TbInfo.ScrollBars = System.Windows.Forms.ScrollBars.Vertical;
+            this.TbInfo.Size = new System.Drawing.Size(456, 131);
+            this.TbInfo.TabIndex = 31;
+            // 
+            // BtInitialization
+            // 
+            this.BtInitialization.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.BtInitialization.Location = new System.Drawing.Point(472, 127);
+            this.BtInitialization.Name = "BtInitialization";
+            this.BtInitialization.Size = new System.Drawing.Size(125, 23);
+            this.BtInitialization.TabIndex = 41;
+            this.BtInitialization.Text = "Initialization";
+            this.BtInitialization.UseVisualStyleBackColor = true;
+            this.BtInitialization.Click += new System.EventHandler(this.BtInitialization_Click);
+            // 
+            // groupBox3
+            // 
+            this.groupBox3.Controls.Add(this.LbAnalogInputsAI4);
+            this.groupBox3.Controls.Add(this.LbAnalogInputsAI3);
+            this.groupBox3.Controls.Add(this.LbAnalogInputsAI2);
+            this.groupBox3.Controls.Add(this.LbAnalogInputsAI1);
+            this.groupBox3.Controls.Add(this.LbAnalogInputsHexAI1);
+            this.groupBox3.Controls.Add(this.LbAnalogInputsHexAI2);
+            this.groupBox3.Controls.Add(this.LbAnalogInputsHexAI3);
+            this.groupBox3.Controls.Add(this.LbAnalogInputsHexAI4);
+            this.groupBox3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.groupBox3.Location = new System.Drawing.Point(315, 27);
+            this.groupBox3.Name = "groupBox3";
+            this.groupBox3.Size = new System.Drawing.Size(150, 210);
+            this.groupBox3.TabIndex = 42;
+            this.groupBox3.TabStop = false;
+            this.groupBox3.Text = "Analog inputs (Hex)";
+            // 
+            // LbAnalogInputsAI4
+            // 
+            this.LbAnalogInputsAI4.AutoSize = true;
+            this.LbAnalogInputsAI4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInputsAI4.Location = new System.Drawing.Point(6, 82);
+            this.LbAnalogInputsAI4.Name = "LbAnalogInputsAI4";
+            this.LbAnalogInputsAI4.Size = new System.Drawing.Size(29, 13);
+            this.LbAnalogInputsAI4.TabIndex = 60;
+            this.LbAnalogInputsAI4.Text = "AI 4:";
+            // 
+            // LbAnalogInputsAI3
+            // 
+            this.LbAnalogInputsAI3.AutoSize = true;
+            this.LbAnalogInputsAI3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInputsAI3.Location = new System.Drawing.Point(6, 61);
+            this.LbAnalogInputsAI3.Name = "LbAnalogInputsAI3";
+            this.LbAnalogInputsAI3.Size = new System.Drawing.Size(29, 13);
+            this.LbAnalogInputsAI3.TabIndex = 60;
+            this.LbAnalogInputsAI3.Text = "AI 3:";
+            // 
+            // LbAnalogInputsAI2
+            // 
+            this.LbAnalogInputsAI2.AutoSize = true;
+            this.LbAnalogInputsAI2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInputsAI2.Location = new System.Drawing.Point(6, 40);
+            this.LbAnalogInputsAI2.Name = "LbAnalogInputsAI2";
+            this.LbAnalogInputsAI2.Size = new System.Drawing.Size(29, 13);
+            this.LbAnalogInputsAI2.TabIndex = 60;
+            this.LbAnalogInputsAI2.Text = "AI 2:";
+            // 
+            // LbAnalogInputsAI1
+            // 
+            this.LbAnalogInputsAI1.AutoSize = true;
+            this.LbAnalogInputsAI1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInputsAI1.Location = new System.Drawing.Point(6, 19);
+            this.LbAnalogInputsAI1.Name = "LbAnalogInputsAI1";
+            this.LbAnalogInputsAI1.Size = new System.Drawing.Size(29, 13);
+            this.LbAnalogInputsAI1.TabIndex = 60;
+            this.LbAnalogInputsAI1.Text = "AI 1:";
+            // 
+            // LbAnalogInputsHexAI1
+            // 
+            this.LbAnalogInputsHexAI1.AutoSize = true;
+            this.LbAnalogInputsHexAI1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInputsHexAI1.Location = new System.Drawing.Point(67, 18);
+            this.LbAnalogInputsHexAI1.Name = "LbAnalogInputsHexAI1";
+            this.LbAnalogInputsHexAI1.Size = new System.Drawing.Size(31, 13);
+            this.LbAnalogInputsHexAI1.TabIndex = 43;
+            this.LbAnalogInputsHexAI1.Text = "FFFF";
+            // 
+            // LbAnalogInputsHexAI2
+            // 
+            this.LbAnalogInputsHexAI2.AutoSize = true;
+            this.LbAnalogInputsHexAI2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInputsHexAI2.Location = new System.Drawing.Point(67, 39);
+            this.LbAnalogInputsHexAI2.Name = "LbAnalogInputsHexAI2";
+            this.LbAnalogInputsHexAI2.Size = new System.Drawing.Size(31, 13);
+            this.LbAnalogInputsHexAI2.TabIndex = 44;
+            this.LbAnalogInputsHexAI2.Text = "FFFF";
+            // 
+            // LbAnalogInputsHexAI3
+            // 
+            this.LbAnalogInputsHexAI3.AutoSize = true;
+            this.LbAnalogInputsHexAI3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInputsHexAI3.Location = new System.Drawing.Point(67, 60);
+            this.LbAnalogInputsHexAI3.Name = "LbAnalogInputsHexAI3";
+            this.LbAnalogInputsHexAI3.Size = new System.Drawing.Size(31, 13);
+            this.LbAnalogInputsHexAI3.TabIndex = 45;
+            this.LbAnalogInputsHexAI3.Text = "FFFF";
+            // 
+            // LbAnalogInputsHexAI4
+            // 
+            this.LbAnalogInputsHexAI4.AutoSize = true;
+            this.LbAnalogInputsHexAI4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAnalogInputsHexAI4.Location = new System.Drawing.Point(67, 81);
+            this.LbAnalogInputsHexAI4.Name = "LbAnalogInputsHexAI4";
+            this.LbAnalogInputsHexAI4.Size = new System.Drawing.Size(31, 13);
+            this.LbAnalogInputsHexAI4.TabIndex = 46;
+            this.LbAnalogInputsHexAI4.Text = "FFFF";
+            // 
+            // CbRangeAI1
+            // 
+            this.CbRangeAI1.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CbRangeAI1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.CbRangeAI1.FormattingEnabled = true;
+            this.CbRangeAI1.Items.AddRange(new object[] {
+            "-10+10V",
+            "-5+5V",
+            "-1+1V",
+            "-0.5+0.5V",
+            "-0.15+0.15V",
+            "-20+20mA",
+            "Disabled"});
+            this.CbRangeAI1.Location = new System.Drawing.Point(70, 16);
+            this.CbRangeAI1.Name = "CbRangeAI1";
+            this.CbRangeAI1.Size = new System.Drawing.Size(68, 21);
+            this.CbRangeAI1.TabIndex = 22;
+            this.CbRangeAI1.SelectedIndexChanged += new System.EventHandler(this.CbRangeAI1_SelectedIndexChanged);
+            // 
+            // CbRangeAI2
+            // 
+            this.CbRangeAI2.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CbRangeAI2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.CbRangeAI2.FormattingEnabled = true;
+            this.CbRangeAI2.Items.AddRange(new object[] {
+            "-10+10V",
+            "-5+5V",
+            "-1+1V",
+            "-0.5+0.5V",
+            "-0.15+0.15V",
+            "-20+20mA",
+            "Disabled"});
+            this.CbRangeAI2.Location = new System.Drawing.Point(70, 37);
+            this.CbRangeAI2.Name = "CbRangeAI2";
+            this.CbRangeAI2.Size = new System.Drawing.Size(68, 21);
+            this.CbRangeAI2.TabIndex = 23;
+            this.CbRangeAI2.SelectedIndexChanged += new System.EventHandler(this.CbRangeAI2_SelectedIndexChanged);
+            // 
+            // CbRangeAI3
+            // 
+            this.CbRangeAI3.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CbRangeAI3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.CbRangeAI3.FormattingEnabled = true;
+            this.CbRangeAI3.Items.AddRange(new object[] {
+            "-10+10V",
+            "-5+5V",
+            "-1+1V",
+            "-0.5+0.5V",
+            "-0.15+0.15V",
+            "-20+20mA",
+            "Disabled"});
+            this.CbRangeAI3.Location = new System.Drawing.Point(70, 58);
+            this.CbRangeAI3.Name = "CbRangeAI3";
+            this.CbRangeAI3.Size = new System.Drawing.Size(68, 21);
+            this.CbRangeAI3.TabIndex = 24;
+            this.CbRangeAI3.SelectedIndexChanged += new System.EventHandler(this.CbRangeAI3_SelectedIndexChanged);
+            // 
+            // CbRangeAI4
+            // 
+            this.CbRangeAI4.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CbRangeAI4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.CbRangeAI4.FormattingEnabled = true;
+            this.CbRangeAI4.Items.AddRange(new object[] {
+            "-10+10V",
+            "-5+5V",
+            "-1+1V",
+            "-0.5+0.5V",
+            "-0.15+0.15V",
+            "-20+20mA",
+            "Disabled"});
+            this.CbRangeAI4.Location = new System.Drawing.Point(70, 79);
+            this.CbRangeAI4.Name = "CbRangeAI4";
+            this.CbRangeAI4.Size = new System.Drawing.Size(68, 21);
+            this.CbRangeAI4.TabIndex = 25;
+            this.CbRangeAI4.SelectedIndexChanged += new System.EventHandler(this.CbRangeAI4_SelectedIndexChanged);
+            // 
+            // toolTip1
+            // 
+            this.toolTip1.AutomaticDelay = 200;
+            this.toolTip1.AutoPopDelay = 4000;
+            this.toolTip1.InitialDelay = 200;
+            this.toolTip1.ReshowDelay = 40;
+            // 
+            // CbBaudrate
+            // 
+            this.CbBaudrate.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
+            this.CbBaudrate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.CbBaudrate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.CbBaudrate.FormattingEnabled = true;
+            this.CbBaudrate.Items.AddRange(new object[] {
+            "1200",
+            "2400",
+            "4800",
+            "9600",
+            "19200"});
+            this.CbBaudrate.Location = new System.Drawing.Point(77, 102);
+            this.CbBaudrate.Name = "CbBaudrate";
+            this.CbBaudrate.Size = new System.Drawing.Size(69, 21);
+            this.CbBaudrate.TabIndex = 48;
+            this.toolTip1.SetToolTip(this.CbBaudrate, "Numbers (1200,2400,4800,9600,19200)");
+            this.CbBaudrate.SelectedIndexChanged += new System.EventHandler(this.CbBaudrate_SelectedIndexChanged);
+            // 
+            // CbNewAddress
+            // 
+            this.CbNewAddress.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.CbNewAddress.FormattingEnabled = true;
+            this.CbNewAddress.Items.AddRange(new object[] {
+            "1",
+            "2",
+            "3",
+            "4",
+            "5",
+            "6",
+            "7",
+            "8",
+            "9"});
+            this.CbNewAddress.Location = new System.Drawing.Point(77, 79);
+            this.CbNewAddress.Name = "CbNewAddress";
+            this.CbNewAddress.Size = new System.Drawing.Size(69, 21);
+            this.CbNewAddress.TabIndex = 47;
+            this.CbNewAddress.Text = "1";
+            this.toolTip1.SetToolTip(this.CbNewAddress, "Number (1-255)");
+            this.CbNewAddress.SelectedIndexChanged += new System.EventHandler(this.CbNewAddress_SelectedIndexChanged);
+            this.CbNewAddress.Enter += new System.EventHandler(this.CbNewAddress_Enter);
+            this.CbNewAddress.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CbNewAddress_KeyDown);
+            this.CbNewAddress.Leave += new System.EventHandler(this.CbNewAddress_Leave);
+            // 
+            // CalibratorSerialPort
+            // 
+            this.CalibratorSerialPort.PortName = "COM3";
+            // 
+            // ReadingTimer
+            // 
+            this.ReadingTimer.Enabled = true;
+            this.ReadingTimer.Interval = 250;
+            this.ReadingTimer.Tick += new System.EventHandler(this.ReadingTimer_Tick);
+            // 
+            // groupBox4
+            // 
+            this.groupBox4.Controls.Add(this.CbBaudrate);
+            this.groupBox4.Controls.Add(this.CbNewAddress);
+            this.groupBox4.Controls.Add(this.TbFirmwareHex);
+            this.groupBox4.Controls.Add(this.TbAddress);
+            this.groupBox4.Controls.Add(this.TbModulHexa);
+            this.groupBox4.Controls.Add(this.LbModul);
+            this.groupBox4.Controls.Add(this.LbAddress);
+            this.groupBox4.Controls.Add(this.LbBaudrate);
+            this.groupBox4.Controls.Add(this.LbFirmware);
+            this.groupBox4.Controls.Add(this.LbNewAddress);
+            this.groupBox4.Controls.Add(this.BtWriteAllToEeprom);
+            this.groupBox4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.groupBox4.Location = new System.Drawing.Point(3, 27);
+            this.groupBox4.Name = "groupBox4";
+            this.groupBox4.Size = new System.Drawing.Size(150, 210);
+            this.groupBox4.TabIndex = 46;
+            this.groupBox4.TabStop = false;
+            this.groupBox4.Text = "Settings";
+            // 
+            // TbFirmwareHex
+            // 
+            this.TbFirmwareHex.Location = new System.Drawing.Point(77, 36);
+            this.TbFirmwareHex.Name = "TbFirmwareHex";
+            this.TbFirmwareHex.ReadOnly = true;
+            this.TbFirmwareHex.Size = new System.Drawing.Size(69, 20);
+            this.TbFirmwareHex.TabIndex = 45;
+            // 
+            // TbAddress
+            // 
+            this.TbAddress.Location = new System.Drawing.Point(77, 57);
+            this.TbAddress.Name = "TbAddress";
+            this.TbAddress.ReadOnly = true;
+            this.TbAddress.Size = new System.Drawing.Size(69, 20);
+            this.TbAddress.TabIndex = 46;
+            // 
+            // TbModulHexa
+            // 
+            this.TbModulHexa.Location = new System.Drawing.Point(77, 15);
+            this.TbModulHexa.Name = "TbModulHexa";
+            this.TbModulHexa.ReadOnly = true;
+            this.TbModulHexa.Size = new System.Drawing.Size(69, 20);
+            this.TbModulHexa.TabIndex = 44;
+            // 
+            // LbModul
+            // 
+            this.LbModul.AutoSize = true;
+            this.LbModul.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbModul.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.LbModul.Location = new System.Drawing.Point(6, 19);
+            this.LbModul.Name = "LbModul";
+            this.LbModul.Size = new System.Drawing.Size(41, 13);
+            this.LbModul.TabIndex = 37;
+            this.LbModul.Text = "Modul";
+            // 
+            // LbAddress
+            // 
+            this.LbAddress.AutoSize = true;
+            this.LbAddress.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbAddress.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.LbAddress.Location = new System.Drawing.Point(6, 61);
+            this.LbAddress.Name = "LbAddress";
+            this.LbAddress.Size = new System.Drawing.Size(48, 13);
+            this.LbAddress.TabIndex = 39;
+            this.LbAddress.Text = "Address:";
+            // 
+            // LbBaudrate
+            // 
+            this.LbBaudrate.AutoSize = true;
+            this.LbBaudrate.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbBaudrate.Location = new System.Drawing.Point(6, 105);
+            this.LbBaudrate.Name = "LbBaudrate";
+            this.LbBaudrate.Size = new System.Drawing.Size(53, 13);
+            this.LbBaudrate.TabIndex = 38;
+            this.LbBaudrate.Text = "Baudrate:";
+            // 
+            // LbFirmware
+            // 
+            this.LbFirmware.AutoSize = true;
+            this.LbFirmware.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbFirmware.ForeColor = System.Drawing.SystemColors.ControlText;
+            this.LbFirmware.Location = new System.Drawing.Point(6, 40);
+            this.LbFirmware.Name = "LbFirmware";
+            this.LbFirmware.Size = new System.Drawing.Size(49, 13);
+            this.LbFirmware.TabIndex = 41;
+            this.LbFirmware.Text = "Firmware";
+            // 
+            // LbNewAddress
+            // 
+            this.LbNewAddress.AutoSize = true;
+            this.LbNewAddress.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbNewAddress.Location = new System.Drawing.Point(6, 82);
+            this.LbNewAddress.Name = "LbNewAddress";
+            this.LbNewAddress.Size = new System.Drawing.Size(72, 13);
+            this.LbNewAddress.TabIndex = 40;
+            this.LbNewAddress.Text = "New address:";
+            // 
+            // BtWriteAllToEeprom
+            // 
+            this.BtWriteAllToEeprom.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.BtWriteAllToEeprom.Image = ((System.Drawing.Image)(resources.GetObject("BtWriteAllToEeprom.Image")));
+            this.BtWriteAllToEeprom.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.BtWriteAllToEeprom.Location = new System.Drawing.Point(9, 126);
+            this.BtWriteAllToEeprom.Name = "BtWriteAllToEeprom";
+            this.BtWriteAllToEeprom.Size = new System.Drawing.Size(135, 23);
+            this.BtWriteAllToEeprom.TabIndex = 20;
+            this.BtWriteAllToEeprom.Text = "Write all to eeprom";
+            this.BtWriteAllToEeprom.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
+            this.BtWriteAllToEeprom.UseVisualStyleBackColor = true;
+            this.BtWriteAllToEeprom.Click += new System.EventHandler(this.BtWriteAllToEeprom_Click);
+            // 
+            // openFileDialog1
+            // 
+            this.openFileDialog1.FileName = "openFileDialog1";
+            // 
+            // groupBox5
+            // 
+            this.groupBox5.Controls.Add(this.CbRangeAI1);
+            this.groupBox5.Controls.Add(this.LbRangeAI4);
+            this.groupBox5.Controls.Add(this.LbRangeAI3);
+            this.groupBox5.Controls.Add(this.CbRangeAI4);
+            this.groupBox5.Controls.Add(this.CbRangeAI3);
+            this.groupBox5.Controls.Add(this.LbRangeAI2);
+            this.groupBox5.Controls.Add(this.CbRangeAI2);
+            this.groupBox5.Controls.Add(this.LbRangeAI1);
+            this.groupBox5.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.groupBox5.Location = new System.Drawing.Point(471, 27);
+            this.groupBox5.Name = "groupBox5";
+            this.groupBox5.Size = new System.Drawing.Size(150, 210);
+            this.groupBox5.TabIndex = 49;
+            this.groupBox5.TabStop = false;
+            this.groupBox5.Text = "Range";
+            // 
+            // LbRangeAI4
+            // 
+            this.LbRangeAI4.AutoSize = true;
+            this.LbRangeAI4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbRangeAI4.Location = new System.Drawing.Point(6, 81);
+            this.LbRangeAI4.Name = "LbRangeAI4";
+            this.LbRangeAI4.Size = new System.Drawing.Size(29, 13);
+            this.LbRangeAI4.TabIndex = 60;
+            this.LbRangeAI4.Text = "AI 4:";
+            // 
+            // LbRangeAI3
+            // 
+            this.LbRangeAI3.AutoSize = true;
+            this.LbRangeAI3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbRangeAI3.Location = new System.Drawing.Point(6, 60);
+            this.LbRangeAI3.Name = "LbRangeAI3";
+            this.LbRangeAI3.Size = new System.Drawing.Size(29, 13);
+            this.LbRangeAI3.TabIndex = 60;
+            this.LbRangeAI3.Text = "AI 3:";
+            // 
+            // LbRangeAI2
+            // 
+            this.LbRangeAI2.AutoSize = true;
+            this.LbRangeAI2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbRangeAI2.Location = new System.Drawing.Point(6, 40);
+            this.LbRangeAI2.Name = "LbRangeAI2";
+            this.LbRangeAI2.Size = new System.Drawing.Size(29, 13);
+            this.LbRangeAI2.TabIndex = 60;
+            this.LbRangeAI2.Text = "AI 2:";
+            // 
+            // LbRangeAI1
+            // 
+            this.LbRangeAI1.AutoSize = true;
+            this.LbRangeAI1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.LbRangeAI1.Location = new System.Drawing.Point(6, 19);
+            this.LbRangeAI1.Name = "LbRangeAI1";
+            this.LbRangeAI1.Size = new System.Drawing.Size(29, 13);
+            this.LbRangeAI1.TabIndex = 60;
+            this.LbRangeAI1.Text = "AI 1:";
+            // 
+            // menuStrip1
+            // 
+            this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.mainToolStripMenuItem,
+            this.toolsToolStripMenuItem});
+            this.menuStrip1.Location = new System.Drawing.Point(0, 0);
+            this.menuStrip1.Name = "menuStrip1";
+            this.menuStrip1.Size = new System.Drawing.Size(622, 24);
+            this.menuStrip1.TabIndex = 143;
+            this.menuStrip1.Text = "menuStrip1";
+            // 
+            // mainToolStripMenuItem
+            // 
+            this.mainToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.refreshToolStripMenuItem,
+            this.writeAllToEepromToolStripMenuItem,
+            this.closeToolStripMenuItem});
+            this.mainToolStripMenuItem.Name = "mainToolStripMenuItem";
+            this.mainToolStripMenuItem.Size = new System.Drawing.Size(46, 20);
+            this.mainToolStripMenuItem.Text = "Main";
+            // 
+            // refreshToolStripMenuItem
+            // 
+            this.refreshToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("refreshToolStripMenuItem.Image")));
+            this.refreshToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.refreshToolStripMenuItem.Name = "refreshToolStripMenuItem";
+            this.refreshToolStripMenuItem.Size = new System.Drawing.Size(214, 26);
+            this.refreshToolStripMenuItem.Text = "Refresh   (F5)";
+            this.refreshToolStripMenuItem.Click += new System.EventHandler(this.refreshToolStripMenuItem_Click);
+            // 
+            // writeAllToEepromToolStripMenuItem
+            // 
+            this.writeAllToEepromToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("writeAllToEepromToolStripMenuItem.Image")));
+            this.writeAllToEepromToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.writeAllToEepromToolStripMenuItem.Name = "writeAllToEepromToolStripMenuItem";
+            this.writeAllToEepromToolStripMenuItem.Size = new System.Drawing.Size(214, 26);
+            this.writeAllToEepromToolStripMenuItem.Text = "Write all to eeprom     (F8)";
+            this.writeAllToEepromToolStripMenuItem.Click += new System.EventHandler(this.writeAllToEepromToolStripMenuItem_Click);
+            // 
+            // closeToolStripMenuItem
+            // 
+            this.closeToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("closeToolStripMenuItem.Image")));
+            this.closeToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.closeToolStripMenuItem.Name = "closeToolStripMenuItem";
+            this.closeToolStripMenuItem.Size = new System.Drawing.Size(214, 26);
+            this.closeToolStripMenuItem.Text = "Close";
+            this.closeToolStripMenuItem.Click += new System.EventHandler(this.closeToolStripMenuItem_Click);
+            // 
+            // toolsToolStripMenuItem
+            // 
+            this.toolsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.graphToolStripMenuItem,
+            this.createRegisterFileToolStripMenuItem,
+            this.openSettingFileToolStripMenuItem});
+            this.toolsToolStripMenuItem.Name = "toolsToolStripMenuItem";
+            this.toolsToolStripMenuItem.Size = new System.Drawing.Size(48, 20);
+            this.toolsToolStripMenuItem.Text = "Tools";
+            // 
+            // graphToolStripMenuItem
+            // 
+            this.graphToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("graphToolStripMenuItem.Image")));
+            this.graphToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.graphToolStripMenuItem.Name = "graphToolStripMenuItem";
+            this.graphToolStripMenuItem.Size = new System.Drawing.Size(172, 26);
+            this.graphToolStripMenuItem.Text = "Graph";
+            this.graphToolStripMenuItem.Click += new System.EventHandler(this.graphToolStripMenuItem_Click);
+            // 
+            // createRegisterFileToolStripMenuItem
+            // 
+            this.createRegisterFileToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("createRegisterFileToolStripMenuItem.Image")));
+            this.createRegisterFileToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.createRegisterFileToolStripMenuItem.Name = "createRegisterFileToolStripMenuItem";
+            this.createRegisterFileToolStripMenuItem.Size = new System.Drawing.Size(172, 26);
+            this.createRegisterFileToolStripMenuItem.Text = "Create register list";
+            this.createRegisterFileToolStripMenuItem.Click += new System.EventHandler(this.createRegisterFileToolStripMenuItem_Click);
+            // 
+            // openSettingFileToolStripMenuItem
+            // 
+            this.openSettingFileToolStripMenuItem.Image = ((System.Drawing.Image)(resources.GetObject("openSettingFileToolStripMenuItem.Image")));
+            this.openSettingFileToolStripMenuItem.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.openSettingFileToolStripMenuItem.Name = "openSettingFileToolStripMenuItem";
+            this.openSettingFileToolStripMenuItem.Size = new System.Drawing.Size(172, 26);
+            this.openSettingFileToolStripMenuItem.Text = "Open register list";
+            this.openSettingFileToolStripMenuItem.Click += new System.EventHandler(this.openSettingFileToolStripMenuItem_Click);
+            // 
+            // statusStrip1
+            // 
+            this.statusStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.toolStripStatusSTATUS,
+            this.toolStripProgressBar1,
+            this.toolStripStatusINIT,
+            this.toolStripStatusUPTIME,
+            this.toolStripStatusEEPROMWRITE});
+            this.statusStrip1.Location = new System.Drawing.Point(0, 408);
+            this.statusStrip1.Name = "statusStrip1";
+            this.statusStrip1.Size = new System.Drawing.Size(622, 25);
+            this.statusStrip1.SizingGrip = false;
+            this.statusStrip1.TabIndex = 144;
+            this.statusStrip1.Text = "statusStrip1";
+            // 
+            // toolStripStatusSTATUS
+            // 
+            this.toolStripStatusSTATUS.Font = new System.Drawing.Font("Tahoma", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.toolStripStatusSTATUS.Image = ((System.Drawing.Image)(resources.GetObject("toolStripStatusSTATUS.Image")));
+            this.toolStripStatusSTATUS.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripStatusSTATUS.Name = "toolStripStatusSTATUS";
+            this.toolStripStatusSTATUS.Size = new System.Drawing.Size(58, 20);
+            this.toolStripStatusSTATUS.Text = "Status";
+            // 
+            // toolStripProgressBar1
+            // 
+            this.toolStripProgressBar1.Maximum = 15;
+            this.toolStripProgressBar1.Name = "toolStripProgressBar1";
+            this.toolStripProgressBar1.Size = new System.Drawing.Size(100, 19);
+            this.toolStripProgressBar1.Visible = false;
+            // 
+            // toolStripStatusINIT
+            // 
+            this.toolStripStatusINIT.Image = ((System.Drawing.Image)(resources.GetObject("toolStripStatusINIT.Image")));
+            this.toolStripStatusINIT.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripStatusINIT.Name = "toolStripStatusINIT";
+            this.toolStripStatusINIT.Size = new System.Drawing.Size(44, 20);
+            this.toolStripStatusINIT.Text = "Init";
+            this.toolStripStatusINIT.Visible = false;
+            // 
+            // toolStripStatusUPTIME
+            // 
+            this.toolStripStatusUPTIME.Image = ((System.Drawing.Image)(resources.GetObject("toolStripStatusUPTIME.Image")));
+            this.toolStripStatusUPTIME.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripStatusUPTIME.Name = "toolStripStatusUPTIME";
+            this.toolStripStatusUPTIME.Size = new System.Drawing.Size(66, 20);
+            this.toolStripStatusUPTIME.Text = "Uptime";
+            this.toolStripStatusUPTIME.ToolTipText = "Uptime";
+            // 
+            // toolStripStatusEEPROMWRITE
+            // 
+            this.toolStripStatusEEPROMWRITE.Image = ((System.Drawing.Image)(resources.GetObject("toolStripStatusEEPROMWRITE.Image")));
+            this.toolStripStatusEEPROMWRITE.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.toolStripStatusEEPROMWRITE.Name = "toolStripStatusEEPROMWRITE";
+            this.toolStripStatusEEPROMWRITE.Size = new System.Drawing.Size(102, 20);
+            this.toolStripStatusEEPROMWRITE.Text = "Eeprom writes";
+            this.toolStripStatusEEPROMWRITE.ToolTipText = "Eeprom writes";
+            // 
+            // Form504
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(622, 433);
+            this.Controls.Add(this.statusStrip1);
+            this.Controls.Add(this.menuStrip1);
+            this.Controls.Add(this.groupBox5);
+            this.Controls.Add(this.groupBox4);
+            this.Controls.Add(this.groupBox3);
+            this.Controls.Add(this.GbInitialization);
+            this.Controls.Add(this.groupBox2);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.KeyPreview = true;
+            this.MinimumSize = new System.Drawing.Size(320, 280);
+            this.Name = "Form504";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "M504 (?)";
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form504_FormClosed);
+            this.Load += new System.EventHandler(this.Form504_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.Form504_KeyDown);
+            this.groupBox2.ResumeLayout(false);
+            this.groupBox2.PerformLayout();
+            ((System.ComponentModel.ISupportInitialize)(this.PbMinSize)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.PbMaxSize)).EndInit();
+            this.GbInitialization.ResumeLayout(false);
+            this.GbInitialization.PerformLayout();
+            this.groupBox3.ResumeLayout(false);
+            this.groupBox3.PerformLayout();
+            this.groupBox4.ResumeLayout(false);
+            this.groupBox4.PerformLayout();
+            this.groupBox5.ResumeLayout(false);
+            this.groupBox5.PerformLayout();
+            this.menuStrip1.ResumeLayout(false);
+            this.menuStrip1.PerformLayout();
+            this.statusStrip1.ResumeLayout(false);
+            this.statusStrip1.PerformLayout();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.GroupBox groupBox2;
+        private System.Windows.Forms.ToolTip toolTip1;
+        private System.Windows.Forms.Label AnalogInputsValue1;
+        private System.Windows.Forms.Label AnalogInputsUnit4;
+        private System.Windows.Forms.Label AnalogInputsUnit3;
+        private System.Windows.Forms.Label AnalogInputsUnit2;
+        private System.Windows.Forms.Label AnalogInputsValue4;
+        private System.Windows.Forms.Label AnalogInputsUnit1;
+        private System.Windows.Forms.Label AnalogInputsValue3;
+        private System.Windows.Forms.Label AnalogInputsValue2;
+        private System.Windows.Forms.GroupBox GbInitialization;
+        private System.Windows.Forms.TextBox TbInfo;
+        private System.Windows.Forms.Button BtInitialization;
+        private System.Windows.Forms.GroupBox groupBox3;
+        private System.Windows.Forms.ComboBox CbRangeAI1;
+        private System.Windows.Forms.ComboBox CbRangeAI2;
+        private System.Windows.Forms.ComboBox CbRangeAI3;
+        private System.Windows.Forms.ComboBox CbRangeAI4;
+        private System.Windows.Forms.Label LbAnalogInputsHexAI1;
+        private System.Windows.Forms.Label LbAnalogInputsHexAI2;
+        private System.Windows.Forms.Label LbAnalogInputsHexAI3;
+        private System.Windows.Forms.Label LbAnalogInputsHexAI4;
+        private System.IO.Ports.SerialPort CalibratorSerialPort;
+        private System.Windows.Forms.Timer ReadingTimer;
+        private System.Windows.Forms.CheckBox ChbRange4;
+        private System.Windows.Forms.CheckBox ChbRange3;
+        private System.Windows.Forms.CheckBox ChbRange2;
+        private System.Windows.Forms.CheckBox ChbRange1;
+        private System.Windows.Forms.CheckBox ChbRange6;
+        private System.Windows.Forms.CheckBox ChbRange5;
+        private System.Windows.Forms.GroupBox groupBox4;
+        private System.Windows.Forms.Button BtWriteAllToEeprom;
+        private System.Windows.Forms.OpenFileDialog openFileDialog1;
+        private System.Windows.Forms.SaveFileDialog saveFileDialog1;
+        private System.Windows.Forms.Label LbAnalogInputsAI1;
+        private System.Windows.Forms.Label LbAnalogInputsAI4;
+        private System.Windows.Forms.Label LbAnalogInputsAI3;
+        private System.Windows.Forms.Label LbAnalogInputsAI2;
+        private System.Windows.Forms.GroupBox groupBox5;
+        private System.Windows.Forms.Label LbRangeAI4;
+        private System.Windows.Forms.Label LbRangeAI3;
+        private System.Windows.Forms.Label LbRangeAI2;
+        private System.Windows.Forms.Label LbRangeAI1;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem mainToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem writeAllToEepromToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem closeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem graphToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem createRegisterFileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openSettingFileToolStripMenuItem;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusSTATUS;
+        private System.Windows.Forms.ToolStripProgressBar toolStripProgressBar1;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusINIT;
+        private System.Windows.Forms.TextBox TbFirmwareHex;
+        private System.Windows.Forms.TextBox TbAddress;
+        private System.Windows.Forms.TextBox TbModulHexa;
+        private System.Windows.Forms.Label LbModul;
+        private System.Windows.Forms.Label LbAddress;
+        private System.Windows.Forms.Label LbBaudrate;
+        private System.Windows.Forms.Label LbFirmware;
+        private System.Windows.Forms.Label LbNewAddress;
+        private System.Windows.Forms.ComboBox CbBaudrate;
+        private System.Windows.Forms.ComboBox CbNewAddress;
+        private System.Windows.Forms.Label LbAnalogInput4;
+        private System.Windows.Forms.Label LbAnalogInput3;
+        private System.Windows.Forms.Label LbAnalogInput2;
+        private System.Windows.Forms.Label LbAnalogInput1;
+        private System.Windows.Forms.ToolStripMenuItem refreshToolStripMenuItem;
+        private System.Windows.Forms.PictureBox PbMinSize;
+        private System.Windows.Forms.PictureBox PbMaxSize;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusUPTIME;
+        private System.Windows.Forms.ToolStripStatusLabel toolStripStatusEEPROMWRITE;
+    }
+}
