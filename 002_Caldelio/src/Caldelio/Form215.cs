@@ -11,7 +11,6 @@ using System.Threading;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using ESG.RcWare.SCADA.Runtime.Shared.Channels;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating.UpdaterItemOptions;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using System.Windows.Forms;
 using Galsavel;

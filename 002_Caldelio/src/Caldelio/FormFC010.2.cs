@@ -1,10 +1,7 @@
 namespace Caldelio {
     using System;
     using System.Runtime;
-    using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-    using ESG.RcWare.SCADA.Runtime.Shared;
     using ESG.RcWare.SCADA.Runtime.Shared.Data;
-    using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
     using System.Threading;
     using System.Windows.Forms;
     using Grafy;

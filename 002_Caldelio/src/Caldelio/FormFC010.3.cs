@@ -1,15 +1,7 @@
 using System;
 using System.Security.Permissions;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Drivers.ModbusCommon;
-using ESG.RcWare.SCADA.Runtime.Drivers.ModbusCommon.SerialConnections;
-using ESG.RcWare.SCADA.Runtime.Drivers.ModbusRTU;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Drivers;
-using ESG.RcWare.SCADA.Runtime.Shared.Events;
-using ESG.RcWare.SCADA.Runtime.Shared.ModbusDriverBase;
-using ESG.RcWare.SCADA.Runtime.Shared.Modules;
-using ESG.RcWare.SCADA.Runtime.Shared.Presentation;
 
 namespace Caldelio
 {

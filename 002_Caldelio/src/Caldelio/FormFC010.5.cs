@@ -2,19 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Runtime;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.Graphics.Widget;
-using ESG.WinControls.Graphs.ActiveCalendar;
-using ESG.WinControls.Graphs.ActiveFT.Drawing;
-using ESG.WinControls.Graphs.ActiveFT.Events;
-using ESG.WinControls.Graphs.ActiveFT.Properties;
 using Microsoft.CSharp;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.WinControls.Graphs;
-using ESG.WinControls.Graphs.ActiveFT;
-using ESG.WinControls.Graphs.ActiveFT.Behavior;
-using ESG.WinControls.Graphs.ActiveFT.Common;
 
 namespace Caldelio
 {

@@ -1,8 +1,5 @@
 namespace Caldelio
 {
-    using ESG.Graphs.Implementation;
-    using ESG.WinControls.Graphs;
-    using ESG.WinControls;
     using System;
     using System.Threading;
     using System.Windows.Forms;

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using rtdV2.SCControls;
-using ESG.Graphs;
-using Galsavel.Driver;
-using rtdV2;
 
 namespace Caldelio
 {

@@ -1,16 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using ESG.RcWare.SCADA.Runtime.Standard.Implementation;
-using ESG.RcWare.SCADA.Common;
-using ESG.RcWare.SCADA.Common.Errors;
-using ESG.RcWare.SCADA.Common.Configuration;
-using ESG.RcWare.SCADA.Runtime.Standard;
-using ESG.RcWare.SCADA.Shared;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Standard.DisplayData;
-using ESG.RcWare.SCADA.Runtime.Standard.Internal;
-using ESG.WinControls;
 
 namespace Caldelio
 {

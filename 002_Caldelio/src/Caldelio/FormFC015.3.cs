@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Globalization;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Shared;
 
 namespace Caldelio
 {

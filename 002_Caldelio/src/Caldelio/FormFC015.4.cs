@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ESG.Graphs;
-using ESG.RcWare.SCADA.Runtime.Drivers;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using Display_V2;
-using ESG.Graphs.ConversionServices;
 
 namespace Caldelio {
     public partial class FormFC015 : System.Windows.Forms.Form {

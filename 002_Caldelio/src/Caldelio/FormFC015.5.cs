@@ -5,18 +5,8 @@ using System.Windows.Forms;
 using System.Threading;
 
 
-using ESG.RcWare.SCADA.AD;
-using ESG.RcWare.SCADA.Runtime;
-using ESG.RcWare.SCADA.Resource;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Shared.UI;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Events;
-using ESG.RcWare.SCADA.Runtime.Shared.Security;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 using System.Globalization;
 
 

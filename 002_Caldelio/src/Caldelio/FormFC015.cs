@@ -3,18 +3,9 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using ESG.WinControls;
 
-using ESG.RcWare.SCADA.Runtime;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
-using ESG.Graphs;
-using ESG.Graphs.Implementation;
-using ESG.WinControls.Graphs;
 
 namespace Caldelio
 {

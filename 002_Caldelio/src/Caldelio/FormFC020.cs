@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime ;
-using ESG.RcWare.SCADA.Runtime.Base ;
 using ESG.RcWare.SCADA.Runtime.Shared.Data ;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus ;   
 
 using System.Drawing;
 using System.IO;

@@ -1,10 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.IO.Ports;
-using ESG.RcWare.SCADA.Runtime.Shared.Actions;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
 using System.Threading;
 
 namespace Caldelio

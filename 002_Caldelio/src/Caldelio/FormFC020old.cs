@@ -8,15 +8,11 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
 
-using ESG.RcWare.Exceptions;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
 using Galsavel;
-using DISPLAY;
 
 namespace Caldelio
 {

@@ -7,16 +7,11 @@ namespace Caldelio
     using System.IO.Ports;
 
 
-    using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
     using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-    using ESG.RcWare.SCADA.Runtime.Shared;
-    using ESG.RcWare.SCADA.Runtime.Shared.Channels;
-    using ESG.RcWare.SCADA.Runtime.Shared.Communication;
     using ESG.RcWare.SCADA.Runtime.Shared.Data;
     using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
     using System.Drawing;
     using graph_demo;
-    using ESG.Graphs.Implementation.Base;
     using Galsavel;
 
     public partial class FormFC091 : Form

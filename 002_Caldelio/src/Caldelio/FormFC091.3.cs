@@ -1,17 +1,6 @@
 namespace Caldelio
 {
-	using ESG.Graphs.Components;
-	using ESG.Graphs.Components.PrimitiveElements;
-	using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels.ModbusChannel;
-	using ESG.RcWare.SCADA.Runtime.Drivers.InformationBlocks;
-	using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-	using ESG.RcWare.SCADA.Runtime.Shared;
 	using ESG.RcWare.SCADA.Runtime.Shared.Data;
-	using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-	using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating.UpdateIteration;
-	using ESG.RcWare.SCADA.Runtime.Shared.Diagnostics.Statistics.RuntimeDiagnostics;
-	using ESG.WinControls.Graphs;
-	using ESG.WinControls.Graphs.DevExtensions;
 	using Galsavel;
 	using System;
 	using System.Diagnostics.CodeAnalysis;

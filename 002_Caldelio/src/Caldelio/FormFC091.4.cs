@@ -3,22 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Items;
-using RwDisplay.Common;
-using RwDisplay.Shared;
-using RwDisplay.Shared.Elements.Checkbox;
-using RwDisplay.Shared.Elements.ListBox;
-using RwDisplay.Shared.Elements.NumericInput;
-using RwDisplay.Shared.Elements.RadioButton;
-using RwDisplay.Shared.Elements.TextOutput;
-using RwDisplay.Shared.Elements.ProgressBar;
-using RwDisplay.Shared.Elements.PictureOutput;
-using RwDisplay.Shared.Elements.Pushbutton;
-using RwDisplay.Shared.Elements.TextInput;
-using DisplayV2.DataMonitor;
-using RwDisplay.Shared.Elements.DataSet;
 
 namespace Caldelio
 {

@@ -1,6 +1,4 @@
 using System;
-using ESG.WinControls.Graphs;
-using ESG.Graphs.Implementation;
 using System.Data.OleDb;
 using System.Timers;
 using System.Windows.Forms;

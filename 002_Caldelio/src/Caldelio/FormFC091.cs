@@ -1,15 +1,7 @@
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Drivers;
 using System.Windows.Forms;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.WinControls.Controls;
-using ESG.WinControls.Controls.Display;
-using ESG.WinControls.Controls.BitControls;
-using ESG.WinControls.Controls.ValueControls;
-using ESG.WinControls.Controls.Graphs;
-using ESG.Graphs.Shared.Mappings;
 
 
 

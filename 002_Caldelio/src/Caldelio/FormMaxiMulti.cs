@@ -10,14 +10,10 @@ using System.Net.Sockets;
 using System.Data.SqlClient;
 using System.Data.OleDb;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Shared.Protocols;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using Galsavel;
 using System.ComponentModel.Design.Serialization;
 using System.ComponentModel.Design;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.Graphs.Implementation.Base;
 
 namespace Caldelio
 {

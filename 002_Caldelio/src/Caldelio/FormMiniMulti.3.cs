@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataTypes;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
 namespace Caldelio
 {

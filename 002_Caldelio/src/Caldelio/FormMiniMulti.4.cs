@@ -2,9 +2,6 @@ using System.Data;
 using System.Windows.Forms;
 using System;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using System.IO.Ports;
 
 

@@ -8,10 +8,6 @@ using System.IO.Ports;
 
 //Added Libraries
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared.Devices;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared.Utilities;
 using Galsavel;
 
 namespace Caldelio

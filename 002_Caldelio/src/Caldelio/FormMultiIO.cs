@@ -2,13 +2,9 @@ using System;
 using System.ComponentModel;
 using System.IO.Ports;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating.Constants;
-using DisplayCommunicationFramework;
-using ESG.WinControls.Graphs;
 using System.Threading;
 using System.Timers;
 

@@ -5,14 +5,9 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Timers;
 using System.IO;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
-using ESG.RcWare.SCADA.Runtime.Shared.DataBridge;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Drivers;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
 namespace Caldelio
 {

@@ -4,13 +4,7 @@ using System.Windows.Forms;
 using System.Media;
 using System.Threading;
 
-using ESG.RcWare.SCADA.Runtime;
-using ESG.RcWare.SCADA.Runtime.DisplayComponents.Client;
-using ESG.WinControls.Graphs;
-using ESG.Graphs.Implementation.Base;
-using ESG.Graphs.Implementation.Base.Contracts;
 
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;

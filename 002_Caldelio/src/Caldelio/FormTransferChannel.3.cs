@@ -3,13 +3,8 @@ namespace Caldelio {
     using System.Drawing;
     using System.IO;
     using System.Windows.Forms;
-    using ESG.WinControls.Graphs;
 
-    using ESG.RcWare.SCADA.Runtime.Shared;
     using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-    using ESG.RcWare.SCADA.Runtime.Drivers;
-    using ESG.RcWare.SCADA.Runtime.Channels;
-    using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
 
 

@@ -1,7 +1,6 @@
 #region
 
 using System.Windows.Forms;
-using RALROVO.RcWare.SCADA.Runtime.Shared.Client.Manager;
 
 #endregion
 

@@ -2,12 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 
-using ESG.RcWare.SCADA.Runtime.Drivers.Shared;
-using ESG.RcWare.SCADA.Runtime.Drivers.ModBus;
 
-using ESG.Graphs.Implementation.Shared;
-using ESG.Graphs.Implementation.Support;
-using ESG.Graphs.Implementation.Support.Geometry;
 
 namespace Caldelio
 {

@@ -4,7 +4,6 @@ using System.IO.Ports;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 
 namespace Caldelio

@@ -6,11 +6,9 @@ using System.Drawing;
 using Galsavel;
 using Caldelio;
 
-using ESG.RcWare.SCADA.Runtime;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
 
 namespace Caldelio
 {

@@ -1,11 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.WinControls.Graphs;
-using ESG.Graphs.Implementation;
-using ESG.Graphs.Implementation.Base;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 using Galsavel;
 
 namespace Caldelio

@@ -3,16 +3,11 @@ using System.Threading;
 using System.Windows.Forms;
 
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using Grafy;
-using ESG.WinControls.Graphs.Shared;
 
 
 using System.Data;
-using ESG.WinControls.Graphs.Shared.RuntimeControls;
 
-using ESG.WinControls.Graphs;
 
 namespace Caldelio
 {

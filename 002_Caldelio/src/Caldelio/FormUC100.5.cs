@@ -7,15 +7,8 @@ using Timer = System.Timers.Timer;
 using System.Windows.Forms;
 using System.Data;
 using System.Drawing.Imaging;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Drivers;
-using ESG.RcWare.SCADA.Runtime.Shared.Expressions;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 using System.Xml.XPath;
-using ESG.WinControls.Graphs;
-using ESG.Graphs.Implementation.Base;
 using System.ComponentModel.Design;
 using System.Drawing.Drawing2D;
 

@@ -3,10 +3,8 @@ using System.Windows.Forms;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 using System.Drawing;
 using System.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
 using System.Threading;
 
 namespace Caldelio

@@ -3,17 +3,8 @@ using System.Windows.Forms;
 using System.Data;
 using System.Threading;
 
-using ESG.RcWare.SCADA.Asp.Shared.Display;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Shared.Channel;
-using ESG.RcWare.SCADA.Runtime.Shared.Diagnostics;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared.Service;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
-using ESG.WinControls;
 
 namespace Caldelio
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ESG.Graphs;
-using ESG.Graphs.Implementation;
-using ESG.Graphs.Implementation.Base;
-using ESG.Graphs.Styles;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 
 namespace Caldelio

@@ -1,16 +1,7 @@
 #region Imports
 
-using ESG.RcWare.SCADA.Runtime.Shared.Error;
-using ESG.RcWare.SCADA.Runtime.Shared.Config;
-using ESG.RcWare.SCADA.Runtime.Shared.Time;
-using ESG.RcWare.SCADA.Runtime.Shared.Marshalling;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
-using ESG.RcWare.SCADA.Runtime.WinControls.GraphicalPanel.Panels;
 
-using ESG.RcWare.SCADA.Runtime.WinControls.Graphs;
-using ESG.Graphs.Implementation;
 
 using System;
 using System.Data.SqlClient;

@@ -5,15 +5,7 @@ using System.Windows.Forms;
 using Galsavel;
 
 //comunication
-using Runtime = ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus.CS;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.Protocols.MODBUS;
-using ESG.RcWare.Protocols.MODBUS.Configurators;
-using ESG.RcWare.Protocols.MODBUS.SDV;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus.Configurators;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
 namespace Caldelio
 {

@@ -1,8 +1,6 @@
 namespace Caldelio
 {
-    using ESG.RcWare.SCADA.Runtime.Shared;
     using ESG.RcWare.SCADA.Runtime.Shared.Data;
-    using ESGWinControls;
     using System;
     using System.Data;
     using System.IO.Ports;

@@ -9,16 +9,10 @@ using System.Threading;
 using System.Windows.Forms;
 
 //MODBUS
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating.Filters;
-using ESG.RcWare.SCADA.Runtime.Shared.DigitalDataSources;
-using ESG.RcWare.SCADA.Runtime.Shared.Logging;
 
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.DriversAndChannelBasement.Drivers;
-using ESG.RcWare.SCADA.Runtime.Channels.Serial;
 
 namespace Caldelio
 {

@@ -2,10 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using Grafy;
-using ESG.WinControls.Graphs;
 
 
 namespace Caldelio {

@@ -1,11 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.GUI.Base.Controls;
 using Microsoft.Win32;
-using ESG.Graphs;
-using ESG.Graphs.Defaults;
-using ESG.Graphs.Settings;
-using ESG.Graphs.Implementation;
 
 
 namespace Caldelio

@@ -2,14 +2,7 @@ using System.Windows.Forms;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.Display.V2.WinControls;
-using ESG.RcWare.SCADA.Runtime.Shared.Display;
-using ESG.RcWare.SCADA.Runtime.Shared.Controls;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.Graphs.Implementation;
-using ESG.WinControls.Graphs;
-using ESG.RcWare.SCADA.Runtime.Shared.CommunicationNet;
 using System.IO.Ports;
 
 

@@ -6,10 +6,7 @@ namespace Caldelio
     using System.IO.Ports;
     using System.Threading;
     using System.Windows.Forms;
-    using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
     using ESG.RcWare.SCADA.Runtime.Shared.Data;
-    using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-    using ESG.WinControls.Graphs;
     using graph_demo;
     using Galsavel;
 

@@ -1,15 +1,9 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared;
 
 using System.Data;
-using ESG.WinControls.Graphs;
-using Grafy;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
 
 namespace Caldelio

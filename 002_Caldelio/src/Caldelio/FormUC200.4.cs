@@ -4,19 +4,7 @@ using System.Data;
 using System.Drawing;
 using System.IO.Ports;
 using System.Windows.Forms;
-using ESG.WinControls.Networking.Base;
-using ESG.RcWare.Drivers.Communication.Communicators;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Data.ClientUpdates;
-using ESG.RcWare.SCADA.Runtime.Shared.Data.Collections;
-using ESG.RcWare.SCADA.Runtime.Shared.Variables;
-using ESG.RcWare.SCADA.Runtime.Shared.Data.Exceptions;
-using WinControls = ESG.RcWare.WinControls;
-using ESG.RcWare.SCADA.Runtime.Shared.Modes;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Control.Core;
-using LEtter;
 using Galsavel;
 
 

@@ -1,14 +1,9 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using ESG.WinControls.Graphs;
-using ESG.Graphs.Implementation.Base;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using System.Data;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 using System.Media;
-using ESG.Graphs.Implementation;
 namespace Caldelio
 
 { 

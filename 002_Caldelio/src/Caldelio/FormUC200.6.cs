@@ -3,10 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 using System.Threading;
 
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
 namespace Caldelio
 {

@@ -3,13 +3,7 @@ using System.Data;
 using System.Drawing;
 using System.Xml.Serialization;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Shared.Communication;
-using ESG.RcWare.SCADA.Runtime.Shared.Configuration;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Platform;
-using ESG.RcWare.SCADA.Runtime.Shared.Remoting;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 using System.Drawing.Drawing2D;
 using Galsavel;
 

@@ -1,22 +1,7 @@
 using System;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.TypeDescription;
-using ESG.RcWare.SCADA.Runtime.Management.WritableDppComponents;
-using ESG.RcWare.SCADA.Runtime.Management.Components;
-using ESG.RcWare.SCADA.Runtime.Management;
-using ESG.RcWare.SCADA.Runtime.WritableDppComponents.Console.Controls;
 using Display_V2;
-using ESG.WinControls.Graphs;
-using ESG.WinControls.Graphs.Controls;
-using Graph = ESG.Graphs.Implementation.WinControls;
-using Axis = ESG.Graphs.Implementation.WinControls.Axis;
-using ESG.Graphs.Implementation.Base.Series;
-using ESG.Graphs.Implementation.Base;
-using ESG.Graphs.Implementation;
-using ESG.Graphs.Implementation.Base.Annotations;
-using ESG.WinControls.Base.Listeners;
 
 
 namespace Caldelio

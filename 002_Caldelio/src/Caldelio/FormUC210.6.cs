@@ -9,15 +9,8 @@ using System.Text;						//for StringBuilder
 using System.Resources;					//for ResourceManager
 using System.Data;						//for DataSet
 
-using RCView;
 
-using ESG.RcWare.SCADA.Runtime;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.RcWare.SCADA.FrameWork.Plugins;
-using ESG.RcWare.SCADA.Utility;
 
-using ESG.WinControls.Graphs;
 
 
 namespace Caldelio

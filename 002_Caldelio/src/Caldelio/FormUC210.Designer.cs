@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
-using ESG.WinControls.Graphs;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Shared;
 
 namespace Caldelio
 {

@@ -4,9 +4,7 @@ namespace Caldelio
 	using System.Windows.Forms;
 	
 	// Updating includes
-	using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 	using Microsoft.Win32;
-	using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 	using ESG.RcWare.SCADA.Runtime.Shared.Data;
 	
 	public partial class FormUC211 : System.Windows.Forms.Form

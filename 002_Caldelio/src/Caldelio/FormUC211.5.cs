@@ -1,20 +1,9 @@
 using System;
 using System.Windows.Forms;
-using ESG.Graphs.Implementation;
-using ESG.Graphs.Implementation.Shapes;
-using ESG.WinControls.Graphs;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Client;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus.Data;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus.Variables;
 using System.Reflection;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.DataBase.Mapping;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Client.Variables;
 //FOR DispCommands - sends authorative start
-using ESG.RcWare.SCADA.Runtime.Client.Commands;
 using System.Timers;
 //
 using System.IO.Ports;

@@ -3,8 +3,6 @@
 using System;
 using System.Windows.Forms;
 
-using ESG.RcWare.SCADA.Runtime.Shared.PublicData;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 #endregion
 
 namespace Caldelio

@@ -2,9 +2,7 @@ using System;
 using System.Threading;
 using System.Windows.Forms;
 
-using ESG.RcWare.SCADA.Runtime.Shared;
 
-using ESG.WinControls.Graphs;
 
 namespace Caldelio
 {

@@ -1,17 +1,8 @@
-using Caldelio.Common;
 using System;
 using System.Data;
 using System.Threading;
 using System.Windows.Forms;
-using ESG.RcWare;
-using ESG.RcWare.SCADA;
-using ESG.RcWare.SCADA.Runtime;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared.DataDriver;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.RcWare.SCADA.Runtime.Shared.Configuration;
 
 
 

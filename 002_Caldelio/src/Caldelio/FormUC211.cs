@@ -1,7 +1,6 @@
 namespace Caldelio
 {
     using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-    using ESG.RcWare.SCADA.Runtime.Shared;
     using ESG.RcWare.SCADA.Runtime.Shared.Data;
     using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
     using System;

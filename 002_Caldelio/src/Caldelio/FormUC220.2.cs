@@ -6,10 +6,7 @@ using System.Drawing;
 using System.Data;
 using System.Windows.Forms;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using System.IO.Ports;
 
 #endregion

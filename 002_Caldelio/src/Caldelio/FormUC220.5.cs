@@ -4,9 +4,6 @@ using System.Drawing.Imaging;
 using System.Drawing.Printing;
 using System.Threading;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Logging;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.WinControls.Graphs;
 
 namespace Caldelio
 {

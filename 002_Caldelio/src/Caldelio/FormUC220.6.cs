@@ -1,8 +1,6 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using Rcw = ESG.RcWare.SCADA.Runtime;
-using Esg = ESG.WinControls;
 
 namespace Caldelio
 {

@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.WinControls.Graphs;
-using ESG.Graphs.Implementation.Base;
-using ESG.Graphs.Implementation;
 using System.Runtime.Remoting.Messaging;
 
 namespace Caldelio

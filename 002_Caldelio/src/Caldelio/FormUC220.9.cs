@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Data.SqlClient;
-using ESG.Graphs.Implementation;
 using Galsavel;
 
 namespace Caldelio

@@ -4,13 +4,10 @@ using System.Drawing;
 using System.Threading;
 using System.Data;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using ESG.RcWare.SCADA.Runtime.Shared.Channels;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels.Serial;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels.Tcp;
 
 namespace Caldelio
 {

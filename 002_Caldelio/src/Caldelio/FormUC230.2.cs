@@ -5,20 +5,7 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
 
-using ESG.RcWare.SCADA.Runtime.Drivers;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataReading;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared.TimeSystem;
-using ESG.RcWare.SCADA.Runtime.Channels;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.RcWare.SCADA.Runtime.Subscribers;
-using ESG.WinControls.Graphs;
-using ESG.WinControls.Graphs.Data;
-using ESG.Graphs.GraphSystem;
-using ESG.Graphs.Implementation;
 
 namespace Caldelio
 {

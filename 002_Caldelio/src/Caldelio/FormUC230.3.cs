@@ -2,16 +2,7 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Events;
-using ESG.RcWare.SCADA.Runtime.Shared.Util;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.WinControls.Graphs;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus.AdditionalInformation;
-using ESG.RcWare.SCADA.Runtime.Shared.Messages;
-using ESG.RcWare.SCADA.Runtime.Shared.ReadWrite;
 using Grafy;
 
 

@@ -1,11 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ESG.Graphs.Diagram;
-using ESG.Graphs.Diagram.Symbols;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared.Transfer.Drivers;
 
 
 namespace Caldelio

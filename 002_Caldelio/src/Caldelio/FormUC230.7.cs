@@ -1,9 +1,7 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Shared;
 
-using ESG.RcWare.SCADA.Runtime.Shared.ESGConfigTool.GroupControls;
 
 
 

@@ -8,11 +8,9 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
 
 namespace Caldelio

@@ -1,14 +1,8 @@
 namespace Caldelio
 {
-    using ESG.Graphs.Implementation.Base;
-    using ESG.Graphs.Implementation.UI.Controls;
-    using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
     using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-    using ESG.RcWare.SCADA.Runtime.Shared.Configuration;
     using ESG.RcWare.SCADA.Runtime.Shared.Data;
     using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-    using ESG.WinControls;
-    using ESG.WinControls.Graphs;
     using System;
     using System.Data;
     using System.IO.Ports;

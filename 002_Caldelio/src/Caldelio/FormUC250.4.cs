@@ -3,17 +3,9 @@ using System.Threading;
 using System.Drawing;
 using System.Windows.Forms;
 
-using ESG.RcWare.SCADA.Runtime;
-using ESG.RcWare.SCADA.Runtime.Drivers;
 
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared.Communication;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.WinControls.Graphs.FormGraph;
 
-using ESG.WinControls.Graphs.Setup;
-using ESG.WinControls.Graphs;
-using ESG.RcWare.SCADA.Runtime.Shared.Security;
 using Display_V2;
 
 

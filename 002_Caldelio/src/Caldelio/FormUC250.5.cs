@@ -3,7 +3,6 @@ namespace Caldelio
 	using System;
 	using System.Threading;
 	using System.Windows.Forms;
-	using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
 
 	public partial class FormUC250 : System.Windows.Forms.Form

@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Data.SqlClient;
 using System.Data.Sql;
 using System.Data.OleDb;
-using ESG.RcWare.SCADA.Runtime.ClientUpdate;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Managers.Devices;
 
 
 namespace Caldelio

@@ -1,11 +1,5 @@
 #region Imported Types
 
-using ESG.Graphs.Base;
-using ESG.Graphs.Implementation.Base.Attributes;
-using ESG.Graphs.Implementation.Interpolator;
-using ESG.Graphs.Implementation.Layouts;
-using ESG.Graphs.Implementation.Themes;
-using ESG.WinControls.Graphs;
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;

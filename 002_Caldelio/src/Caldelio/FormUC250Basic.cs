@@ -2,13 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 
-using ESG.RcWare.SCADA;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.WinControls;
-using ESG.Graphs;
-using ESG.Graphs.Implementation;
 
 namespace Caldelio
 {

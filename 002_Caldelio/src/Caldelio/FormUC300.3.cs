@@ -4,12 +4,6 @@ using System.Windows.Forms;
 using System.Data;
 using System.Threading;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.WinControls.Graphs.RealTimeGraph;
-using ESG.Graphs.Implementation.Base;
 namespace Caldelio
 {
     /// <summary>

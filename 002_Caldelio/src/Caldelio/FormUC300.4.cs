@@ -1,11 +1,6 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using DisplayV2;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.RcWare.SCADA.Runtime.Shared.SourceBlocks;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 
 namespace Caldelio

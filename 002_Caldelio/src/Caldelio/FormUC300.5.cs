@@ -1,9 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Display_V2;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared;
 
 namespace Caldelio
 {

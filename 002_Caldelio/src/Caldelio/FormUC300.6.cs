@@ -1,19 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Shared.Core.Ids;
-using ESG.RcWare.SCADA.Runtime.Shared.DisplayEssentials;
-using ESG.RcWare.SCADA.Runtime.Shared.Vidgets;
-using ESG.RcWare.SCADA.Runtime.Shared.Vidgets.Base;
-using ESG.RcWare.SCADA.Runtime.Shared.Vidgets.Interfaces;
-using ESG.RcWare.SCADA.Runtime.Shared.PresentationEssentials;
-using ESG.RcWare.SCADA.Runtime.Shared.StateEssentials;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.RcWare.SCADA.Runtime.Shared.HistoryDataEssentials;
-using ESG.WinControls.Graphs;
-using ESG.Graphs.Implementation.Interfaces;
-using ESG.Graphs.Implementation.Base;
-using ESG.Graphs.Implementation;
 using System.Threading;
 
 namespace Caldelio

@@ -4,38 +4,8 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Threading;
-using ESG.Win;
-using ESG.Win.Forms;
-using ESG.WinControls.Display.Controls;
-using ESG.WinControls.Display.Controls.Misc;
-using ESG.WinControls.Display.Contracts;
-using ESG.WinControls.Display.Definition;
-using ESG.WinControls.Display.Runtime.Core;
-using ESG.WinControls.Display.Runtime.DataAccess;
-using ESG.WinControls.Display.Runtime.Graphics;
-using ESG.RcWare.SCADA.Addin.Services;
-using ESG.RcWare.SCADA.Config.Data;
-using ESG.RcWare.SCADA.Config.IoC;
-using ESG.RcWare.SCADA.Config.IoC.Binding;
-using ESG.RcWare.SCADA.Config.IoC.Naming;
-using ESG.RcWare.SCADA.Config.IoC.Resolution;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels; 
-using ESG.RcWare.SCADA.Runtime.Drivers.Siemens_S7;
-using ESG.RcWare.SCADA.Runtime.Drivers.OTSUPPORT;
-using ESG.RcWare.SCADA.ConfigurationServices;
-using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.RcWare.ProjectModel.VariableSets;
-using ESG.RcWare.SCADA.Runtime.Shared.Configurators;
-using ESG.ToolsO.ESGert;
 
 
-using ESG.WinControls.Graphs;
-using ESG.Graphs.Implementation.Base;
-using ESG.Win.Forms.ColorTrackBar;
-using ESG.WinControls.Graphs.Designer.Elements.Base;
 
 namespace Caldelio
 {

@@ -1,10 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.Graphs.Interfaces;
-using ESG.WinControls.Graphs;
-using ESG.RcWare.SCADA.Runtime;
 
 namespace Caldelio
 {

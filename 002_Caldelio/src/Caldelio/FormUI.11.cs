@@ -2,18 +2,10 @@ using System;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using ESG.WinControls.Graphs;
 using System.Windows.Forms.DataVisualization;
 using System.Windows.Forms.DataVisualization.Charting;
-using ESG.Graphs.Implementation;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
-using ESG.RcWare.SCADA.Runtime;
-using Presenter;
-using ESG.Graphs.Shared;
-using ESG.Graphs.Shared.Annotations;
-using ESG.Graphs.Shared.Implementation;
-using ESG.Graphs.Shared.Style;
 
 namespace Caldelio
 {

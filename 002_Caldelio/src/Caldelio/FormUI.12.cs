@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Windows;
 using System.Threading;
-using ESG.WinControls.Graphs;
 
 namespace Caldelio
 {

@@ -1,8 +1,5 @@
 using System; 
 using System.Net.Sockets; 
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus; 
-using ESG.RcWare.SCADA.Runtime.Shared; 
-using ESG.WinControls.Graphs; 
 using System.Windows.Forms;
 using System.Threading;
 

@@ -4,7 +4,6 @@ using System;
 using System.ComponentModel;
 using System.Threading;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using Display_V2; //pro vykresleni displeje MD2346(5)
 
 #endregion

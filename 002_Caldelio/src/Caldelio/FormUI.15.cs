@@ -2,9 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Threading;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
 namespace Caldelio
 {

@@ -5,14 +5,9 @@ namespace Caldelio
     using System.Windows.Forms;
     using System.Drawing.Imaging;
     using System.Data.OleDb;
-    using ESG.WinControls.General;
 
-    using ESG.GRAPH;  //pokusne kresleni
-    using ESG.WinControls.Graphs;
 
-    using ESG.FormManager;
 
-    using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
     public partial class FormUI : System.Windows.Forms.Form
     {

@@ -2,9 +2,7 @@ namespace Caldelio
 {
     using System.Threading;
     using System.Windows.Forms;
-    using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
     using ESG.RcWare.SCADA.Runtime.Shared.Data;
-    using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
     using Grafy;
 
     public partial class FormUI : Form

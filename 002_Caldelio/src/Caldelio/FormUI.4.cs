@@ -6,42 +6,7 @@ using System.Threading;
 using System.Data;
 using System.Drawing.Imaging;
 
-using ESG.RcWare.SCADA.Runtime.Datalinks;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.GraphSharedComponents.ControlsSupport.UpdatableItems;
-using ESG.RcWare.SCADA.Runtime.Shared.Alarms;
-using ESG.RcWare.SCADA.Runtime.Shared.Graphics.GraphicsComponents;
-using ESG.WinControls.Graphs;
-using ESG.RcWare.SCADA.Runtime.Shared.CustomTypeSupport;
-using ESG.RcWare.SCADA.Runtime.Shared.Converters;
-using ESG.GraphTypes.General;
-using ESG.RcWare.SCADA.Runtime.Shared.Tasks;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus.SpecialDevices;
-using ESG.RcWare.SCADA.Runtime.Shared.Variables.Derived.DerivedCollections;
-using ESG.GraphSharedComponents.ControlsSupport;
-using ESG.RcWare.SCADA.Runtime.Shared.Graphics.GraphComponents;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.GraphSharedComponents.ControlsSupport.UpdatableItems.GraphicComponents;
-using ESG.RcWare.SCADA.Runtime.Shared.CustomDevices;
-using ESG.RcWare.SCADA.Runtime.Shared.ClientAccess.DataAccessProviders;
-using ESG.RcWare.SCADA.Runtime.Shared.Scripting;
-using ESG.RcWare.SCADA.Runtime.Shared.ClientAccess;
-using ESG.RcWare.SCADA.Runtime.Shared.Graphics;
-using ESG.RcWare.SCADA.Runtime.Shared.Application;
-using ESG.RcWare.SCADA.Runtime.Shared.RootCommunication;
-using ESG.RcWare.SCADA.Runtime.Shared.Variables.Locals;
-using ESG.RcWare.SCADA.Runtime.Shared.CustomObjects;
-using ESG.RcWare.SCADA.Runtime.Shared.CustomObjects.CustomObjects;
-using ESG.RcWare.SCADA.Runtime.Shared.Variables.Containers;
-using ESG.RcWare.SCADA.Runtime.Shared.Log;
-using ESG.RcWare.SCADA.Runtime.Shared.Alarms.Recording;
-using ESG.RcWare.SCADA.Runtime.Shared.UserClasses;
-using ESG.RcWare.SCADA.Runtime.Shared.SystemLogic;
-using ESG.RcWare.SCADA.Runtime.Shared.Communications.ServicesCommunication;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.Graphs.Implementation;
-using ESG.Graphs.Implementation.Base;
 
 namespace Caldelio
 {

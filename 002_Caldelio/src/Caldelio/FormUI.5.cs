@@ -3,15 +3,7 @@ using System.Data;
 using System.Windows.Forms;
 
 // SCADA Data Server Includes
-using ESG.RcWare.SCADA.Runtime.Drivers;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Shared.Tags;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Mimic;
-using ESG.Graphs.Implementation;
-using ESG.Graphs.Implementation.Base;
-using ESG.WinControls.Graphs;
 
 using System.IO.Ports;
 using System.Threading;

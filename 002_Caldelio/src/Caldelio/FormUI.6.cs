@@ -1,5 +1,3 @@
-using ESG.GraphicsControls.Markers;
-using ESG.GraphicsControls.MarkerStyles;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
@@ -8,17 +6,8 @@ using System.Threading;
 
 
 //  DLL modbus
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Data.Variables;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared.State;
-using ESG.RcWare.SCADA.Runtime.Shared.Data.Structures;
 using System.Diagnostics;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus.Helpers;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus.ErrorHandling;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus.CommunicationItems;
 
 namespace Caldelio
 {

@@ -1,16 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ESG.RcWare.App;
-using ESG.RcWare.SCADA.Runtime.SharedTypes;
-using ESG.RcWare.ScriptGraphs.Drawing;
-using ESG.RcWare.GDLite;
-using ESG.Framework;
-using ESG.Framework.ExpressionScripting;
-using ESG.Framework.ExpressionScripting.CoreScripting;
-using ESG.RcWare.Common.Scripting;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.Config.SCADA;
-using ESG.Framework.AppDbLib;
 
 namespace Caldelio
 {

@@ -1,15 +1,8 @@
 using System;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Shared.Communication;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared.DataController;
-using ESG.RcWare.SCADA.Runtime.Shared.Diagnostics;
-using ESG.RcWare.SCADA.Runtime.Shared.Operands;
-using ESG.RcWare.SCADA.Runtime.Shared.Phrases;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.Graphs.Implementation;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
 using Display_V2;

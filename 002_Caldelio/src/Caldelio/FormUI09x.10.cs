@@ -7,13 +7,7 @@ using System.Drawing;
 
 
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Drivers;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
-using ESG.WinControls.Graphs;
-using ESG.Graphs.Implementation;
-using ESG.Graphs.Implementation.Base;
 
 
 #endregion

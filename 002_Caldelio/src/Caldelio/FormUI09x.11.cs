@@ -1,16 +1,5 @@
 using System;
 using System.Windows.Forms ;
-using ESG.RcWare.SCADA.Core;
-using ESG.RcWare.SCADA.Runtime;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Drivers;
-using ESG.RcWare.SCADA.Runtime.Client;
-using ESG.RcWare.SCADA.Client.Display;
-using ESG.RcWare.SCADA.Core.VersionControl;
-using ESG.RcWare.SCADA.Core.Storage;
-using ESG.RcWare.SCADA.Exceptions;
-using ESG.RcWare.SCADA.Core.WindowSites;
-using ESG.Graphs;
 using EuropeCrc32 = System.IO.Ports;
 using System.IO.Ports;
 

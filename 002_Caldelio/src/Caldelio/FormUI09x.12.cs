@@ -1,16 +1,7 @@
 using System;
 using System.Threading;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Client;
-using ESG.RcWare.SCADA.Runtime.Client.Display;
-using ESG.RcWare.SCADA.Runtime.Client.Security;
-using ESG.RcWare.SCADA.Runtime.Client.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Display;
-using ESG.RcWare.SCADA.Runtime.Shared.Interfaces;
-using ESG.RcWare.SCADA.Runtime.Drivers.ModBus;
-using ESG.WinControls.Graphs.Implementation.GraphInterfaces;
-using ESG.WinControls.Graphs.Implementation.DataTransferClasses;
 
 
 namespace Caldelio

@@ -4,9 +4,6 @@ namespace Caldelio
 using System.Windows.Forms;
 using System.Resources;
 
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.WinControls.Graphs;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
 using System.Data.OleDb;
 using System.Data.Sql;

@@ -1,7 +1,4 @@
 namespace Caldelio {
-    using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-    using ESG.RcWare.SCADA.Runtime.Shared;
-    using ESG.WinControls.Graphs;
     using System;
     using System.Threading;
     using System.Windows.Forms;

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 using System.Resources;
-using ESG.WinControls.Graphs;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using System.Threading;
 
 

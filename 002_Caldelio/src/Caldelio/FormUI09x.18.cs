@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using ESG.WinControls.Graphs;
-using ESG.WinControls.Graphs.BarGraph;
-using ESG.WinControls.Graphs.LineGraph;
 
 namespace Caldelio{
 	public partial class FormUI09x : System.Windows.Forms.Form{

@@ -2,10 +2,7 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO.Ports;
-using ESG.RcWare.SCADA.Runtime.Shared.Drivers;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using System.Collections.Generic;
-using ESG.DisplayComponents.FormMaker;
 
 namespace Caldelio
 {

@@ -4,14 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.IO.Ports;
 
-using ESG.RcWare.SCADA.Runtime.Shared.Library;
-using ESG.RcWare.SCADA.Runtime.Shared.SQE;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Spec;
-using ESG.WinControls.ToolsTrender;
-using ESG.Graphs.Implementation;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
 namespace Caldelio
 {

@@ -3,10 +3,7 @@ using System.Data;
 using System.IO.Ports;
 using System.Windows.Forms;
 using System.Threading;
-using ESG.WinControls.Graphs;
 
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 
 namespace Caldelio

@@ -2,19 +2,15 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
 using System.Xml.XPath;
 
 using System.IO.Ports;
 
 using Display_V2;
-using ESG.WinControls.Graphs;
 
 using System.Security.Permissions;
-using ESG.Net.Common;
 namespace Caldelio
 {
     public partial class FormUI09x : Form

@@ -3,19 +3,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.Odbc;
 
-using ESG.WinControls.Implementation;
-using ESG.RcWare.SCADA.WinControls.Implementation;
-using ESG.RcWare.SCADA.NMS.Common;
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Data.Sources;
-using ESG.RcWare.SCADA.Runtime.Shared.Design;
-using ESG.RcWare.SCADA.Runtime.Shared.Drawing;
-using ESG.RcWare.SCADA.Runtime.Shared.Display.Demo;
-using ESG.RcWare.SCADA.Runtime.Shared.Display.Drawing;
-using ESG.RcWare.SCADA.Runtime.Shared.Rendering;
-using ESG.RcWare.SCADA.WinControls.Implementation.Base;
-using ESG.Graphs.Implementation.Base;
 
 namespace Caldelio
 {

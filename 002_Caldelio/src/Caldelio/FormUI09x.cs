@@ -1,7 +1,6 @@
 using System.IO.Ports;
 using System.Windows.Forms;
 
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 

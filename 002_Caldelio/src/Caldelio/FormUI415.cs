@@ -4,16 +4,11 @@ using System.Data;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared.Drivers;
-using ESG.RcWare.SCADA.Runtime.Shared.Enums;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 using System.Threading;
 using System.IO.Ports;
-using Graph_prg;
-using Graph_prg.Data;
 using graph_demo;
 
 namespace Caldelio

@@ -4,20 +4,13 @@ using System.Drawing;
 using System.Windows.Forms;
 using graph_demo;
 using System.IO;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Drivers;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.WinControls.Graphs;
 using System.Threading;
-using ESG.RcWare.SCADA.Runtime.Drivers.ClientUpdateChannels;
-using ESG.RcWare.SCADA.Drivers.DriversCommon;
 
 
 
 namespace Caldelio
 {
-    using CommandParameters = ESG.RcWare.SCADA.Runtime.Shared.Configuration.CommandParameters;
-    using Int32 = ESG.RcWare.SCADA.Runtime.Shared.SDT.Int32;
 
     public partial class FormUI450 : Form
     {

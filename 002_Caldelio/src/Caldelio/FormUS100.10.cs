@@ -4,15 +4,7 @@ using System.Windows.Forms;
 using System.Data;
 using System.Data.SqlTypes;
 using System.Data.SqlClient;
-using ESG.Graphs.Implementation;
-using ESG.Graphs.Implementation.Base;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
-using ESG.RcWare.SCADA.Runtime.Shared.DataBridge;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Drivers;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 using System.Threading;
 
 

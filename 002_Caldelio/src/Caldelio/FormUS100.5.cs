@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using System.IO.Ports;
 using System.Threading;
 
-using Scada.Client;
 using graph_demo;
 using Caldelio;
 

@@ -1,7 +1,5 @@
 namespace Caldelio
 {
-    using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-    using ESG.RcWare.SCADA.Runtime.Shared.Events.Run_mode;
     using System;
     using System.Drawing;
     using System.Threading;

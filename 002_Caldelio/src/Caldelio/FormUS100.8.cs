@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared;
 
 namespace Caldelio
 {

@@ -3,12 +3,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ESG.WinControls;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime;
-using ESG.RcWare.SCADA.Utility;
 using Display_V2;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
 #endregion
 

@@ -6,14 +6,6 @@ using System.Data.SqlClient;
 using System.Threading;
 
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Client.Updates.Driver;
-using ESG.RcWare.SCADA.Runtime.Shared.ApplicationServices.RuntimeConfiguration; 
-using ESG.RcWare.SCADA.Runtime.Client.Configuration;        
-using ESG.RcWare.SCADA.Runtime.Client.DataAccess;
-using ESG.Graphs.Implementation;
-using ESG.RcWare.SCADA.Runtime.Shared.ApplicationServices.DriverStructureBrowsing;
 
 
 namespace Caldelio

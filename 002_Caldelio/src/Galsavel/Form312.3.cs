@@ -2,20 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Drivers;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared.Control.Processing;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.Data.DriverItems;
-using ESG.RcWare.SCADA.Runtime.Shared.Data.DriverItems.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared.Control.Input;
-using ESG.RcWare.SCADA.Runtime.Shared.Extensions;
-using ESG.Graphs.Implementation.Base;
-using ESG.Graphs.Implementation.Compatibility;
-using ESG.Graphs.Implementation.Compatibility.TrendInterface.Help;
-using ESG.RcWare.SCADA.Runtime.Shared.DataServices;
-using ESG.Graphs.Implementation;
-using ESG.Graphs.Interfaces;
 
 namespace Galsavel
 {

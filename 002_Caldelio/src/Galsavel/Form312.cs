@@ -1,17 +1,10 @@
 using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 
-using ESG.RcWare.SCADA.Runtime.Shared;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
 using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
 using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
-using ESG.WinControls.Extenders;
-using ESG.WinControls.Graphs;
-using ESG.Graphs.Implementation.Base;
-using ESG.Graphs.Implementation;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 
 using System.Data.OleDb;
 using System.Threading;

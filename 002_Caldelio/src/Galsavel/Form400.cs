@@ -4,7 +4,6 @@ using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ESG.Graphs.Implementation;
 
 namespace Galsavel
 {

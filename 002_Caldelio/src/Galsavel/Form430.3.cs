@@ -2,9 +2,7 @@ using System;
 using System.IO.Ports;
 using System.Drawing;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared;
 
 namespace Galsavel
 {

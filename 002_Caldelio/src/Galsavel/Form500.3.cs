@@ -2,11 +2,8 @@ using System;
 using System.Data;
 using System.Windows.Forms;
 // Rozpoznávající MODBUS ovladače a komunikační kanály.
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
 // Rozpoznávající základní typy promněnných.
 using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
 
 namespace Galsavel
 {

@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Forms;
 
-using DisplayV2;
-using DisplayV2.Panels;
 
 namespace Galsavel
 {

@@ -2,8 +2,6 @@ namespace Galsavel {
     using System;
     using System.Windows.Forms;
     using System.ComponentModel;
-    using ESG.RcWare.SCADA.Runtime.Shared;
-    using ESG.RcWare.SCADA.Runtime.Channels.ClientUpdateChannels;
     
     public partial class Form500 : Form {
         

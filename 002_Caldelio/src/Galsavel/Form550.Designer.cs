@@ -5,11 +5,6 @@ using System.Net.Mail;
 using System.Threading;
 using System.IO.Ports;
 
-using ESG.RcWare.SCADA.Runtime.Shared.Data;
-using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-using ESG.RcWare.SCADA.Runtime.Shared.Channels;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
-using ESG.RcWare.SCADA.Runtime.Shared.Security;
 using Microsoft.Win32;
 
 namespace Galsavel

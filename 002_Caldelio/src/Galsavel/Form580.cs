@@ -9,7 +9,6 @@ namespace Galsavel {
     using System.Threading;
     using ESG.RcWare.SCADA.Runtime.Shared.Data;
     using ESG.RcWare.SCADA.Runtime.Shared.DataUpdating;
-    using ESG.RcWare.SCADA.Runtime.Shared.Channels;
     using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
     public partial class Form580 : Form {

@@ -3,7 +3,6 @@ namespace Galsavel
     using System;
     using System.Threading;
     using System.Windows.Forms;
-    using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
     public partial class FormMultiIO : System.Windows.Forms.Form
     {

@@ -1,9 +1,6 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using ESG.RcWare.SCADA.Controls.Shared.Graphics;
-using ESG.RcWare.SCADA.Runtime.Shared;
-using ESG.RcWare.SCADA.Shared;
 namespace Galsavel
 {
 	public partial class FormMultiIO : System.Windows.Forms.Form

@@ -4,12 +4,6 @@ using System.Windows.Forms;
 using System.Resources;
 using System.Runtime.CompilerServices;
 
-using ESG.RcWare.SCADA.Runtime;
-using ESG.Graphs;
-using ESG.Graphs.Implementation;
-using ESG.WinControls.Graphs;
-using DisplayV2;
-using ESG.RcWare.SCADA.Runtime.Drivers.Modbus;
 
 namespace Galsavel
 {
