@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -43,6 +44,45 @@ namespace Caldelio.Tests
         public static void Click(object o, string handler)
         {
             Call(o, handler, o, EventArgs.Empty);
+        }
+
+        /// <summary>Texts of the message boxes the code showed since the last Clear.</summary>
+        public static readonly List<string> Messages = new List<string>();
+        /// <summary>The button every message box is answered with.</summary>
+        public static DialogResult Reply = DialogResult.OK;
+        static System.Windows.Forms.Timer boxes;
+        static Thread boxesThread;
+
+        /// <summary>
+        /// Answers the message boxes shown on this thread with Reply and keeps their texts in
+        /// Messages (a message box runs a modal loop, in which this timer still ticks).
+        /// </summary>
+        public static void AnswerBoxes()
+        {
+            Messages.Clear();
+            Reply = DialogResult.OK;
+            if (boxesThread == Thread.CurrentThread)
+            {
+                return;
+            }
+            boxesThread = Thread.CurrentThread;
+            boxes = new System.Windows.Forms.Timer();
+            boxes.Interval = 50;
+            boxes.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    FieldInfo text = f.GetType().GetField("msgbox_text", All);
+                    if (text != null)
+                    {
+                        Messages.Add((string)text.GetValue(f));
+                        f.DialogResult = Reply;
+                        f.Close();
+                        break;
+                    }
+                }
+            };
+            boxes.Start();
         }
 
         /// <summary>Pumps messages until the condition holds or the time is up.</summary>
