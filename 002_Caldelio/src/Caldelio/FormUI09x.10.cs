@@ -166,6 +166,7 @@ namespace Caldelio
             Tb_CO2_ActualCO2percent.Text = String.Format("{0:F0}", CO2percent) + " %";
 
             BitState.Update(channel, realadresamoduluUI, String.Format("{0:F2}", CO2percent), 11);
+            Monitor.Exit(this);
         }
 
         private void pictureBox2_Click(object sender, EventArgs e)

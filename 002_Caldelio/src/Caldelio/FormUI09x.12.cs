@@ -130,11 +130,10 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
 
-                    // The range check reads Tb_Humidity_MaxRH, not the step box. The XOR passes a
-                    // value only when it is at most 100 and not at most -0.01, so the accepted
-                    // range is above -0.01 up to 100. A value that does not parse throws and ends
-                    // in the catch below.
-                    if (((Convert.ToDouble(Tb_Humidity_MaxRH.Text)) <= 100) ^ ((Convert.ToDouble(Tb_Humidity_MaxRH.Text)) <= -0.01))
+                    // The XOR passes a value only when it is at most 100 and not at most -0.01,
+                    // so the accepted range is above -0.01 up to 100. A value that does not parse
+                    // throws and ends in the catch below.
+                    if (((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= 100) ^ ((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= -0.01))
                     {
                         Monitor.Enter(this);
                         // This points mStatus and mStatusItem at the step1 register before the
@@ -193,7 +192,7 @@ namespace Caldelio
             double stepvalue;
             try
             {
-                if (((Convert.ToDouble(Tb_Humidity_MaxRH.Text)) <= 100) ^ ((Convert.ToDouble(Tb_Humidity_MaxRH.Text)) <= -0.01))
+                if (((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= 100) ^ ((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= -0.01))
                 {
                     Monitor.Enter(this);
                     CreateAndRegisterVariables(step1);
@@ -374,10 +373,11 @@ namespace Caldelio
                         longvalue4 = longvalue4 & ~256;
                         longvalue4 = longvalue4;
                     }
-                    // Only relaystate and relaystart are written here; longvalue2 keeps its new
-                    // bits until another handler writes it.
+                    // relaystate, relaystart and the latch-state word (longvalue2, whose bit 8 is
+                    // the offline-action mark) are written here.
                     SetValue(longvalue3, relaystate);
                     SetValue(longvalue4, relaystart);
+                    SetValue(longvalue2, latchstate);
                 }
                 catch (Exception)
                 {
@@ -1003,17 +1003,17 @@ namespace Caldelio
                 // combo text, so any text outside these three writes nothing.
                 if (((string)(this.Cb_Settings_SerialPort_Parity.Text)) == "None")
                 {
-                        SetMaskValue(0, 0, 4);
+                        SetMaskValue(0x11, 0, 4);
                 
                 }
                 if (((string)(this.Cb_Settings_SerialPort_Parity.Text)) == "Even")
                 {
-                        SetMaskValue(1, 0x11, 4);
+                        SetMaskValue(0x11, 0x01, 4);
                 
                 }
                 if (((string)(this.Cb_Settings_SerialPort_Parity.Text)) == "Odd")
                 {
-                    SetMaskValue(0x10, 0x11, 4);
+                    SetMaskValue(0x11, 0x10, 4);
                 
                 }
             }
@@ -1026,7 +1026,7 @@ namespace Caldelio
                 // Bit 1 (0x2) of register 4 carries the stop-bit setting.
                 if (((string)(this.Cb_Settings_SerialPort__StopBits.Text)) == "One")
                 {
-                    SetMaskValue(0, 0x2, 4);
+                    SetMaskValue(0x2, 0, 4);
                 }
                 if (((string)(this.Cb_Settings_SerialPort__StopBits.Text)) == "Two")
                     {

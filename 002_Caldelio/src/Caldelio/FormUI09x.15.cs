@@ -192,7 +192,7 @@ namespace Caldelio {
                           // and -12.34 becomes -1234. Convert.ToInt64 rounds any further decimals
                           // to the nearest hundredth.
                           long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Value.Text) * 100);
-                          this.SetValue(value, 73);
+                          this.SetValue(value, remote1);
                           this.lastvalue = this.Tb_Rem1_Value.Text;
                           Monitor.Exit(this);
                       }

@@ -63,7 +63,7 @@ namespace Caldelio
             this.ChbModesHeatCoolAuto.Text = "Auto";
             this.ChbModesHeatCoolAuto.UseVisualStyleBackColor = true;
             this.ChbModesHeatCoolAuto.CheckedChanged += new System.EventHandler(this.ChbModesHeatCoolAuto_CheckedChanged);
-            this.pictureBox35.Image = (Image)resources.GetObject("pictureBox35.Image");
+            this.pictureBox35.Image = ((Image)(resources.GetObject("pictureBox35.Image")));
             this.pictureBox35.Location = new Point(234, 177);
             this.pictureBox35.Name = "pictureBox35";
             this.pictureBox35.Size = new Size(33, 29);
@@ -78,13 +78,13 @@ namespace Caldelio
             this.ChbModesHeatCoolFanonly.Text = "Fan only";
             this.ChbModesHeatCoolFanonly.UseVisualStyleBackColor = true;
             this.ChbModesHeatCoolFanonly.CheckedChanged += new System.EventHandler(this.ChbModesHeatCoolFanonly_CheckedChanged);
-            this.pictureBox36.Image = (Image)resources.GetObject("pictureBox36.Image");
+            this.pictureBox36.Image = ((Image)(resources.GetObject("pictureBox36.Image")));
             this.pictureBox36.Location = new Point(382, 174);
             this.pictureBox36.Name = "pictureBox36";
             this.pictureBox36.Size = new Size(28, 30);
             this.pictureBox36.TabIndex = 103;
             this.pictureBox36.TabStop = false;
-            this.pictureBox34.Image = (Image)resources.GetObject("pictureBox34.Image");
+            this.pictureBox34.Image = ((Image)(resources.GetObject("pictureBox34.Image")));
             this.pictureBox34.Location = new Point(234, 136);
             this.pictureBox34.Name = "pictureBox34";
             this.pictureBox34.Size = new Size(33, 29);
@@ -99,7 +99,7 @@ namespace Caldelio
             this.ChbModesHeatCoolCoolonly.Text = "Cool only";
             this.ChbModesHeatCoolCoolonly.UseVisualStyleBackColor = true;
             this.ChbModesHeatCoolCoolonly.CheckedChanged += new System.EventHandler(this.ChbModesHeatCoolCoolonly_CheckedChanged);
-            this.pictureBox19.Image = (Image)resources.GetObject("pictureBox19.Image");
+            this.pictureBox19.Image = ((Image)(resources.GetObject("pictureBox19.Image")));
             this.pictureBox19.Location = new Point(234, 95);
             this.pictureBox19.Name = "pictureBox19";
             this.pictureBox19.Size = new Size(33, 29);
@@ -114,7 +114,7 @@ namespace Caldelio
             this.ChbModesHeatCoolHeatonly.Text = "Heat only";
             this.ChbModesHeatCoolHeatonly.UseVisualStyleBackColor = true;
             this.ChbModesHeatCoolHeatonly.CheckedChanged += new System.EventHandler(this.ChbModesHeatCoolHeatonly_CheckedChanged);
-            this.pictureBox5.Image = (Image)resources.GetObject("pictureBox5.Image");
+            this.pictureBox5.Image = ((Image)(resources.GetObject("pictureBox5.Image")));
             this.pictureBox5.Location = new Point(234, 54);
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.Size = new Size(33, 29);
@@ -129,7 +129,7 @@ namespace Caldelio
             this.ChbModesHeatCoolOff.Text = "Off";
             this.ChbModesHeatCoolOff.UseVisualStyleBackColor = true;
             this.ChbModesHeatCoolOff.CheckedChanged += new System.EventHandler(this.ChbModesHeatCoolOff_CheckedChanged);
-            this.picture_heatcoo_vypnuto_black.Image = (Image)resources.GetObject("picture_heatcoo_vypnuto_black.Image");
+            this.picture_heatcoo_vypnuto_black.Image = ((Image)(resources.GetObject("picture_heatcoo_vypnuto_black.Image")));
             this.picture_heatcoo_vypnuto_black.Location = new Point(234, 13);
             this.picture_heatcoo_vypnuto_black.Name = "picture_heatcoo_vypnuto_black";
             this.picture_heatcoo_vypnuto_black.Size = new Size(33, 29);

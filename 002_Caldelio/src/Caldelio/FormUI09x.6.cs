@@ -547,8 +547,7 @@ namespace Caldelio
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result = System.Windows.Forms.MessageBox.Show(message, caption, buttons);
                     
-                    // This early return skips re-enabling ReadingTimer, so polling stays off after
-                    // a successful store.
+                    ReadingTimer.Enabled = true;
                     return;
                 }
                 Thread.Sleep(100);

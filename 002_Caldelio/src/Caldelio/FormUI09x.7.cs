@@ -251,6 +251,7 @@ namespace Caldelio
             // Bit 0 holds the DI1 latch level and bit 2 the push-button latch level. Only a clear
             // bit 2 sets the push-button text.
             Int64 lstatus = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Cooked, out attributes, ValueTransformation.NoTransformation);
+            longvalue2 = lstatus;
             if ((lstatus & 1) == 0)
             {
                 Cb_Digital_LatchStateDI1Enabled.Text = "Log(0)";
@@ -270,6 +271,7 @@ namespace Caldelio
             CreateAndRegisterVariables(latchenable);
             mDriver.UpdateItem(mStatusItem);
             lstatus = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Cooked, out attributes, ValueTransformation.NoTransformation);
+            longvalue1 = lstatus;
             if ((lstatus & 0x100) == 0)
             {
                 Cb_Digital_LatchStateDI1Enabled.Text = "Disabled";
@@ -286,6 +288,7 @@ namespace Caldelio
             // Bit 8 picks On or Off, and the later bit 0 check overrides both with "None", so the
             // order of these tests decides what is shown.
             lstatus = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Cooked, out attributes, ValueTransformation.NoTransformation);
+            longvalue4 = lstatus;
             if ((lstatus & 0x100) >0)
             {
                 Cb_Digital_DO1_StartAction.Text = "Relay On";
@@ -307,6 +310,7 @@ namespace Caldelio
             // Bit 0 gives the offline relay action and the high part gives the wait time. For
             // example 0x0A01 gives "Relay On" and a wait of 10.
             lstatus = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Cooked, out attributes, ValueTransformation.NoTransformation);
+            longvalue3 = lstatus;
             if ((lstatus & 1) > 0)
             {
                 Cb_Digital_DO1_OfflineAction.Text = "Relay On";
@@ -321,8 +325,9 @@ namespace Caldelio
 
 
 
-            // Runs last so that a clear bit 8 replaces the offline action with "None".
-            CreateAndRegisterVariables(relaystartenable);
+            // Runs last so that a clear bit 8 of the latch-state word replaces the offline action
+            // with "None".
+            CreateAndRegisterVariables(latchstate);
             mDriver.UpdateItem(mStatusItem);
             lstatus = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Cooked, out attributes, ValueTransformation.NoTransformation);
             if ((lstatus & 0x100) == 0)
@@ -522,11 +527,11 @@ namespace Caldelio
             {
                 Rb_Settings_InstantEdit_Remote2.Checked = true;
             }
-            if ((lstatus & 0x00FF) == 0x0010)
+            if ((lstatus & 0x00FF) == 10)
             {
                 Rb_Settings_InstantEdit_Remote3.Checked = true;
             }
-            if ((lstatus & 0x00FF) == 0x0011)
+            if ((lstatus & 0x00FF) == 11)
             {
                 Rb_Settings_InstantEdit_Remote4.Checked = true;
             }

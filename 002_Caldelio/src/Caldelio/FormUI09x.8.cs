@@ -55,7 +55,7 @@ namespace Caldelio
             if ((t & 128) > 0) Cb_Modes_HeatingCurve.Text = "Enabled";
             if ((t & 256) > 0) CbModesPresencemode.Text = "Enabled";
             if ((t & 512) > 0) CbModesDaynightmode.Text = "Enabled";
-            if ((t & 1024) > 0) CbModesHeatcoolmode.Text = "Enabled";
+            if ((t & 1024) > 0) CbModesHeatCool.Text = "Enabled";
             if ((t & 2048) > 0) Cb_Modes_Remote0.Text = "Enabled";
             if ((t & 4096) > 0) Cb_Modes_Remote1.Text = "Enabled";
             if ((t & 8192) > 0) Cb_Modes_Remote2.Text = "Enabled";

@@ -296,12 +296,12 @@ namespace Caldelio
             CreateAndRegisterVariables(serialportsettings);
             mDriver.UpdateItem(mStatusItem);
             Int64 longval = mStatus.GetInt64(ValueSelection.Value, out attributes, ValueTransformation.None);
-            // The order of these checks matters. Mark is tested after Even and wins if both bits
+            // The order of these checks matters. Odd is tested after Even and wins if both bits
             // are set. None applies only when the whole low byte is zero.
             if ((longval & 0x01) > 0)
             { Cb_Settings_SerialPort_Parity.Text = "Even"; }
             if ((longval & 0x10) > 0)
-            { Cb_Settings_SerialPort_Parity.Text = "Mark"; }
+            { Cb_Settings_SerialPort_Parity.Text = "Odd"; }
             if ((longval & 0xFF) == 0)
             { Cb_Settings_SerialPort_Parity.Text = "None"; }
             // Bit 0x02 selects two stop bits. The two tests together always set one of the two

@@ -1574,6 +1574,7 @@ namespace Caldelio
                 result = MessageBox.Show(message, caption, buttons);
                 TbLimit.Text = lastvalue;
             }
+            allowwrite = true;
         }
     }
 }
