@@ -966,7 +966,6 @@ namespace Caldelio
                 TbSynchronizeMonth.Text = Convert.ToString(DateTime.Now.Month);
                 TbSynchronizeYear.Text = Convert.ToString(DateTime.Now.Year);
                 CbSynchronizeDay.Text = Convert.ToString(DateTime.Now.DayOfWeek);
-                Monitor.Exit(this);
             }
             // The actual temperature is in hundredths of a degree, signed. A raw 0xFF38 shows as
             // -2.00.
@@ -975,6 +974,7 @@ namespace Caldelio
             double vystup41 = Convert.ToDouble(int41);
             Tb_Actual_Temp.Text = string.Format("{0:F2}", (vystup41 / 100));
             popis1.Update(channel, realadresamoduluUI415, string.Format("{0:F2}", (vystup41 / 100)), 7);
+            Monitor.Exit(this);
         }
         /// <summary>
         /// Toggles the bits in mask within register 9. If any masked bit is set, all of them are
