@@ -19,7 +19,7 @@ namespace Caldelio
         {
             // Descriptions from a previous scan are dropped first, so only the files loaded in
             // this pass remain in ModulDesc.
-            Caldelio.Galsavel.FormMain.ModulDesc.Clear();
+            Galsavel.FormMain.ModulDesc.Clear();
             toolStripStatusLabelFound.Text = "";
             // Counts only listed stations that are not time-outs. Unknown ids are counted too.
             int found = 0;

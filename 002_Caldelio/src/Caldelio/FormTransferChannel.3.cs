@@ -355,7 +355,6 @@ namespace Caldelio {
             saveFileDialog1.Filter = "Block list (*.dbl)|*.dbl|Text files (*.txt)|*.txt|All files (*.*)|*.*";
             DialogResult result = saveFileDialog1.ShowDialog();
             if (result == DialogResult.OK) {
-                // The lock taken here is not released in this method.
                 System.Threading.Monitor.Enter(this);
                 System.IO.Stream myStream = saveFileDialog1.OpenFile();
                 System.IO.StreamWriter SW = new System.IO.StreamWriter(myStream);
@@ -380,10 +379,11 @@ namespace Caldelio {
                         Galsavel.FormMain.USERBLOCK[c, 1] = AddressString;
                         Galsavel.FormMain.USERBLOCK[c, 2] = i.ToString();
 
-                        SW.WriteLine(Galsavel.FormMain.USERBLOCK[c, 0] + ";" + Galsavel.FormMain.USERBLOCK[c, 1] + ";" + Galsavel.FormMain.USERBLOCK[c, 2] + ";" + Galsavel.FormMain.USERBLOCK[c, 3] + ";" + Galsavel.FormMain.USERBLOCK[c, 4] + ";" + Galsavel.FormMain.USERBLOCK[c, 5] + ";" + Galsavel.FormMain.USERBLOCK[c, 6] + ";" + Galsavel.FormMain.USERBLOCK[c, 7] + ";" + Galsavel.FormMain.USERBLOCK[c, 8] + Galsavel.FormMain.USERBLOCK[c, 9] + ";" + Galsavel.FormMain.USERBLOCK[c, 10] + ";" + Galsavel.FormMain.USERBLOCK[c, 11]);
+                        SW.WriteLine(Galsavel.FormMain.USERBLOCK[c, 0] + ";" + Galsavel.FormMain.USERBLOCK[c, 1] + ";" + Galsavel.FormMain.USERBLOCK[c, 2] + ";" + Galsavel.FormMain.USERBLOCK[c, 3] + ";" + Galsavel.FormMain.USERBLOCK[c, 4] + ";" + Galsavel.FormMain.USERBLOCK[c, 5] + ";" + Galsavel.FormMain.USERBLOCK[c, 6] + ";" + Galsavel.FormMain.USERBLOCK[c, 7] + ";" + Galsavel.FormMain.USERBLOCK[c, 8] + ";" + Galsavel.FormMain.USERBLOCK[c, 9] + ";" + Galsavel.FormMain.USERBLOCK[c, 10] + ";" + Galsavel.FormMain.USERBLOCK[c, 11]);
                     }
                 }
                 SW.Close();
+                System.Threading.Monitor.Exit(this);
             }
         }
 
@@ -628,9 +628,7 @@ namespace Caldelio {
             DialogResult result = folderBrowserDialog1.ShowDialog();
             if (result == DialogResult.OK) {
                 TbTransferChannelReportFolder.Text = folderBrowserDialog1.SelectedPath.ToString();
-                // The report folder is stored in the same slot 75 that deactivation fills with the
-                // window X position, so each overwrites the other.
-                Galsavel.FormMain.SAVEDATA[75] = folderBrowserDialog1.SelectedPath.ToString();
+                Galsavel.FormMain.SAVEDATA[89] = folderBrowserDialog1.SelectedPath.ToString();
             }
         }
 

@@ -26,6 +26,7 @@ namespace Caldelio
 						if ( Convert.ToDouble (TbStartAddress.Text) > Convert.ToDouble(TbEndAddress.Text) )
 						{
 							TbEndAddress.Text = TbStartAddress.Text;
+							endaddress = Convert.ToByte(TbEndAddress.Text);
 						}
 						
 						// Text that passes the range check but is not a whole number, such as
@@ -70,6 +71,7 @@ namespace Caldelio
 					if ( Convert.ToDouble (TbStartAddress.Text) > Convert.ToDouble(TbEndAddress.Text) )
 					{
 						TbEndAddress.Text = TbStartAddress.Text;
+						endaddress = Convert.ToByte(TbEndAddress.Text);
 					}
 					startaddress = Convert.ToByte(TbStartAddress.Text);
 				

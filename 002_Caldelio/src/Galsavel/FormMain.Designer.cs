@@ -36,6 +36,7 @@ namespace Galsavel
             this.LvChannels.TabIndex = 0;
             this.LvChannels.UseCompatibleStateImageBehavior = false;
             this.LvChannels.View = System.Windows.Forms.View.Details;
+            this.LvChannels.DoubleClick += new System.EventHandler(this.LvChannels_DoubleClick);
             // 
             // ChChannel
             // 

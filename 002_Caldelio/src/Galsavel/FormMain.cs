@@ -37,6 +37,7 @@ namespace Galsavel
 
         public const int channels = 3;
         private string path;
+        private Caldelio.FormTransferChannel[] transferchannels = new Caldelio.FormTransferChannel[channels];
 
         public FormMain()
         {
@@ -104,6 +105,18 @@ namespace Galsavel
                     : COMCHANNEL[ch, 1] + ":" + COMCHANNEL[ch, 2];
                 LvChannels.Items.Add(new ListViewItem(new string[] { ch.ToString(), COMCHANNEL[ch, 0], where }));
             }
+        }
+
+        /// <summary>Opens the transfer channel window of the chosen channel, one per channel.</summary>
+        private void LvChannels_DoubleClick(object sender, EventArgs e)
+        {
+            int ch = LvChannels.SelectedIndices[0];
+            if (transferchannels[ch] == null || transferchannels[ch].IsDisposed)
+            {
+                transferchannels[ch] = new Caldelio.FormTransferChannel(ch);
+            }
+            transferchannels[ch].Show();
+            transferchannels[ch].Activate();
         }
 
         private void FormMain_FormClosed(object sender, FormClosedEventArgs e)

@@ -1,0 +1,295 @@
+using System;
+using System.Collections;
+using System.Drawing;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Galsavel;
+using Xunit;
+
+namespace Caldelio.Tests
+{
+    /// <summary>The transfer channel window (hub) on channel 2 against the device stand-in.</summary>
+    public class HubTests
+    {
+        static FormTransferChannel Hub
+        {
+            get { return Rig.Hub; }
+        }
+
+        static T Get<T>(string name)
+        {
+            return Ui.Get<T>(Hub, name);
+        }
+
+        /// <summary>Types the scan range into the boxes and leaves them, as the user does.</summary>
+        static void Range(int first, int last)
+        {
+            Get<TextBox>("TbStartAddress").Text = first.ToString();
+            Ui.Click(Hub, "TbStartAddress_Leave");
+            Get<TextBox>("TbEndAddress").Text = last.ToString();
+            Ui.Click(Hub, "TbEndAddress_Leave");
+        }
+
+        static string[] Scan(int first, int last)
+        {
+            Range(first, last);
+            Ui.Click(Hub, "BtSearchModul_Click");
+            return Get<ListView>("LvModulControl").Items.Cast<ListViewItem>().Select(i => i.Text).ToArray();
+        }
+
+        /// <summary>Double click on the station's module in the scanned list; returns the window it opened.</summary>
+        static Form OpenModule(int station)
+        {
+            ListView modules = Get<ListView>("LvModulControl");
+            modules.SelectedIndices.Clear();
+            modules.Items[station - Convert.ToInt32(Get<TextBox>("TbStartAddress").Text)].Selected = true;
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+            Ui.Click(Hub, "LvModulControl_DoubleClick");
+            return Application.OpenForms.Cast<Form>().Except(before).FirstOrDefault();
+        }
+
+        /// <summary>Closes the station's window, if one opened, and drops its blocks.</summary>
+        static void Done(Form window, int station)
+        {
+            if (window != null)
+            {
+                Rig.Close(window);
+            }
+            Hub.BlockRemove(station);
+        }
+
+        static long[,] Block(int station, int register)
+        {
+            return FormMain.Blocks[2].FirstOrDefault(b => b[0, 0] == station && b[0, 1] == register);
+        }
+
+        static DataGridViewRow ViewRow(int station, int register)
+        {
+            return Get<DataGridView>("dataGridView4").Rows.Cast<DataGridViewRow>()
+                .FirstOrDefault(r => Convert.ToInt32(r.Cells[0].Value) == station && Convert.ToInt32(r.Cells[1].Value) == register);
+        }
+
+        [Fact]
+        public void ScanRangeTakesOneTo255AndKeepsTheEndAboveTheStart()
+        {
+            Ui.AnswerBoxes();
+            TextBox start = Get<TextBox>("TbStartAddress");
+            Range(1, 10);
+            Ui.Click(Hub, "TbStartAddress_Enter");
+            start.Text = "300";
+            Ui.Call(Hub, "TbStartAddress_KeyDown", Hub, new KeyEventArgs(Keys.Return));
+            Assert.Equal(new[] { "Start address - Only number (1 -> 255)" }, Ui.Messages);
+            Assert.Equal("1", start.Text);
+
+            start.Text = "20";
+            Ui.Click(Hub, "TbStartAddress_Leave");
+            Assert.Equal("20", Get<TextBox>("TbEndAddress").Text);
+            Assert.Equal(20, Get<int>("endaddress"));
+            Range(1, 10);
+        }
+
+        [Fact]
+        public void ScanListsEachStationATimeOutAndTheCountAndStops()
+        {
+            Assert.Equal(new[] { "1 *M200", "2 *M300", "3 *Unknown modul (FFF)", "4 *M200", "5 *Time out!", "6 *M100" }, Scan(1, 6));
+            Assert.Equal("5", Get<ToolStripStatusLabel>("toolStripStatusLabelFound").Text);
+
+            // A silent station answers nothing: "Time out!" after about the timeout (250 ms).
+            DateTime begin = DateTime.Now;
+            Assert.Equal(new[] { "5 *Time out!" }, Scan(5, 5));
+            Assert.InRange((DateTime.Now - begin).TotalMilliseconds, 240, 1500);
+
+            // Stop during the scan: the scan ends at the end address.
+            Hub.BeginInvoke((Action)(() => Ui.Click(Hub, "BtStopSearch_Click")));
+            Assert.Equal(new[] { "6 *M100" }, Scan(1, 6));
+        }
+
+        [Fact]
+        public void DoubleClickOnAModulePollsItsBlocksAndASilentStationShowsErrors()
+        {
+            Scan(1, 6);
+            Form window = OpenModule(4);
+            DataGridView blocks = Get<DataGridView>("DgFormBlocks");
+            Assert.Equal(new[] { "4 3 1", "4 5 1", "4 9 3" }, blocks.Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => r.Cells[0].Value + " " + r.Cells[1].Value + " " + r.Cells[2].Value));
+            DataGridViewRow row = blocks.Rows[2];
+            long ok = Convert.ToInt64(row.Cells[3].Value);
+            Rig.Device[4, 9] = 321;
+            Assert.True(Ui.Wait(() => Convert.ToInt64(row.Cells[3].Value) > ok + 1 && Block(4, 9)[1, 1] == 321));
+            Assert.Equal(0, Block(4, 9)[0, 3]);
+
+            IDictionary banks = Ui.Get<IDictionary>(Rig.Device, "stations");
+            object bank = banks[4];
+            banks.Remove(4);
+            try
+            {
+                Assert.True(Ui.Wait(() => Convert.ToInt64(row.Cells[4].Value) > 0 && Block(4, 9)[0, 3] == 1));
+            }
+            finally
+            {
+                banks[4] = bank;
+            }
+            Assert.True(Ui.Wait(() => Block(4, 9)[0, 3] == 0));
+            Done(window, 4);
+            Assert.Null(Block(4, 9));
+        }
+
+        [Fact]
+        public void RegisterViewShowsThePolledRegistersWithNamesAndAnEditWritesTheDevice()
+        {
+            Ui.AnswerBoxes();
+            string ddf = Path.Combine(Path.GetTempPath(), "hubtest.ddf");
+            File.WriteAllLines(ddf, new[] { "M200", "12", "// register;name;text", "5;Mode;operating mode", "9;Temp;temperature" });
+            Form window = Rig.Open(1);
+            // The code after the file dialog of "Assign registers description".
+            Ui.Call(Hub, "LoadDescFromFileManual", 1, ddf);
+            Ui.Click(Hub, "BtAdressView_Click");
+            Assert.True(Ui.Wait(() => ViewRow(1, 5) != null && (string)ViewRow(1, 5).Cells[2].Value == "Mode"));
+            Assert.Equal((long)Rig.Device[1, 4], ViewRow(1, 5).Cells[3].Value);
+            Assert.Equal(1234L, ViewRow(1, 3).Cells[3].Value);
+            Assert.Equal("Temp", ViewRow(1, 9).Cells[2].Value);
+
+            DataGridView view = Get<DataGridView>("dataGridView4");
+            view.CurrentCell = ViewRow(1, 5).Cells[0];
+            Ui.Call(Hub, "dataGridView4_CellDoubleClick", Hub, new DataGridViewCellEventArgs(0, view.CurrentCell.RowIndex));
+            FormSetRegisterdec edit = Application.OpenForms.OfType<FormSetRegisterdec>().Single();
+            Assert.Equal("5", Ui.Get<TextBox>(edit, "textBox5").Text);
+            FormMain.celladress = 2;
+            Ui.Get<TextBox>(edit, "textBox1").Text = "-5";
+            Ui.Click(edit, "button1_Click");
+            edit.Close();
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(65531, Rig.Device[1, 4]);
+            Assert.True(Ui.Wait(() => (long)ViewRow(1, 5).Cells[3].Value == 65531));
+            Done(window, 1);
+        }
+
+        [Fact]
+        public void ReplicateWritesTheValueToEachStationOfTheRange()
+        {
+            Form window = Rig.Open(1);
+            DataGridView view = Get<DataGridView>("dataGridView4");
+            view.CurrentCell = ViewRow(1, 5).Cells[0];
+            Ui.Click(Hub, "replicateValueToolStripMenuItem_Click");
+            FormSetReplicate replicate = Application.OpenForms.OfType<FormSetReplicate>().Single();
+            Assert.Equal("1", Ui.Get<TextBox>(replicate, "textBox2").Text);
+            Ui.Get<TextBox>(replicate, "textBox1").Text = "42";
+            Ui.Get<TextBox>(replicate, "textBox3").Text = "5";
+            Ui.Click(replicate, "button1_Click");
+            Assert.Equal(new[] { "1 OK", "2 OK", "3 OK", "4 OK", "5 Write error" }, Ui.Get<ListBox>(replicate, "listBox1").Items.Cast<string>());
+            Assert.Equal(new[] { 42, 42, 42, 42 }, Enumerable.Range(1, 4).Select(s => (int)Rig.Device[s, 4]));
+            replicate.Close();
+            Done(window, 1);
+        }
+
+        [Fact]
+        public void UserBlocksArePolledTheirCountersResetAndRemoved()
+        {
+            DataGridView user = Get<DataGridView>("DgUserBlocks");
+            Ui.Click(Hub, "BtAddChannel_Click");
+            DataGridViewRow row = user.Rows[0];
+            row.Cells[0].Value = "2";
+            row.Cells[1].Value = "3";
+            row.Cells[2].Value = "1";
+            Ui.Click(Hub, "BtConnect_Click");
+            Assert.True(Ui.Wait(() => Convert.ToInt64(row.Cells[3].Value) > 1));
+            Assert.Equal(7, Block(2, 3)[1, 0]);
+
+            Ui.Click(Hub, "resetCountersToolStripMenuItem1_Click");
+            Assert.Equal(0, row.Cells[3].Value);
+
+            user.CurrentCell = row.Cells[6];
+            Ui.Call(Hub, "DgUserBlocks_CellClick", Hub, new DataGridViewCellEventArgs(6, 0));
+            Assert.Equal(1, user.Rows.Count);
+            Assert.Null(Block(2, 3));
+        }
+
+        [Fact]
+        public void DescriptionsLoadWhileScanningWhenSetAndABadFileIsRefused()
+        {
+            Ui.AnswerBoxes();
+            string folder = Path.Combine(Path.GetTempPath(), "hubddf");
+            Directory.CreateDirectory(folder);
+            File.WriteAllLines(Path.Combine(folder, "M300.ddf"), new[] { "M300", "10", "3;Speed;rpm" });
+            FormMain.SAVEDATA[41] = "Checked";
+            FormMain.SAVEDATA[43] = folder;
+            Scan(2, 2);
+            FormMain.SAVEDATA[41] = "Unchecked";
+            string[,] desc = FormMain.ModulDesc.Single(d => d[0, 1] == "2");
+            Assert.Equal("M300", desc[0, 2]);
+            Assert.Equal("Speed", desc[3, 1]);
+
+            string bad = Path.Combine(folder, "bad.ddf");
+            File.WriteAllLines(bad, new[] { "M300", "ten" });
+            Ui.Call(Hub, "LoadDescFromFileManual", 2, bad);
+            Assert.Equal(new[] { "Bad description file format! ( " + bad + " )" }, Ui.Messages);
+        }
+
+        [Fact]
+        public void SettingsSetIntervalAndTimeoutAndTheReportIsWrittenAndSplit()
+        {
+            Ui.AnswerBoxes();
+            ComboBox interval = Get<ComboBox>("CbInterval");
+            interval.Text = "20";
+            Ui.Call(Hub, "CbInterval_KeyDown", Hub, new KeyEventArgs(Keys.Return));
+            Assert.StartsWith("Interval is less than 50ms", Get<Label>("Settings_Info_Text").Text);
+            Assert.Equal(Color.Orange, interval.BackColor);
+            Assert.Equal(20, Get<Timer>("ReadingTimer").Interval);
+            Assert.Equal("20", FormMain.COMCHANNEL[2, 7]);
+            interval.Text = "x";
+            Ui.Call(Hub, "CbInterval_KeyDown", Hub, new KeyEventArgs(Keys.Return));
+            Assert.Equal(new[] { "Bad format of value!" }, Ui.Messages);
+            Assert.Equal("20", interval.Text);
+            interval.Text = "100";
+            Ui.Click(Hub, "CbInterval_Leave");
+            Assert.Equal("", Get<Label>("Settings_Info_Text").Text);
+
+            Get<TextBox>("TbTimeout").Text = "300";
+            Ui.Click(Hub, "TbTimeout_Leave");
+            Assert.Equal("300", FormMain.COMCHANNEL[2, 8]);
+            Assert.Equal(300, FormTransferChannel.timeout);
+            Get<TextBox>("TbTimeout").Text = "250";
+            Ui.Click(Hub, "TbTimeout_Leave");
+
+            // The folder the folder dialog fills; a new report file after every 2 lines.
+            string folder = Path.Combine(Path.GetTempPath(), "hubreport");
+            if (Directory.Exists(folder))
+            {
+                Directory.Delete(folder, true);
+            }
+            Directory.CreateDirectory(folder);
+            Get<TextBox>("TbTransferChannelReportFolder").Text = folder;
+            Get<TextBox>("TbDiscardAfter").Text = "2";
+            Ui.Click(Hub, "TbDiscardAfter_Leave");
+            Form window = Rig.Open(2);
+            Assert.True(Ui.Wait(() => Directory.GetFiles(folder).Length >= 3));
+            Get<TextBox>("TbTransferChannelReportFolder").Text = "";
+            Get<TextBox>("TbDiscardAfter").Text = "50";
+            Ui.Click(Hub, "TbDiscardAfter_Leave");
+            Done(window, 2);
+            string[] lines = File.ReadAllLines(Directory.GetFiles(folder).OrderBy(f => f).First());
+            Assert.Equal(2, lines.Length);
+            Assert.Contains("station 2 register 3 count 1 OK: 7", lines[0]);
+            Assert.True(Get<TextBox>("TbReport").Lines.Count(l => l != "") <= 2);
+
+            Hub.Location = new Point(33, 44);
+            Ui.Click(Hub, "FormTransferChannel_Deactivate");
+            Assert.Equal("33", FormMain.SAVEDATA[75]);
+            Assert.Equal("44", FormMain.SAVEDATA[77]);
+        }
+
+        [Fact]
+        public void SendWritesTheLoadedRegistersToTheSelectedModule()
+        {
+            Scan(2, 2);
+            Get<ListView>("LvModulControl").Items[0].Selected = true;
+            // SENDDATA as the .drl file loaded by "Open file" (register;value) fills it.
+            typeof(FormTransferChannel).GetField("SENDDATA", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .SetValue(Hub, new long[,] { { 20, 11 }, { 21, 65535 } });
+            Ui.Click(Hub, "BtSendData_Click");
+            Assert.Equal(11, Rig.Device[2, 20]);
+            Assert.Equal(65535, Rig.Device[2, 21]);
+        }
+    }
+}
