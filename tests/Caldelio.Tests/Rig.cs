@@ -70,8 +70,9 @@ namespace Caldelio.Tests
         /// <summary>Runs the hub's showform for the station and returns the window it opened, if any.</summary>
         public static Form Open(int station)
         {
+            Start();
             List<Form> before = Application.OpenForms.Cast<Form>().ToList();
-            Ui.Call(Hub, "showform", station, hub, System.EventArgs.Empty);
+            Ui.Call(hub, "showform", station, hub, System.EventArgs.Empty);
             Application.DoEvents();
             return Application.OpenForms.Cast<Form>().FirstOrDefault(f => !before.Contains(f));
         }
