@@ -199,6 +199,18 @@ namespace Caldelio.Tests
             Ui.Click(Hub, "resetCountersToolStripMenuItem1_Click");
             Assert.Equal(0, row.Cells[3].Value);
 
+            // Saved to a .dbl file and opened again: the same block, with min and max apart.
+            string file = Path.Combine(Path.GetTempPath(), "hubtest.dbl");
+            File.Delete(file);
+            Ui.AnswerBoxes();
+            Ui.Files.Enqueue(file);
+            Ui.Click(Hub, "saveBlockListToolStripMenuItem_Click");
+            Assert.Equal(12, File.ReadAllLines(file)[0].Split(';').Length);
+            Ui.Files.Enqueue(file);
+            Ui.Click(Hub, "openBlockListToolStripMenuItem_Click");
+            row = user.Rows[0];
+            Assert.Equal("2 3 1", row.Cells[0].Value + " " + row.Cells[1].Value + " " + row.Cells[2].Value);
+
             user.CurrentCell = row.Cells[6];
             Ui.Call(Hub, "DgUserBlocks_CellClick", Hub, new DataGridViewCellEventArgs(6, 0));
             Assert.Equal(1, user.Rows.Count);
@@ -252,14 +264,17 @@ namespace Caldelio.Tests
             Get<TextBox>("TbTimeout").Text = "250";
             Ui.Click(Hub, "TbTimeout_Leave");
 
-            // The folder the folder dialog fills; a new report file after every 2 lines.
+            // The report folder chosen in the folder dialog; a new report file after every 2 lines.
             string folder = Path.Combine(Path.GetTempPath(), "hubreport");
             if (Directory.Exists(folder))
             {
                 Directory.Delete(folder, true);
             }
             Directory.CreateDirectory(folder);
-            Get<TextBox>("TbTransferChannelReportFolder").Text = folder;
+            Ui.Files.Enqueue(folder);
+            Ui.Click(Hub, "BtDataSaveFolder_Click");
+            Assert.Equal(folder, Get<TextBox>("TbTransferChannelReportFolder").Text);
+            Assert.Equal(folder, FormMain.SAVEDATA[89]);
             Get<TextBox>("TbDiscardAfter").Text = "2";
             Ui.Click(Hub, "TbDiscardAfter_Leave");
             Form window = Rig.Open(2);

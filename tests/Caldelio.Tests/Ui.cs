@@ -48,6 +48,8 @@ namespace Caldelio.Tests
 
         /// <summary>Texts of the message boxes the code showed since the last Clear.</summary>
         public static readonly List<string> Messages = new List<string>();
+        /// <summary>Paths that the next file or folder dialogs are answered with (Cancel when empty).</summary>
+        public static readonly Queue<string> Files = new Queue<string>();
         /// <summary>The button every message box is answered with.</summary>
         public static DialogResult Reply = DialogResult.OK;
         static System.Windows.Forms.Timer boxes;
@@ -60,6 +62,7 @@ namespace Caldelio.Tests
         public static void AnswerBoxes()
         {
             Messages.Clear();
+            Files.Clear();
             Reply = DialogResult.OK;
             if (boxesThread == Thread.CurrentThread)
             {
@@ -80,9 +83,35 @@ namespace Caldelio.Tests
                         f.Close();
                         break;
                     }
+                    if (f.GetType().Name == "DialogForm")
+                    {
+                        Answer(f, Ui.Get<CommonDialog>(f, "owner"));
+                        break;
+                    }
                 }
             };
             boxes.Start();
+        }
+
+        /// <summary>Answers a file dialog with the next path of Files as the user would type it.</summary>
+        static void Answer(Form form, CommonDialog dialog)
+        {
+            if (Files.Count == 0)
+            {
+                form.DialogResult = DialogResult.Cancel;
+                form.Close();
+            }
+            else if (dialog is FileDialog)
+            {
+                Get<ComboBox>(dialog, "fileNameComboBox").Text = Files.Dequeue();
+                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(dialog, new object[] { null, EventArgs.Empty });
+            }
+            else
+            {
+                ((FolderBrowserDialog)dialog).SelectedPath = Files.Dequeue();
+                form.DialogResult = DialogResult.OK;
+                form.Close();
+            }
         }
 
         /// <summary>Pumps messages until the condition holds or the time is up.</summary>
