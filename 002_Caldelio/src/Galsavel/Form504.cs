@@ -1179,7 +1179,7 @@ namespace Galsavel
 
                     if (ChbRange1.Checked)
                     {
-                        SetMaskValue(0xFFFF, 0x4444, 4);  // Nastav rozsah AI1 A
+                        SetMaskValue(0xFFFF, 0xAAAA, 4);  // Nastav rozsah AI1 A
 
                         CalibratorSerialPort.Write("RANGE_OUT V50\n");
                         CalibratorSerialPort.Write("OUT +0.0000e+0000\n");
@@ -1210,10 +1210,10 @@ namespace Galsavel
                         value = Convert.ToDouble(vysledek);
                         takt = 20.0;
                         jmenovatel = 15.0;
-                        r1 = jmenovatel - (takt / 65535) * value;
+                        double skut = jmenovatel - (takt / 65535) * value;
 
 
-                        string result2 = String.Format("{0:F3}", r1);
+                        string result2 = String.Format("{0:F3}", skut);
 
                         double abs;
                         abs = value - 49150.0;
@@ -1256,10 +1256,10 @@ namespace Galsavel
                         value = Convert.ToDouble(vysledek);
                         takt = 10.0;
                         jmenovatel = 7.5;
-                        r2 = jmenovatel - (takt / 65535) * value;
+                        double skut = jmenovatel - (takt / 65535) * value;
 
 
-                        string result2 = String.Format("{0:F3}", r2);
+                        string result2 = String.Format("{0:F3}", skut);
 
                         double abs;
                         abs = value - 49150.0;
@@ -1302,10 +1302,10 @@ namespace Galsavel
                         value = Convert.ToDouble(vysledek);
                         takt = 2.0;
                         jmenovatel = 1.5;
-                        r3 = jmenovatel - (takt / 65535) * value;
+                        double skut = jmenovatel - (takt / 65535) * value;
 
 
-                        string result2 = String.Format("{0:F3}", r3);
+                        string result2 = String.Format("{0:F3}", skut);
 
                         double abs;
                         abs = value - 49150.0;
@@ -1348,10 +1348,10 @@ namespace Galsavel
                         value = Convert.ToDouble(vysledek);
                         takt = 1;
                         jmenovatel = 0.75;
-                        r4 = jmenovatel - (takt / 65535) * value;
+                        double skut = jmenovatel - (takt / 65535) * value;
 
 
-                        string result2 = String.Format("{0:F3}", r4);
+                        string result2 = String.Format("{0:F3}", skut);
 
                         double abs;
                         abs = value - 49150.0;
@@ -1395,10 +1395,10 @@ namespace Galsavel
                         value = Convert.ToDouble(vysledek);
                         takt = 0.3;
                         jmenovatel = 0.225;
-                        r4 = jmenovatel - (takt / 65535) * value;
+                        double skut = jmenovatel - (takt / 65535) * value;
 
 
-                        string result2 = String.Format("{0:F3}", r4);
+                        string result2 = String.Format("{0:F3}", skut);
 
                         double abs;
                         abs = value - 49150.0;
@@ -1456,10 +1456,10 @@ namespace Galsavel
                         value = Convert.ToDouble(vysledek);
                         takt = 40.0;
                         jmenovatel = 30.0;
-                        r4 = jmenovatel - (takt / 65535) * value;
+                        double skut = jmenovatel - (takt / 65535) * value;
 
 
-                        string result2 = String.Format("{0:F3}", r4);
+                        string result2 = String.Format("{0:F3}", skut);
 
                         double abs;
                         abs = value - 49150.0;

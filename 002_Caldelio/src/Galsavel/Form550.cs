@@ -426,8 +426,7 @@ namespace Galsavel
 
         /// <summary>
         /// Order matters: bordersize is used by readusermode, the bus address by every register
-        /// access, and readadresamodulu550 by createresumedata. The timer starts only after the
-        /// FormResume entry exists.
+        /// access and by createresumedata. The timer starts only after the FormResume entry exists.
         /// </summary>
         private void Form550_Load(object sender, EventArgs e)
         {
@@ -457,9 +456,8 @@ namespace Galsavel
 
             // odstranění z FormResume
             Popis popis = new Popis();
-            // Uses the same read address key as createresumedata; the bus address would not find
-            // the entry.
-            popis.Remove(channel, readadresamodulu550);
+            // Uses the same address key as createresumedata.
+            popis.Remove(channel, realadresamodulu550);
         }
 
         private void Form550_KeyDown(object sender, KeyEventArgs e)
@@ -474,9 +472,9 @@ namespace Galsavel
             try
             {
                 // XOR of the two conditions acts like OR here, because both cannot be true at
-                // once: 0 and values above 255 are refused. Text that is not a number or does not
-                // fit Int16 throws, and the catch restores lastvalue.
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+                // once: 0, negatives and values above 255 are refused. Text that is not a number
+                // or does not fit Int16 throws, and the catch restores lastvalue.
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
                     CbNewAddress.Text = lastvalue;
                 else
                 {
@@ -508,7 +506,7 @@ namespace Galsavel
             {
                 try
                 {
-                    if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+                    if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
                         CbNewAddress.Text = lastvalue;
                     else
                     {
@@ -531,7 +529,7 @@ namespace Galsavel
         {
             try
             {
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
                     CbNewAddress.Text = lastvalue;
                 else
                 {
@@ -686,9 +684,9 @@ namespace Galsavel
             string[,] status = new string[3, 8];
 
             status[0, 0] = channel.ToString();
-            // Keyed by the address read from the module, not the bus address. Popis.Update and
-            // Popis.Remove use the same value.
-            status[0, 1] = readadresamodulu550.ToString();
+            // Keyed by the bus address, as the hub's blocks are. Popis.Update and Popis.Remove use
+            // the same value.
+            status[0, 1] = realadresamodulu550.ToString();
             status[0, 2] = "M550";
             status[0, 3] = "8";
 
@@ -754,7 +752,7 @@ namespace Galsavel
             else if (doublevalue == 893.0) { teplotacidla = -20.0d; }
             else if ((doublevalue > 893.0) & (doublevalue < 945.8)) { double koeficient = 52.799999999999955; double jednotka = 945.8 - doublevalue; teplotacidla = -1 * ((10.0) + 10.0 / koeficient * jednotka); }
             else if (doublevalue == 945.8) { teplotacidla = -10.0d; }
-            else if ((doublevalue > 945.8) & (doublevalue < 1000.0)) { double koeficient = 43.799999999999955; double jednotka = 1000 - doublevalue; teplotacidla = -1 * ((0.0) + 10.0 / koeficient * jednotka); }
+            else if ((doublevalue > 945.8) & (doublevalue < 1000.0)) { double koeficient = 54.200000000000045; double jednotka = 1000 - doublevalue; teplotacidla = -1 * ((0.0) + 10.0 / koeficient * jednotka); }
             else if (doublevalue == 1000.0) { teplotacidla = 0.0d; }
             else if ((doublevalue > 1000.0) & (doublevalue < 1055.5)) { double koeficient = 55.50000000000000; double jednotka = 1055.5 - doublevalue; teplotacidla = (10.0) - 10.0 / koeficient * jednotka; }
             else if (doublevalue == 1055.5) { teplotacidla = 10.0; }
@@ -1337,7 +1335,7 @@ namespace Galsavel
             // bez vazby na pocet dat
 
             // vyhodim pomoci Registeru data z arraye
-            Register reg = new Register(channel, readadresamodulu550, 3);
+            Register reg = new Register(channel, realadresamodulu550, 3);
 
             // list
             Popis popis = new Popis();
@@ -1369,7 +1367,7 @@ namespace Galsavel
             // 7 = AI1 8 = AI2 ... 14 = AI8
 
             // AI1
-            reg.Update(channel, readadresamodulu550, 7);
+            reg.Update(channel, realadresamodulu550, 7);
             vyctena = Convert.ToDouble(reg.LongValue);
             // The raw 16-bit value maps linearly onto 0-1600 Ohm. For example, 32768 * 1600 /
             // 65535 = 800.024 Ohm and 65535 gives 1600.000 Ohm.
@@ -1418,10 +1416,10 @@ namespace Galsavel
             else label33.Text = "Ohm";
 
             // popis zaroven
-            popis.Update(channel, readadresamodulu550, LbValueAI1.Text, 0);
+            popis.Update(channel, realadresamodulu550, LbValueAI1.Text, 0);
 
             // AI2
-            reg.Update(channel, readadresamodulu550, 8);
+            reg.Update(channel, realadresamodulu550, 8);
             vyctena = Convert.ToDouble(reg.LongValue);
             q2 = vyctena * 1600 / 65535;   // vysledna hodnota
             LbValueAI2.Text = String.Format("{0:F3}", q2);
@@ -1466,10 +1464,10 @@ namespace Galsavel
                             else label34.Text = "Ohm";
 
             // popis zaroven
-            popis.Update(channel, readadresamodulu550, LbValueAI2.Text, 1);
+            popis.Update(channel, realadresamodulu550, LbValueAI2.Text, 1);
 
             // AI3
-            reg.Update(channel, readadresamodulu550, 9);
+            reg.Update(channel, realadresamodulu550, 9);
             vyctena = Convert.ToDouble(reg.LongValue);
             q3 = vyctena * 1600 / 65535;   // vysledna hodnota
             LbValueAI3.Text = String.Format("{0:F3}", q3);
@@ -1514,10 +1512,10 @@ namespace Galsavel
                             else label35.Text = "Ohm";
 
             // popis zaroven
-            popis.Update(channel, readadresamodulu550, LbValueAI3.Text, 2);
+            popis.Update(channel, realadresamodulu550, LbValueAI3.Text, 2);
 
             // AI4
-            reg.Update(channel, readadresamodulu550, 10);
+            reg.Update(channel, realadresamodulu550, 10);
             vyctena = Convert.ToDouble(reg.LongValue);
             q4 = vyctena * 1600 / 65535;   // vysledna hodnota
             LbValueAI4.Text = String.Format("{0:F3}", q4);
@@ -1562,10 +1560,10 @@ namespace Galsavel
                             else label36.Text = "Ohm";
 
             // popis zaroven
-            popis.Update(channel, readadresamodulu550, LbValueAI4.Text, 3);
+            popis.Update(channel, realadresamodulu550, LbValueAI4.Text, 3);
 
             // AI5
-            reg.Update(channel, readadresamodulu550, 11);
+            reg.Update(channel, realadresamodulu550, 11);
             vyctena = Convert.ToDouble(reg.LongValue);
             q5 = vyctena * 1600 / 65535;   // vysledna hodnota
             LbValueAI5.Text = String.Format("{0:F3}", q5);
@@ -1609,10 +1607,10 @@ namespace Galsavel
                             else label37.Text = "Ohm";
 
             // popis zaroven
-            popis.Update(channel, readadresamodulu550, LbValueAI5.Text, 4);
+            popis.Update(channel, realadresamodulu550, LbValueAI5.Text, 4);
 
             // AI6
-            reg.Update(channel, readadresamodulu550, 12);
+            reg.Update(channel, realadresamodulu550, 12);
             vyctena = Convert.ToDouble(reg.LongValue);
             q6 = vyctena * 1600 / 65535;   // vysledna hodnota
             LbValueAI6.Text = String.Format("{0:F3}", q6);
@@ -1657,10 +1655,10 @@ namespace Galsavel
                             else label38.Text = "Ohm";
 
             // popis zaroven
-            popis.Update(channel, readadresamodulu550, LbValueAI6.Text, 5);
+            popis.Update(channel, realadresamodulu550, LbValueAI6.Text, 5);
 
             // AI7
-            reg.Update(channel, readadresamodulu550, 13);
+            reg.Update(channel, realadresamodulu550, 13);
             vyctena = Convert.ToDouble(reg.LongValue);
             q7 = vyctena * 1600 / 65535;   // vysledna hodnota
             LbValueAI7.Text = String.Format("{0:F3}", q7);
@@ -1705,10 +1703,10 @@ namespace Galsavel
                             else label39.Text = "Ohm";
 
             // popis zaroven
-            popis.Update(channel, readadresamodulu550, LbValueAI7.Text, 6);
+            popis.Update(channel, realadresamodulu550, LbValueAI7.Text, 6);
 
             // AI8
-            reg.Update(channel, readadresamodulu550, 14);
+            reg.Update(channel, realadresamodulu550, 14);
             vyctena = Convert.ToDouble(reg.LongValue);
             q8 = vyctena * 1600 / 65535;   // vysledna hodnota
             LbValueAI8.Text = String.Format("{0:F3}", q8);
@@ -1753,7 +1751,7 @@ namespace Galsavel
             else label40.Text = "Ohm";
 
             // popis zaroven
-            popis.Update(channel, readadresamodulu550, LbValueAI8.Text, 7);
+            popis.Update(channel, realadresamodulu550, LbValueAI8.Text, 7);
 
             Monitor.Exit(this);
         }

@@ -424,7 +424,7 @@ namespace Galsavel
             ReadingTimer.Enabled = false;
             frmTransfer.BlockRemove(realadresamodulu560);
             Popis DataUpdate = new Popis();
-            DataUpdate.Remove(channel, readadresamodulu560);
+            DataUpdate.Remove(channel, realadresamodulu560);
         }
         private void Form560_KeyDown(object sender, KeyEventArgs e)
         {
@@ -446,7 +446,7 @@ namespace Galsavel
         {
             try
             {
-                if (System.Convert.ToInt16(CbNewAddress.Text) > 255 ^ System.Convert.ToInt16(CbNewAddress.Text) == 0)
+                if (System.Convert.ToInt16(CbNewAddress.Text) > 255 ^ System.Convert.ToInt16(CbNewAddress.Text) <= 0)
                 {
                     CbNewAddress.Text = lastvalue;
                 }
@@ -482,7 +482,7 @@ namespace Galsavel
             {
                 try
                 {
-                    if (System.Convert.ToInt16(CbNewAddress.Text) > 255 ^ System.Convert.ToInt16(CbNewAddress.Text) == 0)
+                    if (System.Convert.ToInt16(CbNewAddress.Text) > 255 ^ System.Convert.ToInt16(CbNewAddress.Text) <= 0)
                     {
                         CbNewAddress.Text = lastvalue;
                     }
@@ -508,7 +508,7 @@ namespace Galsavel
         {
             try
             {
-                if (System.Convert.ToInt16(CbNewAddress.Text) > 255 ^ System.Convert.ToInt16(CbNewAddress.Text) == 0)
+                if (System.Convert.ToInt16(CbNewAddress.Text) > 255 ^ System.Convert.ToInt16(CbNewAddress.Text) <= 0)
                 {
                     CbNewAddress.Text = lastvalue;
                 }
@@ -533,7 +533,7 @@ namespace Galsavel
         {
             string[,] popis1 = new string[3, 8];
             popis1[0, 0] = channel.ToString();
-            popis1[0, 1] = readadresamodulu560.ToString();
+            popis1[0, 1] = realadresamodulu560.ToString();
             popis1[0, 2] = "M560";
             popis1[0, 3] = "8";
 
@@ -1407,7 +1407,7 @@ namespace Galsavel
         /// </summary>
         private void tm_Tick_Tick(object sender, EventArgs e)
         {
-            Register Board = new Register(channel, readadresamodulu560, 3);
+            Register Board = new Register(channel, realadresamodulu560, 3);
             Popis DataUpdate = new Popis();
 
             if (Board.ErrorValue == 1)
@@ -1430,7 +1430,7 @@ namespace Galsavel
             // Every Enter must be paired with the Exit at the end; an exception in between would
             // leave the monitor held.
             System.Threading.Monitor.Enter(this);
-            Board.Update(channel, readadresamodulu560, 7);
+            Board.Update(channel, realadresamodulu560, 7);
             vyctena = System.Convert.ToDouble(Board.LongValue);
             double vysledek;
             if (CbRangeAI1.Text == "Pt1000/3850")
@@ -1468,10 +1468,10 @@ namespace Galsavel
                 LbUnitAI1.Text = "Ohm";
             }
             // Index 0..7 selects the column in row 2 of this module's summary entry.
-            DataUpdate.Update(channel, readadresamodulu560, LbValueAI1.Text, 0);
+            DataUpdate.Update(channel, realadresamodulu560, LbValueAI1.Text, 0);
 
 
-            Board.Update(channel, readadresamodulu560, 8);
+            Board.Update(channel, realadresamodulu560, 8);
             vyctena = System.Convert.ToDouble(Board.LongValue);
             if (CbRangeAI2.Text == "Pt1000/3850")
             {
@@ -1504,10 +1504,10 @@ namespace Galsavel
                 LbHexValueAI2.Text = $"{Board.LongValue:X}";
                 LbUnitAI2.Text = "Ohm";
             }
-            DataUpdate.Update(channel, readadresamodulu560, LbValueAI2.Text, 1);
+            DataUpdate.Update(channel, realadresamodulu560, LbValueAI2.Text, 1);
 
 
-            Board.Update(channel, readadresamodulu560, 9);
+            Board.Update(channel, realadresamodulu560, 9);
             vyctena = System.Convert.ToDouble(Board.LongValue);
             if (CbRangeAI3.Text == "Pt1000/3850")
             {
@@ -1540,10 +1540,10 @@ namespace Galsavel
                 LbHexValueAI3.Text = $"{Board.LongValue:X}";
                 LbUnitAI3.Text = "Ohm";
             }
-            DataUpdate.Update(channel, readadresamodulu560, LbValueAI3.Text, 2);
+            DataUpdate.Update(channel, realadresamodulu560, LbValueAI3.Text, 2);
 
 
-            Board.Update(channel, readadresamodulu560, 10);
+            Board.Update(channel, realadresamodulu560, 10);
             vyctena = System.Convert.ToDouble(Board.LongValue);
             if (CbRangeAI4.Text == "Pt1000/3850")
             {
@@ -1576,10 +1576,10 @@ namespace Galsavel
                 LbHexValueAI4.Text = $"{Board.LongValue:X}";
                 LbUnitAI4.Text = "Ohm";
             }
-            DataUpdate.Update(channel, readadresamodulu560, LbValueAI4.Text, 3);
+            DataUpdate.Update(channel, realadresamodulu560, LbValueAI4.Text, 3);
 
 
-            Board.Update(channel, readadresamodulu560, 11);
+            Board.Update(channel, realadresamodulu560, 11);
             vyctena = System.Convert.ToDouble(Board.LongValue);
             if (CbRangeAI5.Text == "Pt1000/3850")
             {
@@ -1612,10 +1612,10 @@ namespace Galsavel
                 LbHexValueAI5.Text = $"{Board.LongValue:X}";
                 LbUnitAI5.Text = "Ohm";
             }
-            DataUpdate.Update(channel, readadresamodulu560, LbValueAI5.Text, 4);
+            DataUpdate.Update(channel, realadresamodulu560, LbValueAI5.Text, 4);
 
 
-            Board.Update(channel, readadresamodulu560, 12);
+            Board.Update(channel, realadresamodulu560, 12);
             vyctena = System.Convert.ToDouble(Board.LongValue);
             if (CbRangeAI6.Text == "Pt1000/3850")
             {
@@ -1648,10 +1648,10 @@ namespace Galsavel
                 LbHexValueAI6.Text = $"{Board.LongValue:X}";
                 LbUnitAI6.Text = "Ohm";
             }
-            DataUpdate.Update(channel, readadresamodulu560, LbValueAI6.Text, 5);
+            DataUpdate.Update(channel, realadresamodulu560, LbValueAI6.Text, 5);
 
 
-            Board.Update(channel, readadresamodulu560, 13);
+            Board.Update(channel, realadresamodulu560, 13);
             vyctena = System.Convert.ToDouble(Board.LongValue);
             if (CbRangeAI7.Text == "Pt1000/3850")
             {
@@ -1684,10 +1684,10 @@ namespace Galsavel
                 LbHexValueAI7.Text = $"{Board.LongValue:X}";
                 LbUnitAI7.Text = "Ohm";
             }
-            DataUpdate.Update(channel, readadresamodulu560, LbValueAI7.Text, 6);
+            DataUpdate.Update(channel, realadresamodulu560, LbValueAI7.Text, 6);
 
 
-            Board.Update(channel, readadresamodulu560, 14);
+            Board.Update(channel, realadresamodulu560, 14);
             vyctena = System.Convert.ToDouble(Board.LongValue);
             if (CbRangeAI8.Text == "Pt1000/3850")
             {
@@ -1720,7 +1720,7 @@ namespace Galsavel
                 LbHexValueAI8.Text = $"{Board.LongValue:X}";
                 LbUnitAI8.Text = "Ohm";
             }
-            DataUpdate.Update(channel, readadresamodulu560, LbValueAI8.Text, 7);
+            DataUpdate.Update(channel, realadresamodulu560, LbValueAI8.Text, 7);
 
             Board.Update(channel, realadresamodulu560, 16);
             uptime = System.Convert.ToInt64(Board.LongValue);

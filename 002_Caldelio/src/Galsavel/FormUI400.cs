@@ -407,6 +407,7 @@ namespace Galsavel
 
                     // Displays the MessageBox.
                     result = MessageBox.Show(message, caption, buttons);
+                    ReadingTimer.Enabled = true;
                     return;
                 }
                 System.Threading.Thread.Sleep(100);
@@ -856,7 +857,7 @@ namespace Galsavel
         {
             try
             {
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) == 0)
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) <= 0)
                 {
                     CbNewAddress.Text = text;
                 }
@@ -887,7 +888,7 @@ namespace Galsavel
 
                 try
                 {
-                    if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) == 0)
+                    if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) <= 0)
                     {
                         CbNewAddress.Text = text;
                     }
@@ -919,7 +920,7 @@ namespace Galsavel
         {
             try
             {
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) == 0)
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) <= 0)
                 {
                     CbNewAddress.Text = text;
                 }
@@ -1225,22 +1226,21 @@ namespace Galsavel
             #region Temperature
             //Actual temp
             regist.Update(channel, realadresamoduluUI400, 15);
-            // Temperatures are stored as (°C + 50) × 100. The division is on a long, so hundredths
-            // are dropped: 7150 shows as "21.00", not 21.50.
-            Tb_Temperature_ActualTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100 - 50));
+            // Temperatures are stored as (°C + 50) × 100: 7150 shows as "21.50".
+            Tb_Temperature_ActualTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100.0 - 50));
             popis.Update(channel, realadresamoduluUI400, Tb_Temperature_ActualTemp.Text, 7);
             regist.Update(channel, realadresamoduluUI400, 16);
             //Today Temp
-            Tb_Today_MinTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100 - 50));
+            Tb_Today_MinTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100.0 - 50));
             popis.Update(channel, realadresamoduluUI400, Tb_Today_MinTemp.Text, 8);
             regist.Update(channel, realadresamoduluUI400, 17);
-            Tb_Today_MaxTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100 - 50));
+            Tb_Today_MaxTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100.0 - 50));
             popis.Update(channel, realadresamoduluUI400, Tb_Today_MaxTemp.Text, 9);
             //Last Day Temp
             regist.Update(channel, realadresamoduluUI400, 18);
-            Tb_LastDay_MinTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100 - 50));
+            Tb_LastDay_MinTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100.0 - 50));
             regist.Update(channel, realadresamoduluUI400, 19);
-            Tb_LastDay_MaxTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100 - 50));
+            Tb_LastDay_MaxTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100.0 - 50));
             #endregion
             #region Settings
             //Led Delay
@@ -1254,10 +1254,10 @@ namespace Galsavel
             Tb_Settings_OutTempDelay.Text = Convert.ToString(regist.LongValue);
             //Min Temp AL
             regist.Update(channel, realadresamoduluUI400, 27);
-            Tb_Settings_MinAlTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100 - 50));
+            Tb_Settings_MinAlTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100.0 - 50));
             //Max Temp AL
             regist.Update(channel, realadresamoduluUI400, 28);
-            Tb_Settings_MaxAlTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100 - 50));
+            Tb_Settings_MaxAlTemp.Text = String.Format("{0:F2}", (regist.LongValue / 100.0 - 50));
             #endregion
             #region RTC
             //time
@@ -1351,7 +1351,7 @@ namespace Galsavel
             den = ((regist.LongValue & 0x0F00) >> 8) + ((regist.LongValue & 0xF000) >> 12) * 10;
 
             regist.Update(channel, realadresamoduluUI400, 12);
-            denvtydnu = ((regist.LongValue & 0x0F00) >> 8) + (((regist.LongValue & 0x00F0)) >> 4) * 10;
+            denvtydnu = ((regist.LongValue & 0x0F00) >> 8) + (((regist.LongValue & 0xF000)) >> 12) * 10;
 
             Tb_Today_Date.Text = Convert.ToString(den) + "." + mesic + "." + Convert.ToString(2000 + denvtydnu);
 
