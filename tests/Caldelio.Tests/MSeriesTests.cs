@@ -54,18 +54,20 @@ namespace Caldelio.Tests
             return FormMain.FormResume.LastOrDefault(r => r[0, 0] == "2" && r[0, 1] == station.ToString());
         }
 
-        /// <summary>Plays the module: once register 2 of the station holds `seen`, it holds `then`.</summary>
+        /// <summary>
+        /// Plays the module: when `seen` is written to register 2 of the station, register 2 holds
+        /// `then` before the write is answered (until Log is reset).
+        /// </summary>
         internal static void Answer(int station, ushort seen, ushort then)
         {
-            new Thread(() =>
+            string write = "station " + station + " fc 16 addr 2 count 1 write " + seen;
+            Rig.Device.Log = line =>
             {
-                DateTime end = DateTime.Now.AddSeconds(30);
-                while (Rig.Device[station, 2] != seen && DateTime.Now < end)
+                if (line == write)
                 {
-                    Thread.Sleep(2);
+                    Rig.Device[station, 2] = then;
                 }
-                Rig.Device[station, 2] = then;
-            }) { IsBackground = true }.Start();
+            };
         }
 
         /// <summary>
@@ -88,6 +90,7 @@ namespace Caldelio.Tests
             finally
             {
                 FormMain.heslo = 0;
+                Rig.Device.Log = null;
                 Rig.Close(w);
                 for (int r = 0; r < kept.Length; r++)
                 {
