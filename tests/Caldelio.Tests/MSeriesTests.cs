@@ -54,6 +54,9 @@ namespace Caldelio.Tests
             return FormMain.FormResume.LastOrDefault(r => r[0, 0] == "2" && r[0, 1] == station.ToString());
         }
 
+        /// <summary>The writes (function 16) the device stand-in got since the last Answer.</summary>
+        internal static readonly List<string> Written = new List<string>();
+
         /// <summary>
         /// Plays the module: when `seen` is written to register 2 of the station, register 2 holds
         /// `then` before the write is answered (until Log is reset).
@@ -61,8 +64,16 @@ namespace Caldelio.Tests
         internal static void Answer(int station, ushort seen, ushort then)
         {
             string write = "station " + station + " fc 16 addr 2 count 1 write " + seen;
+            Written.Clear();
             Rig.Device.Log = line =>
             {
+                if (line.Contains(" fc 16 "))
+                {
+                    lock (Written)
+                    {
+                        Written.Add(line);
+                    }
+                }
                 if (line == write)
                 {
                     Rig.Device[station, 2] = then;
@@ -96,6 +107,15 @@ namespace Caldelio.Tests
                 {
                     Rig.Device[1, r] = kept[r];
                 }
+            }
+        }
+
+        /// <summary>Leaves only the named range of the initialization group checked.</summary>
+        internal static void Only(Form w, string range)
+        {
+            foreach (CheckBox box in Ui.Get<GroupBox>(w, "GbInitialization").Controls.OfType<CheckBox>())
+            {
+                box.Checked = box.Name == range;
             }
         }
 
@@ -280,6 +300,8 @@ namespace Caldelio.Tests
 
         public Calibrator(string name)
         {
+            File.Delete(Port);
+            File.Delete(Other);
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + Other) { UseShellExecute = false });
             Assert.True(Ui.Wait(() => File.Exists(Port) && File.Exists(Other)));
             string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe");
@@ -305,6 +327,8 @@ namespace Caldelio.Tests
             socat.Kill();
             standIn.WaitForExit();
             socat.WaitForExit();
+            File.Delete(Port);
+            File.Delete(Other);
         }
     }
 }
