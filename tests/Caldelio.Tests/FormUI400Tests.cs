@@ -164,5 +164,39 @@ namespace Caldelio.Tests
                 Assert.Contains("Initialization eeprom: OK!", log.Text);
             });
         }
+
+        [Fact]
+        public void CalibrationDrivesTheCalibratorOnTheProgramsPortAndChecks1000Ohm()
+        {
+            Rig.Device[82, 2] = 0x100;
+            Rig.Device[82, 14] = 5000;
+            FormMain.heslo = 1;
+            string port = FormMain.calibratorport.PortName;
+            using (var calibrator = new Calibrator("AOIP,CALYS10,0,1.0"))
+            {
+                FormMain.calibratorport.PortName = Calibrator.Port;
+                try
+                {
+                    With(w =>
+                    {
+                        Ui.Get<CheckBox>(w, "Chb_RTC_PcTime").Checked = true;
+                        MSeriesTests.Answer(82, 1, 0x501);
+                        Ui.Click(w, "Bt_Initialization_Calibration_Click");
+                        string log = Box(w, "TbInitialization").Text;
+                        Assert.Contains("Initialization eeprom: OK!", log);
+                        Assert.Contains("Deviation is :0\r\nTemperature deviation :0°C", log);
+                        Assert.Contains("Deviation is : OK", log);
+                        Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND", "Disconnect calibrator!" }, Ui.Messages);
+                        Assert.Equal("< REM\n< RANGE_OUT OHM5000\n< OUT +0.0000e+0000\n< OUT +1.5000e+0003\n< OUT +1.0000e+0003\n< OUT +0.0000e+0000\n< LOC\n",
+                            calibrator.Heard.Substring(calibrator.Heard.IndexOf('<')).Replace("\r", ""));
+                        Assert.Equal(0xA540, Rig.Device[82, 2]);
+                    });
+                }
+                finally
+                {
+                    FormMain.calibratorport.PortName = port;
+                }
+            }
+        }
     }
 }
