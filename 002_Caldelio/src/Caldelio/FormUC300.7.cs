@@ -4,7 +4,7 @@ using Galsavel;
 
 namespace Caldelio
 {
-	public class FormUC300 : Form
+	public partial class FormUC300 : Form
 	{
 		//Array reserved for schedule adresses
 		public static long[] SCHEDULE = new long[138];
