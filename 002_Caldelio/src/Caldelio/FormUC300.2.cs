@@ -234,8 +234,7 @@ namespace Caldelio
                     String titulek = "Writing to EEPROM finished";
                     MessageBoxButtons tlacitka = MessageBoxButtons.OK;
                     DialogResult vysledek = MessageBox.Show(zprava, titulek, tlacitka);
-                    // Returning here skips the line that re-enables ReadingTimer, so after a
-                    // successful write periodic reading stays off.
+                    ReadingTimer.Enabled = true;
                     return;
                 }
                 else
@@ -475,10 +474,10 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes attributes;
             Int64 value1 = m100Variables[0].GetInt64(0, out attributes, ValueTransformation.High2Low);
-            // Mark wins over Even when both bits are set because it is assigned later; a nonzero
+            // Odd wins over Even when both bits are set because it is assigned later; a nonzero
             // low byte with neither bit leaves the previous parity text.
             if ((value1 & 1) > 0 ) { Cb_SerialPortSettings_Parity.Text = "Even"; }
-            if ((value1 & 16) > 0 ) { Cb_SerialPortSettings_Parity.Text = "Mark"; }
+            if ((value1 & 16) > 0 ) { Cb_SerialPortSettings_Parity.Text = "Odd"; }
             if ((value1 & 255) == 0) { Cb_SerialPortSettings_Parity.Text = "None"; }    //7-0
             // Bit 1 alone decides the stop bits, so one of the two texts is always set.
             if ((value1 & 2) > 0) { Cb_SerialPortSettings_StopBits.Text = "Two"; }

@@ -135,9 +135,8 @@ namespace Caldelio
 
         private void presencemode()
         {
-            // allowwrite is false while controls are changed from device data. This method sets it
-            // back to true itself, so allowedmodes, called after it on tab 0, runs with allowwrite
-            // already true.
+            // allowwrite is false while controls are changed from device data; the caller sets it
+            // back to true once allowedmodes, called after it on tab 0, has run too.
             allowwrite = false;
             CreateAndRegisterVariables100(25, 1);
             mDriver.UpdateItem(mStatusItem);
@@ -162,7 +161,6 @@ namespace Caldelio
                 groupBox12.Enabled = true;
                 groupBox13.Enabled = false;
             }
-            allowwrite = true;
         }
 
         private void inputss()

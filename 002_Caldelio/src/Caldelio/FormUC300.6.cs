@@ -215,7 +215,7 @@ namespace Caldelio
         {
           Monitor.Enter(this);
           // Scaled to hundredths before the write: 20 becomes 2000 in register 34.
-          ushortvalue = Convert.ToUInt16 (Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text) * 100);
+          ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text) * 100));
           SetMaskValue(65535, this.ushortvalue, 34);
           lastvalue=Tb_Temperature_MinUserSettingsTemp.Text;
           Monitor.Exit(this);
@@ -258,7 +258,7 @@ namespace Caldelio
     if ((Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text)<=-200))
         {
           Monitor.Enter(this);
-          ushortvalue = Convert.ToUInt16 (Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text) * 100);
+          ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text) * 100));
           SetMaskValue(65535, this.ushortvalue, 34);
           lastvalue=Tb_Temperature_MinUserSettingsTemp.Text;
           Monitor.Exit(this);
@@ -306,7 +306,7 @@ namespace Caldelio
       {
         Monitor.Enter(this);
         // For example, 45 * 100 = 4500 in register 35.
-        ushortvalue = Convert.ToUInt16 (Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text) * 100);
+        ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
         SetMaskValue(65535, this.ushortvalue, 35);
         lastvalue=Tb_Temperature_MaxUserSettingsTemp.Text;
         Monitor.Exit(this);
@@ -346,7 +346,7 @@ namespace Caldelio
       if ((Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text)<=-200))
       {
         Monitor.Enter(this);
-        ushortvalue = Convert.ToUInt16 (Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text) * 100);
+        ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
         SetMaskValue(65535, this.ushortvalue, 35);
         lastvalue=Tb_Temperature_MaxUserSettingsTemp.Text;
         Monitor.Exit(this);
@@ -394,7 +394,7 @@ namespace Caldelio
       {
         Monitor.Enter(this);
         // For example, 150 * 100 = 15000 in register 30.
-        ushortvalue = Convert.ToUInt16 (Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text) * 100);
+        ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text) * 100));
         SetMaskValue(65535, this.ushortvalue, 30);
         lastvalue=Tb_Temperature_MaxExternalTemp.Text;
         Monitor.Exit(this);
@@ -438,7 +438,7 @@ private void Tb_Temperature_MaxExternalTemp_Leave(object sender, EventArgs e)
     if ((Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text)<=199 ^ Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text)<=-200))
       {
         Monitor.Enter(this);
-        ushortvalue = Convert.ToUInt16 (Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text) * 100);
+        ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text) * 100));
         SetMaskValue(65535, this.ushortvalue, 30);
         lastvalue=Tb_Temperature_MaxExternalTemp.Text;
         Monitor.Exit(this);
@@ -488,7 +488,7 @@ private void Tb_Temperature_MaxExternalTemp_Leave(object sender, EventArgs e)
       {
         Monitor.Enter(this);
         // Scaled to hundredths, as in the other temperature fields.
-        ushortvalue = Convert.ToUInt16 (Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text) * 100);
+        ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text) * 100));
         SetMaskValue(65535, this.ushortvalue, 31);
         lastvalue=Tb_Temperature_MaxTracingExternalTemp.Text;
         Monitor.Exit(this);
@@ -532,7 +532,7 @@ private void Tb_Temperature_MaxExternalTemp_Leave(object sender, EventArgs e)
     if ((Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text)<=199 ^ Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text)<=-200))
       {
         Monitor.Enter(this);
-        ushortvalue = Convert.ToUInt16 (Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text) * 100);
+        ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text) * 100));
         SetMaskValue(65535, this.ushortvalue, 31);
         lastvalue=Tb_Temperature_MaxTracingExternalTemp.Text;
         Monitor.Exit(this);
