@@ -506,7 +506,7 @@ namespace Caldelio
             this.TbPIDHeat.TabIndex = 0;
 
             // textBox19
-            this.textBox19.Location = new Point(79, 76);
+            this.textBox19.Location = new Point(79, 34);
             this.textBox19.Name = "textBox19";
             this.textBox19.ReadOnly = true;
             this.textBox19.Size = new Size(64, 20);
@@ -2396,7 +2396,7 @@ namespace Caldelio
             this.Cb_SerialPortSettings_Baudrate.TabIndex = 11;
 
             // textBox42
-            this.textBox42.Location = new Point(79, 160);
+            this.textBox42.Location = new Point(79, 97);
             this.textBox42.Name = "textBox42";
             this.textBox42.ReadOnly = true;
             this.textBox42.Size = new Size(64, 20);
@@ -2665,7 +2665,7 @@ namespace Caldelio
             this.LbTime.Text = "Time:";
 
             // textBox36
-            this.textBox36.Location = new Point(79, 181);
+            this.textBox36.Location = new Point(79, 118);
             this.textBox36.Name = "textBox36";
             this.textBox36.ReadOnly = true;
             this.textBox36.Size = new Size(64, 20);
@@ -2830,14 +2830,14 @@ namespace Caldelio
             this.openFileDialog1.FileName = "openFileDialog1";
 
             // textBox24
-            this.textBox24.Location = new Point(79, 139);
+            this.textBox24.Location = new Point(79, 76);
             this.textBox24.Name = "textBox24";
             this.textBox24.Size = new Size(64, 20);
             this.textBox24.TabIndex = 24;
             this.textBox24.ReadOnly = true;
 
             // textBox23
-            this.textBox23.Location = new Point(79, 118);
+            this.textBox23.Location = new Point(79, 55);
             this.textBox23.Name = "textBox23";
             this.textBox23.ReadOnly = true;
             this.textBox23.Size = new Size(64, 20);
@@ -2874,7 +2874,7 @@ namespace Caldelio
             // label41
             this.label41.AutoSize = true;
             this.label41.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 238);
-            this.label41.Location = new Point(6, 184);
+            this.label41.Location = new Point(6, 121);
             this.label41.Name = "label41";
             this.label41.Size = new Size(70, 13);
             this.label41.TabIndex = 0;
@@ -2883,7 +2883,7 @@ namespace Caldelio
             // label32
             this.label32.AutoSize = true;
             this.label32.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 238);
-            this.label32.Location = new Point(6, 164);
+            this.label32.Location = new Point(6, 100);
             this.label32.Name = "label32";
             this.label32.Size = new Size(55, 13);
             this.label32.TabIndex = 0;
@@ -2892,7 +2892,7 @@ namespace Caldelio
             // label38
             this.label38.AutoSize = true;
             this.label38.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 238);
-            this.label38.Location = new Point(6, 79);
+            this.label38.Location = new Point(6, 37);
             this.label38.Name = "label38";
             this.label38.Size = new Size(61, 13);
             this.label38.TabIndex = 0;
@@ -2901,7 +2901,7 @@ namespace Caldelio
             // label31
             this.label31.AutoSize = true;
             this.label31.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 238);
-            this.label31.Location = new Point(6, 122);
+            this.label31.Location = new Point(6, 58);
             this.label31.Name = "label31";
             this.label31.Size = new Size(52, 13);
             this.label31.TabIndex = 0;
@@ -2910,7 +2910,7 @@ namespace Caldelio
             // label33
             this.label33.AutoSize = true;
             this.label33.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 238);
-            this.label33.Location = new Point(6, 143);
+            this.label33.Location = new Point(6, 79);
             this.label33.Name = "label33";
             this.label33.Size = new Size(69, 13);
             this.label33.TabIndex = 0;
