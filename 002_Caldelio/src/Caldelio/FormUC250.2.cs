@@ -11,40 +11,6 @@ namespace Caldelio
 
     public partial class FormUC250 : Form
     {
-        private Int64CommunicationVariable[] m100Variables;
-        private UpdaterItem mStatusItem;
-        private FormTransferChannel frmTransfer;
-        private ModbusUpdateDriver mDriver;
-        private RuntimeValueAttributes attributes;
-        private int channel;
-        private int realadresamoduluUC250;
-        private static long longvalue;
-        private TextBox Tb_ControllerSettings_SuperLongPushTime;
-        private TextBox Tb_ControllerSettings_Iconst;
-        private TextBox Tb_ControllerSettings_LongPushTime;
-        private TextBox Tb_ControllerSettings_PBand;
-        private TextBox Tb_ControllerSettings_TimeSchedStep;
-        private TextBox Tb_ControllerSettings_EditReturnTime;
-        private TextBox Tb_ControllerSettings_ShowTime;
-        private RadioButton Rb_ControllerSettings_TempCorr_Absolute;
-        private RadioButton RbTcRelative;
-        private RadioButton RbPmResidential;
-        private RadioButton Rb_ControllerSettings_PresenceMode_Hotel;
-        private System.Windows.Forms.Timer ReadingTimer;
-        private CheckBox ChbSmTime;
-        private CheckBox ChbSmOutTemp;
-        private CheckBox Chb_ControllerSettings_ShowMode_Temp;
-        private ComboBox Cb_ControllerSettings_QuickEditMode;
-        private TextBox Tb_ControllerSettings_TemperatureStep;
-        private TextBox Tb_ControllerSettings_TempSensorCorr;
-        private SerialPort serialPort1;
-        private RadioButton RbRegTypeOnOff;
-        private RadioButton Rb_ControllerSettings_RegulationType_PI;
-        private RadioButton Rb_ControllerSettings_HeatOnly_Disable;
-        private RadioButton Rb_ControllerSettings_HeatOnly_Enable;
-        private RadioButton Rb_ControllerSettings_CoolOnly_Disable;
-        private RadioButton Rb_ControllerSettings_CoolOnly_Enable;
-
         private void readnastaveni()
         {
             // Each call to CreateAndRegisterVariables100 replaces the variable set, and UpdateItem
@@ -179,8 +145,7 @@ namespace Caldelio
         private void writealltoeeprom()
         {
             // Polling is stopped so the timer cannot re-register the variables while the write is
-            // being confirmed. It is switched back on only when the write fails. On success the
-            // method returns with the timer still off.
+            // being confirmed. It is switched back on when the write succeeds or fails.
             this.ReadingTimer.Enabled = false;
             // SetMaskValue is called with 1 and 1 to request the save. The status register at 2 is
             // then polled for bit 0x200 as the completion flag.
@@ -199,6 +164,7 @@ namespace Caldelio
                     // completion has been seen.
                     this.SetMaskValue(0L, 0, 3);
                     DialogResult result = MessageBox.Show("Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.", "Writing to EEPROM finished");
+                    this.ReadingTimer.Enabled = true;
                     return;
                 }
                 Thread.Sleep(100);
@@ -217,10 +183,33 @@ namespace Caldelio
             // The tab handler is called directly so the currently selected page is filled on load
             // without the user having to change tabs.
             this.tabControl1_SelectedIndexChanged(sender, e);
+            this.createresumedata();
             // The serial port is not owned by this form. It is taken from the main form's
             // calibrator port.
             this.serialPort1 = Galsavel.FormMain.calibratorport;
             this.ReadingTimer.Enabled = true;
+        }
+
+        private void createresumedata()
+        {
+            // Row 0 holds channel, address, module label and the signal count; row 1 the names of
+            // the ten values the reading timer publishes, in its order.
+            string[,] resumelist = new string[3, 10];
+            resumelist[0, 0] = Convert.ToString(this.channel);
+            resumelist[0, 1] = this.realadresamoduluUC250.ToString();
+            resumelist[0, 2] = this.LbModul.Text;
+            resumelist[0, 3] = "10";
+            resumelist[1, 0] = "DI1";
+            resumelist[1, 1] = "DI2";
+            resumelist[1, 2] = "OUTHEAT";
+            resumelist[1, 3] = "OUTCOOL";
+            resumelist[1, 4] = "HEATREQUEST";
+            resumelist[1, 5] = "COOLREQUEST";
+            resumelist[1, 6] = "PIDOUTHEAT";
+            resumelist[1, 7] = "PIDOUTCOOL";
+            resumelist[1, 8] = "ACTUALTEMP";
+            resumelist[1, 9] = "ACTUALOUTTEMP";
+            Galsavel.FormMain.FormResume.Add(resumelist);
         }
 
         private void FormUC250_FormClosed(object sender, FormClosedEventArgs e)

@@ -569,7 +569,7 @@ namespace Caldelio
 					{	
 						Monitor.Enter(this);
 							// Worked example: 1.25 becomes 125.
-							this.ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100.0);
+							this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100.0));
 							this.SetMaskValue(0xffff, this.ushortvalue, 36);
 							this.lastvalue = Tb_ControllerSettings_TempSensorCorr.Text;
 						Monitor.Exit(this);
@@ -608,7 +608,7 @@ namespace Caldelio
 				if (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= -200.00) 
 				{	
 					Monitor.Enter(this);
-						this.ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100.0);
+						this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100.0));
 						this.SetMaskValue(0xffff, this.ushortvalue, 36);
 						this.lastvalue = Tb_ControllerSettings_TempSensorCorr.Text;
 					Monitor.Exit(this);
@@ -643,9 +643,8 @@ namespace Caldelio
 		}
 
 		/// <summary>
-		/// Commits the set temperature correction, scaled by one hundred, into register 11. Unlike
-		/// the other boxes, the check compares the new text with lastvalue rather than with fixed
-		/// limits.
+		/// Commits the set temperature correction, scaled by one hundred, into register 11. The
+		/// check compares the new text with the min and max relative correction boxes.
 		/// </summary>
 		private void Tb_Temperature_SetTempCorrection_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
@@ -653,20 +652,18 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Enter)
 				{
-					if (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(this.lastvalue) ^ Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(this.lastvalue)) 
+					if (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) ^ Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)) 
 					{	
 						Monitor.Enter(this);
 							// Worked example: 0.5 becomes 50.
-							this.ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100.0);
+							this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100.0));
 							this.SetMaskValue(0xffff, this.ushortvalue, 11);
 							this.lastvalue = Tb_Temperature_SetTempCorrection.Text;
 						Monitor.Exit(this);
 					} 
 					else 
 					{
-						// The prompt is built from lastvalue, so it shows the value that was in
-						// the box on entry.
-						string message = "Only number (" + this.lastvalue + " ->" + this.lastvalue + ")";
+						string message = "Only number (" + Tb_Temperature_MinRelativeTempCorrection.Text + " ->" + Tb_Temperature_MaxRelativeTempCorrection.Text + ")";
 						string caption = "Value out of range";
 						MessageBoxButtons buttons = MessageBoxButtons.OK;
 						DialogResult result;
@@ -677,7 +674,7 @@ namespace Caldelio
 			}
 			catch (System.Exception ex)
 			{
-				string message = "Only number (" + this.lastvalue + " ->" + this.lastvalue + ")";
+				string message = "Only number (" + Tb_Temperature_MinRelativeTempCorrection.Text + " ->" + Tb_Temperature_MaxRelativeTempCorrection.Text + ")";
 				string caption = "Value out of range";
 				MessageBoxButtons buttons = MessageBoxButtons.OK;
 				DialogResult result;
@@ -695,17 +692,17 @@ namespace Caldelio
 		{
 			try 
 			{
-				if (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(this.lastvalue) ^ Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(this.lastvalue)) 
+				if (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) ^ Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)) 
 				{	
 					Monitor.Enter(this);
-						this.ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100.0);
+						this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100.0));
 						this.SetMaskValue(0xffff, this.ushortvalue, 11);
 						this.lastvalue = Tb_Temperature_SetTempCorrection.Text;
 					Monitor.Exit(this);
 				} 
 				else 
 				{
-					string message = "Only number (" + this.lastvalue + " ->" + this.lastvalue + ")";;
+					string message = "Only number (" + Tb_Temperature_MinRelativeTempCorrection.Text + " ->" + Tb_Temperature_MaxRelativeTempCorrection.Text + ")";;
 					string caption = "Value out of range";
 					MessageBoxButtons buttons = MessageBoxButtons.OK;
 					DialogResult result;
@@ -716,7 +713,7 @@ namespace Caldelio
 			}
 			catch (System.Exception ex)
 			{
-				string message = "Only number (" + this.lastvalue + " ->" + this.lastvalue + ")";;
+				string message = "Only number (" + Tb_Temperature_MinRelativeTempCorrection.Text + " ->" + Tb_Temperature_MaxRelativeTempCorrection.Text + ")";;
 				string caption = "Value out of range";
 				MessageBoxButtons buttons = MessageBoxButtons.OK;
 				DialogResult result;
@@ -745,7 +742,7 @@ namespace Caldelio
 					{	
 						Monitor.Enter(this);
 							// Worked example: 21.5 becomes 2150.
-							this.ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100.0);
+							this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100.0));
 							this.SetMaskValue(0xffff, this.ushortvalue, 14);
 							this.lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
 						Monitor.Exit(this);
@@ -785,7 +782,7 @@ namespace Caldelio
 				if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200.00) 
 				{	
 					Monitor.Enter(this);
-						this.ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100.0);
+						this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100.0));
 						this.SetMaskValue(0xffff, this.ushortvalue, 14);
 						this.lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
 					Monitor.Exit(this);
@@ -832,7 +829,7 @@ namespace Caldelio
 					{	
 						Monitor.Enter(this);
 							// Worked example: 18 becomes 1800.
-							this.ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100.0);
+							this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100.0));
 							this.SetMaskValue(0xffff, this.ushortvalue, 15);
 							this.lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
 						Monitor.Exit(this);

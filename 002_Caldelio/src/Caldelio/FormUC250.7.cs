@@ -6,17 +6,6 @@ namespace Caldelio
 {
     public partial class FormUC250 : Form
     {
-        /// <summary>
-        /// Static, so it is shared by every instance of this form. While it is false, toggling the
-        /// cool checkbox writes nothing.
-        /// </summary>
-        private static bool allowwrite = false;
-		/// <summary>
-		/// One restore value is shared by both text boxes. Each Enter handler reloads it, and it
-		/// changes only after a successful write.
-		/// </summary>
-		private String lastvalue;
-		
 		private void Tb_Outputs_ManualOverHeat_Value_Enter(object sender, EventArgs e)
 		{
 			lastvalue = Tb_Outputs_ManualOverHeat_Value.Text;

@@ -91,7 +91,7 @@ namespace Caldelio
             {
                 // Every field is parsed from text, so empty or non-numeric input throws before
                 // anything is re-enabled.
-                long timedata1 = (Convert.ToInt16(TbSynchronizeSeconds.Text) / 10 << 12) + (Convert.ToInt16(TbSynchronizeSeconds.Text) % 10 << 8) + (Convert.ToInt16(TbSynchronizeSeconds.Text) / 10 << 4) + (Convert.ToInt16(TbSynchronizeSeconds.Text) % 10 + 1);
+                long timedata1 = (Convert.ToInt16(TbSynchronizeMinute.Text) / 10 << 12) + (Convert.ToInt16(TbSynchronizeMinute.Text) % 10 << 8) + (Convert.ToInt16(TbSynchronizeSeconds.Text) / 10 << 4) + (Convert.ToInt16(TbSynchronizeSeconds.Text) % 10 + 1);
                 SetMaskValue(1, 1, 2);
                 SetMaskValue(65535, (ushort)timedata1, 48);
                 System.Threading.Thread.Sleep(300);
@@ -301,8 +301,7 @@ namespace Caldelio
         private void TbOutsideTemp_Enter(object sender, EventArgs e)       // Outside Sensor Bypass
         {
             ReadingTimer.Enabled = false;
-            // Shows the last value accepted or entered, not the live reading.
-            TbOutsideTemp.Text = lastvalue;
+            lastvalue = TbOutsideTemp.Text;
         }
 
         private void TbOutsideTemp_KeyDown(object sender, KeyEventArgs e)
