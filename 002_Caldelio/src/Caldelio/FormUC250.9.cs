@@ -1306,7 +1306,7 @@ namespace Caldelio
             // GbRegulationType
             this.GbRegulationType.Controls.Add(this.Rb_ControllerSettings_RegulationType_PI);
             this.GbRegulationType.Controls.Add(this.RbRegTypeOnOff);
-            this.GbRegulationType.Location = new Point(3, 197);
+            this.GbRegulationType.Location = new Point(3, 160);
             this.GbRegulationType.Name = "GbRegulationType";
             this.GbRegulationType.Size = new Size(195, 38);
             this.GbRegulationType.TabIndex = 146;
@@ -1339,7 +1339,7 @@ namespace Caldelio
             // groupBox3
             this.groupBox3.Controls.Add(this.Rb_ControllerSettings_CoolOnly_Disable);
             this.groupBox3.Controls.Add(this.Rb_ControllerSettings_CoolOnly_Enable);
-            this.groupBox3.Location = new Point(3, 273);
+            this.groupBox3.Location = new Point(3, 236);
             this.groupBox3.Name = "groupBox3";
             this.groupBox3.Size = new Size(195, 38);
             this.groupBox3.TabIndex = 144;
@@ -1372,7 +1372,7 @@ namespace Caldelio
             // groupBox2
             this.groupBox2.Controls.Add(this.Rb_ControllerSettings_HeatOnly_Disable);
             this.groupBox2.Controls.Add(this.Rb_ControllerSettings_HeatOnly_Enable);
-            this.groupBox2.Location = new Point(3, 235);
+            this.groupBox2.Location = new Point(3, 198);
             this.groupBox2.Name = "groupBox2";
             this.groupBox2.Size = new Size(195, 38);
             this.groupBox2.TabIndex = 144;
@@ -1498,7 +1498,7 @@ namespace Caldelio
             this.GbShowMode.Controls.Add(this.ChbSmTime);
             this.GbShowMode.Controls.Add(this.ChbSmOutTemp);
             this.GbShowMode.Controls.Add(this.Chb_ControllerSettings_ShowMode_Temp);
-            this.GbShowMode.Location = new Point(3, 311);
+            this.GbShowMode.Location = new Point(3, 274);
             this.GbShowMode.Name = "GbShowMode";
             this.GbShowMode.Size = new Size(195, 38);
             this.GbShowMode.TabIndex = 133;
