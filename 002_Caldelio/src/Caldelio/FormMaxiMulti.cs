@@ -707,7 +707,8 @@ namespace Caldelio
 			{
 				readsettings();
 				TbInfo.AppendText("Initialization eeprom: OK!\r\n");
-				kalibrujnew();
+				// No calibration follows: the only kalibrujnew is FormMiniMulti's, which drives
+				// that module's input ranges and registers.
 			}
             TbInfo.AppendText("Finish!\r\n");
 			BtInit.Visible = true;
@@ -1142,14 +1143,13 @@ namespace Caldelio
 			if (tabControl1.SelectedIndex == 1)
 			{
 				allowwrite = false;
-				ReadAI1();
+				// The registers of the input values are not known, so only the ranges are read.
 				ReadAIRange();
 				allowwrite = true;
 			}
 			if (tabControl1.SelectedIndex == 2)
 			{
 				allowwrite = false;
-				ReadAI2();
 				ReadAIRange();
 				allowwrite = true;
 			}
@@ -1168,13 +1168,13 @@ namespace Caldelio
 			else if (tabControl2.SelectedIndex == 1)
 			{
 				allowwrite = false;
-				ReadDOStart();
+				// The registers of the start action are not known; nothing is read.
 				allowwrite = true;
 			}
 			else if (tabControl2.SelectedIndex == 2)
 			{
 				allowwrite = false;
-				ReadDOOffline();
+				// The registers of the offline action are not known; nothing is read.
 				allowwrite = true;
 			}
 		}

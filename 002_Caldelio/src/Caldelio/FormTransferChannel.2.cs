@@ -1212,7 +1212,7 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
 #if HAS_FORMFC020NEW
-                            FormFC020new fFC020 = new FormFC020new(this);
+                            FormFC020 fFC020 = new FormFC020(this);
                             fFC020.Show();
 #endif
                             ReadingTimer.Enabled = true;
