@@ -816,6 +816,7 @@ namespace Caldelio
             // 
             this.TbSetDayHeatingTemp.Location = new System.Drawing.Point(250, 10);
             this.TbSetDayHeatingTemp.Name = "TbSetDayHeatingTemp";
+            this.TbSetDayHeatingTemp.ReadOnly = true;
             this.TbSetDayHeatingTemp.Size = new System.Drawing.Size(60, 20);
             this.TbSetDayHeatingTemp.TabIndex = 0;
             // 
@@ -831,6 +832,7 @@ namespace Caldelio
             // 
             this.TbSetNightHeatingTemp.Location = new System.Drawing.Point(250, 35);
             this.TbSetNightHeatingTemp.Name = "TbSetNightHeatingTemp";
+            this.TbSetNightHeatingTemp.ReadOnly = true;
             this.TbSetNightHeatingTemp.Size = new System.Drawing.Size(60, 20);
             this.TbSetNightHeatingTemp.TabIndex = 1;
             // 
@@ -846,6 +848,7 @@ namespace Caldelio
             // 
             this.TbSetDepressionHeatingTemp.Location = new System.Drawing.Point(250, 60);
             this.TbSetDepressionHeatingTemp.Name = "TbSetDepressionHeatingTemp";
+            this.TbSetDepressionHeatingTemp.ReadOnly = true;
             this.TbSetDepressionHeatingTemp.Size = new System.Drawing.Size(60, 20);
             this.TbSetDepressionHeatingTemp.TabIndex = 2;
             // 
@@ -861,6 +864,7 @@ namespace Caldelio
             // 
             this.SetDayCoolingTemp.Location = new System.Drawing.Point(250, 85);
             this.SetDayCoolingTemp.Name = "SetDayCoolingTemp";
+            this.SetDayCoolingTemp.ReadOnly = true;
             this.SetDayCoolingTemp.Size = new System.Drawing.Size(60, 20);
             this.SetDayCoolingTemp.TabIndex = 3;
             // 
@@ -876,6 +880,7 @@ namespace Caldelio
             // 
             this.TbSetNightCoolingTemp.Location = new System.Drawing.Point(250, 110);
             this.TbSetNightCoolingTemp.Name = "TbSetNightCoolingTemp";
+            this.TbSetNightCoolingTemp.ReadOnly = true;
             this.TbSetNightCoolingTemp.Size = new System.Drawing.Size(60, 20);
             this.TbSetNightCoolingTemp.TabIndex = 4;
             // 
@@ -891,6 +896,7 @@ namespace Caldelio
             // 
             this.TbSetDepressionCoolingTemp.Location = new System.Drawing.Point(250, 135);
             this.TbSetDepressionCoolingTemp.Name = "TbSetDepressionCoolingTemp";
+            this.TbSetDepressionCoolingTemp.ReadOnly = true;
             this.TbSetDepressionCoolingTemp.Size = new System.Drawing.Size(60, 20);
             this.TbSetDepressionCoolingTemp.TabIndex = 5;
             // 
@@ -906,6 +912,7 @@ namespace Caldelio
             // 
             this.TbMinRelativeTempCorrection.Location = new System.Drawing.Point(250, 160);
             this.TbMinRelativeTempCorrection.Name = "TbMinRelativeTempCorrection";
+            this.TbMinRelativeTempCorrection.ReadOnly = true;
             this.TbMinRelativeTempCorrection.Size = new System.Drawing.Size(60, 20);
             this.TbMinRelativeTempCorrection.TabIndex = 6;
             // 
@@ -921,6 +928,7 @@ namespace Caldelio
             // 
             this.TbMaxRelativeTempCorrection.Location = new System.Drawing.Point(250, 185);
             this.TbMaxRelativeTempCorrection.Name = "TbMaxRelativeTempCorrection";
+            this.TbMaxRelativeTempCorrection.ReadOnly = true;
             this.TbMaxRelativeTempCorrection.Size = new System.Drawing.Size(60, 20);
             this.TbMaxRelativeTempCorrection.TabIndex = 7;
             // 
@@ -936,6 +944,7 @@ namespace Caldelio
             // 
             this.TbMinUserSettingsTemp.Location = new System.Drawing.Point(250, 210);
             this.TbMinUserSettingsTemp.Name = "TbMinUserSettingsTemp";
+            this.TbMinUserSettingsTemp.ReadOnly = true;
             this.TbMinUserSettingsTemp.Size = new System.Drawing.Size(60, 20);
             this.TbMinUserSettingsTemp.TabIndex = 8;
             // 
@@ -951,6 +960,7 @@ namespace Caldelio
             // 
             this.TbMaxUserSettingsTemp.Location = new System.Drawing.Point(250, 235);
             this.TbMaxUserSettingsTemp.Name = "TbMaxUserSettingsTemp";
+            this.TbMaxUserSettingsTemp.ReadOnly = true;
             this.TbMaxUserSettingsTemp.Size = new System.Drawing.Size(60, 20);
             this.TbMaxUserSettingsTemp.TabIndex = 9;
             // 
@@ -966,6 +976,7 @@ namespace Caldelio
             // 
             this.TbTempsensorcorr1FC020.Location = new System.Drawing.Point(250, 260);
             this.TbTempsensorcorr1FC020.Name = "TbTempsensorcorr1FC020";
+            this.TbTempsensorcorr1FC020.ReadOnly = true;
             this.TbTempsensorcorr1FC020.Size = new System.Drawing.Size(60, 20);
             this.TbTempsensorcorr1FC020.TabIndex = 10;
             // 
@@ -981,6 +992,7 @@ namespace Caldelio
             // 
             this.TbTempsensorcorr2FC020.Location = new System.Drawing.Point(250, 285);
             this.TbTempsensorcorr2FC020.Name = "TbTempsensorcorr2FC020";
+            this.TbTempsensorcorr2FC020.ReadOnly = true;
             this.TbTempsensorcorr2FC020.Size = new System.Drawing.Size(60, 20);
             this.TbTempsensorcorr2FC020.TabIndex = 11;
             // 
@@ -996,6 +1008,7 @@ namespace Caldelio
             // 
             this.TbLimitationTempHeat.Location = new System.Drawing.Point(250, 310);
             this.TbLimitationTempHeat.Name = "TbLimitationTempHeat";
+            this.TbLimitationTempHeat.ReadOnly = true;
             this.TbLimitationTempHeat.Size = new System.Drawing.Size(60, 20);
             this.TbLimitationTempHeat.TabIndex = 12;
             // 
@@ -1011,6 +1024,7 @@ namespace Caldelio
             // 
             this.TbLimitationTempCool.Location = new System.Drawing.Point(250, 335);
             this.TbLimitationTempCool.Name = "TbLimitationTempCool";
+            this.TbLimitationTempCool.ReadOnly = true;
             this.TbLimitationTempCool.Size = new System.Drawing.Size(60, 20);
             this.TbLimitationTempCool.TabIndex = 13;
             // 
@@ -1026,6 +1040,7 @@ namespace Caldelio
             // 
             this.TbSetTempCorrFC020.Location = new System.Drawing.Point(250, 360);
             this.TbSetTempCorrFC020.Name = "TbSetTempCorrFC020";
+            this.TbSetTempCorrFC020.ReadOnly = true;
             this.TbSetTempCorrFC020.Size = new System.Drawing.Size(60, 20);
             this.TbSetTempCorrFC020.TabIndex = 14;
             // 
@@ -1346,6 +1361,7 @@ namespace Caldelio
             // 
             this.TbSynchronizeHour.Location = new System.Drawing.Point(120, 45);
             this.TbSynchronizeHour.Name = "TbSynchronizeHour";
+            this.TbSynchronizeHour.ReadOnly = true;
             this.TbSynchronizeHour.Size = new System.Drawing.Size(90, 20);
             this.TbSynchronizeHour.TabIndex = 1;
             // 
@@ -1361,6 +1377,7 @@ namespace Caldelio
             // 
             this.TbSynchronizeMinute.Location = new System.Drawing.Point(120, 70);
             this.TbSynchronizeMinute.Name = "TbSynchronizeMinute";
+            this.TbSynchronizeMinute.ReadOnly = true;
             this.TbSynchronizeMinute.Size = new System.Drawing.Size(90, 20);
             this.TbSynchronizeMinute.TabIndex = 2;
             // 
@@ -1376,6 +1393,7 @@ namespace Caldelio
             // 
             this.TbSynchronizeSeconds.Location = new System.Drawing.Point(120, 95);
             this.TbSynchronizeSeconds.Name = "TbSynchronizeSeconds";
+            this.TbSynchronizeSeconds.ReadOnly = true;
             this.TbSynchronizeSeconds.Size = new System.Drawing.Size(90, 20);
             this.TbSynchronizeSeconds.TabIndex = 3;
             // 
@@ -1415,6 +1433,7 @@ namespace Caldelio
             // 
             this.TbSynchronizeDaynumber.Location = new System.Drawing.Point(120, 145);
             this.TbSynchronizeDaynumber.Name = "TbSynchronizeDaynumber";
+            this.TbSynchronizeDaynumber.ReadOnly = true;
             this.TbSynchronizeDaynumber.Size = new System.Drawing.Size(90, 20);
             this.TbSynchronizeDaynumber.TabIndex = 5;
             // 
@@ -1430,6 +1449,7 @@ namespace Caldelio
             // 
             this.TbSynchronizeMonth.Location = new System.Drawing.Point(120, 170);
             this.TbSynchronizeMonth.Name = "TbSynchronizeMonth";
+            this.TbSynchronizeMonth.ReadOnly = true;
             this.TbSynchronizeMonth.Size = new System.Drawing.Size(90, 20);
             this.TbSynchronizeMonth.TabIndex = 6;
             // 
@@ -1445,6 +1465,7 @@ namespace Caldelio
             // 
             this.TbSynchronizeYear.Location = new System.Drawing.Point(120, 195);
             this.TbSynchronizeYear.Name = "TbSynchronizeYear";
+            this.TbSynchronizeYear.ReadOnly = true;
             this.TbSynchronizeYear.Size = new System.Drawing.Size(90, 20);
             this.TbSynchronizeYear.TabIndex = 7;
             // 
