@@ -88,6 +88,10 @@ namespace Caldelio.Tests
         internal static void AtStation1(int code, Action<Form> job)
         {
             ushort[] kept = Enumerable.Range(0, 32).Select(r => Rig.Device[1, r]).ToArray();
+            for (int r = 4; r < kept.Length; r++)
+            {
+                Rig.Device[1, r] = 0;
+            }
             Rig.Device[1, 0] = (ushort)code;
             Rig.Device[1, 1] = 106;
             Rig.Device[1, 3] = 0x0D01;
@@ -256,10 +260,10 @@ namespace Caldelio.Tests
         public void EachShowsDisconnectedAndRefusesToWriteWhenTheStationStopsAnswering()
         {
             var banks = Ui.Get<Dictionary<int, ushort[]>>(Rig.Device, "stations");
-            // The hub polls once by hand: its timer would queue polls that each wait out the timeout.
-            var poll = Ui.Get<System.Windows.Forms.Timer>(Rig.Hub, "ReadingTimer");
             Each((w, s, i) =>
             {
+                // The hub polls once by hand: its timer would queue polls that each wait out the timeout.
+                var poll = Ui.Get<System.Windows.Forms.Timer>(Rig.Hub, "ReadingTimer");
                 ushort[] bank = banks[s];
                 poll.Enabled = false;
                 lock (Ui.Get<object>(Rig.Device, "sync"))
