@@ -5,7 +5,7 @@ using Galsavel;
 
 namespace Caldelio
 {
-    public class FormUC100 : Form
+    public partial class FormUC100 : Form
     {
         /// <summary>
         /// Static, so every window instance shares this one weekly schedule buffer.

@@ -292,8 +292,7 @@ namespace Caldelio
                     string caption0 = "Writing to EEPROM finished";
                     MessageBoxButtons button0 = MessageBoxButtons.OK;
                     DialogResult result0 = MessageBox.Show(messageBoxText0, caption0, button0);
-                    // This success path returns without setting ReadingTimer back on, so polling
-                    // stays off after a successful save; only the failure path restarts it.
+                    ReadingTimer.Enabled = true;
                     return;
 
                 }
@@ -378,11 +377,11 @@ namespace Caldelio
         void CbNewAddress_SelectedIndexChanged(object sender, EventArgs e){
             try
             {
-                // Valid new addresses are 1..255; zero, larger numbers, non-numbers and values
-                // outside the Int16 range are rejected and the last accepted value is restored.
+                // Valid new addresses are 1..255; zero, negative and larger numbers, non-numbers
+                // and values outside the Int16 range are rejected and the last accepted value is restored.
                 // The same check runs on selection, Enter and leaving the box, so each of them can
                 // write the address.
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 | Convert.ToInt16(CbNewAddress.Text) == 0) {
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 | Convert.ToInt16(CbNewAddress.Text) <= 0) {
                     CbNewAddress.Text = lastvalue;
                 }
                 else
@@ -404,7 +403,7 @@ namespace Caldelio
             if(e.KeyCode==Keys.Return){
                 try
                 {
-                    if (Convert.ToInt16(CbNewAddress.Text) > 255 | Convert.ToInt16(CbNewAddress.Text) == 0) {
+                    if (Convert.ToInt16(CbNewAddress.Text) > 255 | Convert.ToInt16(CbNewAddress.Text) <= 0) {
                         CbNewAddress.Text = lastvalue;
                     }
                     else
@@ -424,7 +423,7 @@ namespace Caldelio
         void CbNewAddress_Leave(object sender, EventArgs e){
             try
             {
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 | Convert.ToInt16(CbNewAddress.Text) == 0) {
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 | Convert.ToInt16(CbNewAddress.Text) <= 0) {
                     CbNewAddress.Text = lastvalue;
                 }
                 else

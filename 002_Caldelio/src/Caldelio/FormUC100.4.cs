@@ -705,9 +705,8 @@ namespace Caldelio
 
         private void presencemode()
         {
-            // The writes that allowwrite guards stay blocked while the mode groups are toggled.
-            // The flag is set to true at the end, even when called from a tab handler that sets it
-            // again afterwards.
+            // The writes that allowwrite guards stay blocked while the mode groups are toggled; the
+            // caller turns them back on once every value of the tab is loaded.
             this.allowwrite = false;
             this.CreateAndRegisterVariables100(0x19, 1);
             this.mDriver.UpdateItem(this.mStatusItem);
@@ -729,7 +728,6 @@ namespace Caldelio
                 this.groupBox12.Enabled = true;
                 this.groupBox13.Enabled = false;
             }
-            this.allowwrite = true;
         }
 
         /// <summary>

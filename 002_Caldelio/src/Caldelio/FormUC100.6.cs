@@ -749,10 +749,9 @@ namespace Caldelio
                     if (System.Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= System.Convert.ToDouble(valuemaxreltempcorr) ^ System.Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < System.Convert.ToDouble(valueminreltempcorr))
                     {
                         System.Threading.Monitor.Enter(this);
-                        // The value is stored in hundredths as an unsigned 16-bit number. For
-                        // example, 1,5 becomes 150. A negative input makes Convert.ToUInt16 throw
-                        // OverflowException, which leads to the catch and a restore of lastvalue.
-                        ushortvalue = System.Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                        // The value is stored in hundredths as a signed 16-bit number. For
+                        // example, 1,5 becomes 150 and -1,5 becomes -150 (0xFF6A).
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
                         // The 0xFFFF mask replaces all 16 bits of register 11.
                         SetMaskValue(0xFFFF, ushortvalue, 11);
                         lastvalue = Tb_Temperature_SetTempCorrection.Text;
@@ -793,7 +792,7 @@ namespace Caldelio
                 if (System.Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= System.Convert.ToDouble(valuemaxreltempcorr) ^ System.Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < System.Convert.ToDouble(valueminreltempcorr))
                 {
                     System.Threading.Monitor.Enter(this);
-                    ushortvalue = System.Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
                     SetMaskValue(0xFFFF, ushortvalue, 11);
                     lastvalue = Tb_Temperature_SetTempCorrection.Text;
                     System.Threading.Monitor.Exit(this);

@@ -17,7 +17,7 @@ namespace Caldelio
         private FormTransferChannel frmTransfer;
         private ModbusUpdateDriver mDriver;
         private RuntimeValueAttributes attributes;
-        private static bool allowwrite=false;
+        private bool allowwrite=false;
         int channel;
            int realadresamoduluUC100;
         int readadresamoduluUC100;

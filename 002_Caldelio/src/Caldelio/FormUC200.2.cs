@@ -148,13 +148,13 @@ namespace Caldelio
                 longvalue = m100Variables[0].GetInt64(0L, out attributes, ValueTransformation.Scaled);
                 if ((longvalue & 0x00000200) > 0)
                 {
-                    // On success register 3 is cleared and the method returns without restarting
-                    // the timer; only the failure path turns it back on.
+                    // On success register 3 is written back as read (mask 0).
                     SetMaskValue(0L, 0L, 3);
                     DialogResult result =
                         MessageBox.Show(
                             "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.",
                             "Writing to EEPROM finished", MessageBoxButtons.OK);
+                    ReadingTimer.Enabled = true;
                     return;
                 }
                 Thread.Sleep(100);
@@ -222,10 +222,10 @@ namespace Caldelio
             {
                 try
                 {
-                    // XOR of the two checks rejects above 255 and zero; both can never be true
-                    // together, so this acts as an OR. Non-numeric text or values outside the
+                    // XOR of the two checks rejects above 255 and zero or below; both can never be
+                    // true together, so this acts as an OR. Non-numeric text or values outside the
                     // Int16 range throw and restore the last accepted value.
-                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) == 0))
+                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) <= 0))
                     {
                         CbNewAddress.Text = lastvalue;
                     }
@@ -249,7 +249,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) == 0))
+                if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) <= 0))
                 {
                     CbNewAddress.Text = lastvalue;
                 }
@@ -274,7 +274,7 @@ namespace Caldelio
             {
                 try
                 {
-                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) == 0))
+                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) <= 0))
                     {
                         CbNewAddress.Text = lastvalue;
                     }

@@ -887,8 +887,8 @@ namespace Caldelio
         #region Presence mode
         private void presencemode()
         {
-            // Writes are blocked while the group boxes are toggled and allowed again at the end.
-            // If an exception occurs in between, allowwrite stays false.
+            // Writes are blocked while the group boxes are toggled; the caller allows them again
+            // once every value is loaded.
             allowwrite = false;
             CreateAndRegisterVariables100(25, 1);
             mDriver.UpdateItem(mStatusItem);
@@ -911,7 +911,6 @@ namespace Caldelio
                 groupBox12.Enabled = true;
                 groupBox13.Enabled = false;
             }
-            allowwrite = true;
         }
         #endregion
 

@@ -851,7 +851,7 @@ namespace Caldelio
         #endregion
 
         /// <summary>
-        /// Parity is the low two bits of register 4: 0 for none, 1 for even, 2 for odd. Mask 3
+        /// Parity is bit 0 (even) and bit 4 (odd) of register 4, as serialport reads it. Mask 0x11
         /// leaves the other bits of the register as they are.
         /// </summary>
         private void comboBox4_SelectedIndexChanged(object sender, EventArgs e)
@@ -860,28 +860,28 @@ namespace Caldelio
             {
                 if (CbSerialPortSettingsParity.Text == "None")
                 {
-                    SetMaskValue(3, 0, 4);
+                    SetMaskValue(0x11, 0, 4);
                 }
                 if (CbSerialPortSettingsParity.Text == "Even")
                 {
-                    SetMaskValue(3, 1, 4);
+                    SetMaskValue(0x11, 1, 4);
                 }
                 if (CbSerialPortSettingsParity.Text == "Odd")
                 {
-                    SetMaskValue(3, 2, 4);
+                    SetMaskValue(0x11, 0x10, 4);
                 }
             }
         }
 
         /// <summary>
-        /// Register 4 bit 2 is cleared for one stop bit and set for two.
+        /// Register 4 bit 1 is cleared for one stop bit and set for two.
         /// </summary>
         private void comboBox5_SelectedIndexChanged(object sender, EventArgs e)
         {
             if (allowwrite)
             {
-                if (CbSerialPortSettingsStopBits.Text == "One") { SetMaskValue(0x0004, 0, 4); }
-                if (CbSerialPortSettingsStopBits.Text == "Two") { SetMaskValue(0x0004, 0x0004, 4); }
+                if (CbSerialPortSettingsStopBits.Text == "One") { SetMaskValue(0x0002, 0, 4); }
+                if (CbSerialPortSettingsStopBits.Text == "Two") { SetMaskValue(0x0002, 0x0002, 4); }
             }
         }
 

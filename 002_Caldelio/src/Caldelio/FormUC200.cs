@@ -243,7 +243,7 @@ namespace Caldelio {
         private SerialPort serialPort1;
         private GroupBox GbHeatOnly;
         private GroupBox ValvePolarity;
-        private static bool allowwrite = false;             //povolení zápisu
+        private bool allowwrite = false;             //povolení zápisu
         private int uptime = 0;
         private RadioButton RbValvePolNCproFC;
         private ESG.RcWare.SCADA.Runtime.Shared.Data.Int64CommunicationVariable mStatus;

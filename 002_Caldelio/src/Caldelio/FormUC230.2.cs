@@ -146,8 +146,7 @@ namespace Caldelio
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result;
                     result = MessageBox.Show(text, caption, buttons);
-                    // This path returns without re-enabling ReadingTimer. Only the failure path
-                    // below turns it back on.
+                    this.ReadingTimer.Enabled = true;
                     return;
                 }
                 System.Threading.Thread.Sleep(100);

@@ -794,8 +794,7 @@ namespace Caldelio
 				this.groupBox12.Enabled = true;
 				this.groupBox13.Enabled = false;
 			}
-			// Writing is enabled again only after the controls have been filled.
-			allowwrite = true;
+			// The caller enables writing again once all the controls of the tab have been filled.
 		}
 
 		private void inputss()

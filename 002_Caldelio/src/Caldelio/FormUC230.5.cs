@@ -75,6 +75,14 @@ namespace Caldelio
             { Rb_ControllerSettings_RegulationConfig_IgnoreFunction_Enable.Checked = true; }
             else
             { Rb_ControllerSettings_RegulationConfig_IgnoreFunction_Disable.Checked = true; }
+            if ((lValue & 0x10) > 0)
+            { Chb_ControllerSettings_HeatOnly_Enable.Checked = true; }
+            else
+            { Chb_ControllerSettings_HeatOnly_Disable.Checked = true; }
+            if ((lValue & 0x20) > 0)
+            { Chb_ControllerSettings_CoolOnly_Enable.Checked = true; }
+            else
+            { Chb_ControllerSettings_CoolOnly_Disable.Checked = true; }
 
             // Second block of eight items starting at 36. From here the indices start at 0 again
             // and refer to this block.

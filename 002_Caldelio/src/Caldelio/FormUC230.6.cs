@@ -790,7 +790,7 @@ namespace Caldelio
             {
                 if (CbSerialPortSettingsParity.Text == "None")
                 {
-                    SetMaskValue(0, 0, 4);
+                    SetMaskValue(17, 0, 4);
                 }
                 if (CbSerialPortSettingsParity.Text == "Even")
                 {

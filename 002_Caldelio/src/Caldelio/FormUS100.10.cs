@@ -360,11 +360,11 @@ namespace Caldelio
             {
                 if (RbValvePolNOproFC.Checked)
                 {
-                    SetMaskValue(32, 32, 28);
+                    SetMaskValue(32, 32, 25);
                 }
                 else
                 {
-                    SetMaskValue(32, 0, 28);
+                    SetMaskValue(32, 0, 25);
                 }
             }
         }
@@ -434,17 +434,13 @@ namespace Caldelio
         {
             if (allowwrite)
             {
-                // This tests RbValvePolNOproFC rather than the sender, so the value written
-                // follows the valve polarity button's state.
-                if (RbValvePolNOproFC.Checked)
+                if (RbRegTypeOnOff.Checked)
                 {
-                    // Register 25 bit 32 is written here, while the valve polarity handler writes
-                    // bit 32 of register 28.
-                    SetMaskValue(32, 32, 25);
+                    SetMaskValue(128, 128, 25);
                 }
                 else
                 {
-                    SetMaskValue(32, 0, 25);
+                    SetMaskValue(128, 0, 25);
                 }
             }
         }
@@ -519,9 +515,7 @@ namespace Caldelio
             {
                 if (Cb_SerialPort_Parity.Text == "None")
                 {
-                    // A zero mask changes nothing, so choosing None leaves the parity bits as they
-                    // were.
-                    SetMaskValue(0, 0, 4);
+                    SetMaskValue(17, 0, 4);
                 }
                 if (Cb_SerialPort_Parity.Text == "Even")
                 {
@@ -555,9 +549,7 @@ namespace Caldelio
         {
             if (allowwrite)
             {
-                // This tests the Night button even though the handler belongs to Day. So 0x8001 is
-                // written only if Night is checked when this event fires.
-                if (Rb_PresenceMode_SET_Night.Checked)
+                if (Rb_PresenceMode_SET_Day.Checked)
                 {
                     // A full mask replaces all of register 22. The high bit 0x8000 goes with a
                     // one-hot mode bit: Day 1, Night 2, Depression 4, Auto 8, Party 16.

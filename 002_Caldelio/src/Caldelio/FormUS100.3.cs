@@ -392,7 +392,7 @@ namespace Caldelio
             // iniceprom sends.
             SetMaskValue(1 << 0, 1 << 0, 2);
             // Polls bit 9 of register 2 up to 3 times, 100 ms apart, so the unit gets about 300 ms
-            // to report the write. The success branch returns without re-enabling ReadingTimer.
+            // to report the write.
             for (int attempt = 0; attempt < 3; attempt++)
             {
                 CreateAndRegisterVariables100(2, 1);
@@ -408,6 +408,7 @@ namespace Caldelio
                     MessageBoxButtons myButtons = MessageBoxButtons.OK;
                     DialogResult Result1;
                     Result1 = MessageBox.Show(Text1, Text2, myButtons);
+                    ReadingTimer.Enabled = true;
                     return;
                 }
                 System.Threading.Thread.Sleep(100);

@@ -295,7 +295,7 @@ namespace Caldelio
         private void presencemode()                                             //reading actual presence mode (occupied/auto/...)
         {
             // allowwrite stays false while the controls are updated, so change handlers that check
-            // it do not write back. If the read throws, it stays false.
+            // it do not write back; the caller sets it again once all values are loaded.
             allowwrite = false;
             CreateAndRegisterVariables100(25, 1);
             mDriver.UpdateItem(mStatusItem);
@@ -317,7 +317,6 @@ namespace Caldelio
                 groupBox12.Enabled = true;
                 groupBox13.Enabled = false;
             }
-            allowwrite = true;
         }
         private void inputss()                                                  //reading actual status of function INPUT1
         {
@@ -519,7 +518,7 @@ namespace Caldelio
             long x1 = ((ESG.RcWare.SCADA.Runtime.Shared.Data.CommunicationVariable)(m100Variables[0])).GetInt64((ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection)(0), out rvaAttributes, (ESG.RcWare.SCADA.Runtime.Shared.Data.ValueTransformation)(2));
             // The raw word is shifted left by one before decoding, so the mask 3<<2 reads the
             // original bits 1..2 as the start action. Example: raw 0x0002 becomes 0x0004, giving
-            // field 1, "Up". The shift also moves bit 7 into the 0xff00 byte read below.
+            // field 1, "Up".
             x1 <<= 1;
             // Field value 3 has no case, so the combo box keeps whatever text it already showed.
             switch ((x1 & (3 << 2)) >> 2)
@@ -528,10 +527,8 @@ namespace Caldelio
                 case 1: CbBlindStartAction.Text = "Up"; break;
                 case 2: CbBlindStartAction.Text = "Down"; break;
             }
-            // The rotation time uses the shifted word, so its high byte holds the original bits
-            // 7..14, not the original high byte. Example: raw 0x0500 becomes 0x0A00, which shows
-            // 1.0 instead of 0.5.
-            double value = Convert.ToDouble((x1 & 0xff00) >> 8) / 10.0;
+            // The rotation time is the original high byte in tenths. Example: raw 0x0500 shows 0.5.
+            double value = Convert.ToDouble(((x1 >> 1) & 0xff00) >> 8) / 10.0;
             TbBlindRotationTime.Text = String.Format("{0:F1}", value);
 
             x1 = ((ESG.RcWare.SCADA.Runtime.Shared.Data.CommunicationVariable)(m100Variables[1])).GetInt64((ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection)(0), out rvaAttributes, (ESG.RcWare.SCADA.Runtime.Shared.Data.ValueTransformation)(2));
@@ -800,9 +797,9 @@ namespace Caldelio
         {
             try
             {
-                // Valid addresses are 1..255. Text that is not a number or is out of Int16 range
+                // Valid addresses are 1..255; zero and negative numbers are refused. Text that is not a number or is out of Int16 range
                 // throws and is caught, and the previous value is restored.
-                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
                 {
                     CbNewAddress.Text = lastvalue;
                 }
@@ -826,7 +823,7 @@ namespace Caldelio
             {
                 try
                 {
-                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
                     {
                         CbNewAddress.Text = lastvalue;
                     }
@@ -847,7 +844,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
                 {
                     CbNewAddress.Text = lastvalue;
                 }

@@ -8,28 +8,9 @@ namespace Caldelio
 	public partial class FormUS100 : System.Windows.Forms.Form
 	{
 
-		/// <summary>
-		/// Each setpoint box follows one pattern. Enter saves the current text, and Return or
-		/// leaving the box checks the range, scales the value and writes it to a numbered register.
-		/// A rejected entry shows a message and puts the saved text back.
-		/// </summary>
-		private System.Windows.Forms.TextBox SetDayCoolingTemp;
-		private System.Windows.Forms.TextBox TbSetDepressionCoolingTemp;
-		private System.Windows.Forms.TextBox TbMaxRelativeTempCorrection;
-		private System.Windows.Forms.TextBox TbSetDepressionHeatingTemp;
-		private System.Windows.Forms.TextBox TbSetNightHeatingTemp;
-		private System.Windows.Forms.TextBox TbMaxUserSettingsTemp;
-		private System.Windows.Forms.TextBox TbSetNightCoolingTemp;
-		private System.Windows.Forms.TextBox TbMinRelativeTempCorrection;
-		private System.Windows.Forms.TextBox TbMinUserSettingsTemp;
-		private System.Windows.Forms.TextBox TbManualBlind;
-		private System.Windows.Forms.TextBox TbManualHeat;
-		/// <summary>
-		/// One field shared by every box, so it only holds the right value if the box's Enter ran
-		/// before its KeyDown or Leave. It is updated after each successful write, so a later bad
-		/// entry reverts to the value last sent.
-		/// </summary>
-		public string lastvalue;
+		// Each setpoint box follows one pattern. Enter saves the current text, and Return or
+		// leaving the box checks the range, scales the value and writes it to a numbered register.
+		// A rejected entry shows a message and puts the saved text back.
 
 		/// <summary>
 		/// Checks the text and writes it to register 15 when focus leaves the box.

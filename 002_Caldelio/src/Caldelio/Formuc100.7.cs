@@ -23,7 +23,7 @@ namespace Caldelio
                         // The scale-and-write and the update of lastvalue happen under a lock on
                         // the form.
                         System.Threading.Monitor.Enter(this);
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 14);
                         // lastvalue changes only after a successful write. A later rejected entry
                         // therefore falls back to the last accepted text.
@@ -73,7 +73,7 @@ namespace Caldelio
                 {
                     System.Threading.Monitor.Enter(this);
                     // The value is scaled by 100. For example, 19.75 gives 1975.
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 14);
                     lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
                     System.Threading.Monitor.Exit(this);
@@ -127,7 +127,7 @@ namespace Caldelio
                         System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200)
                     {
                         System.Threading.Monitor.Enter(this);
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 15);
                         lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
                         System.Threading.Monitor.Exit(this);
@@ -170,7 +170,7 @@ namespace Caldelio
                      System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200)
                 {
                     System.Threading.Monitor.Enter(this);
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 15);
                     lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
                     System.Threading.Monitor.Exit(this);
@@ -223,7 +223,7 @@ namespace Caldelio
                         System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200)
                     {
                         System.Threading.Monitor.Enter(this);
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 16);
                         lastvalue = Tb_Temperature_SetDepressionHeatingTemp.Text;
                         System.Threading.Monitor.Exit(this);
@@ -266,7 +266,7 @@ namespace Caldelio
                      System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200)
                 {
                     System.Threading.Monitor.Enter(this);
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 16);
                     lastvalue = Tb_Temperature_SetDepressionHeatingTemp.Text;
                     System.Threading.Monitor.Exit(this);
@@ -319,7 +319,7 @@ namespace Caldelio
                         System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200)
                     {
                         System.Threading.Monitor.Enter(this);
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 17);
                         lastvalue = Tb_Temperature_SetDayCoolingTemp.Text;
                         System.Threading.Monitor.Exit(this);
@@ -362,7 +362,7 @@ namespace Caldelio
                      System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200)
                 {
                     System.Threading.Monitor.Enter(this);
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 17);
                     lastvalue = Tb_Temperature_SetDayCoolingTemp.Text;
                     System.Threading.Monitor.Exit(this);
@@ -415,7 +415,7 @@ namespace Caldelio
                         System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200)
                     {
                         System.Threading.Monitor.Enter(this);
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 18);
                         lastvalue = Tb_Temperature_SetNightCoolingTemp.Text;
                         System.Threading.Monitor.Exit(this);
@@ -458,7 +458,7 @@ namespace Caldelio
                      System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200)
                 {
                     System.Threading.Monitor.Enter(this);
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 18);
                     lastvalue = Tb_Temperature_SetNightCoolingTemp.Text;
                     System.Threading.Monitor.Exit(this);
@@ -511,7 +511,7 @@ namespace Caldelio
                         System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200)
                     {
                         System.Threading.Monitor.Enter(this);
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 19);
                         lastvalue = Tb_Temperature_SetDepressionCoolingTemp.Text;
                         System.Threading.Monitor.Exit(this);
@@ -554,7 +554,7 @@ namespace Caldelio
                      System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200)
                 {
                     System.Threading.Monitor.Enter(this);
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 19);
                     lastvalue = Tb_Temperature_SetDepressionCoolingTemp.Text;
                     System.Threading.Monitor.Exit(this);
@@ -813,7 +813,7 @@ namespace Caldelio
                         System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200)
                     {
                         System.Threading.Monitor.Enter(this);
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 34);
                         lastvalue = Tb_Temperature_MinUserSettingsTemp.Text;
                         System.Threading.Monitor.Exit(this);
@@ -856,7 +856,7 @@ namespace Caldelio
                      System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200)
                 {
                     System.Threading.Monitor.Enter(this);
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 34);
                     lastvalue = Tb_Temperature_MinUserSettingsTemp.Text;
                     System.Threading.Monitor.Exit(this);
