@@ -66,15 +66,14 @@ namespace Caldelio
             {
                 if (ChbManualBlind.Checked == true)
                 {
-                    // Bit 64 of register 9 turns manual control on. The low byte of register 10 is
+                    // Bit 64 of register 9 turns manual control on. The high byte of register 10 is
                     // then forced to 100, so switching to manual starts at full output.
                     SetMaskValue(64, 64, 9);
                     TbManualBlind.Text = "100";
                     Monitor.Enter(this);
-                    ushort getintvalue = (ushort)(Convert.ToInt64(Convert.ToDouble(TbManualBlind.Text)));
-                    // This shares register 10's low byte and lastvalue with the manual heat box.
-                    // Whichever manual mode was enabled last decides the output.
-                    SetMaskValue(255, getintvalue, 10);
+                    ushort getintvalue = (ushort)(Convert.ToInt64(Convert.ToDouble(TbManualBlind.Text)) << 8);
+                    // The blind uses the high byte of register 10, the manual heat box the low byte.
+                    SetMaskValue(0xFF00, getintvalue, 10);
                     lastvalue = TbManualBlind.Text;
                     Monitor.Exit(this);
                 }

@@ -756,8 +756,7 @@ namespace Caldelio
         // SetTempCorrection Register:
         private void TbSetTempCorrection_Enter(object sender, System.EventArgs e)
         {
-            // Reloads the rollback value with this field's own text. The range check and the
-            // message text on this field also read lastvalue.
+            // Reloads the rollback value with this field's own text.
             lastvalue = TbSetTempCorrection.Text;
         }
         /// <summary>
@@ -770,7 +769,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(TbSetTempCorrection.Text) <= Convert.ToDouble(lastvalue) ^ Convert.ToDouble(TbSetTempCorrection.Text) < Convert.ToDouble(lastvalue))
+                    if (Convert.ToDouble(TbSetTempCorrection.Text) <= Convert.ToDouble(TbMaxRelativeTempCorrection.Text) ^ Convert.ToDouble(TbSetTempCorrection.Text) < Convert.ToDouble(TbMinRelativeTempCorrection.Text))
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -785,8 +784,8 @@ namespace Caldelio
                     }
                     else
                     {
-                        // The range shown is built from lastvalue rather than from fixed limits.
-                        string message = "Only number (" + lastvalue + " ->" + lastvalue + ")";
+                        // The range shown is the loaded min and max relative correction.
+                        string message = "Only number (" + TbMinRelativeTempCorrection.Text + " ->" + TbMaxRelativeTempCorrection.Text + ")";
                         string caption = "Value out of range";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
                         DialogResult result;
@@ -798,7 +797,7 @@ namespace Caldelio
             }
             catch (Exception ex)
             {
-                string message = "Only number (" + lastvalue + " ->" + lastvalue + ")";
+                string message = "Only number (" + TbMinRelativeTempCorrection.Text + " ->" + TbMaxRelativeTempCorrection.Text + ")";
                 string caption = "Value out of range";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result;
@@ -814,7 +813,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(TbSetTempCorrection.Text) <= Convert.ToDouble(lastvalue) ^ Convert.ToDouble(TbSetTempCorrection.Text) < Convert.ToDouble(lastvalue))
+                if (Convert.ToDouble(TbSetTempCorrection.Text) <= Convert.ToDouble(TbMaxRelativeTempCorrection.Text) ^ Convert.ToDouble(TbSetTempCorrection.Text) < Convert.ToDouble(TbMinRelativeTempCorrection.Text))
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -828,7 +827,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    string message = "Only number (" + lastvalue + " ->" + lastvalue + ")";
+                    string message = "Only number (" + TbMinRelativeTempCorrection.Text + " ->" + TbMaxRelativeTempCorrection.Text + ")";
                     string caption = "Value out of range";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result;
@@ -838,7 +837,7 @@ namespace Caldelio
             }
             catch (Exception ex)
             {
-                string message = "Only number (" + lastvalue + " ->" + lastvalue + ")";
+                string message = "Only number (" + TbMinRelativeTempCorrection.Text + " ->" + TbMaxRelativeTempCorrection.Text + ")";
                 string caption = "Value out of range";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result;
