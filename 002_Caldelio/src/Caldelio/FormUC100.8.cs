@@ -236,10 +236,10 @@ namespace Caldelio
 
         private void TbOutsideTemp_Enter(object sender, EventArgs e)
         {
-            // The reading timer is stopped while the field has focus, and the box is set back to
-            // lastvalue.
+            // The reading timer is stopped while the field has focus, and the shown value is kept
+            // in lastvalue.
             this.ReadingTimer.Enabled = false;
-            TbOutsideTemp.Text = lastvalue;
+            lastvalue = TbOutsideTemp.Text;
         }
 
         private void TbOutsideTemp_KeyDown(object sender, KeyEventArgs e)

@@ -386,8 +386,7 @@ namespace Caldelio
             // ReadingTimer stays off from here until Tb_Outside_Temp_Leave. Leave turns it back on
             // whichever branch it takes, including the catch.
             this.ReadingTimer.Enabled = false;
-            // On entry the box is loaded from lastvalue, which this handler does not set.
-            this.Tb_Outside_Temp.Text = this.lastvalue;
+            this.lastvalue = this.Tb_Outside_Temp.Text;
         }
 
         private void Tb_Outside_Temp_KeyDown(object sender, KeyEventArgs e)
