@@ -1,8 +1,10 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Galsavel;
 using Xunit;
@@ -172,6 +174,55 @@ namespace Caldelio.Tests
         protected string[,] Resume()
         {
             return FormMain.FormResume.Single(r => r[0, 0] == "2" && r[0, 1] == Station.ToString());
+        }
+
+        /// <summary>
+        /// Initialises the module with the Pt1000 box ticked, the calibrator on a socat pty pair
+        /// (FormMain.calibratorport on one end, the commands read at the other), and the module's
+        /// AI1 deviation (register 21) at 100. The initialisation button is called directly: the
+        /// module is not at address 1.
+        /// </summary>
+        protected void Calibrates(string pt1000, string log)
+        {
+            Process socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0") { RedirectStandardError = true, UseShellExecute = false });
+            try
+            {
+                List<string> ends = new List<string>();
+                while (ends.Count < 2)
+                {
+                    string line = socat.StandardError.ReadLine();
+                    if (line.Contains("PTY is "))
+                    {
+                        ends.Add(line.Substring(line.IndexOf("PTY is ") + 7));
+                    }
+                }
+                FormMain.calibratorport.PortName = ends[0];
+                List<string> got = new List<string>();
+                StreamReader calibrator = new StreamReader(new FileStream(ends[1], FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1));
+                new Thread(() =>
+                {
+                    for (string line; (line = calibrator.ReadLine()) != null;)
+                    {
+                        lock (got)
+                        {
+                            got.Add(line);
+                        }
+                    }
+                }) { IsBackground = true }.Start();
+                this[2] = 0x400;
+                this[21] = 100;
+                Check(pt1000);
+                Ui.Click(W, "BtInitialization_Click");
+                Assert.True(Ui.Wait(() => got.Count == 6));
+                Assert.Equal(new[] { "REM", "RANGE_OUT OHM5000", "OUT 0.0000e+0000", "OUT +1.6000e+0003", "OUT +1.0000e+0003", "LOC" }, got);
+                Assert.Contains("Connect calibrator on AI1.", Ui.Messages);
+                Assert.Equal(0x40, this[2] & 0xF0);
+                Assert.EndsWith("Initialization eeprom: OK!\r\nCalibrator connected\r\nCalibrating...\r\nAI1 Range: Pt1000   , Deviation: 100|OK|\r\n", Text(log));
+            }
+            finally
+            {
+                socat.Kill();
+            }
         }
 
         /// <summary>Writes the window's registers to a register file, then imports a one-line file.</summary>
