@@ -63,6 +63,9 @@ namespace Caldelio.Tests
             {
                 Rig.Close(W);
             }
+            // After StopAnswering the window released station 19 on closing.
+            Rig.Hub.BlockRemove(Station);
+            FormMain.FormResume.RemoveAll(r => r[0, 1] == Station.ToString());
             FormMain.heslo = 0;
             for (int a = 0; a < saved.Length; a++)
             {
