@@ -122,8 +122,11 @@ namespace Caldelio.Tests
         {
             ComboBox c = C<ComboBox>(combo);
             Raise(c, "OnEnter", EventArgs.Empty);
-            c.SelectedIndex = c.Items.IndexOf(text);
-            if (c.SelectedIndex < 0)
+            if (c.Items.Contains(text))
+            {
+                c.SelectedIndex = c.Items.IndexOf(text);
+            }
+            else
             {
                 c.Text = text;
             }
