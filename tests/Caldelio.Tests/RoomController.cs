@@ -55,7 +55,7 @@ namespace Caldelio.Tests
         public void Dispose()
         {
             Rig.Device.Log = null;
-            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Owner == null && f != W && f.GetType().Namespace != "Galsavel" && !(f is FormTransferChannel)).ToList())
+            foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f is graph_demo.FormGraph || f is Grafy.FormTimeprogram || f is FormRegisterList).ToList())
             {
                 f.Close();
             }

@@ -378,7 +378,8 @@ namespace Caldelio
             try
             {
                 // Valid new addresses are 1..255; zero, negative and larger numbers, non-numbers
-                // and values outside the Int16 range are rejected and the last accepted value is restored.
+                // and values outside the Int16 range are rejected and the last accepted value is
+                // restored.
                 // The same check runs on selection, Enter and leaving the box, so each of them can
                 // write the address.
                 if (Convert.ToInt16(CbNewAddress.Text) > 255 | Convert.ToInt16(CbNewAddress.Text) <= 0) {

@@ -797,8 +797,9 @@ namespace Caldelio
         {
             try
             {
-                // Valid addresses are 1..255; zero and negative numbers are refused. Text that is not a number or is out of Int16 range
-                // throws and is caught, and the previous value is restored.
+                // Valid addresses are 1..255; zero and negative numbers are refused. Text that is
+                // not a number or is out of Int16 range throws and is caught, and the previous
+                // value is restored.
                 if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
                 {
                     CbNewAddress.Text = lastvalue;
