@@ -171,7 +171,6 @@ namespace Caldelio.Tests
             Assert.Equal(0x12, this[4]);
             Pick("CbSerialPortSettingsParity", "None");
             Assert.Equal(2, this[4]);
-
         }
 
         [Fact]
