@@ -191,6 +191,8 @@ namespace Caldelio.Tests
         protected void Calibrates(string pt1000, string log)
         {
             Process socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0") { RedirectStandardError = true, UseShellExecute = false });
+            string port = FormMain.calibratorport.PortName;
+            StreamReader calibrator = null;
             try
             {
                 List<string> ends = new List<string>();
@@ -204,7 +206,7 @@ namespace Caldelio.Tests
                 }
                 FormMain.calibratorport.PortName = ends[0];
                 List<string> got = new List<string>();
-                StreamReader calibrator = new StreamReader(new FileStream(ends[1], FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1));
+                calibrator = new StreamReader(new FileStream(ends[1], FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1));
                 new Thread(() =>
                 {
                     for (string line; (line = calibrator.ReadLine()) != null;)
@@ -227,7 +229,13 @@ namespace Caldelio.Tests
             }
             finally
             {
+                FormMain.calibratorport.PortName = port;
                 socat.Kill();
+                socat.WaitForExit();
+                if (calibrator != null)
+                {
+                    calibrator.Dispose();
+                }
             }
         }
 
