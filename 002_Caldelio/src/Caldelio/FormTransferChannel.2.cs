@@ -92,7 +92,7 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 9, 3, adress);
                             BtConnect_Click(sender, e);
 #if HAS_FORM200
-                            Galsavel.Form200 fM200 = new Galsavel.Form200(this);
+                            Galsavel.FormPBUS fM200 = new Galsavel.FormPBUS(this);
                             fM200.Show();
 #endif
                             ReadingTimer.Enabled = true;

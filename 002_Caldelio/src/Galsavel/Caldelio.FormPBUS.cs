@@ -66,6 +66,10 @@ namespace Galsavel
         private System.Windows.Forms.ToolStripStatusLabel toolStripStatusEEPROMWRITE;
         private System.Windows.Forms.ListView listView1;
         private System.Windows.Forms.GroupBox groupBox1;
+        private System.Windows.Forms.Button BtRelay1;
+        private System.Windows.Forms.Button BtRelay2;
+        private System.Windows.Forms.Button BtRelay3;
+        private System.Windows.Forms.Button BtRelay4;
         
         protected override void Dispose(bool disposing)
 		{
@@ -119,6 +123,10 @@ namespace Galsavel
             this.toolStripStatusUPTIME = new System.Windows.Forms.ToolStripStatusLabel();
             this.toolStripStatusEEPROMWRITE = new System.Windows.Forms.ToolStripStatusLabel();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
+            this.BtRelay1 = new System.Windows.Forms.Button();
+            this.BtRelay2 = new System.Windows.Forms.Button();
+            this.BtRelay3 = new System.Windows.Forms.Button();
+            this.BtRelay4 = new System.Windows.Forms.Button();
             this.GbInitialization.SuspendLayout();
             this.groupBox4.SuspendLayout();
             this.menuStrip1.SuspendLayout();
@@ -231,6 +239,10 @@ namespace Galsavel
             this.groupBox4.Controls.Add(this.LbFirmware);
             this.groupBox4.Controls.Add(this.CbNewAddress);
             this.groupBox4.Controls.Add(this.LbNewAddress);
+            this.groupBox4.Controls.Add(this.BtRelay1);
+            this.groupBox4.Controls.Add(this.BtRelay2);
+            this.groupBox4.Controls.Add(this.BtRelay3);
+            this.groupBox4.Controls.Add(this.BtRelay4);
             this.groupBox4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
             this.groupBox4.Location = new System.Drawing.Point(3, 27);
             this.groupBox4.Name = "groupBox4";
@@ -276,6 +288,50 @@ namespace Galsavel
             this.BtWriteAllToEeprom.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
             this.BtWriteAllToEeprom.UseVisualStyleBackColor = true;
             this.BtWriteAllToEeprom.Click += new System.EventHandler(this.BtWriteAllToEeprom_Click);
+            // 
+            // BtRelay1
+            // 
+            this.BtRelay1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.BtRelay1.Location = new System.Drawing.Point(9, 160);
+            this.BtRelay1.Name = "BtRelay1";
+            this.BtRelay1.Size = new System.Drawing.Size(65, 23);
+            this.BtRelay1.TabIndex = 21;
+            this.BtRelay1.Text = "Relay 1";
+            this.BtRelay1.UseVisualStyleBackColor = true;
+            this.BtRelay1.Click += new System.EventHandler(this.BtRelay1_Click);
+            // 
+            // BtRelay2
+            // 
+            this.BtRelay2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.BtRelay2.Location = new System.Drawing.Point(79, 160);
+            this.BtRelay2.Name = "BtRelay2";
+            this.BtRelay2.Size = new System.Drawing.Size(65, 23);
+            this.BtRelay2.TabIndex = 22;
+            this.BtRelay2.Text = "Relay 2";
+            this.BtRelay2.UseVisualStyleBackColor = true;
+            this.BtRelay2.Click += new System.EventHandler(this.BtRelay2_Click);
+            // 
+            // BtRelay3
+            // 
+            this.BtRelay3.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.BtRelay3.Location = new System.Drawing.Point(9, 189);
+            this.BtRelay3.Name = "BtRelay3";
+            this.BtRelay3.Size = new System.Drawing.Size(65, 23);
+            this.BtRelay3.TabIndex = 23;
+            this.BtRelay3.Text = "Relay 3";
+            this.BtRelay3.UseVisualStyleBackColor = true;
+            this.BtRelay3.Click += new System.EventHandler(this.BtRelay3_Click);
+            // 
+            // BtRelay4
+            // 
+            this.BtRelay4.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+            this.BtRelay4.Location = new System.Drawing.Point(79, 189);
+            this.BtRelay4.Name = "BtRelay4";
+            this.BtRelay4.Size = new System.Drawing.Size(65, 23);
+            this.BtRelay4.TabIndex = 24;
+            this.BtRelay4.Text = "Relay 4";
+            this.BtRelay4.UseVisualStyleBackColor = true;
+            this.BtRelay4.Click += new System.EventHandler(this.BtRelay4_Click);
             // 
             // LbModul
             // 
@@ -1105,15 +1161,13 @@ namespace Galsavel
 			// during a read does not write the value back to the module.
 			if (allowwrite) {
 				try {
-					// Rejects 0 and anything above 255, restoring the previous text. Non-numeric
-					// text, or numbers outside the Int16 range, throw and are also restored by the
-					// catch.
-					if (System.Convert.ToInt16(CbNewAddress.Text)>255 || System.Convert.ToInt16(CbNewAddress.Text)==0) {
+					// Rejects 0, negative values and anything above 255, restoring the previous
+					// text. Non-numeric text, or numbers outside the Int16 range, throw and are also
+					// restored by the catch.
+					if (System.Convert.ToInt16(CbNewAddress.Text)>255 || System.Convert.ToInt16(CbNewAddress.Text)<=0) {
 						CbNewAddress.Text = lastvalue;
 					}
 					else {
-						// A negative entry passes the check above and turns into a large ushort,
-						// which is then ORed into the register.
 						ushort value = (ushort)System.Convert.ToInt16(CbNewAddress.Text);
 						SetMaskValue(0x00FF, value, 3);
 						lastvalue = CbNewAddress.Text;
@@ -1129,7 +1183,7 @@ namespace Galsavel
 		{
 			if (e.KeyCode == Keys.Return) {
 				try {
-					if (System.Convert.ToInt16(CbNewAddress.Text)>255 || System.Convert.ToInt16(CbNewAddress.Text)==0) {
+					if (System.Convert.ToInt16(CbNewAddress.Text)>255 || System.Convert.ToInt16(CbNewAddress.Text)<=0) {
 						CbNewAddress.Text = lastvalue;
 					}
 					else {
@@ -1147,7 +1201,7 @@ namespace Galsavel
 		void CbNewAddress_Leave(object sender, EventArgs e)
 		{
 			try {
-				if (System.Convert.ToInt16(CbNewAddress.Text)>255 || System.Convert.ToInt16(CbNewAddress.Text)==0) {
+				if (System.Convert.ToInt16(CbNewAddress.Text)>255 || System.Convert.ToInt16(CbNewAddress.Text)<=0) {
 					CbNewAddress.Text = lastvalue;
 				}
 				else {

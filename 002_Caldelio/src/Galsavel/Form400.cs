@@ -1005,15 +1005,15 @@ namespace Galsavel
         }
 
         /// <summary>
-        /// Accepts 1..255 into the low byte of register 3. Zero, values over 255 and text that is
-        /// not a number bring back the last accepted text. The same check runs on selection, Return
-        /// and Leave.
+        /// Accepts 1..255 into the low byte of register 3. Zero, negative values, values over 255
+        /// and text that is not a number bring back the last accepted text. The same check runs
+        /// on selection, Return and Leave.
         /// </summary>
         private void CBnewadress_SelectedIndexChanged(object sender, EventArgs e)
         {
             try
             {
-                if ((Convert.ToInt16(CbNewAddress.Text) > 255) | (Convert.ToInt16(CbNewAddress.Text) == 0))
+                if ((Convert.ToInt16(CbNewAddress.Text) > 255) | (Convert.ToInt16(CbNewAddress.Text) <= 0))
                     CbNewAddress.Text = lastvalue;
                 else
                 {
@@ -1039,7 +1039,7 @@ namespace Galsavel
             {                
                 try
                 {
-                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) | (Convert.ToInt16(CbNewAddress.Text) == 0))
+                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) | (Convert.ToInt16(CbNewAddress.Text) <= 0))
                         CbNewAddress.Text = lastvalue;
                     else
                     {
@@ -1057,7 +1057,7 @@ namespace Galsavel
         {
             try
             {
-                if ((Convert.ToInt16(CbNewAddress.Text) > 255) | (Convert.ToInt16(CbNewAddress.Text) == 0))
+                if ((Convert.ToInt16(CbNewAddress.Text) > 255) | (Convert.ToInt16(CbNewAddress.Text) <= 0))
                     CbNewAddress.Text = lastvalue;
                 else
                 {

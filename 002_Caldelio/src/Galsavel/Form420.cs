@@ -951,9 +951,9 @@ namespace Galsavel
 		{
 			try 
 			{
-  				// Accepted addresses are 1 to 255; 0 or above 255 restores lastvalue. Negative
-  				// numbers pass this test.
-  				if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+  				// Accepted addresses are 1 to 255; 0, a negative number or above 255 restores
+  				// lastvalue.
+  				if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
   				{
   					CbNewAddress.Text = lastvalue;
   				}
@@ -986,7 +986,7 @@ namespace Galsavel
 			{
 				try 
 				{
-  					if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+  					if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
   					{
   						CbNewAddress.Text = lastvalue;
   					}
@@ -1008,7 +1008,7 @@ namespace Galsavel
 		{
 			try 
 			{
-  				if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+  				if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
   				{
   					CbNewAddress.Text = lastvalue;
   				}

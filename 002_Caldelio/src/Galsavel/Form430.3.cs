@@ -657,10 +657,10 @@ namespace Galsavel
         {
             try
             {
-                // The two tests can never both be true, so the XOR works as OR: 0 and any value
-                // above 255 put back the last accepted text. Text that is not a number, or is
+                // The two tests can never both be true, so the XOR works as OR: 0, negative
+                // values and any value above 255 put back the last accepted text. Text that is not a number, or is
                 // outside the Int16 range, throws and is restored in the catch.
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
                 {
                     CbNewAddress.Text = lastvalue;
                 }
@@ -694,7 +694,7 @@ namespace Galsavel
             {
                 try
                 {
-                    if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+                    if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
                     { CbNewAddress.Text = lastvalue; }
                     else
                     {
@@ -712,7 +712,7 @@ namespace Galsavel
         {
             try
             {
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
                 { CbNewAddress.Text = lastvalue; }
                 else
                 {

@@ -470,7 +470,7 @@ namespace Galsavel {
                 // Input outside 1..255 or not a number puts back the last accepted text.
                 // Convert.ToInt16 throws on text that is not a number, and the catch handles that
                 // case.
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) == 0) {
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) <= 0) {
                     CbNewAddress.Text = lastvalue;
                 }
                 else {
@@ -496,7 +496,7 @@ namespace Galsavel {
         private void CbNewAddress_KeyDown(object sender, KeyEventArgs e) {
             if (e.KeyCode == Keys.Return) {
                 try {
-                    if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) == 0) {
+                    if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) <= 0) {
                         CbNewAddress.Text = lastvalue;
                     }
                     else {
@@ -513,7 +513,7 @@ namespace Galsavel {
 
         private void CbNewAddress_Leave(object sender, EventArgs e) {
             try {
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) == 0) {
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) <= 0) {
                     CbNewAddress.Text = lastvalue;
                 }
                 else {
