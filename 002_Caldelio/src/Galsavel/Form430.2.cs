@@ -13,8 +13,6 @@ namespace Galsavel
 {
     public partial class Form430 : Form
     {
-        private System.ComponentModel.IContainer components = null;
-
         public Form430(Caldelio.FormTransferChannel frmTransfer)
         {
 

@@ -11,43 +11,6 @@ namespace Galsavel
 	{
 		
 		/// <summary>
-		/// One latch combo per digital input, DI6 to DI32. Each has its own SelectedIndexChanged
-		/// handler below.
-		/// </summary>
-		private System.Windows.Forms.ComboBox CbLatchStateDI8;
-		private System.Windows.Forms.ComboBox CbLatchStateDI7;
-		private System.Windows.Forms.ComboBox CbLatchStateDI6;
-		private System.Windows.Forms.ComboBox CbLatchStateDI16;
-		private System.Windows.Forms.ComboBox CbLatchStateDI12;
-		private System.Windows.Forms.ComboBox CbLatchStateDI15;
-		private System.Windows.Forms.ComboBox CbLatchStateDI11;
-		private System.Windows.Forms.ComboBox CbLatchStateDI14;
-		private System.Windows.Forms.ComboBox CbLatchStateDI9;
-		private System.Windows.Forms.ComboBox CbLatchStateDI13;
-		private System.Windows.Forms.ComboBox CbLatchStateDI10;
-		private System.Windows.Forms.ComboBox CbLatchStateDI18;
-		private System.Windows.Forms.ComboBox CbLatchStateDI21;
-		private System.Windows.Forms.ComboBox CbLatchStateDI26;
-		private System.Windows.Forms.ComboBox CbLatchStateDI17;
-		private System.Windows.Forms.ComboBox CbLatchStateDI29;
-		private System.Windows.Forms.ComboBox CbLatchStateDI25;
-		private System.Windows.Forms.ComboBox CbLatchStateDI22;
-		private System.Windows.Forms.ComboBox CbLatchStateDI30;
-		private System.Windows.Forms.ComboBox CbLatchStateDI19;
-		private System.Windows.Forms.ComboBox CbLatchStateDI27;
-		private System.Windows.Forms.ComboBox CbLatchStateDI23;
-		private System.Windows.Forms.ComboBox CbLatchStateDI31;
-		private System.Windows.Forms.ComboBox CbLatchStateDI20;
-		private System.Windows.Forms.ComboBox CbLatchStateDI28;
-		private System.Windows.Forms.ComboBox CbLatchStateDI24;
-		private System.Windows.Forms.ComboBox CbLatchStateDI32;
-		/// <summary>
-		/// Every latch handler tests this first. While it is false, a selection change only alters
-		/// the combo box and nothing is written.
-		/// </summary>
-		private bool allowwrite;
-
-		/// <summary>
 		/// For DI1 to DI16 the mask is 1 &lt;&lt; (n - 1), so DI6 gives 32 and DI16 gives 32768,
 		/// used with register arguments 8 and 10. Each handler passes its mask both as the mask
 		/// and, when the bit is to be set, as the value; 0 clears it.
