@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Galsavel;
 using Xunit;
@@ -166,17 +165,13 @@ namespace Caldelio.Tests
         }
 
         /// <summary>
-        /// Initialisation at address 1 (station 1 made an M580 for the test): without the module's
-        /// OK bit it stops; with it, the window finds the Calys 10 (the calibrator stand-in on a pty
-        /// that mono lists as /dev/ttyUSB14) and calibrates the range.
+        /// Initialisation at address 1: without the module's OK bit it stops; with it, the window
+        /// finds the Calys 10 (the calibrator stand-in on a pty that mono lists as /dev/ttyUSB14)
+        /// and calibrates the range.
         /// </summary>
         [Fact]
         public void InitialisationChecksTheModuleAndCalibratesTheRangeWithACalys10()
         {
-            ushort[] saved = Enumerable.Range(0, 20).Select(r => Rig.Device[1, r]).ToArray();
-            Rig.Device[1, 0] = 0x0058;
-            Rig.Device[1, 3] = 0x0D01;
-            Rig.Device[1, 6] = 49150;
             Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB14 pty,raw,echo=0,link=/tmp/calib14") { UseShellExecute = false });
             Process calibrator = null;
             Form window = null;
@@ -186,7 +181,8 @@ namespace Caldelio.Tests
                 string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe");
                 calibrator = Process.Start(new ProcessStartInfo("mono", exe + " --port /tmp/calib14 --name AOIP,CALYS10,0,1.0")
                 { UseShellExecute = false, RedirectStandardOutput = true });
-                window = MSeries.Open(1, 1);
+                window = MSeries.OpenOne(0x0058);
+                Rig.Device[1, 6] = 49150;
                 TextBox info = Ui.Get<TextBox>(window, "TbInfo");
                 Assert.True(Ui.Get<GroupBox>(window, "GbInitialization").Enabled);
 
@@ -194,13 +190,7 @@ namespace Caldelio.Tests
                 Assert.Equal("Initialization eeprom: ERROR!\r\nFinish!\r\n", info.Text);
                 Assert.Equal(0x10, Rig.Device[1, 2]);
 
-                Rig.Device.Log = line =>
-                {
-                    if (line == "station 1 fc 16 addr 2 count 1 write 16")
-                    {
-                        Rig.Device[1, 2] = 0x410;
-                    }
-                };
+                MSeries.InitOk();
                 Ui.Click(window, "BtInitialization_Click");
                 Assert.Contains("Initialization eeprom: OK!\r\n", info.Text);
                 Assert.Contains("Calys 10 connected! (/dev/ttyUSB14)", info.Text);
@@ -214,14 +204,9 @@ namespace Caldelio.Tests
             }
             finally
             {
-                Rig.Device.Log = null;
                 if (window != null)
                 {
-                    MSeries.Close(window);
-                }
-                for (int r = 0; r < saved.Length; r++)
-                {
-                    Rig.Device[1, r] = saved[r];
+                    MSeries.CloseOne(window);
                 }
                 if (calibrator != null && !calibrator.HasExited)
                 {

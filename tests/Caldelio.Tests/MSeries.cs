@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -23,7 +24,56 @@ namespace Caldelio.Tests
         public static void Close(Form window)
         {
             FormMain.heslo = 0;
+            Rig.Device.Log = null;
             Rig.Close(window);
+        }
+
+        static ushort[] one;
+
+        /// <summary>Opens station 1 made a module of the type at level 1 (initialisation needs address 1).</summary>
+        public static Form OpenOne(ushort type)
+        {
+            one = Enumerable.Range(0, 20).Select(r => Rig.Device[1, r]).ToArray();
+            Rig.Device[1, 0] = type;
+            Rig.Device[1, 3] = 0x0D01;
+            return Open(1, 1);
+        }
+
+        /// <summary>Closes station 1's window and gives the station back its registers.</summary>
+        public static void CloseOne(Form window)
+        {
+            Close(window);
+            for (int r = 0; r < one.Length; r++)
+            {
+                Rig.Device[1, r] = one[r];
+            }
+        }
+
+        /// <summary>Lets station 1 answer the initialisation command (0x10 in register 2) with its OK bit 0x400 (and INIT, 0x100).</summary>
+        public static void InitOk()
+        {
+            Rig.Device.Log = line =>
+            {
+                if (line == "station 1 fc 16 addr 2 count 1 write 16")
+                {
+                    Rig.Device[1, 2] = 0x510;
+                }
+            };
+        }
+
+        /// <summary>The values written to the station's register from now on (until Close).</summary>
+        public static List<int> Writes(int station, int register)
+        {
+            List<int> writes = new List<int>();
+            string head = string.Format("station {0} fc 16 addr {1} count 1 write ", station, register);
+            Rig.Device.Log = line =>
+            {
+                if (line.StartsWith(head))
+                {
+                    writes.Add(int.Parse(line.Substring(head.Length)));
+                }
+            };
+            return writes;
         }
 
         public static string Text(Form window, string name)
