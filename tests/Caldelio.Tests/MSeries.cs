@@ -25,6 +25,11 @@ namespace Caldelio.Tests
         {
             FormMain.heslo = 0;
             Rig.Device.Log = null;
+            if (own != 0)
+            {
+                Station(window, own);
+                own = 0;
+            }
             Rig.Close(window);
         }
 
@@ -95,11 +100,15 @@ namespace Caldelio.Tests
             Ui.Click(window, (handlers ?? box) + "_Leave");
         }
 
-        /// <summary>Points the window's own driver at another station (99 does not answer).</summary>
+        static int own;
+
+        /// <summary>Points the window's own driver at another station (99 does not answer) until Close.</summary>
         public static void Station(Form window, int station)
         {
-            window.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
-                .Single(f => f.Name.StartsWith("realadresamodulu")).SetValue(window, station);
+            FieldInfo address = window.GetType().GetFields(BindingFlags.NonPublic | BindingFlags.Instance)
+                .Single(f => f.Name.StartsWith("realadresamodulu"));
+            own = (int)address.GetValue(window);
+            address.SetValue(window, station);
         }
 
         /// <summary>Opens a register list from the window's menu and writes the register with it.</summary>
