@@ -181,6 +181,7 @@ namespace Caldelio.Tests
                 string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe");
                 calibrator = Process.Start(new ProcessStartInfo("mono", exe + " --port /tmp/calib14 --name AOIP,CALYS10,0,1.0")
                 { UseShellExecute = false, RedirectStandardOutput = true });
+                Assert.StartsWith("calibrator", calibrator.StandardOutput.ReadLine());
                 window = MSeries.OpenOne(0x0058);
                 Rig.Device[1, 6] = 49150;
                 TextBox info = Ui.Get<TextBox>(window, "TbInfo");
