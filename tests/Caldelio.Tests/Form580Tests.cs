@@ -214,6 +214,9 @@ namespace Caldelio.Tests
                     calibrator.Kill();
                 }
                 socat.Kill();
+                socat.WaitForExit();
+                File.Delete("/dev/ttyUSB14");
+                File.Delete("/tmp/calib14");
             }
             string said = calibrator.StandardOutput.ReadToEnd();
             Assert.Contains("< RANGE_OUT V50\n< OUT +0.0000e+0000\n< OUT 4.000e+0000\n< OUT +2.000e+0000\n< OUT +0.0000e+0000\n< LOC", said.Replace("\r", ""));
