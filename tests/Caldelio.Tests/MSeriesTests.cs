@@ -224,7 +224,7 @@ namespace Caldelio.Tests
         [Fact]
         public void EachExportsItsRegistersToAFileAndImportsThemBack()
         {
-            string file = Path.Combine(Path.GetTempPath(), "mseries.drl");
+            string file = Path.Combine(Path.GetTempPath(), "mserieslist.drl");
             Each((w, s, i) =>
             {
                 File.Delete(file);
