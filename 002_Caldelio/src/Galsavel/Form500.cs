@@ -457,8 +457,9 @@ namespace Galsavel
 
         /// <summary>
         /// Registers 4 (AI1..AI4) and 5 (AI5..AI8) hold one range code per input, a nibble each;
-        /// register 14 holds the enable bit of every input, AI1 in bit 0. The codes A..F are the
-        /// ones the range boxes write; r and d are the span and offset the timer scales with.
+        /// register 14 holds the enable bit of every input, AI1 in bit 0. The codes A..F (A..E on
+        /// AI5..AI8, which have no current range) are the ones the range boxes write; r and d are
+        /// the span and offset the timer scales with.
         /// </summary>
         private void readnastaveni()
             {
@@ -590,8 +591,9 @@ namespace Galsavel
             {
             try
                 {
-                // An address outside 1..255, or text that is not a number, puts back the last accepted
-                // text; the address goes into the low byte of register 3, the baud code stays.
+                // An address outside 1..255, or text that is not a number, puts back the last
+                // accepted text; the address goes into the low byte of register 3, the baud code
+                // stays.
                 if (Convert.ToInt16(CbNewAddress.Text) > 255 || Convert.ToInt16(CbNewAddress.Text) <= 0) { CbNewAddress.Text = lastvalue; }
                 else
                     {
