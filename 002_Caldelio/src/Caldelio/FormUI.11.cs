@@ -2,8 +2,6 @@ using System;
 using System.Net.Sockets;
 using System.Threading;
 using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing.Imaging;
 using System.Drawing.Drawing2D;
 

@@ -1,6 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.Windows;
 using System.Threading;
 
 namespace Caldelio
@@ -43,7 +42,7 @@ namespace Caldelio
                         // integer with halves going to even, so digits past the second decimal are
                         // rounded rather than cut off.
                         rem1 = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Value.Text) * 100);
-                        SetValue(rem1, 73);
+                        SetValue(rem1, this.remote1);
 
                         // Records the accepted text so a later rejected entry in this box has
                         // something to restore.

@@ -647,7 +647,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     short currentTicks = (short)Convert.ToInt64(Convert
                         .ToDouble(Tb_TPG_TimeDecPlaces.Text));
-                    SetValue(currentTicks, 55);
+                    SetMaskValue(0x000F, currentTicks, 55);
                     lastvalue = Tb_TPG_TimeDecPlaces.Text;
 
                     Monitor.Exit(this);
@@ -686,7 +686,7 @@ namespace Caldelio
                         Monitor.Enter(this);
                         short currentTicks = (short)Convert.ToInt64(Convert
                             .ToDouble(Tb_TPG_TimeDecPlaces.Text));
-                        SetValue(currentTicks, 55);
+                        SetMaskValue(0x000F, currentTicks, 55);
                         lastvalue = Tb_TPG_TimeDecPlaces.Text;
 
                         Monitor.Exit(this);

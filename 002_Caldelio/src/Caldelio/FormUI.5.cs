@@ -1135,7 +1135,7 @@ namespace Caldelio
                 if ((solutionCounter & 0x200) > 0)
                 { CbModesDaynightmode.Text = "Enabled"; }
                 if ((solutionCounter & 0x400) > 0)
-                { CbModesHeatcoolmode.Text = "Enabled"; }
+                { CbModesHeatCool.Text = "Enabled"; }
                 if ((solutionCounter & 0x800) > 0)
                 { Cb_Modes_Remote0.Text = "Enabled"; }
                 if ((solutionCounter & 0x1000) > 0)
@@ -1632,10 +1632,9 @@ namespace Caldelio
                 { Rb_Settings_InstantEdit_Remote1.Checked = true; }
                 if ((solutionCounter & 0x00ff) == 9)
                 { Rb_Settings_InstantEdit_Remote2.Checked = true; }
-                // After 9 the codes jump to 16 and 17, so values 10 through 15 select nothing.
-                if ((solutionCounter & 0x00ff) == 16)
+                if ((solutionCounter & 0x00ff) == 10)
                 { Rb_Settings_InstantEdit_Remote3.Checked = true; }
-                if ((solutionCounter & 0x00ff) == 17)
+                if ((solutionCounter & 0x00ff) == 11)
                 { Rb_Settings_InstantEdit_Remote4.Checked = true; }
 
 

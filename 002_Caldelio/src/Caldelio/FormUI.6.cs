@@ -228,8 +228,7 @@ namespace Caldelio
         //  Ovládaní relatek
         private void BTRelay1_Click(object sender, EventArgs e)
         {
-            // The relay number is passed straight to SetRelayValue. 1 and 2 are the only numbers
-            // sent from this form.
+            // The relay's bit is passed to SetRelayValue: 1, 2 and 4 for relays 1 to 3.
             SetRelayValue(1);
 
         }
@@ -242,7 +241,7 @@ namespace Caldelio
 
         private void BtRelay3_Click(object sender, EventArgs e)
         {
-
+            SetRelayValue(4);
         }
 
         //  pokud vstoupím do položky
