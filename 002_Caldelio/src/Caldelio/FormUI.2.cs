@@ -154,7 +154,7 @@ namespace Caldelio
             longvalue = mStatus.GetInt64(0, out attributes, ValueTransformation.Hexa);
             // On a bad-quality read nothing is written, so a failed read never overwrites the
             // register with a stale or zero value.
-            if ((attributes.Quality & enumQuality.Bad) == enumQuality.Bad)
+            if ((attributes.Quality & ValueQuality.Bad) == ValueQuality.Bad)
             {
                 string message = "Set error!";
                 string caption = "Set error!";
