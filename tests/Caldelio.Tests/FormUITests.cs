@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Windows.Forms;
 using Galsavel;
@@ -343,14 +344,22 @@ namespace Caldelio.Tests
         }
 
         [Fact]
-        public void RegisterListOpensForTheModule()
+        public void RegisterListIsExportedAndImported()
         {
+            string file = Path.Combine(Path.GetTempPath(), "ui045.drl");
+            File.Delete(file);
             FormUI w = Open(60);
-            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+            Ui.Files.Enqueue(file);
             Ui.Click(w, "createRegisterFileToolStripMenuItem_Click");
-            Form list = Application.OpenForms.Cast<Form>().Except(before).Single();
-            Assert.IsType<FormRegisterList>(list);
-            Rig.Close(list);
+            Assert.True(Ui.Wait(() => File.Exists(file) && Ui.Get<Label>(
+                Application.OpenForms.OfType<FormRegisterList>().Single(), "toolStripStatusSTATUS").Text.Contains("registers)"), 20000));
+            Application.OpenForms.OfType<FormRegisterList>().Single().Close();
+            Assert.Equal("0;\t581;\t//", File.ReadLines(file).First());
+            File.WriteAllLines(file, new[] { "36;\t-120;\t//" });
+            Ui.Files.Enqueue(file);
+            Ui.Click(w, "openSettingFileToolStripMenuItem_Click");
+            Assert.True(Ui.Wait(() => Reg(60, 36) == 0xFF88));
+            Application.OpenForms.OfType<FormRegisterList>().Single().Close();
             Close(w);
         }
 
@@ -363,7 +372,10 @@ namespace Caldelio.Tests
             banks.Remove(60);
             try
             {
-                Assert.True(Ui.Wait(() => Get<ToolStripStatusLabel>(w, "toolStripStatusSTATUS").Text == "Disconnected!"));
+                // The hub marks the polled blocks; the window's next tick shows it.
+                Assert.True(Ui.Wait(() => FormMain.Blocks[2].Any(b => b[0, 0] == 60 && b[0, 3] == 1)));
+                Ui.Click(w, "ReadingTimer_Tick");
+                Assert.Equal("Disconnected!", Get<ToolStripStatusLabel>(w, "toolStripStatusSTATUS").Text);
                 Enter(w, "Tb_Settings_ShowTime", "2");
                 Assert.Equal(new[] { "Set error!" }, Ui.Messages);
             }
