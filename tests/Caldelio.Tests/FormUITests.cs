@@ -61,6 +61,12 @@ namespace Caldelio.Tests
             return v.ToString();
         }
 
+        /// <summary>A number as the window shows it.</summary>
+        static string F2(double v)
+        {
+            return string.Format("{0:F2}", v);
+        }
+
         [Fact]
         public void OpensWithTheModuleIdentityRefreshesOnF5AndClosesItsBlocks()
         {
@@ -102,9 +108,9 @@ namespace Caldelio.Tests
             Rig.Device[60, 78] = 0x0615;
             Rig.Device[60, 79] = 0x24;
             string[,] entry = FormMain.FormResume.First(r => r[0, 1] == "60");
-            Assert.True(Ui.Wait(() => Get<TextBox>(w, "TbTimeActualTemp").Text == Num(-1.25) + "°C"
-                && Get<TextBox>(w, "TbTime").Text == "12:30:45" && entry[2, 6] == "21" + Num(0.5).Substring(1) + "0"));
-            Assert.Equal(Num(21.5) + "0°C", Get<TextBox>(w, "TbTimeSetTemp").Text);
+            Assert.True(Ui.Wait(() => Get<TextBox>(w, "TbTimeActualTemp").Text == F2(-1.25) + "°C"
+                && Get<TextBox>(w, "TbTime").Text == "12:30:45" && entry[2, 6] == F2(21.5)));
+            Assert.Equal(F2(21.5) + "°C", Get<TextBox>(w, "TbTimeSetTemp").Text);
             Assert.Equal(Color.LightGreen, Get<Button>(w, "BTRelay1").BackColor);
             Assert.Equal(Color.LightGreen, Get<Button>(w, "BtPush").BackColor);
             Assert.Equal(new[] { "1", "0", "0", "0", "0", "1" }, Enumerable.Range(0, 6).Select(i => entry[2, i]));
