@@ -182,6 +182,9 @@ namespace Caldelio.Tests
             Assert.Equal("Only number (-199,99 -> +199,99)", Ui.Messages.Single());
             Assert.Equal("21.5", C<TextBox>("Tb_Temperature_SetTemp").Text);
             Assert.Equal(2150, Reg(10));
+            Type("Tb_Temperature_DecShowPlace", "5");
+            Assert.Equal("Only number (0 -> 2)", Ui.Messages.Last());
+            Assert.Equal(0, Reg(48));
         }
 
         [Fact]
@@ -267,6 +270,8 @@ namespace Caldelio.Tests
             Assert.Equal(0x1100, Reg(67));
             C<RadioButton>("RbModesHeatCoolSetAuto").Checked = true;
             Assert.Equal(0x1000, Reg(20));
+            Ui.Click(f, "BtModesHeatCoolReset_Click");
+            Assert.Equal(0, Reg(20));
             C<ComboBox>("CbModesHeatCool").Text = "Disabled";
             Assert.Equal(0, Reg(65));
             C<CheckBox>("CbModesUserPatern4").Checked = true;

@@ -42,15 +42,15 @@ using System.Threading;
 
         private void BtModesDayNightReset_Click(object sender, EventArgs e)
         {
-            // Mask 65280 (0xFF00) covers the whole high byte. Writing 0 clears every day/night
-            // selection at once.
-            SetMaskValue(65280, 0, setdaynightmode);
             Rb_Modes_DayNight_DayAuto.Checked = false;
             Rb_Modes_DayNight_Nightauto.Checked = false;
             Rb_Modes_DayNight_DayManual.Checked = false;
             Rb_Modes_DayNight_NightManual.Checked = false;
             Rb_Modes_DayNight_Off.Checked = false;
             Rb_Modes_DayNight_Automode.Checked = false;
+            // Mask 65280 (0xFF00) covers the whole high byte. Writing 0 clears every day/night
+            // selection at once.
+            SetMaskValue(65280, 0, setdaynightmode);
         }
 
         private void BtModesDayNightWriteToEeprom_Click(object sender, EventArgs e)
@@ -225,14 +225,14 @@ using System.Threading;
 
         private void BtModesHeatCoolReset_Click(object sender, EventArgs e)
         {
-            // This clears the high byte (0xFF00) of setfanmode. The heat/cool selection lives
-            // there, while the fan selection uses the low byte of the same value.
-            SetMaskValue(65280, 0, setfanmode);
             RbModesHeatCoolSetOff.Checked = false;
             RbModesHeatCoolSetHeatonly.Checked = false;
             RbModesHeatCoolSetCoolonly.Checked = false;
             RbModesHeatCoolSetFanonly.Checked = false;
             RbModesHeatCoolSetAuto.Checked = false;
+            // This clears the high byte (0xFF00) of setfanmode. The heat/cool selection lives
+            // there, while the fan selection uses the low byte of the same value.
+            SetMaskValue(65280, 0, setfanmode);
         }
 
         private void BtModesHeatCoolWriteToEeprom_Click(object sender, EventArgs e)
@@ -360,14 +360,14 @@ using System.Threading;
 
         private void BtModesFanReset_Click(object sender, EventArgs e)
         {
-            // Mask 255 clears only the low byte, so the heat/cool choice in the high byte of
-            // setfanmode stays.
-            SetMaskValue(255, 0, setfanmode);
             RbModesFanSetAuto.Checked = false;
             RbModesFanSetOff.Checked = false;
             RbModesFanSetMan1.Checked = false;
             RbModesFanSetMan2.Checked = false;
             RbModesFanSetMan3.Checked = false;
+            // Mask 255 clears only the low byte, so the heat/cool choice in the high byte of
+            // setfanmode stays.
+            SetMaskValue(255, 0, setfanmode);
         }
 
         private void BtModesFanWriteToEeprom_Click(object sender, EventArgs e)
@@ -490,14 +490,14 @@ using System.Threading;
 
         private void BtModesUserPatternReset_Click(object sender, EventArgs e)
         {
-            // This clears the low byte of target 21, where the selected user pattern is stored as
-            // a single bit.
-            SetMaskValue(255, 0, 21);
             RbModesUserPaternSet1.Checked = false;
             RbModesUserPaternSet2.Checked = false;
             RbModesUserPaternSet3.Checked = false;
             RbModesUserPaternSet4.Checked = false;
             RbModesUserPaternSet5.Checked = false;
+            // This clears the low byte of target 21, where the selected user pattern is stored as
+            // a single bit.
+            SetMaskValue(255, 0, 21);
         }
 
         private void BtModesUserpatternWriteToEeprom_Click(object sender, EventArgs e)

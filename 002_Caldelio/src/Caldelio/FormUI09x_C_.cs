@@ -122,10 +122,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // This box uses the same range test as the temperature fields: above -200 up
-                    // to 199.99.
-                    if (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 199.99 ^
-                        Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2)
                     {
                         System.Threading.Monitor.Enter(this);
                         // Convert.ToInt64 rounds fractional input, so 1.6 becomes 2, and the Int16
@@ -181,8 +178,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 199.99 ^
-                    Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2)
                 {
                     System.Threading.Monitor.Enter(this);
                     // Rounds to a whole count before the Int16 cast, as on the Return path.
