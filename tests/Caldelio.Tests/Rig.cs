@@ -96,16 +96,13 @@ namespace Caldelio.Tests
             });
             string end = System.Text.RegularExpressions.Regex.Match(socat.StandardError.ReadLine(), "/dev/pts/\\d+").Value;
             port = System.Text.RegularExpressions.Regex.Match(socat.StandardError.ReadLine(), "/dev/pts/\\d+").Value;
-            new System.Threading.Thread(() =>
+            string exe = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe");
+            var standIn = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", exe + " --port " + end + " --name " + name)
             {
-                try
-                {
-                    CalibratorStandIn.Program.Main(new[] { "--port", end, "--name", name });
-                }
-                catch (IOException)
-                {
-                }
-            }) { IsBackground = true }.Start();
+                RedirectStandardOutput = true,
+                UseShellExecute = false
+            });
+            standIn.StandardOutput.ReadLine();
             return socat;
         }
     }
