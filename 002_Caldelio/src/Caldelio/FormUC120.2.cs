@@ -419,7 +419,7 @@ namespace Caldelio
                     // Mask 0 and value 0 leave register 3 as read, so this writes its current
                     // value back unchanged.
                     SetMaskValue(0x0000, 0, 3);
-                    System.Windows.Forms.MessageBox.Show("Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.", "Writing to EEPROM finished", MessageBoxButtons.OK); return; 
+                    System.Windows.Forms.MessageBox.Show("Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.", "Writing to EEPROM finished", MessageBoxButtons.OK); ReadingTimer.Enabled = true; return; 
                 }
 
                 System.Threading.Thread.Sleep(100);

@@ -857,10 +857,6 @@ namespace Caldelio
                 groupBox12.Enabled = true;
                 groupBox13.Enabled = false;
             }
-
-            // This sets allowwrite back to true even when the caller had cleared it, so a caller's
-            // own false does not last past this call.
-            allowwrite = true;
         }
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)

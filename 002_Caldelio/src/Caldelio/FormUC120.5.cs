@@ -763,10 +763,9 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(valuemaxreltempcorr)) ^ (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(valueminreltempcorr)))
                     {
                         Monitor.Enter(this);
-                        // The value goes out in hundredths through an unsigned conversion. A
-                        // negative correction makes Convert.ToUInt16 throw OverflowException, and
-                        // the entry is then rolled back by the catch.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                        // The value goes out in hundredths as a signed 16-bit value, so -1.5
+                        // becomes 0xFF6A.
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
 
                         // All 16 bits of register 11 are replaced.
                         SetMaskValue(0xFFFF, ushortvalue, 11);
@@ -806,7 +805,7 @@ namespace Caldelio
                 if ((Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(valuemaxreltempcorr)) ^ (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(valueminreltempcorr)))
                 {
                     Monitor.Enter(this);
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
 
                     SetMaskValue(0xFFFF, ushortvalue, 11);
                     lastvalue = Tb_Temperature_SetTempCorrection.Text;

@@ -184,8 +184,8 @@ private void TbOutsideTemp_Enter(object sender, System.EventArgs e)
 	// Periodic reading stops while the outside temperature is being edited, so a refresh cannot
 	// overwrite the typed text. Leave turns reading on again.
 	ReadingTimer.Enabled = false;
-	// The box shows the last accepted value when editing starts.
-	TbOutsideTemp.Text = lastvalue;
+	// The text shown when editing starts is kept to restore a rejected entry.
+	lastvalue = TbOutsideTemp.Text;
 }
 private void TbOutsideTemp_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 {
@@ -197,8 +197,8 @@ private void TbOutsideTemp_KeyDown(object sender, System.Windows.Forms.KeyEventA
 				System.Convert.ToDouble(TbOutsideTemp.Text) <= -200 )
 			{
 				System.Threading.Monitor.Enter(this);
-				// Hundredths again: -12.34 cannot convert, so it shows the range message.
-				ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(TbOutsideTemp.Text) * 100);
+				// Hundredths again, signed: -12.34 goes out as -1234.
+				ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(TbOutsideTemp.Text) * 100));
 				SetMaskValue(65535,ushortvalue,21); 
 				lastvalue = TbOutsideTemp.Text;
 				System.Threading.Monitor.Exit(this); 
@@ -232,7 +232,7 @@ private void TbOutsideTemp_Leave(object sender, System.EventArgs e)
 			System.Convert.ToDouble(TbOutsideTemp.Text) <= -200 )
 		{
 			System.Threading.Monitor.Enter(this);
-			ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(TbOutsideTemp.Text) * 100);
+			ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(TbOutsideTemp.Text) * 100));
 			SetMaskValue(65535,ushortvalue,21); 
 			lastvalue = TbOutsideTemp.Text;
 			System.Threading.Monitor.Exit(this); 

@@ -218,8 +218,7 @@ namespace Caldelio
                     DialogResult result;
                     // Displays the MessageBox.
                     result = MessageBox.Show(message, caption, buttons);
-                    // Returning here skips the line that restarts ReadingTimer, so after a
-                    // successful write the periodic reading stays off.
+                    ReadingTimer.Enabled = true;
                     return;
                 }
                 Thread.Sleep(100);
@@ -374,8 +373,7 @@ namespace Caldelio
             data[0, 0] = channel.ToString();
             data[0, 1] = realadresamoduluUC211.ToString();
             data[0, 2] = LbModul.Text;
-            // Stays "13" while row 1 lists 14 names.
-            data[0, 3] = "13";
+            data[0, 3] = "14";
             data[1, 0] = "DI1";
             data[1, 1] = "DI2";
             data[1, 2] = "OUTHEAT";

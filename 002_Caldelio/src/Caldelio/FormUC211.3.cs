@@ -9,18 +9,6 @@ namespace Caldelio
 	
 	public partial class FormUC211 : System.Windows.Forms.Form
 	{
-		private ESG.RcWare.SCADA.Runtime.Shared.Data.Int64CommunicationVariable[] m100Variables;
-		private ESG.RcWare.SCADA.Runtime.Shared.DataUpdating.UpdaterItem mStatusItem;
-		private ESG.RcWare.SCADA.Runtime.Drivers.Modbus.ModbusUpdateDriver mDriver;
-		// Updating includes
-		
-		private int realadresamoduluUC211;
-		/// <summary>
-		/// This array is static, so every instance of this form shares it. This handler writes only
-		/// slots 54 to 137. The editor receives this same array object, not a copy, so a later read
-		/// changes what an open editor holds.
-		/// </summary>
-		public static long[] SCHEDULE = new long[1000];
 		
 		/// <summary>
 		/// Reads the weekly schedule in four blocks, sorts it, reads six setpoints, then opens the

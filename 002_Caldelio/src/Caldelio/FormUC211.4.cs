@@ -117,46 +117,42 @@ namespace Caldelio
             if ((reg.LongValue & 1024) > 0)//heating setpoint
             {
                 BtPozHeat.BackColor = Color.LightGreen;
-                popis.Update(channel, realadresamoduluUC211, "1", 1);
             }
             else
             {
                 BtPozHeat.BackColor = Color.Empty;
-                popis.Update(channel, realadresamoduluUC211, "0", 1);
             }
 
             if ((reg.LongValue & 2048) > 0)//coolinng setpoint
             {
                 BtPozCOOL.BackColor = Color.LightGreen;
-                popis.Update(channel, realadresamoduluUC211, "1", 2);
             }
             else
             {
 
                 BtPozCOOL.BackColor = Color.Empty;
-                popis.Update(channel, realadresamoduluUC211, "0", 2);
             }
 
             if ((reg.LongValue & 1) > 0)//outputs heating
             {
                 btoutheat.BackColor = Color.LightGreen;
-                popis.Update(channel, realadresamoduluUC211, "1", 3);
+                popis.Update(channel, realadresamoduluUC211, "1", 2);
             }
             else
             {
                 btoutheat.BackColor = Color.Empty;
-                popis.Update(channel, realadresamoduluUC211, "0", 3);
+                popis.Update(channel, realadresamoduluUC211, "0", 2);
             }
 
             if ((reg.LongValue & 2) > 0)//outputs cool
             {
                 btoutcool.BackColor = Color.LightGreen;
-                popis.Update(channel, realadresamoduluUC211, "1", 4);
+                popis.Update(channel, realadresamoduluUC211, "1", 3);
             }
             else
             {
                 btoutcool.BackColor = Color.Empty;
-                popis.Update(channel, realadresamoduluUC211, "0", 4);
+                popis.Update(channel, realadresamoduluUC211, "0", 3);
             }
 
             reg.Update(channel, realadresamoduluUC211, 9);//výstupy
@@ -277,7 +273,7 @@ namespace Caldelio
             long master = (short)reg.LongValue & 0xff;
             sbyte heating = (sbyte)master;
             TbPIDHeat.Text = Convert.ToString(heating) + "%";
-            popis.Update(channel, realadresamoduluUC211, Convert.ToString(heating), 8);
+            popis.Update(channel, realadresamoduluUC211, Convert.ToString(heating), 7);
 
 
             reg.Update(channel, realadresamoduluUC211, 8);//PID řízení chlazení
@@ -289,7 +285,7 @@ namespace Caldelio
             sbyte cooling = (sbyte)pom;
 
             TbPIDCool.Text = Convert.ToString(cooling) + "%";
-            popis.Update(channel, realadresamoduluUC211, Convert.ToString(cooling), 9);
+            popis.Update(channel, realadresamoduluUC211, Convert.ToString(cooling), 8);
 
 
 
@@ -312,14 +308,14 @@ namespace Caldelio
             // example, a raw 2150 gives 21.50 and a raw -300 (0xFED4) gives -3.00.
             double roomtemp = Convert.ToDouble(~temprm + 1) / -100;//výpočet hodnoty
             TbActTemp.Text = String.Format("{0:F2}", roomtemp) + "°C";
-            popis.Update(channel, realadresamoduluUC211, String.Format("{0:F2}", roomtemp), 11);
+            popis.Update(channel, realadresamoduluUC211, String.Format("{0:F2}", roomtemp), 12);
 
 
             reg.Update(channel, realadresamoduluUC211, 22);//venkovní teplota
             long outtemp = (short)reg.LongValue;
             double outsidetemp = Convert.ToDouble(~outtemp + 1) / -100;//výpočet hodnoty
             TbOutsideTemp.Text = String.Format("{0:F2}", outsidetemp);//zobrazení max 2 desetin
-            popis.Update(channel, realadresamoduluUC211, String.Format("{0:F2}", outsidetemp), 12);
+            popis.Update(channel, realadresamoduluUC211, String.Format("{0:F2}", outsidetemp), 13);
 
             reg.Update(channel, realadresamoduluUC211, 25);//mód místnosti
             // The first set bit wins, in the order comfort, precomfort, economy. If none of these

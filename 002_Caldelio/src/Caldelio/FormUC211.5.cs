@@ -175,7 +175,6 @@ namespace Caldelio
                 groupBox12.Enabled = true;
                 groupBox13.Enabled = false;
             }
-            allowwrite = true;
         }
 
         /// <summary>
@@ -263,11 +262,11 @@ namespace Caldelio
             //Module version
             if ((value_int & 8) > 0)
             {
-                Rb_ControllerSettings_JagaVersion_V2.Checked = true;
+                Rb_ControllerSettings_RendarioVersion_V2.Checked = true;
             }
             else
             {
-                Rb_ControllerSettings_JagaVersion_V1.Checked = true;
+                Rb_ControllerSettings_RendarioVersion_V1.Checked = true;
             }
 
             //Valve exercise

@@ -29,10 +29,10 @@ namespace Caldelio
                         // lastvalue update. A value that was not written is then never recorded as
                         // the one to restore.
                         Monitor.Enter(this);
-                        // Convert.ToUInt16 rounds to the nearest integer instead of truncating,
+                        // Convert.ToInt16 rounds to the nearest integer instead of truncating,
                         // which absorbs binary error in the multiplication. For example, 21.37 *
                         // 100 is 2136.9999999999995, which stores 2137.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100);
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100));
 
                         // The 0xFFFF mask covers all 16 bits, so the whole register 36 is replaced
                         // by the scaled value.
@@ -76,7 +76,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= -200)
                 {
                     Monitor.Enter(this);
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100));
 
                     this.SetMaskValue(0xFFFFL, ushortvalue, 36);
 
@@ -117,12 +117,12 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(lastvalue) ^ Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(lastvalue))
+                    if (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) ^ Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text))
                     {
                         Monitor.Enter(this);
                         // The value is scaled by 100 before the 16-bit write. For example, 1.5
                         // becomes 150.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
 
                         this.SetMaskValue(0xFFFFL, ushortvalue, 11);
 
@@ -131,16 +131,14 @@ namespace Caldelio
                     }
                     else
                     {
-                        // The message is built from lastvalue, so it shows the value the box is
-                        // about to be reset to.
-                        result = MessageBox.Show("Only number (" + lastvalue + " ->" + lastvalue + ")", "Value out of range", MessageBoxButtons.OK);
+                        result = MessageBox.Show("Only number (" + Tb_Temperature_MinRelativeTempCorrection.Text + " ->" + Tb_Temperature_MaxRelativeTempCorrection.Text + ")", "Value out of range", MessageBoxButtons.OK);
                         Tb_Temperature_SetTempCorrection.Text = lastvalue;
                     }
                 }
             }
             catch (Exception ex)
             {
-                result = MessageBox.Show("Only number (" + lastvalue + " ->" + lastvalue + ")", "Value out of range", MessageBoxButtons.OK);
+                result = MessageBox.Show("Only number (" + Tb_Temperature_MinRelativeTempCorrection.Text + " ->" + Tb_Temperature_MaxRelativeTempCorrection.Text + ")", "Value out of range", MessageBoxButtons.OK);
                 Tb_Temperature_SetTempCorrection.Text = lastvalue;
 
             }
@@ -153,10 +151,10 @@ namespace Caldelio
             DialogResult result;
             try
             {
-                if (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(lastvalue) ^ Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(lastvalue))
+                if (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) ^ Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text))
                 {
                     Monitor.Enter(this);
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
 
                     this.SetMaskValue(0xFFFFL, ushortvalue, 11);
 
@@ -165,13 +163,13 @@ namespace Caldelio
                 }
                 else
                 {
-                    result = MessageBox.Show("Only number (" + lastvalue + " ->" + lastvalue + ")", "Value out of range", MessageBoxButtons.OK);
+                    result = MessageBox.Show("Only number (" + Tb_Temperature_MinRelativeTempCorrection.Text + " ->" + Tb_Temperature_MaxRelativeTempCorrection.Text + ")", "Value out of range", MessageBoxButtons.OK);
                     Tb_Temperature_SetTempCorrection.Text = lastvalue;
                 }
             }
             catch (Exception ex)
             {
-                result = MessageBox.Show("Only number (" + lastvalue + " ->" + lastvalue + ")", "Value out of range", MessageBoxButtons.OK);
+                result = MessageBox.Show("Only number (" + Tb_Temperature_MinRelativeTempCorrection.Text + " ->" + Tb_Temperature_MaxRelativeTempCorrection.Text + ")", "Value out of range", MessageBoxButtons.OK);
                 Tb_Temperature_SetTempCorrection.Text = lastvalue;
 
             }

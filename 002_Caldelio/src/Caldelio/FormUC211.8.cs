@@ -844,7 +844,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     // The value is written in hundredths to register 21, so 5.25 becomes 525.
-                    this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(TbOutsideTemp.Text) * 100));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(TbOutsideTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 21);
                     this.lastvalue = this.TbOutsideTemp.Text;
                     Monitor.Exit(this);
@@ -881,9 +881,8 @@ namespace Caldelio
             // Polling stops while the box has focus, so refreshed readings do not overwrite what
             // the user is typing.
             this.ReadingTimer.Enabled = false;
-            // The box shows the last accepted text, which is also what a rejected entry will
-            // restore.
-            this.TbOutsideTemp.Text = this.lastvalue;
+            // The text shown when editing starts is what a rejected entry will restore.
+            this.lastvalue = this.TbOutsideTemp.Text;
         }
 
         /// <summary>
@@ -899,7 +898,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         // This is scaled to hundredths for register 21.
-                        this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(TbOutsideTemp.Text) * 100));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(TbOutsideTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 21);
                         this.lastvalue = this.TbOutsideTemp.Text;
                         Monitor.Exit(this);

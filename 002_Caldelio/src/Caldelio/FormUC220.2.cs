@@ -344,6 +344,7 @@ namespace Caldelio
                     string messageboxcaption = "Writing to EEPROM finished";
                     MessageBoxButtons infobutton = MessageBoxButtons.OK;
                     DialogResult result = MessageBox.Show(messageboxbody, messageboxcaption, infobutton);
+                    this.ReadingTimer.Enabled = true;
                     return;
                 }
                 Thread.Sleep(100);

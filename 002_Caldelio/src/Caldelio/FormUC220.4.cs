@@ -826,9 +826,6 @@ namespace Caldelio
         }
         private void presencemode()
         {
-            // This method resets allowwrite to true when it finishes. Because of that, a caller
-            // that wraps it in false/true relies on its own final reset, and the following
-            // allowedmodes and setmodes calls run with writes allowed.
             allowwrite = false;
             CreateAndRegisterVariables100(25, 1);
             mDriver.UpdateItem(mStatusItem);
@@ -850,7 +847,6 @@ namespace Caldelio
                 groupBox12.Enabled = true;	// Act_Night
                 groupBox13.Enabled = false;	// Act_Day
             }
-            allowwrite = true;
         }
 
         private void tabControl1_SelectedIndexChanged(object sender, EventArgs e)

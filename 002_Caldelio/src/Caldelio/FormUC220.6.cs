@@ -794,10 +794,8 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text)  <= Convert.ToDouble(valuemaxreltempcorr) ^ Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(valueminreltempcorr))
                     {
                         Monitor.Enter(this);
-                        // The value is stored as hundredths. Example: 1.5 becomes 150.
-                        // Convert.ToUInt16 throws for any result below 0 or above 65535, and that
-                        // case ends in the catch block.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                        // The value is stored as signed hundredths. Example: 1.5 becomes 150.
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
                         SetMaskValue(0xFFFF, ushortvalue, 11);
                         lastvalue = Tb_Temperature_SetTempCorrection.Text;
                         Monitor.Exit(this);
@@ -842,7 +840,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     //jen postupná maska maximální mùžou bejt 655350 a podle to je maska 0xFFFF.
                     //maska 0xFFFF = 1111111111111111
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
                     SetMaskValue(0xFFFF, ushortvalue, 11);
                     lastvalue = Tb_Temperature_SetTempCorrection.Text;
                     Monitor.Exit(this);

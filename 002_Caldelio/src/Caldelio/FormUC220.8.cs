@@ -201,7 +201,7 @@ namespace Caldelio
 			// Periodic reading is paused while this box has focus, so a refresh cannot overwrite
 			// the text being edited.
 			this.ReadingTimer.Enabled = false;
-			TbOutsideTemp.Text = this.lastvalue;
+			this.lastvalue = TbOutsideTemp.Text;
 		}
 
 		private void TbOutsideTemp_KeyDown(object sender, KeyEventArgs e)
