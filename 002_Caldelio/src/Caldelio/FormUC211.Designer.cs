@@ -473,7 +473,7 @@ namespace Caldelio
             this.BtWriteAllToEeprom.BackColor = SystemColors.Control;
             this.BtWriteAllToEeprom.BackgroundImageLayout = ImageLayout.Center;
             this.BtWriteAllToEeprom.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
-            this.BtWriteAllToEeprom.Image = (Image)resources.GetObject("BtWriteAllToEeprom.Image");
+            this.BtWriteAllToEeprom.Image = ((Image)(resources.GetObject("BtWriteAllToEeprom.Image")));
             this.BtWriteAllToEeprom.ImageAlign = ContentAlignment.MiddleLeft;
             this.BtWriteAllToEeprom.Location = new Point(9, 126);
             this.BtWriteAllToEeprom.Name = "BtWriteAllToEeprom";
@@ -796,7 +796,7 @@ namespace Caldelio
             this.Rb_FanMode_Set_Auto.CheckedChanged += new EventHandler(this.Rb_FanMode_Set_Auto_CheckedChanged);
 
             // pictureBox40
-            this.pictureBox40.Image = (Image)resources.GetObject("pictureBox40.Image");
+            this.pictureBox40.Image = ((Image)(resources.GetObject("pictureBox40.Image")));
             this.pictureBox40.Location = new Point(88, 16);
             this.pictureBox40.Name = "pictureBox40";
             this.pictureBox40.Size = new Size(35, 35);
@@ -804,7 +804,7 @@ namespace Caldelio
             this.pictureBox40.TabStop = false;
 
             // pictureBox41
-            this.pictureBox41.Image = (Image)resources.GetObject("pictureBox41.Image");
+            this.pictureBox41.Image = ((Image)(resources.GetObject("pictureBox41.Image")));
             this.pictureBox41.Location = new Point(129, 16);
             this.pictureBox41.Name = "pictureBox41";
             this.pictureBox41.Size = new Size(35, 35);
@@ -823,7 +823,7 @@ namespace Caldelio
             this.Rb_FanMode_Set_Off.CheckedChanged += new EventHandler(this.Rb_FanMode_Set_Off_CheckedChanged);
 
             // pictureBox38
-            this.pictureBox38.Image = (Image)resources.GetObject("pictureBox38.Image");
+            this.pictureBox38.Image = ((Image)(resources.GetObject("pictureBox38.Image")));
             this.pictureBox38.Location = new Point(88, 58);
             this.pictureBox38.Name = "pictureBox38";
             this.pictureBox38.Size = new Size(35, 35);
@@ -831,7 +831,7 @@ namespace Caldelio
             this.pictureBox38.TabStop = false;
 
             // pictureBox36
-            this.pictureBox36.Image = (Image)resources.GetObject("pictureBox36.Image");
+            this.pictureBox36.Image = ((Image)(resources.GetObject("pictureBox36.Image")));
             this.pictureBox36.Location = new Point(129, 58);
             this.pictureBox36.Name = "pictureBox36";
             this.pictureBox36.Size = new Size(35, 35);
@@ -850,7 +850,7 @@ namespace Caldelio
             this.Rb_FanMode_Set_Man1.CheckedChanged += new EventHandler(this.Rb_FanMode_Set_Man1_CheckedChanged);
 
             // pictureBox34
-            this.pictureBox34.Image = (Image)resources.GetObject("pictureBox34.Image");
+            this.pictureBox34.Image = ((Image)(resources.GetObject("pictureBox34.Image")));
             this.pictureBox34.Location = new Point(88, 100);
             this.pictureBox34.Name = "pictureBox34";
             this.pictureBox34.Size = new Size(35, 35);
@@ -858,7 +858,7 @@ namespace Caldelio
             this.pictureBox34.TabStop = false;
 
             // pictureBox35
-            this.pictureBox35.Image = (Image)resources.GetObject("pictureBox35.Image");
+            this.pictureBox35.Image = ((Image)(resources.GetObject("pictureBox35.Image")));
             this.pictureBox35.Location = new Point(129, 100);
             this.pictureBox35.Name = "pictureBox35";
             this.pictureBox35.Size = new Size(35, 35);
@@ -866,7 +866,7 @@ namespace Caldelio
             this.pictureBox35.TabStop = false;
 
             // pictureBox37
-            this.pictureBox37.Image = (Image)resources.GetObject("pictureBox37.Image");
+            this.pictureBox37.Image = ((Image)(resources.GetObject("pictureBox37.Image")));
             this.pictureBox37.Location = new Point(170, 100);
             this.pictureBox37.Name = "pictureBox37";
             this.pictureBox37.Size = new Size(35, 35);
@@ -885,7 +885,7 @@ namespace Caldelio
             this.Rb_FanMode_Set_Man2.CheckedChanged += new EventHandler(this.Rb_FanMode_Set_Man2_CheckedChanged);
 
             // pictureBox31
-            this.pictureBox31.Image = (Image)resources.GetObject("pictureBox31.Image");
+            this.pictureBox31.Image = ((Image)(resources.GetObject("pictureBox31.Image")));
             this.pictureBox31.Location = new Point(88, 142);
             this.pictureBox31.Name = "pictureBox31";
             this.pictureBox31.Size = new Size(35, 35);
@@ -893,7 +893,7 @@ namespace Caldelio
             this.pictureBox31.TabStop = false;
 
             // pictureBox32
-            this.pictureBox32.Image = (Image)resources.GetObject("pictureBox32.Image");
+            this.pictureBox32.Image = ((Image)(resources.GetObject("pictureBox32.Image")));
             this.pictureBox32.Location = new Point(129, 142);
             this.pictureBox32.Name = "pictureBox32";
             this.pictureBox32.Size = new Size(35, 35);
@@ -901,7 +901,7 @@ namespace Caldelio
             this.pictureBox32.TabStop = false;
 
             // pictureBox33
-            this.pictureBox33.Image = (Image)resources.GetObject("pictureBox33.Image");
+            this.pictureBox33.Image = ((Image)(resources.GetObject("pictureBox33.Image")));
             this.pictureBox33.Location = new Point(170, 142);
             this.pictureBox33.Name = "pictureBox33";
             this.pictureBox33.Size = new Size(35, 35);
@@ -909,7 +909,7 @@ namespace Caldelio
             this.pictureBox33.TabStop = false;
 
             // pictureBox39
-            this.pictureBox39.Image = (Image)resources.GetObject("pictureBox39.Image");
+            this.pictureBox39.Image = ((Image)(resources.GetObject("pictureBox39.Image")));
             this.pictureBox39.Location = new Point(211, 142);
             this.pictureBox39.Name = "pictureBox39";
             this.pictureBox39.Size = new Size(35, 35);
@@ -928,7 +928,7 @@ namespace Caldelio
             this.Rb_FanMode_Set_Man3.CheckedChanged += new EventHandler(this.Rb_FanMode_Set_Man3_CheckedChanged);
 
             // pictureBox43
-            this.pictureBox43.Image = (Image)resources.GetObject("pictureBox43.Image");
+            this.pictureBox43.Image = ((Image)(resources.GetObject("pictureBox43.Image")));
             this.pictureBox43.Location = new Point(88, 184);
             this.pictureBox43.Name = "pictureBox43";
             this.pictureBox43.Size = new Size(35, 35);
@@ -936,7 +936,7 @@ namespace Caldelio
             this.pictureBox43.TabStop = false;
 
             // pictureBox44
-            this.pictureBox44.Image = (Image)resources.GetObject("pictureBox44.Image");
+            this.pictureBox44.Image = ((Image)(resources.GetObject("pictureBox44.Image")));
             this.pictureBox44.Location = new Point(129, 184);
             this.pictureBox44.Name = "pictureBox44";
             this.pictureBox44.Size = new Size(35, 35);
@@ -944,7 +944,7 @@ namespace Caldelio
             this.pictureBox44.TabStop = false;
 
             // pictureBox45
-            this.pictureBox45.Image = (Image)resources.GetObject("pictureBox45.Image");
+            this.pictureBox45.Image = ((Image)(resources.GetObject("pictureBox45.Image")));
             this.pictureBox45.Location = new Point(170, 184);
             this.pictureBox45.Name = "pictureBox45";
             this.pictureBox45.Size = new Size(35, 35);
@@ -952,7 +952,7 @@ namespace Caldelio
             this.pictureBox45.TabStop = false;
 
             // pictureBox46
-            this.pictureBox46.Image = (Image)resources.GetObject("pictureBox46.Image");
+            this.pictureBox46.Image = ((Image)(resources.GetObject("pictureBox46.Image")));
             this.pictureBox46.Location = new Point(211, 184);
             this.pictureBox46.Name = "pictureBox46";
             this.pictureBox46.Size = new Size(35, 35);
@@ -960,7 +960,7 @@ namespace Caldelio
             this.pictureBox46.TabStop = false;
 
             // pictureBox47
-            this.pictureBox47.Image = (Image)resources.GetObject("pictureBox47.Image");
+            this.pictureBox47.Image = ((Image)(resources.GetObject("pictureBox47.Image")));
             this.pictureBox47.Location = new Point(252, 184);
             this.pictureBox47.Name = "pictureBox47";
             this.pictureBox47.Size = new Size(35, 35);
@@ -1037,7 +1037,7 @@ namespace Caldelio
             this.Chb_PresenceMode_Allowed_Economy.CheckedChanged += new EventHandler(this.Chb_PresenceMode_Allowed_Economy_CheckedChanged);
 
             // pictureBox10
-            this.pictureBox10.Image = (Image)resources.GetObject("pictureBox10.Image");
+            this.pictureBox10.Image = ((Image)(resources.GetObject("pictureBox10.Image")));
             this.pictureBox10.Location = new Point(151, 27);
             this.pictureBox10.Name = "pictureBox10";
             this.pictureBox10.Size = new Size(16, 25);
@@ -1045,7 +1045,7 @@ namespace Caldelio
             this.pictureBox10.TabStop = false;
 
             // pictureBox25
-            this.pictureBox25.Image = (Image)resources.GetObject("pictureBox25.Image");
+            this.pictureBox25.Image = ((Image)(resources.GetObject("pictureBox25.Image")));
             this.pictureBox25.Location = new Point(136, 99);
             this.pictureBox25.Name = "pictureBox25";
             this.pictureBox25.Size = new Size(46, 35);
@@ -1053,7 +1053,7 @@ namespace Caldelio
             this.pictureBox25.TabStop = false;
 
             // pictureBox19
-            this.pictureBox19.Image = (Image)resources.GetObject("pictureBox19.Image");
+            this.pictureBox19.Image = ((Image)(resources.GetObject("pictureBox19.Image")));
             this.pictureBox19.Location = new Point(136, 56);
             this.pictureBox19.Name = "pictureBox19";
             this.pictureBox19.Size = new Size(46, 35);
@@ -1061,7 +1061,7 @@ namespace Caldelio
             this.pictureBox19.TabStop = false;
 
             // pictureBox11
-            this.pictureBox11.Image = (Image)resources.GetObject("pictureBox11.Image");
+            this.pictureBox11.Image = ((Image)(resources.GetObject("pictureBox11.Image")));
             this.pictureBox11.Location = new Point(136, 16);
             this.pictureBox11.Name = "pictureBox11";
             this.pictureBox11.Size = new Size(46, 35);
@@ -1093,7 +1093,7 @@ namespace Caldelio
             this.groupBox10.Text = "Residential";
 
             // pictureBox22
-            this.pictureBox22.Image = (Image)resources.GetObject("pictureBox22.Image");
+            this.pictureBox22.Image = ((Image)(resources.GetObject("pictureBox22.Image")));
             this.pictureBox22.Location = new Point(138, 176);
             this.pictureBox22.Name = "pictureBox22";
             this.pictureBox22.Size = new Size(37, 37);
@@ -1101,7 +1101,7 @@ namespace Caldelio
             this.pictureBox22.TabStop = false;
 
             // pictureBox23
-            this.pictureBox23.Image = (Image)resources.GetObject("pictureBox23.Image");
+            this.pictureBox23.Image = ((Image)(resources.GetObject("pictureBox23.Image")));
             this.pictureBox23.Location = new Point(106, 176);
             this.pictureBox23.Name = "pictureBox23";
             this.pictureBox23.Size = new Size(26, 37);
@@ -1109,7 +1109,7 @@ namespace Caldelio
             this.pictureBox23.TabStop = false;
 
             // pictureBox24
-            this.pictureBox24.Image = (Image)resources.GetObject("pictureBox24.Image");
+            this.pictureBox24.Image = ((Image)(resources.GetObject("pictureBox24.Image")));
             this.pictureBox24.Location = new Point(65, 178);
             this.pictureBox24.Name = "pictureBox24";
             this.pictureBox24.Size = new Size(35, 35);
@@ -1117,7 +1117,7 @@ namespace Caldelio
             this.pictureBox24.TabStop = false;
 
             // pictureBox21
-            this.pictureBox21.Image = (Image)resources.GetObject("pictureBox21.Image");
+            this.pictureBox21.Image = ((Image)(resources.GetObject("pictureBox21.Image")));
             this.pictureBox21.Location = new Point(138, 136);
             this.pictureBox21.Name = "pictureBox21";
             this.pictureBox21.Size = new Size(37, 37);
@@ -1125,7 +1125,7 @@ namespace Caldelio
             this.pictureBox21.TabStop = false;
 
             // pictureBox18
-            this.pictureBox18.Image = (Image)resources.GetObject("pictureBox18.Image");
+            this.pictureBox18.Image = ((Image)(resources.GetObject("pictureBox18.Image")));
             this.pictureBox18.Location = new Point(129, 99);
             this.pictureBox18.Name = "pictureBox18";
             this.pictureBox18.Size = new Size(46, 35);
@@ -1133,7 +1133,7 @@ namespace Caldelio
             this.pictureBox18.TabStop = false;
 
             // pictureBox12
-            this.pictureBox12.Image = (Image)resources.GetObject("pictureBox12.Image");
+            this.pictureBox12.Image = ((Image)(resources.GetObject("pictureBox12.Image")));
             this.pictureBox12.Location = new Point(144, 68);
             this.pictureBox12.Name = "pictureBox12";
             this.pictureBox12.Size = new Size(16, 25);
@@ -1191,7 +1191,7 @@ namespace Caldelio
             this.Chb_PresenceMode_Allowed_Day.CheckedChanged += new EventHandler(this.Chb_PresenceMode_Allowed_Day_CheckedChanged);
 
             // pictureBox16
-            this.pictureBox16.Image = (Image)resources.GetObject("pictureBox16.Image");
+            this.pictureBox16.Image = ((Image)(resources.GetObject("pictureBox16.Image")));
             this.pictureBox16.Location = new Point(129, 58);
             this.pictureBox16.Name = "pictureBox16";
             this.pictureBox16.Size = new Size(46, 35);
@@ -1199,7 +1199,7 @@ namespace Caldelio
             this.pictureBox16.TabStop = false;
 
             // pictureBox17
-            this.pictureBox17.Image = (Image)resources.GetObject("pictureBox17.Image");
+            this.pictureBox17.Image = ((Image)(resources.GetObject("pictureBox17.Image")));
             this.pictureBox17.Location = new Point(88, 59);
             this.pictureBox17.Name = "pictureBox17";
             this.pictureBox17.Size = new Size(26, 37);
@@ -1207,7 +1207,7 @@ namespace Caldelio
             this.pictureBox17.TabStop = false;
 
             // pictureBox15
-            this.pictureBox15.Image = (Image)resources.GetObject("pictureBox15.Image");
+            this.pictureBox15.Image = ((Image)(resources.GetObject("pictureBox15.Image")));
             this.pictureBox15.Location = new Point(144, 27);
             this.pictureBox15.Name = "pictureBox15";
             this.pictureBox15.Size = new Size(16, 25);
@@ -1215,7 +1215,7 @@ namespace Caldelio
             this.pictureBox15.TabStop = false;
 
             // pictureBox13
-            this.pictureBox13.Image = (Image)resources.GetObject("pictureBox13.Image");
+            this.pictureBox13.Image = ((Image)(resources.GetObject("pictureBox13.Image")));
             this.pictureBox13.Location = new Point(88, 16);
             this.pictureBox13.Name = "pictureBox13";
             this.pictureBox13.Size = new Size(35, 35);
@@ -1223,7 +1223,7 @@ namespace Caldelio
             this.pictureBox13.TabStop = false;
 
             // pictureBox14
-            this.pictureBox14.Image = (Image)resources.GetObject("pictureBox14.Image");
+            this.pictureBox14.Image = ((Image)(resources.GetObject("pictureBox14.Image")));
             this.pictureBox14.Location = new Point(129, 16);
             this.pictureBox14.Name = "pictureBox14";
             this.pictureBox14.Size = new Size(46, 35);
@@ -1290,7 +1290,7 @@ namespace Caldelio
             this.Rb_PresenceMode_SET_Comfort.CheckedChanged += new EventHandler(this.Rb_PresenceMode_SET_Comfort_CheckedChanged);
 
             // pictureBox1
-            this.pictureBox1.Image = (Image)resources.GetObject("pictureBox1.Image");
+            this.pictureBox1.Image = ((Image)(resources.GetObject("pictureBox1.Image")));
             this.pictureBox1.Location = new Point(151, 27);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new Size(16, 25);
@@ -1298,7 +1298,7 @@ namespace Caldelio
             this.pictureBox1.TabStop = false;
 
             // pictureBox2
-            this.pictureBox2.Image = (Image)resources.GetObject("pictureBox2.Image");
+            this.pictureBox2.Image = ((Image)(resources.GetObject("pictureBox2.Image")));
             this.pictureBox2.Location = new Point(136, 99);
             this.pictureBox2.Name = "pictureBox2";
             this.pictureBox2.Size = new Size(46, 35);
@@ -1306,7 +1306,7 @@ namespace Caldelio
             this.pictureBox2.TabStop = false;
 
             // pictureBox3
-            this.pictureBox3.Image = (Image)resources.GetObject("pictureBox3.Image");
+            this.pictureBox3.Image = ((Image)(resources.GetObject("pictureBox3.Image")));
             this.pictureBox3.Location = new Point(136, 56);
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.Size = new Size(46, 35);
@@ -1314,7 +1314,7 @@ namespace Caldelio
             this.pictureBox3.TabStop = false;
 
             // pictureBox4
-            this.pictureBox4.Image = (Image)resources.GetObject("pictureBox4.Image");
+            this.pictureBox4.Image = ((Image)(resources.GetObject("pictureBox4.Image")));
             this.pictureBox4.Location = new Point(136, 16);
             this.pictureBox4.Name = "pictureBox4";
             this.pictureBox4.Size = new Size(46, 35);
@@ -1401,7 +1401,7 @@ namespace Caldelio
             this.Rb_PresenceMode_SET_Day.CheckedChanged += new EventHandler(this.Rb_PresenceMode_SET_Day_CheckedChanged);
 
             // pictureBox5
-            this.pictureBox5.Image = (Image)resources.GetObject("pictureBox5.Image");
+            this.pictureBox5.Image = ((Image)(resources.GetObject("pictureBox5.Image")));
             this.pictureBox5.Location = new Point(137, 176);
             this.pictureBox5.Name = "pictureBox5";
             this.pictureBox5.Size = new Size(37, 37);
@@ -1409,7 +1409,7 @@ namespace Caldelio
             this.pictureBox5.TabStop = false;
 
             // pictureBox6
-            this.pictureBox6.Image = (Image)resources.GetObject("pictureBox6.Image");
+            this.pictureBox6.Image = ((Image)(resources.GetObject("pictureBox6.Image")));
             this.pictureBox6.Location = new Point(105, 176);
             this.pictureBox6.Name = "pictureBox6";
             this.pictureBox6.Size = new Size(26, 37);
@@ -1417,7 +1417,7 @@ namespace Caldelio
             this.pictureBox6.TabStop = false;
 
             // pictureBox7
-            this.pictureBox7.Image = (Image)resources.GetObject("pictureBox7.Image");
+            this.pictureBox7.Image = ((Image)(resources.GetObject("pictureBox7.Image")));
             this.pictureBox7.Location = new Point(64, 178);
             this.pictureBox7.Name = "pictureBox7";
             this.pictureBox7.Size = new Size(35, 35);
@@ -1425,7 +1425,7 @@ namespace Caldelio
             this.pictureBox7.TabStop = false;
 
             // pictureBox8
-            this.pictureBox8.Image = (Image)resources.GetObject("pictureBox8.Image");
+            this.pictureBox8.Image = ((Image)(resources.GetObject("pictureBox8.Image")));
             this.pictureBox8.Location = new Point(137, 136);
             this.pictureBox8.Name = "pictureBox8";
             this.pictureBox8.Size = new Size(37, 37);
@@ -1433,7 +1433,7 @@ namespace Caldelio
             this.pictureBox8.TabStop = false;
 
             // pictureBox9
-            this.pictureBox9.Image = (Image)resources.GetObject("pictureBox9.Image");
+            this.pictureBox9.Image = ((Image)(resources.GetObject("pictureBox9.Image")));
             this.pictureBox9.Location = new Point(128, 99);
             this.pictureBox9.Name = "pictureBox9";
             this.pictureBox9.Size = new Size(46, 35);
@@ -1441,7 +1441,7 @@ namespace Caldelio
             this.pictureBox9.TabStop = false;
 
             // pictureBox20
-            this.pictureBox20.Image = (Image)resources.GetObject("pictureBox20.Image");
+            this.pictureBox20.Image = ((Image)(resources.GetObject("pictureBox20.Image")));
             this.pictureBox20.Location = new Point(143, 68);
             this.pictureBox20.Name = "pictureBox20";
             this.pictureBox20.Size = new Size(16, 25);
@@ -1449,7 +1449,7 @@ namespace Caldelio
             this.pictureBox20.TabStop = false;
 
             // pictureBox26
-            this.pictureBox26.Image = (Image)resources.GetObject("pictureBox26.Image");
+            this.pictureBox26.Image = ((Image)(resources.GetObject("pictureBox26.Image")));
             this.pictureBox26.Location = new Point(128, 58);
             this.pictureBox26.Name = "pictureBox26";
             this.pictureBox26.Size = new Size(46, 35);
@@ -1457,7 +1457,7 @@ namespace Caldelio
             this.pictureBox26.TabStop = false;
 
             // pictureBox27
-            this.pictureBox27.Image = (Image)resources.GetObject("pictureBox27.Image");
+            this.pictureBox27.Image = ((Image)(resources.GetObject("pictureBox27.Image")));
             this.pictureBox27.Location = new Point(87, 59);
             this.pictureBox27.Name = "pictureBox27";
             this.pictureBox27.Size = new Size(26, 37);
@@ -1465,7 +1465,7 @@ namespace Caldelio
             this.pictureBox27.TabStop = false;
 
             // pictureBox28
-            this.pictureBox28.Image = (Image)resources.GetObject("pictureBox28.Image");
+            this.pictureBox28.Image = ((Image)(resources.GetObject("pictureBox28.Image")));
             this.pictureBox28.Location = new Point(143, 27);
             this.pictureBox28.Name = "pictureBox28";
             this.pictureBox28.Size = new Size(16, 25);
@@ -1473,7 +1473,7 @@ namespace Caldelio
             this.pictureBox28.TabStop = false;
 
             // pictureBox29
-            this.pictureBox29.Image = (Image)resources.GetObject("pictureBox29.Image");
+            this.pictureBox29.Image = ((Image)(resources.GetObject("pictureBox29.Image")));
             this.pictureBox29.Location = new Point(87, 16);
             this.pictureBox29.Name = "pictureBox29";
             this.pictureBox29.Size = new Size(35, 35);
@@ -1481,7 +1481,7 @@ namespace Caldelio
             this.pictureBox29.TabStop = false;
 
             // pictureBox30
-            this.pictureBox30.Image = (Image)resources.GetObject("pictureBox30.Image");
+            this.pictureBox30.Image = ((Image)(resources.GetObject("pictureBox30.Image")));
             this.pictureBox30.Location = new Point(128, 16);
             this.pictureBox30.Name = "pictureBox30";
             this.pictureBox30.Size = new Size(46, 35);
@@ -3188,7 +3188,7 @@ namespace Caldelio
             this.BtSynchronize.BackColor = SystemColors.Control;
             this.BtSynchronize.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.BtSynchronize.ForeColor = SystemColors.ControlText;
-            this.BtSynchronize.Image = (Image)resources.GetObject("BtSynchronize.Image");
+            this.BtSynchronize.Image = ((Image)(resources.GetObject("BtSynchronize.Image")));
             this.BtSynchronize.ImageAlign = ContentAlignment.MiddleLeft;
             this.BtSynchronize.Location = new Point(8, 163);
             this.BtSynchronize.Name = "BtSynchronize";
@@ -3199,7 +3199,7 @@ namespace Caldelio
             this.BtSynchronize.Click += new EventHandler(this.BtSynchronize_Click);
 
             // PbMinSize
-            this.PbMinSize.Image = (Image)resources.GetObject("PbMinSize.Image");
+            this.PbMinSize.Image = ((Image)(resources.GetObject("PbMinSize.Image")));
             this.PbMinSize.Location = new Point(128, 204);
             this.PbMinSize.Name = "PbMinSize";
             this.PbMinSize.Size = new Size(21, 21);
@@ -3209,7 +3209,7 @@ namespace Caldelio
             this.PbMinSize.Click += new EventHandler(this.PbMinSize_Click);
 
             // PbMaxSize
-            this.PbMaxSize.Image = (Image)resources.GetObject("PbMaxSize.Image");
+            this.PbMaxSize.Image = ((Image)(resources.GetObject("PbMaxSize.Image")));
             this.PbMaxSize.Location = new Point(128, 204);
             this.PbMaxSize.Name = "PbMaxSize";
             this.PbMaxSize.Size = new Size(21, 21);
@@ -3353,7 +3353,7 @@ namespace Caldelio
             this.mainToolStripMenuItem.Text = "Main";
 
             // refreshToolStripMenuItem
-            this.refreshToolStripMenuItem.Image = (Image)resources.GetObject("refreshToolStripMenuItem.Image");
+            this.refreshToolStripMenuItem.Image = ((Image)(resources.GetObject("refreshToolStripMenuItem.Image")));
             this.refreshToolStripMenuItem.ImageScaling = ToolStripItemImageScaling.None;
             this.refreshToolStripMenuItem.Name = "refreshToolStripMenuItem";
             this.refreshToolStripMenuItem.Size = new Size(227, 26);
@@ -3361,7 +3361,7 @@ namespace Caldelio
             this.refreshToolStripMenuItem.Click += new EventHandler(this.refreshToolStripMenuItem_Click);
 
             // writeAllToEepromToolStripMenuItem
-            this.writeAllToEepromToolStripMenuItem.Image = (Image)resources.GetObject("writeAllToEepromToolStripMenuItem.Image");
+            this.writeAllToEepromToolStripMenuItem.Image = ((Image)(resources.GetObject("writeAllToEepromToolStripMenuItem.Image")));
             this.writeAllToEepromToolStripMenuItem.ImageScaling = ToolStripItemImageScaling.None;
             this.writeAllToEepromToolStripMenuItem.Name = "writeAllToEepromToolStripMenuItem";
             this.writeAllToEepromToolStripMenuItem.Size = new Size(227, 26);
@@ -3369,7 +3369,7 @@ namespace Caldelio
             this.writeAllToEepromToolStripMenuItem.Click += new EventHandler(this.writeAllToEepromToolStripMenuItem_Click);
 
             // closeToolStripMenuItem
-            this.closeToolStripMenuItem.Image = (Image)resources.GetObject("closeToolStripMenuItem.Image");
+            this.closeToolStripMenuItem.Image = ((Image)(resources.GetObject("closeToolStripMenuItem.Image")));
             this.closeToolStripMenuItem.ImageScaling = ToolStripItemImageScaling.None;
             this.closeToolStripMenuItem.Name = "closeToolStripMenuItem";
             this.closeToolStripMenuItem.Size = new Size(227, 26);
@@ -3389,7 +3389,7 @@ namespace Caldelio
             this.toolsToolStripMenuItem.Text = "Tools";
 
             // graphToolStripMenuItem
-            this.graphToolStripMenuItem.Image = (Image)resources.GetObject("graphToolStripMenuItem.Image");
+            this.graphToolStripMenuItem.Image = ((Image)(resources.GetObject("graphToolStripMenuItem.Image")));
             this.graphToolStripMenuItem.ImageScaling = ToolStripItemImageScaling.None;
             this.graphToolStripMenuItem.Name = "graphToolStripMenuItem";
             this.graphToolStripMenuItem.Size = new Size(187, 26);
@@ -3397,7 +3397,7 @@ namespace Caldelio
             this.graphToolStripMenuItem.Click += new EventHandler(this.graphToolStripMenuItem_Click);
 
             // createRegisterFileToolStripMenuItem
-            this.createRegisterFileToolStripMenuItem.Image = (Image)resources.GetObject("createRegisterFileToolStripMenuItem.Image");
+            this.createRegisterFileToolStripMenuItem.Image = ((Image)(resources.GetObject("createRegisterFileToolStripMenuItem.Image")));
             this.createRegisterFileToolStripMenuItem.ImageScaling = ToolStripItemImageScaling.None;
             this.createRegisterFileToolStripMenuItem.Name = "createRegisterFileToolStripMenuItem";
             this.createRegisterFileToolStripMenuItem.Size = new Size(187, 26);
@@ -3405,7 +3405,7 @@ namespace Caldelio
             this.createRegisterFileToolStripMenuItem.Click += new EventHandler(this.createRegisterFileToolStripMenuItem_Click);
 
             // openSettingFileToolStripMenuItem
-            this.openSettingFileToolStripMenuItem.Image = (Image)resources.GetObject("openSettingFileToolStripMenuItem.Image");
+            this.openSettingFileToolStripMenuItem.Image = ((Image)(resources.GetObject("openSettingFileToolStripMenuItem.Image")));
             this.openSettingFileToolStripMenuItem.ImageScaling = ToolStripItemImageScaling.None;
             this.openSettingFileToolStripMenuItem.Name = "openSettingFileToolStripMenuItem";
             this.openSettingFileToolStripMenuItem.Size = new Size(187, 26);
@@ -3413,7 +3413,7 @@ namespace Caldelio
             this.openSettingFileToolStripMenuItem.Click += new EventHandler(this.openSettingFileToolStripMenuItem_Click);
 
             // timeScheduleToolStripMenuItem
-            this.timeScheduleToolStripMenuItem.Image = (Image)resources.GetObject("timeScheduleToolStripMenuItem.Image");
+            this.timeScheduleToolStripMenuItem.Image = ((Image)(resources.GetObject("timeScheduleToolStripMenuItem.Image")));
             this.timeScheduleToolStripMenuItem.ImageScaling = ToolStripItemImageScaling.None;
             this.timeScheduleToolStripMenuItem.Name = "timeScheduleToolStripMenuItem";
             this.timeScheduleToolStripMenuItem.Size = new Size(187, 26);
@@ -3437,14 +3437,14 @@ namespace Caldelio
 
             // toolStripStatusSTATUS
             this.toolStripStatusSTATUS.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
-            this.toolStripStatusSTATUS.Image = (Image)resources.GetObject("toolStripStatusSTATUS.Image");
+            this.toolStripStatusSTATUS.Image = ((Image)(resources.GetObject("toolStripStatusSTATUS.Image")));
             this.toolStripStatusSTATUS.ImageScaling = ToolStripItemImageScaling.None;
             this.toolStripStatusSTATUS.Name = "toolStripStatusSTATUS";
             this.toolStripStatusSTATUS.Size = new Size(58, 20);
             this.toolStripStatusSTATUS.Text = "Status";
 
             // toolStripStatusINIT
-            this.toolStripStatusINIT.Image = (Image)resources.GetObject("toolStripStatusINIT.Image");
+            this.toolStripStatusINIT.Image = ((Image)(resources.GetObject("toolStripStatusINIT.Image")));
             this.toolStripStatusINIT.ImageScaling = ToolStripItemImageScaling.None;
             this.toolStripStatusINIT.Name = "toolStripStatusINIT";
             this.toolStripStatusINIT.Size = new Size(45, 20);
@@ -3452,7 +3452,7 @@ namespace Caldelio
             this.toolStripStatusINIT.Visible = false;
 
             // toolStripStatusCOMMISSIONING
-            this.toolStripStatusCOMMISSIONING.Image = (Image)resources.GetObject("toolStripStatusCOMMISSIONING.Image");
+            this.toolStripStatusCOMMISSIONING.Image = ((Image)(resources.GetObject("toolStripStatusCOMMISSIONING.Image")));
             this.toolStripStatusCOMMISSIONING.ImageScaling = ToolStripItemImageScaling.None;
             this.toolStripStatusCOMMISSIONING.Name = "toolStripStatusCOMMISSIONING";
             this.toolStripStatusCOMMISSIONING.Size = new Size(117, 20);
@@ -3622,7 +3622,7 @@ namespace Caldelio
             this.Controls.Add(this.groupBox11);
             this.Controls.Add(this.tabControl1);
             this.Controls.Add(this.GbInitialization);
-            this.Icon = (Icon)resources.GetObject("$this.Icon");
+            this.Icon = ((Icon)(resources.GetObject("$this.Icon")));
             this.KeyPreview = true;
             this.MinimumSize = new Size(320, 490);
             this.Name = "FormUC211";
