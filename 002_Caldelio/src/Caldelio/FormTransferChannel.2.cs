@@ -1313,6 +1313,7 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 3, 12);
                             this.DgFormBlocks.Rows.Add(adress, 21, 5);
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
+                            this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
 #if HAS_FORMUC120
                             FormUC120 fUC120 = new FormUC120(this);
@@ -1324,6 +1325,7 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 3, 12);
                             this.DgFormBlocks.Rows.Add(adress, 21, 5);
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
+                            this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
 #if HAS_FORMUC220
                             FormUC220 fUC220 = new FormUC220(this);
