@@ -72,6 +72,10 @@ namespace Caldelio.Tests
             Rig.Device[station, 11] = 150;
             Rig.Device[station, 20] = 2150;
             Rig.Device[station, 999] = 3600;
+            Rig.Device[station, 48] = 0x3015;
+            Rig.Device[station, 49] = 0x0312;
+            Rig.Device[station, 50] = 0x0614;
+            Rig.Device[station, 51] = 0x0024;
             With(station, w =>
             {
                 Assert.True(Ui.Wait(() => Get<TextBox>(w, "TbActTemp").Text == "21.50°C"));
