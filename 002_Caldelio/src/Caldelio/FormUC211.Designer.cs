@@ -706,6 +706,7 @@ namespace Caldelio
 
             // Chb_FanMode_Allowed_Auto
             this.Chb_FanMode_Allowed_Auto.AutoSize = true;
+            this.Chb_FanMode_Allowed_Auto.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Chb_FanMode_Allowed_Auto.Location = new Point(6, 34);
             this.Chb_FanMode_Allowed_Auto.Name = "Chb_FanMode_Allowed_Auto";
             this.Chb_FanMode_Allowed_Auto.Size = new Size(70, 17);
@@ -716,6 +717,7 @@ namespace Caldelio
 
             // Chb_FanMode_Allowed_Off
             this.Chb_FanMode_Allowed_Off.AutoSize = true;
+            this.Chb_FanMode_Allowed_Off.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Chb_FanMode_Allowed_Off.Location = new Point(6, 76);
             this.Chb_FanMode_Allowed_Off.Name = "Chb_FanMode_Allowed_Off";
             this.Chb_FanMode_Allowed_Off.Size = new Size(70, 17);
@@ -726,6 +728,7 @@ namespace Caldelio
 
             // Chb_FanMode_Allowed_Man1
             this.Chb_FanMode_Allowed_Man1.AutoSize = true;
+            this.Chb_FanMode_Allowed_Man1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Chb_FanMode_Allowed_Man1.Location = new Point(6, 118);
             this.Chb_FanMode_Allowed_Man1.Name = "Chb_FanMode_Allowed_Man1";
             this.Chb_FanMode_Allowed_Man1.Size = new Size(70, 17);
@@ -736,6 +739,7 @@ namespace Caldelio
 
             // Chb_FanMode_Allowed_Man2
             this.Chb_FanMode_Allowed_Man2.AutoSize = true;
+            this.Chb_FanMode_Allowed_Man2.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Chb_FanMode_Allowed_Man2.Location = new Point(6, 160);
             this.Chb_FanMode_Allowed_Man2.Name = "Chb_FanMode_Allowed_Man2";
             this.Chb_FanMode_Allowed_Man2.Size = new Size(70, 17);
@@ -746,6 +750,7 @@ namespace Caldelio
 
             // Chb_FanMode_Allowed_Man3
             this.Chb_FanMode_Allowed_Man3.AutoSize = true;
+            this.Chb_FanMode_Allowed_Man3.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Chb_FanMode_Allowed_Man3.Location = new Point(6, 202);
             this.Chb_FanMode_Allowed_Man3.Name = "Chb_FanMode_Allowed_Man3";
             this.Chb_FanMode_Allowed_Man3.Size = new Size(70, 17);
@@ -786,6 +791,7 @@ namespace Caldelio
 
             // Rb_FanMode_Set_Auto
             this.Rb_FanMode_Set_Auto.AutoSize = true;
+            this.Rb_FanMode_Set_Auto.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Rb_FanMode_Set_Auto.Location = new Point(6, 34);
             this.Rb_FanMode_Set_Auto.Name = "Rb_FanMode_Set_Auto";
             this.Rb_FanMode_Set_Auto.Size = new Size(70, 17);
@@ -813,6 +819,7 @@ namespace Caldelio
 
             // Rb_FanMode_Set_Off
             this.Rb_FanMode_Set_Off.AutoSize = true;
+            this.Rb_FanMode_Set_Off.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Rb_FanMode_Set_Off.Location = new Point(6, 76);
             this.Rb_FanMode_Set_Off.Name = "Rb_FanMode_Set_Off";
             this.Rb_FanMode_Set_Off.Size = new Size(70, 17);
@@ -840,6 +847,7 @@ namespace Caldelio
 
             // Rb_FanMode_Set_Man1
             this.Rb_FanMode_Set_Man1.AutoSize = true;
+            this.Rb_FanMode_Set_Man1.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Rb_FanMode_Set_Man1.Location = new Point(6, 118);
             this.Rb_FanMode_Set_Man1.Name = "Rb_FanMode_Set_Man1";
             this.Rb_FanMode_Set_Man1.Size = new Size(70, 17);
@@ -875,6 +883,7 @@ namespace Caldelio
 
             // Rb_FanMode_Set_Man2
             this.Rb_FanMode_Set_Man2.AutoSize = true;
+            this.Rb_FanMode_Set_Man2.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Rb_FanMode_Set_Man2.Location = new Point(6, 160);
             this.Rb_FanMode_Set_Man2.Name = "Rb_FanMode_Set_Man2";
             this.Rb_FanMode_Set_Man2.Size = new Size(70, 17);
@@ -918,6 +927,7 @@ namespace Caldelio
 
             // Rb_FanMode_Set_Man3
             this.Rb_FanMode_Set_Man3.AutoSize = true;
+            this.Rb_FanMode_Set_Man3.Font = new Font("Microsoft Sans Serif", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
             this.Rb_FanMode_Set_Man3.Location = new Point(6, 202);
             this.Rb_FanMode_Set_Man3.Name = "Rb_FanMode_Set_Man3";
             this.Rb_FanMode_Set_Man3.Size = new Size(70, 17);
