@@ -26,13 +26,6 @@ namespace Caldelio
             this.TbActTemp = new System.Windows.Forms.TextBox();
             this.tabControl1 = new System.Windows.Forms.TabControl();
             this.tabPagePresenceMode = new System.Windows.Forms.TabPage();
-            this.TabPageInputs = new System.Windows.Forms.TabPage();
-            this.BtInputsDI1 = new System.Windows.Forms.Button();
-            this.BtInputsDI2 = new System.Windows.Forms.Button();
-            this.CbInputsDI1regulationDI1 = new System.Windows.Forms.ComboBox();
-            this.CbInputsNormalStateDI1 = new System.Windows.Forms.ComboBox();
-            this.CbInputsDI1regulationDI2 = new System.Windows.Forms.ComboBox();
-            this.CbInputsNormalStateDI2 = new System.Windows.Forms.ComboBox();
             this.tabControl2 = new System.Windows.Forms.TabControl();
             this.tabPage7 = new System.Windows.Forms.TabPage();
             this.groupBox9 = new System.Windows.Forms.GroupBox();
@@ -207,6 +200,13 @@ namespace Caldelio
             this.CbSerialPortSettingsParity = new System.Windows.Forms.ComboBox();
             this.LbSerialPortSettingsBaudrate = new System.Windows.Forms.Label();
             this.CbSerialPortSettingsBaudrate = new System.Windows.Forms.ComboBox();
+            this.TabPageInputs = new System.Windows.Forms.TabPage();
+            this.BtInputsDI1 = new System.Windows.Forms.Button();
+            this.BtInputsDI2 = new System.Windows.Forms.Button();
+            this.CbInputsDI1regulationDI1 = new System.Windows.Forms.ComboBox();
+            this.CbInputsNormalStateDI1 = new System.Windows.Forms.ComboBox();
+            this.CbInputsDI1regulationDI2 = new System.Windows.Forms.ComboBox();
+            this.CbInputsNormalStateDI2 = new System.Windows.Forms.ComboBox();
             this.TbActMode = new System.Windows.Forms.TextBox();
             this.ReadingTimer = new System.Windows.Forms.Timer(this.components);
             this.GbRTC = new System.Windows.Forms.GroupBox();
