@@ -361,6 +361,33 @@ namespace Caldelio.Tests
             });
         }
 
+        /// <summary>Saves the module's registers to a .drl file and loads one back (FormRegisterList).</summary>
+        internal static void RegisterFile(int station, string type)
+        {
+            string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "registers" + station + ".drl");
+            With(station, w =>
+            {
+                Ui.Files.Enqueue(file);
+                Ui.Click(w, "createRegisterFileToolStripMenuItem_Click");
+                Application.OpenForms.OfType<FormRegisterList>().Single().Close();
+                Assert.StartsWith("0;\t" + type + ";", System.IO.File.ReadLines(file).First());
+                System.IO.File.WriteAllLines(file, new[] { "27;99" });
+                Ui.Files.Enqueue(file);
+                Ui.Click(w, "openSettingFileToolStripMenuItem_Click");
+                Application.OpenForms.OfType<FormRegisterList>().Single().Close();
+                Assert.Equal(99, Rig.Device[station, 27]);
+            });
+            Rig.Device[station, 27] = 120;
+        }
+
+        [Theory]
+        [InlineData(30, "775")]
+        [InlineData(31, "776")]
+        public void RegisterFileIsSavedAndLoaded(int station, string type)
+        {
+            RegisterFile(station, type);
+        }
+
         [Theory]
         [InlineData(30)]
         [InlineData(31)]

@@ -266,6 +266,12 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void RegisterFileIsSavedAndLoaded()
+        {
+            RegisterFile(St, "772");
+        }
+
+        [Fact]
         public void TimeScheduleSilentStationAndClose()
         {
             Rig.Device[St, 53] = 0x0700;
