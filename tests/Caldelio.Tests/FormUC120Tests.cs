@@ -365,6 +365,7 @@ namespace Caldelio.Tests
         internal static void RegisterFile(int station, string type)
         {
             string file = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "registers" + station + ".drl");
+            System.IO.File.Delete(file);
             With(station, w =>
             {
                 Ui.Files.Enqueue(file);
