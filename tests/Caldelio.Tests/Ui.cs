@@ -104,7 +104,11 @@ namespace Caldelio.Tests
             else if (dialog is FileDialog)
             {
                 Get<ComboBox>(dialog, "fileNameComboBox").Text = Files.Dequeue();
-                typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                // Clicked after this tick, so a question the dialog asks is answered too.
+                form.BeginInvoke((MethodInvoker)delegate
+                {
+                    typeof(FileDialog).GetMethod("OnClickOpenSaveButton", All).Invoke(dialog, new object[] { null, EventArgs.Empty });
+                });
             }
             else
             {
