@@ -131,7 +131,7 @@ namespace Caldelio.Tests
         [Fact]
         public void CalibrationRunsThePt1000StepsOnTheCalibrator()
         {
-            string port;
+            string port, programs = FormMain.calibratorport.PortName;
             using (Process socat = Rig.Calibrator("AOIP,CALYS10,0,1.0", out port))
             {
                 typeof(FormUI410).GetField("ports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, new[] { port });
@@ -151,6 +151,7 @@ namespace Caldelio.Tests
                 finally
                 {
                     Rig.Device.Log = null;
+                    FormMain.calibratorport.PortName = programs;
                     socat.Kill();
                 }
                 string log = C<TextBox>("TbInitialization").Text;

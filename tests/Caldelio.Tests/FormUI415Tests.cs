@@ -144,7 +144,7 @@ namespace Caldelio.Tests
         [Fact]
         public void CalibrationRunsTheVoltageStepsOnTheCalibrator()
         {
-            string port;
+            string port, programs = FormMain.calibratorport.PortName;
             using (Process socat = Rig.Calibrator("AOIP,CALYS10,0,1.0", out port))
             {
                 typeof(FormUI415).GetField("ports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, new[] { port });
@@ -164,6 +164,7 @@ namespace Caldelio.Tests
                 finally
                 {
                     Rig.Device.Log = null;
+                    FormMain.calibratorport.PortName = programs;
                     socat.Kill();
                 }
                 string log = C<TextBox>("TbInitialization").Text;
