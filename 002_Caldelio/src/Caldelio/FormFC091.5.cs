@@ -402,7 +402,6 @@ namespace Caldelio
 				groupBox12.Enabled=true;
 				groupBox13.Enabled=false;
 			    }
-				allowwrite=true;	
 		}
 
 		/// <summary>
@@ -474,17 +473,19 @@ namespace Caldelio
 			else 
 			Rb_ControllerSettings_StopFanWhenCooling_Disable.Checked=true;
 
-			// Bits 0x10 and 0x20 have no else branch. When both are clear, the fan stage and valve
-			// polarity buttons keep their earlier state.
+			// Bits 0x10 and 0x20 have no else branch. When both are clear, the fan stage buttons
+			// keep their earlier state.
 			if ((ControllerSettings & 0x0010) !=0)			    
 			Rb_ControllerSettings_NumberFanStage_2.Checked=true;
 
 
 			if ((ControllerSettings & 0x0020) !=0)			    
-			{
 			Rb_ControllerSettings_NumberFanStage_1.Checked=true;
+
+			if ((ControllerSettings & 0x0080) !=0)
 			Rb_ControllerSettings_ValvePolarity_NO.Checked=true;
-			}
+			else
+			Rb_ControllerSettings_ValvePolarity_NC.Checked=true;
 
 			if ((ControllerSettings & 0x0040) !=0)			    
 			Rb_ControllerSettings_ValveExercise_On.Checked=true;

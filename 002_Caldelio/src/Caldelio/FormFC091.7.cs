@@ -193,7 +193,7 @@ namespace Caldelio
 			System.Windows.Forms.DialogResult result;
 			try
 			{
-				if ((Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535) && (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text)>0))
+				if ((Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535) && (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text)>=0))
 				{
 					System.Threading.Monitor.Enter(this);
 					vii = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text));  

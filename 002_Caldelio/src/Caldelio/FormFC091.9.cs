@@ -6,7 +6,22 @@ namespace Caldelio
 {
 	public partial class FormFC091 : System.Windows.Forms.Form
 	{
+		public static long[] SCHEDULE = new long[138];
+
 		private partial class Register{
+			private int channel;
+			private int adress;
+			private int register;
+			private Int64 longvalue;
+			private string stringvalue;
+			private Int32 errorvalue;
+
+			public Register(int channel,int adress,int register)
+			{
+				this.channel = channel;
+				Update(channel, adress, register);
+			}
+
             public void Update(int channel,int adress,int register)
 			{
                 this.adress = adress;

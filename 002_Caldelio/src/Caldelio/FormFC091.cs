@@ -422,12 +422,7 @@ namespace Caldelio
         /// </summary>
         private UpdaterItem mStatusItem;
 
-        /// <summary>
-        /// Created by the field initializer, so this form exists from the moment FormFC091 is
-        /// constructed, whether or not it is ever shown. Its handle and resources are not released
-        /// by the Dispose override below.
-        /// </summary>
-        private FormTransferChannel frmTransfer = new FormTransferChannel();
+        private FormTransferChannel frmTransfer;
         /// <summary>
         /// Modbus driver instance. It is null until it is assigned, so any code path that runs
         /// before assignment must not dereference it.
