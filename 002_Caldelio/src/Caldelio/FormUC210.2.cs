@@ -270,14 +270,14 @@ namespace Caldelio
 
                 if ((longvalue & 512) > 0)
                 {
-                    // Clears the mask once the write is confirmed. Polling is not re-enabled on
-                    // this success path; only the failure path turns the timer back on.
+                    // Clears the mask once the write is confirmed.
                     SetMaskValue(0, 0, 3);         //smazani masky
 
                     string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     string caption = "Writing to EEPROM finished";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result = MessageBox.Show(message, caption, buttons);
+                    ReadingTimer.Enabled = true;
                     return;
                 }
                 else

@@ -631,6 +631,157 @@ namespace Caldelio
             }
         }
 
+        private void fanmode()
+        {
+            // Register 46 is a bitmask of allowed fan modes: auto, off, then stages 1 to 3 in bits
+            // 0 to 4. A disallowed mode has its radio button and pictures disabled.
+            CreateAndRegisterVariables100(46, 1);
+            mDriver.UpdateItem(mStatusItem);
+            RuntimeValueAttributes attr;
+            long fmodeallowed = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Value, out attr, ValueTransformation.Raw);
+
+            if ((fmodeallowed & 0x0001) > 0)
+            {
+                Chb_FanMode_Allowed_Auto.Checked = true;
+                Rb_FanMode_Set_Auto.Enabled = true;
+                pictureBox40.Enabled = true;
+                pictureBox41.Enabled = true;
+            }
+            else
+            {
+                Chb_FanMode_Allowed_Auto.Checked = false;
+                Rb_FanMode_Set_Auto.Enabled = false;
+                pictureBox40.Enabled = false;
+                pictureBox41.Enabled = false;
+            }
+            if ((fmodeallowed & 0x0002) > 0)
+            {
+                Chb_FanMode_Allowed_Off.Checked = true;
+                Rb_FanMode_Set_Off.Enabled = true;
+                pictureBox38.Enabled = true;
+                pictureBox36.Enabled = true;
+            }
+            else
+            {
+                Chb_FanMode_Allowed_Off.Checked = false;
+                Rb_FanMode_Set_Off.Enabled = false;
+                pictureBox38.Enabled = false;
+                pictureBox36.Enabled = false;
+            }
+            if ((fmodeallowed & 0x0004) > 0)
+            {
+                Chb_FanMode_Allowed_Man1.Checked = true;
+                Rb_FanMode_Set_Man1.Enabled = true;
+                pictureBox34.Enabled = true;
+                pictureBox35.Enabled = true;
+                pictureBox37.Enabled = true;
+
+
+            }
+            else
+            {
+                Chb_FanMode_Allowed_Man1.Checked = false;
+                Rb_FanMode_Set_Man1.Enabled = false;
+                pictureBox34.Enabled = false;
+                pictureBox35.Enabled = false;
+                pictureBox37.Enabled = false;
+            }
+            if ((fmodeallowed & 0x0008) > 0)
+            {
+                Chb_FanMode_Allowed_Man2.Checked = true;
+                Rb_FanMode_Set_Man2.Enabled = true;
+                pictureBox31.Enabled = true;
+                pictureBox32.Enabled = true;
+                pictureBox33.Enabled = true;
+                pictureBox39.Enabled = true;
+            }
+            else
+            {
+                Chb_FanMode_Allowed_Man2.Checked = false;
+                Rb_FanMode_Set_Man2.Enabled = false;
+                pictureBox31.Enabled = false;
+                pictureBox32.Enabled = false;
+                pictureBox33.Enabled = false;
+                pictureBox39.Enabled = false;
+            }
+            if ((fmodeallowed & 0x0010) > 0)
+            {
+                Chb_FanMode_Allowed_Man3.Checked = true;
+                Rb_FanMode_Set_Man3.Enabled = true;
+                pictureBox43.Enabled = true;
+                pictureBox44.Enabled = true;
+                pictureBox45.Enabled = true;
+                pictureBox46.Enabled = true;
+                pictureBox47.Enabled = true;
+
+            }
+            else
+            {
+                Chb_FanMode_Allowed_Man3.Checked = false;
+                Rb_FanMode_Set_Man3.Enabled = false;
+                pictureBox43.Enabled = false;
+                pictureBox44.Enabled = false;
+                pictureBox45.Enabled = false;
+                pictureBox46.Enabled = false;
+                pictureBox47.Enabled = false;
+            }
+
+            // Register 23 holds the selected mode, using the same bit layout as the allowed mask.
+            CreateAndRegisterVariables100(23, 1);
+            mDriver.UpdateItem(mStatusItem);
+            fmodeallowed = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Value, out attr, ValueTransformation.Raw);
+
+            if ((fmodeallowed & 0x0001) > 0)
+            {
+                Rb_FanMode_Set_Auto.Checked = true;
+            }
+            else
+            {
+
+                Rb_FanMode_Set_Auto.Checked = false;
+            }
+            if ((fmodeallowed & 0x0002) > 0)
+            {
+                Rb_FanMode_Set_Off.Checked = true;
+            }
+            else
+            {
+
+
+                Rb_FanMode_Set_Off.Checked = false;
+            }
+            if ((fmodeallowed & 0x0004) > 0)
+            {
+                Rb_FanMode_Set_Man1.Checked = true;
+            }
+            else
+            {
+
+
+                Rb_FanMode_Set_Man1.Checked = false;
+            }
+            if ((fmodeallowed & 0x0008) > 0)
+            {
+                Rb_FanMode_Set_Man2.Checked = true;
+            }
+            else
+            {
+
+
+                Rb_FanMode_Set_Man2.Checked = false;
+            }
+            if ((fmodeallowed & 0x0010) > 0)
+            {
+                Rb_FanMode_Set_Man3.Checked = true;
+            }
+            else
+            {
+
+
+                Rb_FanMode_Set_Man3.Checked = false;
+            }
+        }
+
         private void setmodes()
         {
             this.CreateAndRegisterVariables100(45, 1);
@@ -959,8 +1110,6 @@ namespace Caldelio
                 this.groupBox12.Enabled = true; //DiClimate_PresenceMode_StatusDisp
                 this.groupBox13.Enabled = false; //DimClimate_TimeProgram_StatusDisp
             }
-            // Writes are turned back on only after every control has been updated.
-            this.allowwrite = true;
         }
 
        

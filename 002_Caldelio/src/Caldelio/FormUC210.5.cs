@@ -221,6 +221,11 @@ namespace Caldelio
 			allowedoperationsmodes();
 			allowwrite = true;
 		}
+		if (tabControl1.SelectedIndex == 7){
+			allowwrite = false;
+			fanmode();
+			allowwrite = true;
+		}
 		
 		}
    
@@ -239,6 +244,13 @@ namespace Caldelio
 			setmodes();
 			allowwrite = true;
 			}
+		}
+
+		private void tabControl3_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			allowwrite = false;
+			fanmode();
+			allowwrite = true;
 		}
    		private void btoutheat_Click(object sender, System.EventArgs e)
 		{

@@ -895,7 +895,7 @@ namespace Caldelio
 		{
 			if ( allowwrite )
 			{
-				if(Rb_ControllerSettings_RendarioVersion_V2.Checked==true)
+				if(Rb_ControllerSettings_JagaVersion_V2.Checked==true)
 				{
 				// Bit 3 (8) of register 25. The else branch clears it whenever the button is
 				// unchecked.

@@ -6,7 +6,7 @@ using System.Media;
 namespace Caldelio
 {
 	
-	public class FormUC210 : Form
+	public partial class FormUC210 : Form
 	{
 		#region "HodnotyPabky
 		private class Register

@@ -112,9 +112,9 @@ namespace Caldelio
 			if (allowwrite)
 			{
 				if (Rb_ControllerSettings_ResetTempCorrection_Enable.Checked)
-					SetMaskValue(8, 8, 25);
+					SetMaskValue(64, 64, 25);
 				else
-					SetMaskValue(8, 0, 25);
+					SetMaskValue(64, 0, 25);
 			}
 		}
 		private void Cb_ControllerSettings_QuickEditMode_SelectedIndexChanged(object sender, System.EventArgs e)

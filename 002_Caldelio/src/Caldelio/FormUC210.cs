@@ -24,10 +24,7 @@ namespace Caldelio
 
         RuntimeValueAttributes attributes;
 
-        /// <summary>
-        /// Static, so the value is shared by all instances of this form.
-        /// </summary>
-        private static bool allowwrite = false;
+        private bool allowwrite = false;
 
         int uptime = 0;
         int channel = 0;
