@@ -546,9 +546,9 @@ namespace Caldelio
 		
 		private void presencemode()
 		{           //Presence mode
-			// allowwrite is cleared while controls are filled from device values, and set again
-			// once filling is done. Handlers that test it can then tell these programmatic changes
-			// from user edits.
+			// allowwrite is cleared while controls are filled from device values; the caller sets
+			// it again once its loading is done. Handlers that test it can then tell these
+			// programmatic changes from user edits.
 			allowwrite = false;
 			CreateAndRegisterVariables100(25, 1);
 			mDriver.UpdateItem(this.mStatusItem);
@@ -571,7 +571,6 @@ namespace Caldelio
 				groupBox12.Enabled = true;
 				groupBox13.Enabled = false;
 			}
-			allowwrite = true;
 		}
 		#region Read selected tabs after change
 		/// <summary>

@@ -738,11 +738,9 @@ namespace Caldelio
                       
                             lock (this)
                             {
-                                // The register takes hundredths. For example, 1.5 gives 150.
-                                // Convert.ToUInt16 rounds to the nearest integer. It throws for
-                                // results below 0 or above 65535, and the catch below then reports
-                                // the error and restores the old text.
-                                ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                                // The register takes hundredths as a signed 16-bit value. For
+                                // example, 1.5 gives 150 and -1.5 gives 0xFF6A.
+                                ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
 
                                 SetMaskValue(65535, ushortvalue, 11);
 
@@ -796,7 +794,7 @@ namespace Caldelio
                    
                             lock (this)
                             {
-                                ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                                ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
 
                                 SetMaskValue(65535, ushortvalue, 11);
 
@@ -859,7 +857,7 @@ namespace Caldelio
                             {
                                 // Day heating setpoint in hundredths, written to register 14. For
                                 // example, 21.5 gives 2150.
-                                ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
+                                ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100));
 
                                 SetMaskValue(65535, ushortvalue, 14);
 
@@ -904,7 +902,7 @@ namespace Caldelio
                 {
                         lock (this)
                         {
-                            ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
+                            ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100));
 
                             SetMaskValue(65535, ushortvalue, 14);
 
@@ -961,7 +959,7 @@ namespace Caldelio
 
                                 // Night heating setpoint in hundredths, written to register 15.
                                 // For example, 18 gives 1800.
-                                ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100);
+                                ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100));
 
                                 SetMaskValue(65535, ushortvalue, 15);
 
@@ -1009,7 +1007,7 @@ namespace Caldelio
                         lock (this)
                         {
 
-                            ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100);
+                            ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100));
 
                             SetMaskValue(65535, ushortvalue, 15);
 
@@ -1068,7 +1066,7 @@ namespace Caldelio
                             {
                                 // Depression heating setpoint in hundredths, written to register
                                 // 16.
-                                ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
+                                ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
 
                                 SetMaskValue(65535, ushortvalue, 16);
 
@@ -1116,7 +1114,7 @@ namespace Caldelio
                         
                             lock (this)
                             {
-                                ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
+                                ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
 
                                 SetMaskValue(65535, ushortvalue, 16);
 

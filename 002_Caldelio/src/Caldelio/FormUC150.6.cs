@@ -275,11 +275,10 @@ namespace Caldelio
                     {
 
                         Monitor.Enter(this);
-                        // Stored in hundredths: 21.5 gives 2150. Convert.ToUInt16 rounds instead
+                        // Stored in hundredths: 21.5 gives 2150. Convert.ToInt16 rounds instead
                         // of truncating, so 0.29 * 100, which is 28.999999999999996 as a double,
-                        // still gives 29. A result outside 0 to 65535 after rounding throws
-                        // OverflowException, which is handled by the catch.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text)*100);
+                        // still gives 29.
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text)*100));
                         // The full 16-bit mask 65535 is used here. Day, night and depression
                         // cooling use keys 17, 18 and 19.
                         SetMaskValue(65535, ushortvalue, 17);
@@ -303,7 +302,7 @@ namespace Caldelio
             }
             catch (Exception) //chceck only numbers
             {
-                // Parse failures, overflow from Convert.ToUInt16 and exceptions from SetMaskValue
+                // Parse failures, overflow from Convert.ToInt16 and exceptions from SetMaskValue
                 // all show this message and restore lastvalue.
                 string message = "Only number (-199,99 -> +199,99)";
                 string caption = "Only number (-199,99 -> +199,99)";
@@ -329,7 +328,7 @@ namespace Caldelio
 
                     Monitor.Enter(this);
                     // 18.25 gives 1825, written with key 17.
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text)*100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text)*100));
                     SetMaskValue(65535, ushortvalue, 17);
                     lastvalue = Tb_Temperature_SetDayCoolingTemp.Text;
                     Monitor.Exit(this);
@@ -379,7 +378,7 @@ namespace Caldelio
 
                         Monitor.Enter(this);
                         // Hundredths: 16 gives 1600.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text)*100);
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text)*100));
 
                         // Key 18 and the full 16-bit mask.
                         SetMaskValue(65535, ushortvalue, 18);
@@ -428,7 +427,7 @@ namespace Caldelio
 
                     Monitor.Enter(this);
                     // Same scaling: 16.5 gives 1650.
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text)*100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text)*100));
 
                     SetMaskValue(65535, ushortvalue, 18);
                     lastvalue = Tb_Temperature_SetNightCoolingTemp.Text;
@@ -487,7 +486,7 @@ namespace Caldelio
 
                         Monitor.Enter(this);
                         // Hundredths: 28 gives 2800.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
 
                         // Key 19 and the full 16-bit mask.
                         SetMaskValue(65535, ushortvalue, 19);
@@ -536,7 +535,7 @@ namespace Caldelio
 
                     Monitor.Enter(this);
                     // Same scaling: 26.75 gives 2675.
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
 
                     SetMaskValue(65535, ushortvalue, 19);
                     lastvalue = Tb_Temperature_SetDepressionCoolingTemp.Text;
@@ -826,7 +825,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         // Hundredths: 16 gives 1600.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100));
 
                         // Key 34 with the full 16-bit mask. The maximum user setting uses 35.
                         SetMaskValue(65535, ushortvalue, 34);
@@ -877,7 +876,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     // Same scaling: 15.5 gives 1550.
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100));
 
                     SetMaskValue(65535, ushortvalue, 34);
 
@@ -935,7 +934,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         // Hundredths: 28 gives 2800.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
 
                         // Key 35 with the full 16-bit mask.
                         SetMaskValue(65535, ushortvalue, 35);
@@ -984,7 +983,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     // Same scaling: 30.25 gives 3025.
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
 
                     SetMaskValue(65535, ushortvalue, 35);
 

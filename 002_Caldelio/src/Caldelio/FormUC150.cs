@@ -330,8 +330,6 @@ namespace Caldelio
         /// </summary>
         long value = 0;
 
-        private System.ComponentModel.IContainer components;
-
         /// <summary>
         /// disposing is true only on an explicit Dispose call or a form close. On that path managed
         /// components in the container are released. It is false when called from the finalizer,
