@@ -199,8 +199,7 @@ namespace Caldelio
         private void presencemode()
         {
             // Setting allowwrite false keeps CheckedChanged handlers from writing back values that
-            // are only being loaded. Callers that expect it to stay false afterwards should note
-            // that it is set true again at the end of this method.
+            // are only being loaded. The caller sets it true again when its loading is done.
             allowwrite = false;
             CreateAndRegisterVariables100(25, 1);
             mDriver.UpdateItem(mStatusItem);
@@ -219,8 +218,6 @@ namespace Caldelio
                 groupBox9.Enabled = true; groupBox10.Enabled = false;
                 groupBox12.Enabled = true; groupBox13.Enabled = false;
             }
-
-            allowwrite = true;
         }
 
         /// <summary>
@@ -408,8 +405,6 @@ namespace Caldelio
            allowwrite = true;
        }
        
-       // presencemode sets allowwrite true at its end, so allowedmodes and setmodes run with
-       // writes enabled in this branch.
        if (tabControl1.SelectedIndex == 0)
        {
             allowwrite = false;

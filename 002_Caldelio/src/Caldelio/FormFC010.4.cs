@@ -684,7 +684,7 @@ namespace Caldelio
                 if (Cb_SerialPortSettings_Parity.Text == "None")
                 {
                     srcvalue = 0;
-                    destvalue = 0;
+                    destvalue = 0x11;
                     SetMaskValue(destvalue, srcvalue, 4);
                 }
 
