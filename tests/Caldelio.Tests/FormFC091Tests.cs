@@ -1,7 +1,9 @@
 using System;
 using System.Collections;
+using System.Collections.Concurrent;
 using System.Drawing;
 using System.Linq;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Galsavel;
 using Grafy;
@@ -131,6 +133,29 @@ namespace Caldelio.Tests
             {
                 banks[station] = bank;
             }
+        }
+
+        /// <summary>The registers the body writes to the station, in order.</summary>
+        public static int[] Writes(int station, Action body)
+        {
+            ConcurrentQueue<int> written = new ConcurrentQueue<int>();
+            Rig.Device.Log = line =>
+            {
+                Match m = Regex.Match(line, "^station " + station + " fc (6|16) addr (\\d+)");
+                if (m.Success)
+                {
+                    written.Enqueue(int.Parse(m.Groups[2].Value));
+                }
+            };
+            try
+            {
+                body();
+            }
+            finally
+            {
+                Rig.Device.Log = null;
+            }
+            return written.ToArray();
         }
 
         public static string[,] Resume(int station)

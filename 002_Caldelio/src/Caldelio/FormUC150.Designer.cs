@@ -2654,6 +2654,7 @@ namespace Caldelio
 			this.timeScheduleToolStripMenuItem.Name = "timeScheduleToolStripMenuItem";
 			this.timeScheduleToolStripMenuItem.Size = new Size(187, 26);
 			this.timeScheduleToolStripMenuItem.Text = "Time schedule";
+			this.timeScheduleToolStripMenuItem.Click += new EventHandler(this.timeScheduleToolStripMenuItem_Click);
 
 			// toolStripStatusSTATUS
 			this.toolStripStatusSTATUS.Font = new Font("Tahoma", 8.25f, FontStyle.Regular, GraphicsUnit.Point, 238);
