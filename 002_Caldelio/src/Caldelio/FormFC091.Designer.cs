@@ -1125,7 +1125,6 @@ namespace Caldelio
 
 			// tabPage3
 			this.tabPage3.Controls.Add(this.tabControl2);
-			this.tabPage3.AutoScroll = true;
 			this.tabPage3.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 238);
 			this.tabPage3.Location = new Point(4, 40);
 			this.tabPage3.Name = "tabPage3";
@@ -1138,11 +1137,10 @@ namespace Caldelio
 			this.tabControl2.Controls.Add(this.tabPage7);
 			this.tabControl2.Controls.Add(this.tabPage8);
 			this.tabControl2.Alignment = TabAlignment.Bottom;
-			this.tabControl2.Location = new Point(-4, -1);
+			this.tabControl2.Dock = DockStyle.Fill;
 			this.tabControl2.Multiline = true;
 			this.tabControl2.Name = "tabControl2";
 			this.tabControl2.SelectedIndex = 0;
-			this.tabControl2.Size = new Size(399, 375);
 			this.tabControl2.TabIndex = 2;
 			this.tabControl2.SelectedIndexChanged += new EventHandler(this.tabControl2_SelectedIndexChanged);
 
@@ -3129,7 +3127,6 @@ namespace Caldelio
 
 			// tabPage10
 			this.tabPage10.Controls.Add(this.tabControl3);
-			this.tabPage10.AutoScroll = true;
 			this.tabPage10.Font = new Font("Microsoft Sans Serif", 8.25F, FontStyle.Regular, GraphicsUnit.Point, 238);
 			this.tabPage10.Location = new Point(4, 40);
 			this.tabPage10.Name = "tabPage10";
@@ -3142,11 +3139,11 @@ namespace Caldelio
 			this.tabControl3.Controls.Add(this.tabPage11);
 			this.tabControl3.Controls.Add(this.tabPage12);
 			this.tabControl3.Alignment = TabAlignment.Bottom;
-			this.tabControl3.Location = new Point(3, 6);
+			this.tabControl3.Dock = DockStyle.Fill;
+			this.tabControl3.Location = new Point(0, 0);
 			this.tabControl3.Multiline = true;
 			this.tabControl3.Name = "tabControl3";
 			this.tabControl3.SelectedIndex = 0;
-			this.tabControl3.Size = new Size(399, 375);
 			this.tabControl3.TabIndex = 0;
 			this.tabControl3.SelectedIndexChanged += new EventHandler(this.tabControl3_SelectedIndexChanged);
 
