@@ -66,15 +66,14 @@ namespace Caldelio
             {
                 if (ChbManualBlind.Checked == true)
                 {
-                    // Bit 64 of register 9 turns manual control on. The low byte of register 10 is
+                    // Bit 64 of register 9 turns manual control on. The high byte of register 10 is
                     // then forced to 100, so switching to manual starts at full output.
                     SetMaskValue(64, 64, 9);
                     TbManualBlind.Text = "100";
                     Monitor.Enter(this);
-                    ushort getintvalue = (ushort)(Convert.ToInt64(Convert.ToDouble(TbManualBlind.Text)));
-                    // This shares register 10's low byte and lastvalue with the manual heat box.
-                    // Whichever manual mode was enabled last decides the output.
-                    SetMaskValue(255, getintvalue, 10);
+                    ushort getintvalue = (ushort)(Convert.ToInt64(Convert.ToDouble(TbManualBlind.Text)) << 8);
+                    // The blind uses the high byte of register 10, the manual heat box the low byte.
+                    SetMaskValue(0xFF00, getintvalue, 10);
                     lastvalue = TbManualBlind.Text;
                     Monitor.Exit(this);
                 }
@@ -360,11 +359,11 @@ namespace Caldelio
             {
                 if (RbValvePolNOproFC.Checked)
                 {
-                    SetMaskValue(32, 32, 28);
+                    SetMaskValue(32, 32, 25);
                 }
                 else
                 {
-                    SetMaskValue(32, 0, 28);
+                    SetMaskValue(32, 0, 25);
                 }
             }
         }
@@ -434,17 +433,13 @@ namespace Caldelio
         {
             if (allowwrite)
             {
-                // This tests RbValvePolNOproFC rather than the sender, so the value written
-                // follows the valve polarity button's state.
-                if (RbValvePolNOproFC.Checked)
+                if (RbRegTypeOnOff.Checked)
                 {
-                    // Register 25 bit 32 is written here, while the valve polarity handler writes
-                    // bit 32 of register 28.
-                    SetMaskValue(32, 32, 25);
+                    SetMaskValue(128, 128, 25);
                 }
                 else
                 {
-                    SetMaskValue(32, 0, 25);
+                    SetMaskValue(128, 0, 25);
                 }
             }
         }
@@ -519,9 +514,7 @@ namespace Caldelio
             {
                 if (Cb_SerialPort_Parity.Text == "None")
                 {
-                    // A zero mask changes nothing, so choosing None leaves the parity bits as they
-                    // were.
-                    SetMaskValue(0, 0, 4);
+                    SetMaskValue(17, 0, 4);
                 }
                 if (Cb_SerialPort_Parity.Text == "Even")
                 {
@@ -555,9 +548,7 @@ namespace Caldelio
         {
             if (allowwrite)
             {
-                // This tests the Night button even though the handler belongs to Day. So 0x8001 is
-                // written only if Night is checked when this event fires.
-                if (Rb_PresenceMode_SET_Night.Checked)
+                if (Rb_PresenceMode_SET_Day.Checked)
                 {
                     // A full mask replaces all of register 22. The high bit 0x8000 goes with a
                     // one-hot mode bit: Day 1, Night 2, Depression 4, Auto 8, Party 16.
