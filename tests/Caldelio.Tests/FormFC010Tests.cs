@@ -242,6 +242,12 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void RegisterFileIsWrittenAndImported()
+        {
+            Win.Run(St, w => Win.RegisterFile(w, St, 0x0500));
+        }
+
+        [Fact]
         public void TimeScheduleOpensTheTimeProgramWithTheSetpoints()
         {
             Win.Run(St, w =>

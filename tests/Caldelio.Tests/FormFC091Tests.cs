@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Collections.Concurrent;
 using System.Drawing;
+using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
@@ -23,11 +24,15 @@ namespace Caldelio.Tests
             Form w = Rig.Open(station);
             try
             {
+                Assert.NotNull(w);
                 body(w);
             }
             finally
             {
-                Rig.Close(w);
+                if (w != null)
+                {
+                    Rig.Close(w);
+                }
                 FormMain.heslo = 0;
                 for (int r = 0; r < saved.Length; r++)
                 {
@@ -156,6 +161,25 @@ namespace Caldelio.Tests
                 Rig.Device.Log = null;
             }
             return written.ToArray();
+        }
+
+        /// <summary>Creates the station's register file, then imports one register from a file.</summary>
+        public static void RegisterFile(Form w, int station, int typecode)
+        {
+            string file = Path.Combine(Path.GetTempPath(), "window" + station + ".drl");
+            File.Delete(file);
+            Ui.Files.Enqueue(file);
+            Click(w, "createRegisterFileToolStripMenuItem");
+            Assert.True(Ui.Wait(() => Application.OpenForms.OfType<FormRegisterList>().Any(f => Ui.Get<Control>(f, "toolStripStatusSTATUS").Text.EndsWith("registers)"))));
+            Assert.Equal("0;\t" + typecode + ";\t//", File.ReadLines(file).First());
+            File.WriteAllText(file, "40;\t1234;\n");
+            Ui.Files.Enqueue(file);
+            Click(w, "openSettingFileToolStripMenuItem");
+            Assert.True(Ui.Wait(() => Rig.Device[station, 40] == 1234));
+            foreach (Form f in Application.OpenForms.OfType<FormRegisterList>().ToArray())
+            {
+                f.Close();
+            }
         }
 
         public static string[,] Resume(int station)
@@ -420,6 +444,12 @@ namespace Caldelio.Tests
                 Assert.Equal("50", Win.Text(w, "Tb_RH_speed1"));
                 Assert.Equal("70", Win.Text(w, "Tb_RH_speed2"));
             });
+        }
+
+        [Fact]
+        public void RegisterFileIsWrittenAndImported()
+        {
+            Win.Run(St, w => Win.RegisterFile(w, St, 0x0502));
         }
 
         [Fact]

@@ -180,6 +180,12 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void RegisterFileIsWrittenAndImported()
+        {
+            Win.Run(St, w => Win.RegisterFile(w, St, 0x0350));
+        }
+
+        [Fact]
         public void TimeScheduleOpensTheTimeProgram()
         {
             Win.Run(St, w =>

@@ -231,6 +231,12 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void RegisterFileIsWrittenAndImported()
+        {
+            Win.Run(St, w => Win.RegisterFile(w, St, 0x0303));
+        }
+
+        [Fact]
         public void TimeScheduleOpensTheTimeProgram()
         {
             Win.Run(St, w =>
