@@ -410,9 +410,11 @@ namespace Caldelio.Tests
             {
                 Win.Tab(w, 6);
                 Assert.Equal("None", Win.Text(w, "Cb_SerialPortSettings_Parity"));
-                Win.C<ComboBox>(w, "Cb_SerialPortSettings_Parity").Text = "Even";
+                Win.C<ComboBox>(w, "Cb_SerialPortSettings_Parity").Text = "Odd";
                 Win.C<ComboBox>(w, "Cb_SerialPortSettings_StopBits").Text = "Two";
-                Assert.Equal(3, R(4));
+                Assert.Equal(0x12, R(4));
+                Win.Tab(w, 6);
+                Assert.Equal("Odd", Win.Text(w, "Cb_SerialPortSettings_Parity"));
             });
         }
 

@@ -202,13 +202,15 @@ namespace Caldelio.Tests
         }
 
         [Fact]
-        public void SerialPortTab()
+        public void SerialPortTabWritesAndReadsOdd()
         {
             Win.Run(St, w =>
             {
                 Win.Tab(w, 6);
                 Win.C<ComboBox>(w, "Cb_SerialPortSettings_Parity").Text = "Odd";
                 Assert.Equal(0x10, R(4));
+                Win.Tab(w, 6);
+                Assert.Equal("Odd", Win.Text(w, "Cb_SerialPortSettings_Parity"));
             });
         }
 

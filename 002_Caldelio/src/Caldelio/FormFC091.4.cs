@@ -754,10 +754,10 @@ namespace Caldelio
             {
                 Cb_SerialPortSettings_Parity.Text = "Even";
             }
-            // This is tested after Even, so if both bits are set, Mark wins.
+            // This is tested after Even, so if both bits are set, Odd wins.
             if ((spsettings & 0x0010) > 0)
             {
-                Cb_SerialPortSettings_Parity.Text = "Mark";
+                Cb_SerialPortSettings_Parity.Text = "Odd";
             }
             // None is shown only when the whole low byte is zero. Other unmapped bits leave the
             // parity text unchanged.

@@ -605,7 +605,7 @@ namespace Caldelio
 
             Int64 I;
             I = ((CommunicationVariable)this.m100Variables[0]).GetInt64((ValueSelection)0, out q, (ValueTransformation)2);
-            // The checks run in order, so if both bits 0 and 4 are set, Mark overrides Even. If
+            // The checks run in order, so if both bits 0 and 4 are set, Odd overrides Even. If
             // the low byte is zero, the result is None. Other nonzero values with neither bit set
             // leave the previous text.
             if ((I & 0x0001) > 0)
@@ -614,7 +614,7 @@ namespace Caldelio
             };
             if ((I & 0x0010) > 0)
             {
-                Cb_SerialPortSettings_Parity.Text = "Mark";
+                Cb_SerialPortSettings_Parity.Text = "Odd";
             };
             if ((I & 0x00ff) == 0x0000)
             {
