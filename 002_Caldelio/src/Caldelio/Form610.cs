@@ -713,6 +713,16 @@ namespace Caldelio
 
         private void createresumedata()
         {
+            var resume = new string[3, 8];
+            resume[0, 0] = channel.ToString();
+            resume[0, 1] = realadresamodulu610.ToString();
+            resume[0, 2] = "M610";
+            resume[0, 3] = "8";
+            for (int i = 0; i < 8; i++)
+            {
+                resume[1, i] = "AO" + (i + 1);
+            }
+            Galsavel.FormMain.FormResume.Add(resume);
         }
 
         private void closeToolStripMenuItem_Click(object sender, EventArgs e)
@@ -810,6 +820,12 @@ namespace Caldelio
                 toolStripStatusINIT.Visible = true;
             }
 
+            // AO1-8 (registers 6-13, cached from 7) in volts for the summary.
+            for (int i = 0; i < 8; i++)
+            {
+                register = new Register(channel, realadresamodulu610, 7 + i);
+                popis.Update(channel, realadresamodulu610, String.Format("{0:F2}", register.LongValue * 0.002442002442002442), i);
+            }
         }
 
         /// <summary>

@@ -35,6 +35,7 @@ namespace Caldelio
         public string AO1, AO2, AO3, AO4;
         private string inputproud;
         private double zmerenyproud;
+        private string sign = String.Format("{0:F1}", 1).Substring(1, 1);
          
         
         public Form620(FormTransferChannel frmTransfer)
@@ -545,6 +546,16 @@ namespace Caldelio
         #region Functionality
         private void createresumedata()
         {
+            var resume = new string[3, 4];
+            resume[0, 0] = channel.ToString();
+            resume[0, 1] = realadresamodulu620.ToString();
+            resume[0, 2] = "M620";
+            resume[0, 3] = "4";
+            for (int i = 0; i < 4; i++)
+            {
+                resume[1, i] = "AO" + (i + 1);
+            }
+            Galsavel.FormMain.FormResume.Add(resume);
         }
         #endregion
         
@@ -644,6 +655,13 @@ namespace Caldelio
             else
             {
                 toolStripStatusINIT.Visible = true;
+            }
+
+            // AO1-4 (registers 6-9, cached from 7) in mA for the summary.
+            for (int i = 0; i < 4; i++)
+            {
+                register = new Register(channel, realadresamodulu620, 7 + i);
+                programpopis.Update(channel, realadresamodulu620, string.Format("{0:F2}", register.LongValue * 0.0009765625 + 4), i);
             }
         }
 
@@ -1321,9 +1339,6 @@ namespace Caldelio
         {
             BtInitialization.Enabled = false;
 
-            // Only this method takes the calibrator port from the main form; the other three open
-            // whatever serialPort1 holds then, so AO1 setting it first matters when several are
-            // ticked.
             serialPort1 = Galsavel.FormMain.calibratorport;
             textBox4.AppendText("Calibrator connected...\r\n");
             textBox4.AppendText("Calibrating...\r\n");
@@ -1343,11 +1358,10 @@ namespace Caldelio
             try
             {
                 inputproud = serialPort1.ReadLine();
-                // The reply is rebuilt with a comma as decimal separator: first digit, comma,
-                // three digits after the dot. Example: "3.987..." becomes "3,987", read as 3.987
-                // only in a culture with comma decimals. Readings of 10 mA or more do not fit this
-                // one-digit layout.
-                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + "," + inputproud.Substring(2, 3) + "\r\n");
+                // The reply is rebuilt with the culture's decimal separator: first digit, separator,
+                // three digits after the dot. Example: "3.987..." is read as 3.987. Readings of
+                // 10 mA or more do not fit this one-digit layout.
+                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + sign + inputproud.Substring(2, 3) + "\r\n");
             }
             catch { goto failed; };       //protection for no response from MC534!
             // If the output already reads above 4 mA, the offset register is reset to 0 and the
@@ -1372,7 +1386,7 @@ namespace Caldelio
                 {
                     inputproud = serialPort1.ReadLine();
                     Thread.Sleep(100);                  //dont read wrong value from MC534 on "0" inputs and reset Serialport!
-                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + "," + inputproud.Substring(2, 3) + "\r\n");
+                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + sign + inputproud.Substring(2, 3) + "\r\n");
                 }
                 catch { goto failed; };
                 // Log line: raw reply, register value, and the last step as old minus new, which
@@ -1394,9 +1408,9 @@ namespace Caldelio
             try
             {
                 inputproud = serialPort1.ReadLine();
-                // Two-digit layout: "20.123" becomes "20,123". Readings below 10 mA do not fit
+                // Two-digit layout: "20.123" is read as 20.123. Readings below 10 mA do not fit
                 // this layout and end in failed.
-                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + "," + inputproud.Substring(3, 3) + "\r\n");
+                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + sign + inputproud.Substring(3, 3) + "\r\n");
             }
             catch { goto failed; };       //protection for no response from MC534
             // If the output is already at or under 20 mA, the span register is set to 0xFFFF and
@@ -1421,7 +1435,7 @@ namespace Caldelio
                 {
                     inputproud = serialPort1.ReadLine();
                     Thread.Sleep(100);                  //dont read wrong value from MC534 on "0" inputs and reset Serialport!
-                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + "," + inputproud.Substring(3, 3) + "\r\n");
+                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + sign + inputproud.Substring(3, 3) + "\r\n");
                 }
                 catch { goto failed; };
                 textBox4.AppendText(inputproud + " - " + Convert.ToString(registr) + " - " + (oldregistr - registr) + "\r\n");
@@ -1450,6 +1464,7 @@ namespace Caldelio
         private void calibrationAO2()
         {
             BtInitialization.Enabled = false;
+            serialPort1 = Galsavel.FormMain.calibratorport;
 
             textBox4.AppendText("Calibrator connected...\r\n");
             textBox4.AppendText("Calibrating...\r\n");
@@ -1467,7 +1482,7 @@ namespace Caldelio
             {
                 inputproud = serialPort1.ReadLine();
                 Thread.Sleep(100);
-                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + "," + inputproud.Substring(2, 3) + "\r\n");
+                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + sign + inputproud.Substring(2, 3) + "\r\n");
             }
             catch { goto failed; };       //protection for no response from MC534!
             if (zmerenyproud > 4.0)  //first set value AO for firs iteration!
@@ -1484,7 +1499,7 @@ namespace Caldelio
                 {
                     inputproud = serialPort1.ReadLine();
                     Thread.Sleep(100);                   //dont read wrong value from MC534 on "0" inputs and reset Serialport!
-                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + "," + inputproud.Substring(2, 3) + "\r\n");
+                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + sign + inputproud.Substring(2, 3) + "\r\n");
                 }
                 catch { goto failed; };               
                 textBox4.AppendText(inputproud + " - " + Convert.ToString(registr) + " - " + (oldregistr - registr) + "\r\n");
@@ -1504,7 +1519,7 @@ namespace Caldelio
             {
                 inputproud = serialPort1.ReadLine();
                 Thread.Sleep(100);
-                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + "," + inputproud.Substring(3, 3) + "\r\n");
+                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + sign + inputproud.Substring(3, 3) + "\r\n");
             }
             catch { goto failed; };              //protection for no response from MC534
             if (zmerenyproud < 20)               //first set value AO for firs iteration!
@@ -1521,7 +1536,7 @@ namespace Caldelio
                 {
                     inputproud = serialPort1.ReadLine();
                     Thread.Sleep(100);                  //dont read wrong value from MC534 on "0" inputs and reset Serialport!
-                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + "," + inputproud.Substring(3, 3) + "\r\n");
+                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + sign + inputproud.Substring(3, 3) + "\r\n");
                 }
                 catch { goto failed; };
 
@@ -1550,6 +1565,7 @@ namespace Caldelio
         private void calibrationAO3()
         {
             BtInitialization.Enabled = false;
+            serialPort1 = Galsavel.FormMain.calibratorport;
 
             textBox4.AppendText("Calibrator connected...\r\n");
             textBox4.AppendText("Calibrating...\r\n");
@@ -1567,7 +1583,7 @@ namespace Caldelio
             {
                 inputproud = serialPort1.ReadLine();
                 Thread.Sleep(100);
-                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + "," + inputproud.Substring(2, 3) + "\r\n");
+                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + sign + inputproud.Substring(2, 3) + "\r\n");
             }
             catch { goto failed; };       //protection for no response from MC534!
             if (zmerenyproud > 4.0)  //first set value AO for firs iteration!
@@ -1585,7 +1601,7 @@ namespace Caldelio
                 {
                     inputproud = serialPort1.ReadLine();
                     Thread.Sleep(100);                 
-                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + "," + inputproud.Substring(2, 3) + "\r\n");
+                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + sign + inputproud.Substring(2, 3) + "\r\n");
                 }
                 catch { goto failed; };                 
                 textBox4.AppendText(inputproud + " - " + Convert.ToString(registr) + " - " + (oldregistr - registr) + "\r\n");
@@ -1605,7 +1621,7 @@ namespace Caldelio
             {
                 inputproud = serialPort1.ReadLine();
                 Thread.Sleep(100);
-                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + "," + inputproud.Substring(3, 3) + "\r\n");
+                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + sign + inputproud.Substring(3, 3) + "\r\n");
             }
             catch { goto failed; };              //protection for no response from MC534
             if (zmerenyproud < 20)               //first set value AO for firs iteration!
@@ -1623,7 +1639,7 @@ namespace Caldelio
                 {
                     inputproud = serialPort1.ReadLine();
                     Thread.Sleep(100);                  //dont read wrong value from MC534 on "0" inputs and reset Serialport!
-                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + "," + inputproud.Substring(3, 3) + "\r\n");
+                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + sign + inputproud.Substring(3, 3) + "\r\n");
                 }
                 catch { goto failed; };
 
@@ -1652,6 +1668,7 @@ namespace Caldelio
         private void calibrationAO4()
         {
             BtInitialization.Enabled = false;
+            serialPort1 = Galsavel.FormMain.calibratorport;
 
             textBox4.AppendText("Calibrator connected...\r\n");
             textBox4.AppendText("Calibrating...\r\n");
@@ -1669,7 +1686,7 @@ namespace Caldelio
             {
                 inputproud = serialPort1.ReadLine();
                 Thread.Sleep(100);
-                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + "," + inputproud.Substring(2, 3) + "\r\n");
+                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + sign + inputproud.Substring(2, 3) + "\r\n");
             }
             catch { goto failed; };               //protection for no response from MC534!
             if (zmerenyproud > 4.0)               //first set value AO for firs iteration!
@@ -1686,7 +1703,7 @@ namespace Caldelio
                 {
                     inputproud = serialPort1.ReadLine();
                     Thread.Sleep(100);
-                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + "," + inputproud.Substring(2, 3) + "\r\n");
+                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 1)) + sign + inputproud.Substring(2, 3) + "\r\n");
                 }
                 catch { goto failed; };
                 textBox4.AppendText(inputproud + " - " + Convert.ToString(registr) + " - " + (oldregistr - registr) + "\r\n");
@@ -1706,7 +1723,7 @@ namespace Caldelio
             {
                 inputproud = serialPort1.ReadLine();
                 Thread.Sleep(100);
-                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + "," + inputproud.Substring(3, 3) + "\r\n");
+                zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + sign + inputproud.Substring(3, 3) + "\r\n");
             }
             catch { goto failed; };              //protection for no response from MC534
             if (zmerenyproud < 20)               //first set value AO for firs iteration!
@@ -1723,7 +1740,7 @@ namespace Caldelio
                 {
                     inputproud = serialPort1.ReadLine();
                     Thread.Sleep(100);                  //dont read wrong value from MC534 on "0" inputs and reset Serialport!
-                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + "," + inputproud.Substring(3, 3) + "\r\n");
+                    zmerenyproud = Convert.ToDouble((inputproud.Substring(0, 2)) + sign + inputproud.Substring(3, 3) + "\r\n");
                 }
                 catch { goto failed; };
 

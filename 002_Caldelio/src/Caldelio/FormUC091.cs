@@ -323,6 +323,7 @@ namespace Caldelio
 			this.closeToolStripMenuItem.Name = "closeToolStripMenuItem";
 			this.closeToolStripMenuItem.Size = new Size(169, 26);
 			this.closeToolStripMenuItem.Text = "Close   (Alt+F4)";
+			this.closeToolStripMenuItem.Click += new EventHandler(this.button1_Click);
 			// 
 			// toolsToolStripMenuItem
 			// 
@@ -339,6 +340,7 @@ namespace Caldelio
 			this.graphToolStripMenuItem.Name = "graphToolStripMenuItem";
 			this.graphToolStripMenuItem.Size = new Size(156, 26);
 			this.graphToolStripMenuItem.Text = "Graph";
+			this.graphToolStripMenuItem.Click += new EventHandler(this.graphToolStripMenuItem_Click);
 			// 
 			// FormUC091
 			// 
@@ -409,7 +411,7 @@ namespace Caldelio
 		#endregion
 		#region "CreateAndRegisterVariables"
 		/// <summary>
-		/// Builds a fresh one-register holding variable at register y on station 1, so y must be
+		/// Builds a fresh one-register holding variable at register y on the module's station, so y must be
 		/// set before each call.
 		/// </summary>
 		private void CreateAndRegisterVariables()
@@ -417,9 +419,6 @@ namespace Caldelio
 			this.mStatus = new ESG.RcWare.SCADA.Runtime.Shared.Data.Int64CommunicationVariable(
 				"", "", (ESG.RcWare.SCADA.Runtime.Shared.Data.ValueAccess)1,((long)(0)), new System.Guid());
 			ESG.RcWare.SCADA.Runtime.Drivers.Modbus.ModbusHWAddress hwAddStatus = new ModbusHWAddress();
-			// The module address read from the main form is overwritten with station 1 here, so
-			// reads and writes always go to station 1.
-			adresamoduluUC091 =  Convert.ToInt16(1);
 			hwAddStatus.StationNumber = Convert.ToByte(adresamoduluUC091);
 			hwAddStatus.AnalogType = AnalogType.Holding;
 			hwAddStatus.ReadFunctionCode = ESG.RcWare.SCADA.Runtime.Drivers.Modbus.FunctionCode.ReadHoldingRegisters;
@@ -472,6 +471,7 @@ namespace Caldelio
 		#region "FormUC010_Load"
 		void FormUC010_Load(object sender, EventArgs e)
 		{
+			adresamoduluUC091 = FormTransferChannel.adress;
 			readsettings();
 		}
 		#endregion
@@ -490,7 +490,6 @@ namespace Caldelio
 		
 		#region "readadresa"
 		private void readadresa(){
-			adresamoduluUC091 =  Galsavel.FormMain.adresa;
 			LbAdress.Text = Convert.ToString(adresamoduluUC091);			
 		}
 		#endregion
@@ -529,11 +528,15 @@ namespace Caldelio
 		}
 		#endregion
 		
+		void graphToolStripMenuItem_Click(object sender, EventArgs e)
+		{
+			new graph_demo.FormGraph().Show();
+		}
+		
 		#region "FormUC010_FormClosed"
 		void FormUC010_FormClosed(object sender, FormClosedEventArgs e)
 		{
-			// Releases this module's block on the transfer form; this uses whatever address was
-			// last stored, which may be 1 after an init or firmware read.
+			// Releases this module's block on the transfer form.
 			frmTransfer.BlockRemove(adresamoduluUC091);
 		}
 		#endregion
@@ -570,7 +573,6 @@ namespace Caldelio
 		#region "refreshToolStripMenuItem"
 		void refreshToolStripMenuItem_Click(object sender, EventArgs e)
 		{
-			adresamoduluUC091 =  Galsavel.FormMain.adresa;
 			LbAdress.Text = Convert.ToString(adresamoduluUC091);
 			readfirmware();
 			if(Galsavel.FormMain.heslo == 1){
