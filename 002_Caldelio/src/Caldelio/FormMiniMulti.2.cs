@@ -810,11 +810,11 @@ namespace Caldelio
             }
 
            //AO1
-            longvalue = m100Variables[4].GetInt64(ValueSelection.RawValue, out attributes);
+            longvalue = m100Variables[5].GetInt64(ValueSelection.RawValue, out attributes);
             CbAO1.Text = String.Format("{0:F2}", (longvalue * 0.00244200244200244200));
 
              //AO2
-            longvalue = m100Variables[5].GetInt64(ValueSelection.RawValue, out attributes);
+            longvalue = m100Variables[6].GetInt64(ValueSelection.RawValue, out attributes);
             CbAO2.Text = String.Format("{0:F2}", (longvalue * 0.00244200244200244200));
 
         }

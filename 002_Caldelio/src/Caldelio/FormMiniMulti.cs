@@ -10,6 +10,31 @@ namespace Caldelio
 {
     public partial class FormMiniMulti : Form
     {
+        /// <summary>
+        /// The bits of a 16-bit register, for the masks and values of SetMaskValue and
+        /// SetNegativeValue.
+        /// </summary>
+        [System.Flags]
+        private enum MaskValue
+        {
+            Bit0 = 0x0001,
+            Bit1 = 0x0002,
+            Bit2 = 0x0004,
+            Bit3 = 0x0008,
+            Bit4 = 0x0010,
+            Bit5 = 0x0020,
+            Bit6 = 0x0040,
+            Bit7 = 0x0080,
+            Bit8 = 0x0100,
+            Bit9 = 0x0200,
+            Bit10 = 0x0400,
+            Bit11 = 0x0800,
+            Bit12 = 0x1000,
+            Bit13 = 0x2000,
+            Bit14 = 0x4000,
+            Bit15 = 0x8000
+        }
+
         private GroupBox groupBox6;
         private Label LbAOvalueHexa4;
         private ComboBox CbAOChangeRange2;
