@@ -11,31 +11,6 @@ namespace Caldelio
 {
     public partial class FormMultiIO : Form
     {
-        private CheckBox checkBox1;
-        private CheckBox checkBox2;
-        private CheckBox checkBox3;
-        private CheckBox checkBox4;
-        private SerialPort CalibratorPort;
-        private ComboBox CbValueAO5;
-        private ComboBox CbValueAO4;
-        private ComboBox CbValueAO3;
-        private ComboBox CbValueAO2;
-        private ComboBox CbValueAO1;
-        private TextBox TbInitialization;
-        public Timer ReadingTimer;
-        private CheckBox checkBox5;
-        private CheckBox checkBox6;
-        private CheckBox checkBox9;
-
-        private int adresamoduluIO;
-        private Int64 longvalue;
-        private Int64 teplota;
-        private int channel;
-        private bool readerror;
-        private Int64CommunicationVariable mStatus;
-        private UpdaterItem mStatusItem;              //updater pre senzor
-        private ModbusUpdateDriver mDriver;          //ovladac
-
         /// <summary>
         /// Runs the whole test on the UI thread: each step blocks with Thread.Sleep, so
         /// Application.DoEvents is called between steps to let the log box repaint. The ranges run
@@ -389,6 +364,40 @@ namespace Caldelio
         private void spankalib()
         {
             SetMaskValue(240, 0x0040, 2);
+        }
+
+        /// <summary>
+        /// Enables the calibration capture: bit 7 of register 2.
+        /// </summary>
+        private void povolenikal()
+        {
+            SetMaskValue(0x0080, 0x0080, 2);
+        }
+
+        /// <summary>
+        /// Offset capture writes 0x0020 to register 2 under mask 240 (0xF0).
+        /// </summary>
+        private void offsetkalib()
+        {
+            SetMaskValue(240, 0x0020, 2);
+        }
+
+        /// <summary>
+        /// Writes longvalue whole to the register (AO values and limits, relay patterns).
+        /// </summary>
+        private void rozsah(int register)
+        {
+            SetMaskValue(0xFFFF, Convert.ToUInt16(longvalue), register);
+        }
+
+        /// <summary>
+        /// Sets all eight analog inputs to the 0-10 V range (code 2 in every nibble of registers 5
+        /// and 4).
+        /// </summary>
+        private void nastavrozsah10v()
+        {
+            SetMaskValue(0xFFFF, 0x2222, 5);
+            SetMaskValue(0xFFFF, 0x2222, 4);
         }
 
         /// <summary>

@@ -806,11 +806,15 @@ namespace Caldelio
             if ((Convert.ToInt32(teplota) & (1 << 10)) > 0)
             {
                 TbInitialization.AppendText("Initialization eeprom: OK!\r\n");
-                // Calibration only runs when the configured calibrator is "Calys10". For any other
-                // calibrator, only the EEPROM init is reported.
+                // Calibration runs with the configured calibrator, "Calys10" or "Calys150". For any
+                // other calibrator, only the EEPROM init is reported.
                 if (Galsavel.FormMain.calibratorname == "Calys10")
                 {
                     kalibruj10 ();
+                }
+                else if (Galsavel.FormMain.calibratorname == "Calys150")
+                {
+                    kalibruj150();
                 }
             }
             else

@@ -726,9 +726,9 @@ namespace Caldelio
                 double azdopracovat;
                 try
                 {
-                    // Dots are turned into commas, so the parse expects a decimal-comma culture.
-                    // "2.5" becomes "2,5".
-                    azdopracovat = Convert.ToDouble(combobox.Text.Replace(".", ","));
+                    // Dots and commas are turned into the culture's decimal separator, so "2.5" and
+                    // "2,5" both read as 2.5.
+                    azdopracovat = Convert.ToDouble(combobox.Text.Replace(".", sign).Replace(",", sign));
                     if (azdopracovat >= 0 && azdopracovat <= 10)
                     {
                         Monitor.Enter(this);

@@ -291,6 +291,10 @@ namespace Caldelio
         private string limitaAO2;
         private string v;
         private string lastvalue;
+        /// <summary>
+        /// The culture's decimal separator, which the analog output texts are parsed with.
+        /// </summary>
+        private string sign = String.Format("{0:F1}", 1).Substring(1, 1);
 
         /// <summary>
         /// It starts false, so the form begins with no read error flagged.
@@ -315,10 +319,6 @@ namespace Caldelio
         /// </summary>
         private FormTransferChannel frmTransfer = null;
 
-        /// <summary>
-        /// Required designer variable.
-        /// </summary>
-        private System.ComponentModel.IContainer components;
         /// <summary>
         /// Clean up any resources being used.
         /// </summary>

@@ -772,5 +772,136 @@ namespace Caldelio
 			SetMaskValue(0x10,0x10, 0x2);			
 		}
 
+		/// <summary>
+		/// The function reads EEPROM initialization state (register 2) into teplota.
+		/// </summary>
+		private void readiniceprom()
+		{
+			hodnotachannelu(2);
+		}
+
+		/// <summary>
+		/// The function reads module identification, firmware, address with INIT mark and baudrate.
+		/// </summary>
+		private void readsettings()
+		{
+			RuntimeValueAttributes va1 = null;
+			CreateAndRegisterVariables(0);
+			mDriver.UpdateItem(mStatusItem);
+			longvalue =mStatus.GetInt64(ValueSelection.SingleValue,out va1,ValueTransformation.Raw);
+			TbIdentification.Text = Convert.ToString(longvalue) + " (" + String.Format("{0:X}", longvalue) + ")";
+			CreateAndRegisterVariables(1);
+			mDriver.UpdateItem(mStatusItem);
+			longvalue =mStatus.GetInt64(ValueSelection.SingleValue,out va1,ValueTransformation.Raw);
+			TbFirmware.Text = Convert.ToString(longvalue) + " (" + String.Format("{0:X}", longvalue) + ")";
+			CreateAndRegisterVariables(2);
+			mDriver.UpdateItem(mStatusItem);
+			long init =mStatus.GetInt64(ValueSelection.SingleValue,out va1,ValueTransformation.Raw);
+			// Register 3 holds the address in the low byte and the baud code in the high byte.
+			CreateAndRegisterVariables(3);
+			mDriver.UpdateItem(mStatusItem);
+			longvalue =mStatus.GetInt64(ValueSelection.SingleValue,out va1,ValueTransformation.Raw);
+			TbAddress.Text = Convert.ToString(longvalue & 0xFF);
+			if ((init&0x100)>0){TbAddress.Text = TbAddress.Text + " (INIT)";}
+			comboBox24.Text = Convert.ToString(longvalue & 0xFF);
+			br = Convert.ToInt32(longvalue >> 8);
+			if (br==10){CbBaudrate.Text="1200";}
+			if (br==11){CbBaudrate.Text="2400";}
+			if (br==12){CbBaudrate.Text="4800";}
+			if (br==13){CbBaudrate.Text="9600";}
+			if (br==14){CbBaudrate.Text="19200";}
+		}
+
+		/// <summary>
+		/// The function reads the module settings into the window; writes from the window are
+		/// allowed from then on.
+		/// </summary>
+		private void readnastaveni()
+		{
+			allowwrite = false;
+			readAO();
+			readrozsahy();
+			readextra();
+			readrelaystartofflineaction();
+			readlatchdisabled();
+			allowwrite = true;
+		}
+
+		/// <summary>
+		/// The function reads analog outputs AO1-AO5 (registers 10-14, 0-4095 for 0-10 V).
+		/// </summary>
+		private void readAO()
+		{
+			ComboBox[] outputs = { CbValueAO1, CbValueAO2, CbValueAO3, CbValueAO4, CbValueAO5 };
+			for (int i = 0; i < 5; i++)
+			{
+				CreateAndRegisterVariables(10 + i);
+				mDriver.UpdateItem(mStatusItem);
+				RuntimeValueAttributes va1 = null;
+				longvalue =mStatus.GetInt64(ValueSelection.SingleValue,out va1,ValueTransformation.Raw);
+				outputs[i].Text = String.Format("{0:F2}", longvalue * 10d / 4095);
+			}
+		}
+
+		/// <summary>
+		/// The function reads the analog input ranges, one code per nibble: AI1-AI4 in register 4,
+		/// AI5-AI8 in register 5 (0=0-20mA, 1=20-200Ohm, 2=0-10V, 3=20-1600Ohm, 4=20-5000Ohm). The
+		/// sensors share the resistance codes, so they read back as their resistance range.
+		/// </summary>
+		private void readrozsahy()
+		{
+			string[] texts = { "0-20mA", "20-200Ohm", "0-10V", "20-1600Ohm", "20-5000Ohm" };
+			string[] units = { "mA", "Ohm", "V", "Ohm", "Ohm" };
+			double[] spans = { 20d, 180d, 10d, 1580d, 4980d };
+			double[] offsets = { 0d, 20d, 0d, 20d, 20d };
+			ComboBox[] ranges = { CbAI1Range, CbAI2Range, CbAI3Range, CbAI4Range, CbAI5Range, CbAI6Range, CbAI7Range, CbAI8Range };
+			Label[] labels = { label38, label39, label40, label41, label42, label43, label44, label45 };
+			double[] r = { r1, r2, r3, r4, r5, r6, r7, r8 };
+			double[] d = { d1, d2, d3, d4, d5, d6, d7, d8 };
+			long codes = 0;
+			for (int i = 0; i < 8; i++)
+			{
+				if (i % 4 == 0)
+				{
+					CreateAndRegisterVariables(4 + i / 4);
+					mDriver.UpdateItem(mStatusItem);
+					RuntimeValueAttributes va1 = null;
+					codes =mStatus.GetInt64(ValueSelection.SingleValue,out va1,ValueTransformation.Raw);
+				}
+				int code = Convert.ToInt32((codes >> (4 * (i % 4))) & 0xF);
+				if (code <= 4)
+				{
+					ranges[i].Text = texts[code];
+					labels[i].Text = units[code];
+					r[i] = spans[code];
+					d[i] = offsets[code];
+				}
+			}
+			r1 = r[0]; r2 = r[1]; r3 = r[2]; r4 = r[3]; r5 = r[4]; r6 = r[5]; r7 = r[6]; r8 = r[7];
+			d1 = d[0]; d2 = d[1]; d3 = d[2]; d4 = d[3]; d5 = d[4]; d6 = d[5]; d7 = d[6]; d8 = d[7];
+		}
+
+		/// <summary>
+		/// The function reads the analog output limits: enable bits in register 24 (bit 0 AO1, bit 1
+		/// AO2) and the limits in registers 25 and 26 (0-4095 for 0-10 V).
+		/// </summary>
+		private void readextra()
+		{
+			RuntimeValueAttributes va1 = null;
+			CreateAndRegisterVariables(24);
+			mDriver.UpdateItem(mStatusItem);
+			long enable =mStatus.GetInt64(ValueSelection.SingleValue,out va1,ValueTransformation.Raw);
+			checkBox7.Checked = (enable&0x1)>0;
+			checkBox8.Checked = (enable&0x2)>0;
+			CreateAndRegisterVariables(25);
+			mDriver.UpdateItem(mStatusItem);
+			longvalue =mStatus.GetInt64(ValueSelection.SingleValue,out va1,ValueTransformation.Raw);
+			comboBox14.Text = String.Format("{0:F2}", longvalue * 10d / 4095);
+			CreateAndRegisterVariables(26);
+			mDriver.UpdateItem(mStatusItem);
+			longvalue =mStatus.GetInt64(ValueSelection.SingleValue,out va1,ValueTransformation.Raw);
+			comboBox15.Text = String.Format("{0:F2}", longvalue * 10d / 4095);
+		}
+
 	}
 }
