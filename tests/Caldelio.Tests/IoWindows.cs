@@ -65,6 +65,17 @@ namespace Caldelio.Tests
             Application.OpenForms.OfType<FormRegisterList>().Single().Close();
         }
 
+        /// <summary>
+        /// Plays the module's part in an initialization: once the window writes `written` to the
+        /// register, the register reads `reply` (the stand-in itself has no device logic). Undone
+        /// with Rig.Device.Log = null.
+        /// </summary>
+        public static void OnWrite(int station, int register, int written, int reply)
+        {
+            string line = string.Format("station {0} fc 16 addr {1} count 1 write {2}", station, register, written);
+            Rig.Device.Log = l => { if (l == line) Rig.Device[station, register] = (ushort)reply; };
+        }
+
         /// <summary>The entry the window publishes in FormMain.FormResume for the graph.</summary>
         public static string[,] Resume(int station)
         {
