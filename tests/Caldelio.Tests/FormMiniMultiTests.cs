@@ -281,7 +281,7 @@ namespace Caldelio.Tests
         {
             Rig.Device[Station, 2] = 0x400;
             Rig.Device[Station, 12] = 8004;
-            using (Calibrator calibrator = new Calibrator("/dev/ttyUSB101", "AOIP,CALYS10,0,1.0"))
+            using (CalibratorPair calibrator = new CalibratorPair("/dev/ttyUSB101", "AOIP,CALYS10,0,1.0"))
             {
                 Form window = Open();
                 List<string> jumpers = AnswerJumpers();

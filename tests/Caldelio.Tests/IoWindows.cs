@@ -85,37 +85,42 @@ namespace Caldelio.Tests
 
     /// <summary>
     /// The calibrator stand-in on one end of a socat pty pair; the program's end is Link
-    /// (e.g. /dev/ttyUSB100, a name mono's SerialPort.GetPortNames lists). Received holds the
-    /// commands it got ("&lt; ...").
+    /// (e.g. /dev/ttyUSB101, a name mono's SerialPort.GetPortNames lists). Commands holds what it
+    /// got ("&lt; ...").
     /// </summary>
-    sealed class Calibrator : IDisposable
+    sealed class CalibratorPair : IDisposable
     {
         readonly Process socat, standin;
+        readonly string other;
+        readonly List<string> received = new List<string>();
         public readonly string Link;
-        public readonly List<string> Received = new List<string>();
 
-        public Calibrator(string link, string name, string meas = null)
+        public CalibratorPair(string link, string name, string meas = null)
         {
             Link = link;
-            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + link + " pty,raw,echo=0,link=" + link + ".cal") { UseShellExecute = false });
-            Assert.True(Ui.Wait(() => File.Exists(link) && File.Exists(link + ".cal")));
-            string args = "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe") + "\" --port " + link + ".cal --name " + name + (meas == null ? "" : " --meas " + meas);
+            other = Path.Combine(Path.GetTempPath(), Path.GetFileName(link) + ".cal");
+            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + link + " pty,raw,echo=0,link=" + other) { UseShellExecute = false });
+            Assert.True(Ui.Wait(() => File.Exists(link) && File.Exists(other)));
+            string args = "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe") + "\" --port " + other + " --name " + name + (meas == null ? "" : " --meas " + meas);
             standin = new Process { StartInfo = new ProcessStartInfo("mono", args) { UseShellExecute = false, RedirectStandardOutput = true } };
-            standin.OutputDataReceived += (s, e) => { lock (Received) { if (e.Data != null && e.Data.StartsWith("<")) Received.Add(e.Data); } };
+            standin.OutputDataReceived += (s, e) => { lock (received) { if (e.Data != null && e.Data.StartsWith("<")) received.Add(e.Data); } };
             standin.Start();
             standin.BeginOutputReadLine();
         }
 
         public string[] Commands
         {
-            get { lock (Received) { return Received.ToArray(); } }
+            get { lock (received) { return received.ToArray(); } }
         }
 
         public void Dispose()
         {
             standin.Kill();
             socat.Kill();
+            standin.WaitForExit();
             socat.WaitForExit();
+            File.Delete(Link);
+            File.Delete(other);
         }
     }
 }
