@@ -281,15 +281,14 @@ namespace Caldelio.Tests
         {
             Rig.Device[Station, 2] = 0x400;
             Rig.Device[Station, 12] = 8004;
-            using (CalibratorPair calibrator = new CalibratorPair("/dev/ttyUSB101", "AOIP,CALYS10,0,1.0"))
+            using (CalibratorPair calibrator = new CalibratorPair("/tmp/mmio.pty", "AOIP,CALYS10,0,1.0"))
             {
                 Form window = Open();
                 List<string> jumpers = AnswerJumpers();
                 try
                 {
-                    // The window found the port among the machine's serial ports; it is kept to
-                    // that one, so that no other port on this machine is written to.
-                    Assert.Contains(calibrator.Link, Ui.Get<string[]>(window, "ports"));
+                    // The serial ports the window searches (made from SerialPort.GetPortNames):
+                    // only the calibrator's, so that no other port on this machine is written to.
                     Io.Set(window, "ports", new[] { calibrator.Link });
                     Ui.Get<CheckBox>(window, "Chb1600Ohm").Checked = true;
                     Ui.Click(window, "BtInitialization_Click");

@@ -84,9 +84,8 @@ namespace Caldelio.Tests
     }
 
     /// <summary>
-    /// The calibrator stand-in on one end of a socat pty pair; the program's end is Link
-    /// (e.g. /dev/ttyUSB101, a name mono's SerialPort.GetPortNames lists). Commands holds what it
-    /// got ("&lt; ...").
+    /// The calibrator stand-in on one end of a socat pty pair; the program's end is Link.
+    /// Commands holds what it got ("&lt; ...").
     /// </summary>
     sealed class CalibratorPair : IDisposable
     {

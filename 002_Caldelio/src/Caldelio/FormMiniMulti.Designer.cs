@@ -577,7 +577,6 @@ namespace Caldelio {
             this.LbAIRange1.Name = "LbAIRange1";
             this.LbAIRange1.Size = new System.Drawing.Size(30, 13);
             this.LbAIRange1.TabIndex = 3;
-            this.LbAIRange1.Text = "";
             this.LbAIRange1.AutoSize = true;
             // 
             // LbAOvalueHexa1
@@ -586,7 +585,6 @@ namespace Caldelio {
             this.LbAOvalueHexa1.Name = "LbAOvalueHexa1";
             this.LbAOvalueHexa1.Size = new System.Drawing.Size(50, 13);
             this.LbAOvalueHexa1.TabIndex = 4;
-            this.LbAOvalueHexa1.Text = "";
             this.LbAOvalueHexa1.AutoSize = true;
             // 
             // label15
@@ -628,7 +626,6 @@ namespace Caldelio {
             this.LbAIRange2.Name = "LbAIRange2";
             this.LbAIRange2.Size = new System.Drawing.Size(30, 13);
             this.LbAIRange2.TabIndex = 8;
-            this.LbAIRange2.Text = "";
             this.LbAIRange2.AutoSize = true;
             // 
             // LbAOvalueHexa2
@@ -637,7 +634,6 @@ namespace Caldelio {
             this.LbAOvalueHexa2.Name = "LbAOvalueHexa2";
             this.LbAOvalueHexa2.Size = new System.Drawing.Size(50, 13);
             this.LbAOvalueHexa2.TabIndex = 9;
-            this.LbAOvalueHexa2.Text = "";
             this.LbAOvalueHexa2.AutoSize = true;
             // 
             // label8
@@ -677,7 +673,6 @@ namespace Caldelio {
             this.LbAIRange3.Name = "LbAIRange3";
             this.LbAIRange3.Size = new System.Drawing.Size(30, 13);
             this.LbAIRange3.TabIndex = 13;
-            this.LbAIRange3.Text = "";
             this.LbAIRange3.AutoSize = true;
             // 
             // LbAOvalueHexa3
@@ -686,7 +681,6 @@ namespace Caldelio {
             this.LbAOvalueHexa3.Name = "LbAOvalueHexa3";
             this.LbAOvalueHexa3.Size = new System.Drawing.Size(50, 13);
             this.LbAOvalueHexa3.TabIndex = 14;
-            this.LbAOvalueHexa3.Text = "";
             this.LbAOvalueHexa3.AutoSize = true;
             // 
             // label3
@@ -726,7 +720,6 @@ namespace Caldelio {
             this.LbAIRange4.Name = "LbAIRange4";
             this.LbAIRange4.Size = new System.Drawing.Size(30, 13);
             this.LbAIRange4.TabIndex = 18;
-            this.LbAIRange4.Text = "";
             this.LbAIRange4.AutoSize = true;
             // 
             // LbAOvalueHexa4
@@ -735,7 +728,6 @@ namespace Caldelio {
             this.LbAOvalueHexa4.Name = "LbAOvalueHexa4";
             this.LbAOvalueHexa4.Size = new System.Drawing.Size(50, 13);
             this.LbAOvalueHexa4.TabIndex = 19;
-            this.LbAOvalueHexa4.Text = "";
             this.LbAOvalueHexa4.AutoSize = true;
             // 
             // groupBox4
@@ -1209,7 +1201,6 @@ namespace Caldelio {
             this.BtLDI1.Name = "BtLDI1";
             this.BtLDI1.Size = new System.Drawing.Size(45, 23);
             this.BtLDI1.TabIndex = 31;
-            this.BtLDI1.Text = "";
             this.BtLDI1.UseVisualStyleBackColor = true;
             // 
             // CbLDIState1
@@ -1249,7 +1240,6 @@ namespace Caldelio {
             this.BtLDI2.Name = "BtLDI2";
             this.BtLDI2.Size = new System.Drawing.Size(45, 23);
             this.BtLDI2.TabIndex = 35;
-            this.BtLDI2.Text = "";
             this.BtLDI2.UseVisualStyleBackColor = true;
             // 
             // CbLDIState2
@@ -1289,7 +1279,6 @@ namespace Caldelio {
             this.BtLDI3.Name = "BtLDI3";
             this.BtLDI3.Size = new System.Drawing.Size(45, 23);
             this.BtLDI3.TabIndex = 39;
-            this.BtLDI3.Text = "";
             this.BtLDI3.UseVisualStyleBackColor = true;
             // 
             // CbLDIState3
@@ -1329,7 +1318,6 @@ namespace Caldelio {
             this.BtLDI4.Name = "BtLDI4";
             this.BtLDI4.Size = new System.Drawing.Size(45, 23);
             this.BtLDI4.TabIndex = 43;
-            this.BtLDI4.Text = "";
             this.BtLDI4.UseVisualStyleBackColor = true;
             // 
             // CbLDIState4

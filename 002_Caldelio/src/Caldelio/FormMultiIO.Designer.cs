@@ -543,7 +543,6 @@ namespace Caldelio
             this.BtDI1.Name = "BtDI1";
             this.BtDI1.Size = new System.Drawing.Size(44, 20);
             this.BtDI1.TabIndex = 3;
-            this.BtDI1.Text = "";
             this.BtDI1.UseVisualStyleBackColor = true;
             // 
             // BtLDI1
@@ -552,7 +551,6 @@ namespace Caldelio
             this.BtLDI1.Name = "BtLDI1";
             this.BtLDI1.Size = new System.Drawing.Size(44, 20);
             this.BtLDI1.TabIndex = 4;
-            this.BtLDI1.Text = "";
             this.BtLDI1.UseVisualStyleBackColor = true;
             // 
             // LbDI2
@@ -570,7 +568,6 @@ namespace Caldelio
             this.BtDI2.Name = "BtDI2";
             this.BtDI2.Size = new System.Drawing.Size(44, 20);
             this.BtDI2.TabIndex = 6;
-            this.BtDI2.Text = "";
             this.BtDI2.UseVisualStyleBackColor = true;
             // 
             // BtLDI2
@@ -579,7 +576,6 @@ namespace Caldelio
             this.BtLDI2.Name = "BtLDI2";
             this.BtLDI2.Size = new System.Drawing.Size(44, 20);
             this.BtLDI2.TabIndex = 7;
-            this.BtLDI2.Text = "";
             this.BtLDI2.UseVisualStyleBackColor = true;
             // 
             // LbDI3
@@ -597,7 +593,6 @@ namespace Caldelio
             this.BtDI3.Name = "BtDI3";
             this.BtDI3.Size = new System.Drawing.Size(44, 20);
             this.BtDI3.TabIndex = 9;
-            this.BtDI3.Text = "";
             this.BtDI3.UseVisualStyleBackColor = true;
             // 
             // BtLDI3
@@ -606,7 +601,6 @@ namespace Caldelio
             this.BtLDI3.Name = "BtLDI3";
             this.BtLDI3.Size = new System.Drawing.Size(44, 20);
             this.BtLDI3.TabIndex = 10;
-            this.BtLDI3.Text = "";
             this.BtLDI3.UseVisualStyleBackColor = true;
             // 
             // LbDI4
@@ -624,7 +618,6 @@ namespace Caldelio
             this.BtDI4.Name = "BtDI4";
             this.BtDI4.Size = new System.Drawing.Size(44, 20);
             this.BtDI4.TabIndex = 12;
-            this.BtDI4.Text = "";
             this.BtDI4.UseVisualStyleBackColor = true;
             // 
             // BtLDI4
@@ -633,7 +626,6 @@ namespace Caldelio
             this.BtLDI4.Name = "BtLDI4";
             this.BtLDI4.Size = new System.Drawing.Size(44, 20);
             this.BtLDI4.TabIndex = 13;
-            this.BtLDI4.Text = "";
             this.BtLDI4.UseVisualStyleBackColor = true;
             // 
             // LbDI5
@@ -651,7 +643,6 @@ namespace Caldelio
             this.BtDI5.Name = "BtDI5";
             this.BtDI5.Size = new System.Drawing.Size(44, 20);
             this.BtDI5.TabIndex = 15;
-            this.BtDI5.Text = "";
             this.BtDI5.UseVisualStyleBackColor = true;
             // 
             // BtLDI5
@@ -660,7 +651,6 @@ namespace Caldelio
             this.BtLDI5.Name = "BtLDI5";
             this.BtLDI5.Size = new System.Drawing.Size(44, 20);
             this.BtLDI5.TabIndex = 16;
-            this.BtLDI5.Text = "";
             this.BtLDI5.UseVisualStyleBackColor = true;
             // 
             // LbDI6
@@ -678,7 +668,6 @@ namespace Caldelio
             this.BtDI6.Name = "BtDI6";
             this.BtDI6.Size = new System.Drawing.Size(44, 20);
             this.BtDI6.TabIndex = 18;
-            this.BtDI6.Text = "";
             this.BtDI6.UseVisualStyleBackColor = true;
             // 
             // BtLDI6
@@ -687,7 +676,6 @@ namespace Caldelio
             this.BtLDI6.Name = "BtLDI6";
             this.BtLDI6.Size = new System.Drawing.Size(44, 20);
             this.BtLDI6.TabIndex = 19;
-            this.BtLDI6.Text = "";
             this.BtLDI6.UseVisualStyleBackColor = true;
             // 
             // LbDI7
@@ -705,7 +693,6 @@ namespace Caldelio
             this.BtDI7.Name = "BtDI7";
             this.BtDI7.Size = new System.Drawing.Size(44, 20);
             this.BtDI7.TabIndex = 21;
-            this.BtDI7.Text = "";
             this.BtDI7.UseVisualStyleBackColor = true;
             // 
             // BtLDI7
@@ -714,7 +701,6 @@ namespace Caldelio
             this.BtLDI7.Name = "BtLDI7";
             this.BtLDI7.Size = new System.Drawing.Size(44, 20);
             this.BtLDI7.TabIndex = 22;
-            this.BtLDI7.Text = "";
             this.BtLDI7.UseVisualStyleBackColor = true;
             // 
             // LbDI8
@@ -732,7 +718,6 @@ namespace Caldelio
             this.BtDI8.Name = "BtDI8";
             this.BtDI8.Size = new System.Drawing.Size(44, 20);
             this.BtDI8.TabIndex = 24;
-            this.BtDI8.Text = "";
             this.BtDI8.UseVisualStyleBackColor = true;
             // 
             // BtLDI8
@@ -741,7 +726,6 @@ namespace Caldelio
             this.BtLDI8.Name = "BtLDI8";
             this.BtLDI8.Size = new System.Drawing.Size(44, 20);
             this.BtLDI8.TabIndex = 25;
-            this.BtLDI8.Text = "";
             this.BtLDI8.UseVisualStyleBackColor = true;
             // 
             // groupBox1
@@ -794,7 +778,6 @@ namespace Caldelio
             this.BtRelay1.Name = "BtRelay1";
             this.BtRelay1.Size = new System.Drawing.Size(44, 23);
             this.BtRelay1.TabIndex = 2;
-            this.BtRelay1.Text = "";
             this.BtRelay1.UseVisualStyleBackColor = true;
             this.BtRelay1.Click += new System.EventHandler(this.button9_Click);
             // 
@@ -813,7 +796,6 @@ namespace Caldelio
             this.BtRelay2.Name = "BtRelay2";
             this.BtRelay2.Size = new System.Drawing.Size(44, 23);
             this.BtRelay2.TabIndex = 4;
-            this.BtRelay2.Text = "";
             this.BtRelay2.UseVisualStyleBackColor = true;
             this.BtRelay2.Click += new System.EventHandler(this.button10_Click);
             // 
@@ -832,7 +814,6 @@ namespace Caldelio
             this.BtRelay3.Name = "BtRelay3";
             this.BtRelay3.Size = new System.Drawing.Size(44, 23);
             this.BtRelay3.TabIndex = 6;
-            this.BtRelay3.Text = "";
             this.BtRelay3.UseVisualStyleBackColor = true;
             this.BtRelay3.Click += new System.EventHandler(this.button11_Click);
             // 
@@ -851,7 +832,6 @@ namespace Caldelio
             this.BtRelay4.Name = "BtRelay4";
             this.BtRelay4.Size = new System.Drawing.Size(44, 23);
             this.BtRelay4.TabIndex = 8;
-            this.BtRelay4.Text = "";
             this.BtRelay4.UseVisualStyleBackColor = true;
             this.BtRelay4.Click += new System.EventHandler(this.button12_Click);
             // 
@@ -870,7 +850,6 @@ namespace Caldelio
             this.BtRelay5.Name = "BtRelay5";
             this.BtRelay5.Size = new System.Drawing.Size(44, 23);
             this.BtRelay5.TabIndex = 10;
-            this.BtRelay5.Text = "";
             this.BtRelay5.UseVisualStyleBackColor = true;
             this.BtRelay5.Click += new System.EventHandler(this.button13_Click);
             // 
@@ -889,7 +868,6 @@ namespace Caldelio
             this.BtRelay6.Name = "BtRelay6";
             this.BtRelay6.Size = new System.Drawing.Size(44, 23);
             this.BtRelay6.TabIndex = 12;
-            this.BtRelay6.Text = "";
             this.BtRelay6.UseVisualStyleBackColor = true;
             this.BtRelay6.Click += new System.EventHandler(this.button14_Click);
             // 
@@ -908,7 +886,6 @@ namespace Caldelio
             this.BtRelay7.Name = "BtRelay7";
             this.BtRelay7.Size = new System.Drawing.Size(44, 23);
             this.BtRelay7.TabIndex = 14;
-            this.BtRelay7.Text = "";
             this.BtRelay7.UseVisualStyleBackColor = true;
             this.BtRelay7.Click += new System.EventHandler(this.button15_Click);
             // 
@@ -927,7 +904,6 @@ namespace Caldelio
             this.BtRelay8.Name = "BtRelay8";
             this.BtRelay8.Size = new System.Drawing.Size(44, 23);
             this.BtRelay8.TabIndex = 16;
-            this.BtRelay8.Text = "";
             this.BtRelay8.UseVisualStyleBackColor = true;
             this.BtRelay8.Click += new System.EventHandler(this.button16_Click);
             // 
@@ -1024,7 +1000,6 @@ namespace Caldelio
             this.label38.Name = "label38";
             this.label38.Size = new System.Drawing.Size(30, 13);
             this.label38.TabIndex = 3;
-            this.label38.Text = "";
             this.label38.AutoSize = true;
             // 
             // LbAI1HexaValue
@@ -1033,7 +1008,6 @@ namespace Caldelio
             this.LbAI1HexaValue.Name = "LbAI1HexaValue";
             this.LbAI1HexaValue.Size = new System.Drawing.Size(40, 13);
             this.LbAI1HexaValue.TabIndex = 4;
-            this.LbAI1HexaValue.Text = "";
             this.LbAI1HexaValue.AutoSize = true;
             // 
             // LbAI2
@@ -1080,7 +1054,6 @@ namespace Caldelio
             this.label39.Name = "label39";
             this.label39.Size = new System.Drawing.Size(30, 13);
             this.label39.TabIndex = 8;
-            this.label39.Text = "";
             this.label39.AutoSize = true;
             // 
             // LbAI2HexaValue
@@ -1089,7 +1062,6 @@ namespace Caldelio
             this.LbAI2HexaValue.Name = "LbAI2HexaValue";
             this.LbAI2HexaValue.Size = new System.Drawing.Size(40, 13);
             this.LbAI2HexaValue.TabIndex = 9;
-            this.LbAI2HexaValue.Text = "";
             this.LbAI2HexaValue.AutoSize = true;
             // 
             // LbAI3
@@ -1136,7 +1108,6 @@ namespace Caldelio
             this.label40.Name = "label40";
             this.label40.Size = new System.Drawing.Size(30, 13);
             this.label40.TabIndex = 13;
-            this.label40.Text = "";
             this.label40.AutoSize = true;
             // 
             // LbAI3HexaValue
@@ -1145,7 +1116,6 @@ namespace Caldelio
             this.LbAI3HexaValue.Name = "LbAI3HexaValue";
             this.LbAI3HexaValue.Size = new System.Drawing.Size(40, 13);
             this.LbAI3HexaValue.TabIndex = 14;
-            this.LbAI3HexaValue.Text = "";
             this.LbAI3HexaValue.AutoSize = true;
             // 
             // LbAI4
@@ -1192,7 +1162,6 @@ namespace Caldelio
             this.label41.Name = "label41";
             this.label41.Size = new System.Drawing.Size(30, 13);
             this.label41.TabIndex = 18;
-            this.label41.Text = "";
             this.label41.AutoSize = true;
             // 
             // LbAI4HexaValue
@@ -1201,7 +1170,6 @@ namespace Caldelio
             this.LbAI4HexaValue.Name = "LbAI4HexaValue";
             this.LbAI4HexaValue.Size = new System.Drawing.Size(40, 13);
             this.LbAI4HexaValue.TabIndex = 19;
-            this.LbAI4HexaValue.Text = "";
             this.LbAI4HexaValue.AutoSize = true;
             // 
             // LbAI5
@@ -1248,7 +1216,6 @@ namespace Caldelio
             this.label42.Name = "label42";
             this.label42.Size = new System.Drawing.Size(30, 13);
             this.label42.TabIndex = 23;
-            this.label42.Text = "";
             this.label42.AutoSize = true;
             // 
             // LbAI5HexaValue
@@ -1257,7 +1224,6 @@ namespace Caldelio
             this.LbAI5HexaValue.Name = "LbAI5HexaValue";
             this.LbAI5HexaValue.Size = new System.Drawing.Size(40, 13);
             this.LbAI5HexaValue.TabIndex = 24;
-            this.LbAI5HexaValue.Text = "";
             this.LbAI5HexaValue.AutoSize = true;
             // 
             // LbAI6
@@ -1304,7 +1270,6 @@ namespace Caldelio
             this.label43.Name = "label43";
             this.label43.Size = new System.Drawing.Size(30, 13);
             this.label43.TabIndex = 28;
-            this.label43.Text = "";
             this.label43.AutoSize = true;
             // 
             // LbAI6HexaValue
@@ -1313,7 +1278,6 @@ namespace Caldelio
             this.LbAI6HexaValue.Name = "LbAI6HexaValue";
             this.LbAI6HexaValue.Size = new System.Drawing.Size(40, 13);
             this.LbAI6HexaValue.TabIndex = 29;
-            this.LbAI6HexaValue.Text = "";
             this.LbAI6HexaValue.AutoSize = true;
             // 
             // LbAI7
@@ -1360,7 +1324,6 @@ namespace Caldelio
             this.label44.Name = "label44";
             this.label44.Size = new System.Drawing.Size(30, 13);
             this.label44.TabIndex = 33;
-            this.label44.Text = "";
             this.label44.AutoSize = true;
             // 
             // LbAI7HexaValue
@@ -1369,7 +1332,6 @@ namespace Caldelio
             this.LbAI7HexaValue.Name = "LbAI7HexaValue";
             this.LbAI7HexaValue.Size = new System.Drawing.Size(40, 13);
             this.LbAI7HexaValue.TabIndex = 34;
-            this.LbAI7HexaValue.Text = "";
             this.LbAI7HexaValue.AutoSize = true;
             // 
             // LbAI8
@@ -1416,7 +1378,6 @@ namespace Caldelio
             this.label45.Name = "label45";
             this.label45.Size = new System.Drawing.Size(30, 13);
             this.label45.TabIndex = 38;
-            this.label45.Text = "";
             this.label45.AutoSize = true;
             // 
             // LbAI8HexaValue
@@ -1425,7 +1386,6 @@ namespace Caldelio
             this.LbAI8HexaValue.Name = "LbAI8HexaValue";
             this.LbAI8HexaValue.Size = new System.Drawing.Size(40, 13);
             this.LbAI8HexaValue.TabIndex = 39;
-            this.LbAI8HexaValue.Text = "";
             this.LbAI8HexaValue.AutoSize = true;
             // 
             // groupBox4
