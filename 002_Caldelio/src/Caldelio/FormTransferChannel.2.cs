@@ -80,10 +80,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 6, 1, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM100
                             Form100 f100 = new Form100(this);
                             f100.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0020://32
@@ -91,10 +89,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 5, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 9, 3, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM200
                             Galsavel.FormPBUS fM200 = new Galsavel.FormPBUS(this);
                             fM200.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0021://33
@@ -102,10 +98,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 5, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 9, 3, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM210
                             Form210 f210 = new Form210(this);
                             f210.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0025://37
@@ -113,40 +107,32 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 5, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 9, 5, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM215
                             Form215 f215 = new Form215(this);
                             f215.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0030://48
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 5, 1, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM300
                             Galsavel.Form300 f300 = new Galsavel.Form300(this);
                             f300.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0033://51
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 5, 1, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM312
                             Galsavel.Form312 f312 = new Galsavel.Form312(this);
                             f312.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0032://50
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 5, 1, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM320
                             Galsavel.Form320 f320 = new Galsavel.Form320(this);
                             f320.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0035://53
@@ -156,10 +142,8 @@ namespace Caldelio
                             BtConnect_Click(sender, e);
                             // Code 0x0035 opens the same Form320 as 0x0032 but adds one more block
                             // row, 11 and 2.
-#if HAS_FORM320
                             Galsavel.Form320 f322 = new Galsavel.Form320(this);
                             f322.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0040://64
@@ -167,10 +151,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 5, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 8, 3, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM400
                             Galsavel.Form400 f400 = new Galsavel.Form400(this);
                             f400.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0041://65
@@ -179,10 +161,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 8, 3, adress);
                             BtConnect_Click(sender, e);
                             // Code 0x0041 has the same block rows and the same Form400 as 0x0040.
-#if HAS_FORM400
                             Galsavel.Form400 f401 = new Galsavel.Form400(this);
                             f401.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0042://66
@@ -190,10 +170,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 5, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 9, 3, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM420
                             Galsavel.Form420 f420 = new Galsavel.Form420(this);
                             f420.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0043://67
@@ -201,10 +179,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 5, 4, adress);
                             this.DgFormBlocks.Rows.Add(adress, 13, 3, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM430
                             Galsavel.Form430 f430 = new Galsavel.Form430(this);
                             f430.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0050://80
@@ -212,10 +188,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 7, 8, adress);
                             this.DgFormBlocks.Rows.Add(adress, 16, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM500
                             Galsavel.Form500 f500 = new Galsavel.Form500(this);
                             f500.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0054://84
@@ -223,40 +197,32 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 7, 4, adress);
                             this.DgFormBlocks.Rows.Add(adress, 16, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM504
                             Galsavel.Form504 f504 = new Galsavel.Form504(this);
                             f504.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0051://81
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 7, 8, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM510
                             Galsavel.Form510 f510 = new Galsavel.Form510(this);
                             f510.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0055://85
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 7, 8, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM550
                             Galsavel.Form550 f550 = new Galsavel.Form550(this);
                             f550.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0056://86
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 7, 13, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM560
                             Galsavel.Form560 f560 = new Galsavel.Form560(this);
                             f560.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0058://88
@@ -264,30 +230,24 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 7, 8, adress);
                             this.DgFormBlocks.Rows.Add(adress, 16, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM580
                             Galsavel.Form580 f580 = new Galsavel.Form580(this);
                             f580.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0061://97
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 7, 8, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM610
                             Form610 f610 = new Form610(this);
                             f610.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0062://98
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 7, 8, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM620
                             Form620 f620 = new Form620(this);
                             f620.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0070://112
@@ -295,44 +255,34 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 5, 14, adress);
                             this.DgFormBlocks.Rows.Add(adress, 23, 3, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM700
                             Galsavel.Form700 f700 = new Galsavel.Form700(this);
                             f700.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0071://113
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 5, 18, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORM710
                             Galsavel.Form710 f710 = new Galsavel.Form710(this);
                             f710.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         // Codes 0xF100 and 0xF102 add no block rows, do not call BtConnect_Click
                         // and leave ReadingTimer unchanged; only the window is opened.
                         case 0xF100://61696
-#if HAS_FORMAE510P
                             FormAE510P f510p = new FormAE510P(this);
                             f510p.Show();
-#endif
                             break;
                         case 0xF102://61698
-#if HAS_FORMAE510A
                             FormAE510A f510a = new FormAE510A(this);
                             f510a.Show();
-#endif
                             break;
                         case 0x0120://288
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 5, 3, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMALARM010
                             Galsavel.FormAlarm010 falarm = new Galsavel.FormAlarm010(this);
                             falarm.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0100://256
@@ -340,10 +290,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 10, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 16, 9, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMMULTIIO
                             FormMultiIO fio = new FormMultiIO(this);
                             fio.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0101://257
@@ -353,10 +301,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 10, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 17, 9, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMMULTIIOII
                             Galsavel.FormMultiIOII fio2 = new Galsavel.FormMultiIOII(this);
                             fio2.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x2101://8449
@@ -364,19 +310,15 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 10, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 17, 9, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMMULTIIOIITCP
                             Galsavel.FormMultiIOIITCP fio2TCP = new Galsavel.FormMultiIOIITCP(this);
                             fio2TCP.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0102://258
                             this.DgFormBlocks.Rows.Add(adress, 1, 16, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMMINIMULTI
                             FormMiniMulti fminimulti = new FormMiniMulti(this);
                             fminimulti.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0103://259
@@ -384,10 +326,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 24, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 34, 20, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMMAXIMULTI
                             FormMaxiMulti fmaximulti = new FormMaxiMulti(this);
                             fmaximulti.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0200://512
@@ -401,10 +341,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI = new FormUI(this);
                             fUI.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0201://513
@@ -414,10 +352,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI513 = new FormUI(this);
                             fUI513.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0202://514
@@ -427,10 +363,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI514 = new FormUI(this);
                             fUI514.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0220://544
@@ -440,10 +374,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI544 = new FormUI(this);
                             fUI544.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0241://577
@@ -453,10 +385,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI577 = new FormUI(this);
                             fUI577.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0242://578
@@ -466,10 +396,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI578 = new FormUI(this);
                             fUI578.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0245://581
@@ -479,10 +407,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI581 = new FormUI(this);
                             fUI581.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0251://593
@@ -492,10 +418,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI593 = new FormUI(this);
                             fUI593.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0252://594
@@ -505,10 +429,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI594 = new FormUI(this);
                             fUI594.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0255://597
@@ -518,10 +440,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI597 = new FormUI(this);
                             fUI597.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0261://609
@@ -531,10 +451,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI609 = new FormUI(this);
                             fUI609.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0262://610
@@ -544,10 +462,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI610 = new FormUI(this);
                             fUI610.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0265://613
@@ -557,10 +473,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI613 = new FormUI(this);
                             fUI613.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0271://625
@@ -570,10 +484,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI625 = new FormUI(this);
                             fUI625.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0272://626
@@ -583,10 +495,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI626 = new FormUI(this);
                             fUI626.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0275://629
@@ -596,10 +506,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI629 = new FormUI(this);
                             fUI629.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0281://641
@@ -609,10 +517,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI641 = new FormUI(this);
                             fUI641.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0282://642
@@ -622,10 +528,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI642 = new FormUI(this);
                             fUI642.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0285://645
@@ -635,10 +539,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI645 = new FormUI(this);
                             fUI645.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0291://657
@@ -650,10 +552,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 200, 6, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI09X
                             FormUI09x fUI657 = new FormUI09x(this);
                             fUI657.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0292://658
@@ -663,10 +563,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 200, 6, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI09X
                             FormUI09x fUI658 = new FormUI09x(this);
                             fUI658.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0293://659
@@ -676,10 +574,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 200, 6, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI09X
                             FormUI09x fUI659 = new FormUI09x(this);
                             fUI659.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0294://660
@@ -689,10 +585,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 200, 6, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI09X
                             FormUI09x fUI660 = new FormUI09x(this);
                             fUI660.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0295://661
@@ -702,29 +596,23 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 200, 6, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI09X
                             FormUI09x fUI661 = new FormUI09x(this);
                             fUI661.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0400://1024
                             this.DgFormBlocks.Rows.Add(adress, 1, 28, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI400
                             Galsavel.FormUI400 fUI400 = new Galsavel.FormUI400(this);
                             fUI400.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0410://1040
                             this.DgFormBlocks.Rows.Add(adress, 3, 1, adress);
                             this.DgFormBlocks.Rows.Add(adress, 10, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI410
                             FormUI410 fUI410 = new FormUI410(this);
                             fUI410.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0415://1045
@@ -732,10 +620,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 6, 23, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI415
                             FormUI415 fUI415 = new FormUI415(this);
                             fUI415.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         // The FormUI codes in the 0x06xx and 0x07xx groups register only the first
@@ -746,10 +632,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1537 = new FormUI(this);
                             fUI1537.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0602://1538
@@ -757,10 +641,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1538 = new FormUI(this);
                             fUI1538.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0620://1568
@@ -768,10 +650,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1568 = new FormUI(this);
                             fUI1568.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0641://1601
@@ -779,10 +659,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1601 = new FormUI(this);
                             fUI1601.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0642://1602
@@ -790,10 +668,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1602 = new FormUI(this);
                             fUI1602.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0645://1605
@@ -801,10 +677,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1605 = new FormUI(this);
                             fUI1605.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0651://1617
@@ -812,10 +686,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1617 = new FormUI(this);
                             fUI1617.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0652://1618
@@ -823,10 +695,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1618 = new FormUI(this);
                             fUI1618.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0655://1621
@@ -834,10 +704,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1621 = new FormUI(this);
                             fUI1621.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0661://1633
@@ -845,10 +713,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1633 = new FormUI(this);
                             fUI1633.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0662://1634
@@ -856,10 +722,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1634 = new FormUI(this);
                             fUI1634.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0665://1637
@@ -867,10 +731,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1637 = new FormUI(this);
                             fUI1637.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0671://1649
@@ -878,10 +740,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1649 = new FormUI(this);
                             fUI1649.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0672://1650
@@ -889,10 +749,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1650 = new FormUI(this);
                             fUI1650.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0675://1653
@@ -900,10 +758,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1653 = new FormUI(this);
                             fUI1653.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0681://1665
@@ -911,10 +767,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1665 = new FormUI(this);
                             fUI1665.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0682://1666
@@ -922,10 +776,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1666 = new FormUI(this);
                             fUI1666.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0685://1669
@@ -933,10 +785,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1669 = new FormUI(this);
                             fUI1669.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0701://1793
@@ -944,10 +794,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1793 = new FormUI(this);
                             fUI1793.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0702://1794
@@ -955,10 +803,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1794 = new FormUI(this);
                             fUI1794.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0720://1824
@@ -966,10 +812,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1824 = new FormUI(this);
                             fUI1824.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0741://1857
@@ -977,10 +821,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1857 = new FormUI(this);
                             fUI1857.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0742://1858
@@ -988,10 +830,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1858 = new FormUI(this);
                             fUI1858.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0745://1861
@@ -999,10 +839,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1861 = new FormUI(this);
                             fUI1861.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0751://1873
@@ -1010,10 +848,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1873 = new FormUI(this);
                             fUI1873.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0752://1874
@@ -1021,10 +857,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1874 = new FormUI(this);
                             fUI1874.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0755://1877
@@ -1032,10 +866,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1877 = new FormUI(this);
                             fUI1877.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0761://1889
@@ -1043,10 +875,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1889 = new FormUI(this);
                             fUI1889.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0762://1890
@@ -1054,10 +884,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1890 = new FormUI(this);
                             fUI1890.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0765://1893
@@ -1065,10 +893,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1893 = new FormUI(this);
                             fUI1893.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0771://1905
@@ -1076,10 +902,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1905 = new FormUI(this);
                             fUI1905.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0772://1906
@@ -1087,10 +911,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1906 = new FormUI(this);
                             fUI1906.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0775://1909
@@ -1098,10 +920,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1909 = new FormUI(this);
                             fUI1909.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0781://1921
@@ -1109,10 +929,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1921 = new FormUI(this);
                             fUI1921.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0782://1922
@@ -1120,10 +938,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1922 = new FormUI(this);
                             fUI1922.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0785://1925
@@ -1131,10 +947,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 17, 3, adress);
                             this.DgFormBlocks.Rows.Add(adress, 77, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI1925 = new FormUI(this);
                             fUI1925.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x1201://4609
@@ -1144,10 +958,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI4609 = new FormUI(this);
                             fUI4609.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x1220://4640
@@ -1157,10 +969,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI4640 = new FormUI(this);
                             fUI4640.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x1241://4673
@@ -1170,10 +980,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI4673 = new FormUI(this);
                             fUI4673.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x1245://4677
@@ -1183,10 +991,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 205, 2, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUI
                             FormUI fUI4677 = new FormUI(this);
                             fUI4677.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0500://1280
@@ -1195,10 +1001,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 49, 4, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMFC010
                             FormFC010 fFC010 = new FormFC010(this);
                             fFC010.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0501://1281
@@ -1211,10 +1015,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 140, 4, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMFC020NEW
                             FormFC020 fFC020 = new FormFC020(this);
                             fFC020.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0502://1282
@@ -1224,10 +1026,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 49, 4, adress);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMFC091
                             FormFC091 fFC091 = new FormFC091(this);
                             fFC091.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0310://784
@@ -1236,10 +1036,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 21, 5, adress);
                             this.DgFormBlocks.Rows.Add(adress, 49, 4, adress);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC010
                             FormUC010 fUC010 = new FormUC010(this);
                             fUC010.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0300://768
@@ -1251,10 +1049,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC100
                             FormUC100 fUC100 = new FormUC100(this);
                             fUC100.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0350://848
@@ -1263,10 +1059,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 21, 5);
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC150
                             FormUC150 fUC150 = new FormUC150(this);
                             fUC150.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0301://769
@@ -1277,10 +1071,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC200
                             FormUC200 fUC200 = new FormUC200(this);
                             fUC200.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0303://771
@@ -1290,10 +1082,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC210
                             FormUC210 fUC210 = new FormUC210(this);
                             fUC210.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0304://772
@@ -1303,10 +1093,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 21, 5);
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC211
                             FormUC211 fUC211 = new FormUC211(this);
                             fUC211.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0307://775
@@ -1315,10 +1103,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC120
                             FormUC120 fUC120 = new FormUC120(this);
                             fUC120.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0308://776
@@ -1327,10 +1113,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC220
                             FormUC220 fUC220 = new FormUC220(this);
                             fUC220.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0309://777
@@ -1339,10 +1123,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC230
                             FormUC230 fUC230 = new FormUC230(this);
                             fUC230.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0313://787
@@ -1350,30 +1132,24 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 21, 1);
                             this.DgFormBlocks.Rows.Add(adress, 31, 1);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC091
                             FormUC091 fUC091 = new FormUC091(this);
                             fUC091.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0317://791
                             this.DgFormBlocks.Rows.Add(adress, 3, 9);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC092
                             FormUC092 fUC092 = new FormUC092(this);
                             fUC092.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0318://792
                             this.DgFormBlocks.Rows.Add(adress, 3, 8);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC093
                             FormUC093 fUC093 = new FormUC093(this);
                             fUC093.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0316://790
@@ -1382,10 +1158,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 31, 3);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC101
                             FormUC101 fUC101 = new FormUC101(this);
                             fUC101.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0351://849
@@ -1394,10 +1168,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 21, 5);
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC250
                             FormUC250 fUC250 = new FormUC250(this);
                             fUC250.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0302://770
@@ -1406,10 +1178,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 21, 5);
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC300
                             FormUC300 fUC300 = new FormUC300(this);
                             fUC300.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0306://774
@@ -1418,10 +1188,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 22, 3);
                             this.DgFormBlocks.Rows.Add(adress, 1000, 2);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUC310
                             FormUC310 fUC310 = new FormUC310(this);
                             fUC310.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0305://773
@@ -1431,10 +1199,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 21, 5);
                             this.DgFormBlocks.Rows.Add(adress, 49, 4);
                             BtConnect_Click(sender, e);
-#if HAS_FORMUS100
                             FormUS100 fUS100 = new FormUS100(this);
                             fUS100.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         case 0x0A24://2596
@@ -1442,10 +1208,8 @@ namespace Caldelio
                             this.DgFormBlocks.Rows.Add(adress, 3, 1);
                             this.DgFormBlocks.Rows.Add(adress, 10, 3);
                             BtConnect_Click(sender, e);
-#if HAS_FORMMW240
                             Galsavel.FormMW240 fMW240 = new Galsavel.FormMW240(this);
                             fMW240.Show();
-#endif
                             ReadingTimer.Enabled = true;
                             break;
                         // For an unknown type code no rows are added, nothing connects and no
