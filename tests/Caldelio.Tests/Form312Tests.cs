@@ -13,7 +13,7 @@ namespace Caldelio.Tests
 
         static string Text(Form window, string name)
         {
-            return MSeries.Text(window, name);
+            return Io.Text(window, name);
         }
 
         static string Tenths(double value)
@@ -83,13 +83,13 @@ namespace Caldelio.Tests
             Form window = MSeries.Open(Station, 2);
             try
             {
-                MSeries.Pick(window, "CbOfflineSSR2", "OC On");
+                Io.Select(window, "CbOfflineSSR2", "OC On");
                 Assert.Equal(0x0202, Rig.Device[Station, 5]);
-                MSeries.Pick(window, "CbOfflineSSR2", "OC Off");
+                Io.Select(window, "CbOfflineSSR2", "OC Off");
                 Assert.Equal(0x0002, Rig.Device[Station, 5]);
-                MSeries.Pick(window, "CbOfflineSSR2", "None");
+                Io.Select(window, "CbOfflineSSR2", "None");
                 Assert.Equal(0, Rig.Device[Station, 5]);
-                MSeries.Pick(window, "CbStartSSR3", "OC On");
+                Io.Select(window, "CbStartSSR3", "OC On");
                 Assert.Equal(0x0400, Rig.Device[Station, 6]);
                 Assert.Equal(0x0004, Rig.Device[Station, 7]);
                 Ui.Get<RadioButton>(window, "RbPWMRelay4").Checked = true;
@@ -116,7 +116,7 @@ namespace Caldelio.Tests
                 MSeries.Type(window, "CbNewAddress", "-1");
                 Assert.Equal(0x0D5E, Rig.Device[Station, 3]);
                 MSeries.Type(window, "CbNewAddress", "5");
-                MSeries.Pick(window, "CbBaudrate", "38400");
+                Io.Select(window, "CbBaudrate", "38400");
                 Assert.Equal(0x0F05, Rig.Device[Station, 3]);
 
                 Ui.Messages.Clear();
@@ -127,7 +127,7 @@ namespace Caldelio.Tests
 
                 Ui.Messages.Clear();
                 MSeries.Station(window, 99);
-                MSeries.Pick(window, "CbOfflineSSR2", "OC On");
+                Io.Select(window, "CbOfflineSSR2", "OC On");
                 Assert.Equal(new[] { "Set error!" }, Ui.Messages);
             }
             finally

@@ -13,7 +13,7 @@ namespace Caldelio.Tests
 
         static string Text(Form window, string name)
         {
-            return MSeries.Text(window, name);
+            return Io.Text(window, name);
         }
 
         [Fact]
@@ -71,12 +71,12 @@ namespace Caldelio.Tests
             Form window = MSeries.Open(Station, 2);
             try
             {
-                MSeries.Pick(window, "CbLDI4", "Log(1)");
+                Io.Select(window, "CbLDI4", "Log(1)");
                 Assert.Equal(0x0008, Rig.Device[Station, 5]);
                 Assert.Equal(0x0800, Rig.Device[Station, 6]);
-                MSeries.Pick(window, "CbLDI4", "Log(0)");
+                Io.Select(window, "CbLDI4", "Log(0)");
                 Assert.Equal(0, Rig.Device[Station, 5]);
-                MSeries.Pick(window, "CbLDI4", "Disabled");
+                Io.Select(window, "CbLDI4", "Disabled");
                 Assert.Equal(0, Rig.Device[Station, 6]);
 
                 var writes = MSeries.Writes(Station, 6);
@@ -87,7 +87,7 @@ namespace Caldelio.Tests
                 Assert.Equal(0x0D5C, Rig.Device[Station, 3]);
                 MSeries.Type(window, "CbNewAddress", "200", "CBnewadress");
                 Assert.Equal(0x0DC8, Rig.Device[Station, 3]);
-                MSeries.Pick(window, "CbBaudrate", "1200");
+                Io.Select(window, "CbBaudrate", "1200");
                 Assert.Equal(0x0AC8, Rig.Device[Station, 3]);
 
                 Ui.Click(window, "BtWriteAllToEeprom_Click");
@@ -97,7 +97,7 @@ namespace Caldelio.Tests
 
                 Ui.Messages.Clear();
                 MSeries.Station(window, 99);
-                MSeries.Pick(window, "CbLDI4", "Log(1)");
+                Io.Select(window, "CbLDI4", "Log(1)");
                 Assert.Equal(new[] { "Set error!", "Set error!" }, Ui.Messages);
             }
             finally

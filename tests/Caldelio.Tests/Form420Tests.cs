@@ -13,7 +13,7 @@ namespace Caldelio.Tests
 
         static string Text(Form window, string name)
         {
-            return MSeries.Text(window, name);
+            return Io.Text(window, name);
         }
 
         [Fact]
@@ -69,12 +69,12 @@ namespace Caldelio.Tests
             Form window = MSeries.Open(Station, 2);
             try
             {
-                MSeries.Pick(window, "CbLatchStateDI9", "Log(1)");
+                Io.Select(window, "CbLatchStateDI9", "Log(1)");
                 Assert.Equal(0x0100, Rig.Device[Station, 6]);
                 Assert.Equal(0x0100, Rig.Device[Station, 7]);
-                MSeries.Pick(window, "CbLatchStateDI9", "Log(0)");
+                Io.Select(window, "CbLatchStateDI9", "Log(0)");
                 Assert.Equal(0, Rig.Device[Station, 6]);
-                MSeries.Pick(window, "CbLatchStateDI9", "Disabled");
+                Io.Select(window, "CbLatchStateDI9", "Disabled");
                 Assert.Equal(0, Rig.Device[Station, 7]);
 
                 // Zero: the latch enable bit is cleared and set again.
@@ -87,7 +87,7 @@ namespace Caldelio.Tests
                 Assert.Equal(0x0D5B, Rig.Device[Station, 3]);
                 MSeries.Type(window, "CbNewAddress", "12");
                 Assert.Equal(0x0D0C, Rig.Device[Station, 3]);
-                MSeries.Pick(window, "CbBaudrate", "115200");
+                Io.Select(window, "CbBaudrate", "115200");
                 Assert.Equal(0x110C, Rig.Device[Station, 3]);
 
                 Ui.Click(window, "BtWriteAllToEeprom_Click");

@@ -13,7 +13,7 @@ namespace Caldelio.Tests
 
         static string Text(Form window, string name)
         {
-            return MSeries.Text(window, name);
+            return Io.Text(window, name);
         }
 
         [Fact]
@@ -71,15 +71,15 @@ namespace Caldelio.Tests
             Form window = MSeries.Open(Station, 2);
             try
             {
-                MSeries.Pick(window, "CbLatchStateDI3", "Log(1)");
+                Io.Select(window, "CbLatchStateDI3", "Log(1)");
                 Assert.Equal(0x0004, Rig.Device[Station, 8]);
                 Assert.Equal(0x0004, Rig.Device[Station, 10]);
-                MSeries.Pick(window, "CbLatchStateDI20", "Log(1)");
+                Io.Select(window, "CbLatchStateDI20", "Log(1)");
                 Assert.Equal(0x0008, Rig.Device[Station, 9]);
                 Assert.Equal(0x0008, Rig.Device[Station, 11]);
-                MSeries.Pick(window, "CbLatchStateDI20", "Log(0)");
+                Io.Select(window, "CbLatchStateDI20", "Log(0)");
                 Assert.Equal(0, Rig.Device[Station, 9]);
-                MSeries.Pick(window, "CbLatchStateDI20", "Disabled");
+                Io.Select(window, "CbLatchStateDI20", "Disabled");
                 Assert.Equal(0, Rig.Device[Station, 11]);
 
                 var writes = MSeries.Writes(Station, 11);
@@ -89,7 +89,7 @@ namespace Caldelio.Tests
                 MSeries.Type(window, "CbNewAddress", "-1");
                 Assert.Equal(0x0D5F, Rig.Device[Station, 3]);
                 MSeries.Type(window, "CbNewAddress", "33");
-                MSeries.Pick(window, "CbBaudrate", "4800");
+                Io.Select(window, "CbBaudrate", "4800");
                 Assert.Equal(0x0C21, Rig.Device[Station, 3]);
 
                 Ui.Click(window, "BtWriteAllToEeprom_Click");
@@ -99,7 +99,7 @@ namespace Caldelio.Tests
 
                 Ui.Messages.Clear();
                 MSeries.Station(window, 99);
-                MSeries.Pick(window, "CbLatchStateDI20", "Log(1)");
+                Io.Select(window, "CbLatchStateDI20", "Log(1)");
                 Assert.Equal(new[] { "Set error!", "Set error!" }, Ui.Messages);
             }
             finally

@@ -77,7 +77,7 @@ namespace Caldelio.Tests
         [Fact]
         public void CalibrationInitializesTheModuleFindsTheCalys10AndCalibratesTheCheckedRange()
         {
-            using (var calibrator = new Calibrator("AOIP,CALYS10,0,1.0"))
+            using (var calibrator = new Calibrator("/dev/ttyUSB13", "AOIP,CALYS10,0,1.0"))
             {
                 MSeriesTests.AtStation1(0x50, w =>
                 {
@@ -87,12 +87,12 @@ namespace Caldelio.Tests
                     Ui.Click(w, "BtInitialization_Click");
                     string log = Text(w, "TbInfo");
                     Assert.Contains("Initialization eeprom: OK!", log);
-                    Assert.Contains("Calys 10 connected! (" + Calibrator.Port + ")", log);
+                    Assert.Contains("Calys 10 connected! (" + calibrator.Link + ")", log);
                     Assert.Contains("Range: -10+10 V, Deviation: 0, Abs.mistake: 0.000381 V |OK|", log);
                     Assert.Contains("Calibration finish!", log);
                     Assert.Equal(new[] { "Disconnect calibrator!" }, Ui.Messages);
-                    Assert.Contains("< RANGE_OUT V50\n< OUT +0.0000e+0000\n< OUT 1.000e+0001\n< OUT +5.000e+0000\n", calibrator.Heard.Replace("\r", ""));
-                    Assert.EndsWith("< LOC\n", calibrator.Heard.Replace("\r", ""));
+                    Assert.Contains("< RANGE_OUT V50\n< OUT +0.0000e+0000\n< OUT 1.000e+0001\n< OUT +5.000e+0000\n", calibrator.Heard);
+                    Assert.EndsWith("< LOC\n", calibrator.Heard);
                     Assert.Equal("A540 AAAA AAAA", Rig.Device[1, 2].ToString("X") + " " + Rig.Device[1, 4].ToString("X") + " " + Rig.Device[1, 5].ToString("X"));
                     Assert.True(Ui.Get<System.Windows.Forms.Timer>(w, "ReadingTimer").Enabled);
                 });

@@ -74,7 +74,7 @@ namespace Caldelio.Tests
         [Fact]
         public void CalibrationSetsTheRangeCalibratesWithTheCalys10AndLeavesTheScaleAlone()
         {
-            using (var calibrator = new Calibrator("AOIP,CALYS10,0,1.0"))
+            using (var calibrator = new Calibrator("/dev/ttyUSB13", "AOIP,CALYS10,0,1.0"))
             {
                 MSeriesTests.AtStation1(0x54, w =>
                 {
@@ -83,11 +83,11 @@ namespace Caldelio.Tests
                     Rig.Device[1, 6] = 49150;
                     Ui.Click(w, "BtInitialization_Click");
                     string log = Text(w, "TbInfo");
-                    Assert.Contains("Calys 10 connected! (" + Calibrator.Port + ")", log);
+                    Assert.Contains("Calys 10 connected! (" + calibrator.Link + ")", log);
                     Assert.Contains("Range: -10+10 V, Deviation: 0, Abs.mistake: 0.000 V |OK|", log);
                     Assert.Contains("Calibration finish!", log);
                     Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND", "Disconnect calibrator!" }, Ui.Messages);
-                    Assert.Contains("< RANGE_OUT V50\n< OUT +0.0000e+0000\n< OUT 1.000e+0001\n< OUT +5.000e+0000\n", calibrator.Heard.Replace("\r", ""));
+                    Assert.Contains("< RANGE_OUT V50\n< OUT +0.0000e+0000\n< OUT 1.000e+0001\n< OUT +5.000e+0000\n", calibrator.Heard);
                     // The ±10 V range is code A on every input.
                     Assert.Contains("station 1 fc 16 addr 4 count 1 write 43690", MSeriesTests.Written);
                     Assert.DoesNotContain("station 1 fc 16 addr 4 count 1 write 17476", MSeriesTests.Written);

@@ -64,7 +64,7 @@ namespace Caldelio.Tests
         [Fact]
         public void CalibrationInitializesTheModuleAndCalibrates0To1600OhmWithTheCalys10()
         {
-            using (var calibrator = new Calibrator("AOIP,CALYS10,0,1.0"))
+            using (var calibrator = new Calibrator("/dev/ttyUSB13", "AOIP,CALYS10,0,1.0"))
             {
                 MSeriesTests.AtStation1(0x55, w =>
                 {
@@ -72,13 +72,13 @@ namespace Caldelio.Tests
                     Rig.Device[1, 6] = 32767;
                     Ui.Click(w, "BtInitialization_Click");
                     string log = Text(w, "TbInfo");
-                    Assert.Contains("Calys 10 connected! (" + Calibrator.Port + ")", log);
+                    Assert.Contains("Calys 10 connected! (" + calibrator.Link + ")", log);
                     Assert.Contains("Initialization eeprom: OK!", log);
                     Assert.Contains("Range: 0-1600 Ohm, Deviation: 0, Abs.mistake: 0.012 Ohm |OK|", log);
                     Assert.Contains("Calibration finish!", log);
                     Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND", "Disconnect calibrator!" }, Ui.Messages);
-                    Assert.Contains("< RANGE_OUT OHM5000\n< OUT +0.0000e+0000\n< OUT +1.6000e+0003\n< OUT +8.0000e+0002\n", calibrator.Heard.Replace("\r", ""));
-                    Assert.EndsWith("< LOC\n", calibrator.Heard.Replace("\r", ""));
+                    Assert.Contains("< RANGE_OUT OHM5000\n< OUT +0.0000e+0000\n< OUT +1.6000e+0003\n< OUT +8.0000e+0002\n", calibrator.Heard);
+                    Assert.EndsWith("< LOC\n", calibrator.Heard);
                     Assert.Equal(0xA540, Rig.Device[1, 2]);
                 });
             }

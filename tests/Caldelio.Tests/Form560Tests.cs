@@ -83,7 +83,7 @@ namespace Caldelio.Tests
         [Fact]
         public void CalibrationInitializesTheModuleAndCalibrates0To10VWithTheCalys75()
         {
-            using (var calibrator = new Calibrator("\"AOIP,Calys 75,0,1.0\""))
+            using (var calibrator = new Calibrator("/dev/ttyUSB13", "\"AOIP,Calys 75,0,1.0\""))
             {
                 MSeriesTests.AtStation1(0x56, w =>
                 {
@@ -96,8 +96,8 @@ namespace Caldelio.Tests
                     Assert.Contains("AI1-AI8 (0-10 V)   \tDev. pieces: 0\t", log);
                     Assert.Contains("|OK|", log);
                     Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND" }, Ui.Messages);
-                    Assert.Contains("< SOUR:VOLT:RANG 20V\n< SOUR:VOLT 0.0V\n< SOUR:VOLT 10.0V\n< SOUR:VOLT 5.0V\n", calibrator.Heard.Replace("\r", ""));
-                    Assert.EndsWith("< LOC\n", calibrator.Heard.Replace("\r", ""));
+                    Assert.Contains("< SOUR:VOLT:RANG 20V\n< SOUR:VOLT 0.0V\n< SOUR:VOLT 10.0V\n< SOUR:VOLT 5.0V\n", calibrator.Heard);
+                    Assert.EndsWith("< LOC\n", calibrator.Heard);
                     // Offset (bits 4-7 = 2) then span (4) went to register 2; the inputs end on 0-10 V.
                     Assert.Contains("station 1 fc 16 addr 2 count 1 write 1056", MSeriesTests.Written);
                     Assert.Equal("440 2222 2222", Rig.Device[1, 2].ToString("X") + " " + Rig.Device[1, 4].ToString("X") + " " + Rig.Device[1, 5].ToString("X"));

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -16,7 +15,7 @@ namespace Caldelio.Tests
 
         static string Text(Form window, string name)
         {
-            return MSeries.Text(window, name);
+            return Io.Text(window, name);
         }
 
         [Fact]
@@ -71,11 +70,11 @@ namespace Caldelio.Tests
             Form window = MSeries.Open(Station, 2);
             try
             {
-                MSeries.Pick(window, "CbRangeAI6", "-50+50A");
+                Io.Select(window, "CbRangeAI6", "-50+50A");
                 Assert.Equal(0x00A0, Rig.Device[Station, 5]);
                 Assert.Equal(0x20, Rig.Device[Station, 14]);
                 Assert.Equal("A", Text(window, "AnalogInputsUnit6"));
-                MSeries.Pick(window, "CbRangeAI6", "Disable");
+                Io.Select(window, "CbRangeAI6", "Disable");
                 Assert.Equal(0, Rig.Device[Station, 14]);
                 Assert.Equal("x", Text(window, "AnalogInputsUnit6"));
 
@@ -85,7 +84,7 @@ namespace Caldelio.Tests
                 Assert.Equal("7", Text(window, "CbNewAddress"));
                 MSeries.Type(window, "CbNewAddress", "256");
                 Assert.Equal(0x0D07, Rig.Device[Station, 3]);
-                MSeries.Pick(window, "CbBaudrate", "19200");
+                Io.Select(window, "CbBaudrate", "19200");
                 Assert.Equal(0x0E07, Rig.Device[Station, 3]);
 
                 Ui.Click(window, "BtWriteAllToEeprom_Click");
@@ -97,7 +96,7 @@ namespace Caldelio.Tests
                 // A module that does not answer: nothing is written, the code says so.
                 Ui.Messages.Clear();
                 MSeries.Station(window, 99);
-                MSeries.Pick(window, "CbRangeAI6", "-50+50A");
+                Io.Select(window, "CbRangeAI6", "-50+50A");
                 Assert.Equal(new[] { "Set error!", "Set error!" }, Ui.Messages);
                 Assert.Equal(0, Rig.Device[Station, 14]);
             }
@@ -172,16 +171,10 @@ namespace Caldelio.Tests
         [Fact]
         public void InitialisationChecksTheModuleAndCalibratesTheRangeWithACalys10()
         {
-            Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=/dev/ttyUSB14 pty,raw,echo=0,link=/tmp/calib14") { UseShellExecute = false });
-            Process calibrator = null;
+            Calibrator calibrator = new Calibrator("/dev/ttyUSB14", "AOIP,CALYS10,0,1.0");
             Form window = null;
             try
             {
-                Assert.True(Ui.Wait(() => File.Exists("/dev/ttyUSB14") && File.Exists("/tmp/calib14")));
-                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe");
-                calibrator = Process.Start(new ProcessStartInfo("mono", exe + " --port /tmp/calib14 --name AOIP,CALYS10,0,1.0")
-                { UseShellExecute = false, RedirectStandardOutput = true });
-                Assert.StartsWith("calibrator", calibrator.StandardOutput.ReadLine());
                 window = MSeries.OpenOne(0x0058);
                 Rig.Device[1, 6] = 49150;
                 TextBox info = Ui.Get<TextBox>(window, "TbInfo");
@@ -209,17 +202,9 @@ namespace Caldelio.Tests
                 {
                     MSeries.CloseOne(window);
                 }
-                if (calibrator != null && !calibrator.HasExited)
-                {
-                    calibrator.Kill();
-                }
-                socat.Kill();
-                socat.WaitForExit();
-                File.Delete("/dev/ttyUSB14");
-                File.Delete("/tmp/calib14");
+                calibrator.Dispose();
             }
-            string said = calibrator.StandardOutput.ReadToEnd();
-            Assert.Contains("< RANGE_OUT V50\n< OUT +0.0000e+0000\n< OUT 4.000e+0000\n< OUT +2.000e+0000\n< OUT +0.0000e+0000\n< LOC", said.Replace("\r", ""));
+            Assert.Contains("< RANGE_OUT V50\n< OUT +0.0000e+0000\n< OUT 4.000e+0000\n< OUT +2.000e+0000\n< OUT +0.0000e+0000\n< LOC", calibrator.Heard);
         }
     }
 }

@@ -148,7 +148,7 @@ namespace Caldelio.Tests
             Rig.Device[Station, 2] = 0;
             Rig.Device[Station, 16] = 300;
             string port = FormMain.calibratorport.PortName;
-            using (CalibratorPair calibrator = new CalibratorPair("/tmp/m620.pty", "MEATEST,M622,0,1.0", "4.0"))
+            using (Calibrator calibrator = new Calibrator("/tmp/m620.pty", "MEATEST,M622,0,1.0", "4.0"))
             {
                 Form window = Open();
                 try

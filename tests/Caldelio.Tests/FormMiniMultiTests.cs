@@ -281,7 +281,7 @@ namespace Caldelio.Tests
         {
             Rig.Device[Station, 2] = 0x400;
             Rig.Device[Station, 12] = 8004;
-            using (CalibratorPair calibrator = new CalibratorPair("/tmp/mmio.pty", "AOIP,CALYS10,0,1.0"))
+            using (Calibrator calibrator = new Calibrator("/tmp/mmio.pty", "AOIP,CALYS10,0,1.0"))
             {
                 Form window = Open();
                 List<string> jumpers = AnswerJumpers();

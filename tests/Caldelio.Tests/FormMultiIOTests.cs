@@ -304,7 +304,7 @@ namespace Caldelio.Tests
             Rig.Device[Station, 16] = 32700;
             string calibratorname = FormMain.calibratorname;
             string port = FormMain.calibratorport.PortName;
-            using (CalibratorPair calibrator = new CalibratorPair("/tmp/mcio.pty", name))
+            using (Calibrator calibrator = new Calibrator("/tmp/mcio.pty", name))
             {
                 Form window = Open();
                 try

@@ -13,7 +13,7 @@ namespace Caldelio.Tests
 
         static string Text(Form window, string name)
         {
-            return MSeries.Text(window, name);
+            return Io.Text(window, name);
         }
 
         [Fact]
@@ -70,7 +70,7 @@ namespace Caldelio.Tests
                 Assert.Equal(0x0D60, Rig.Device[Station, 3]);
                 MSeries.Type(window, "CbNewAddress", "8");
                 Assert.Equal(0x0D08, Rig.Device[Station, 3]);
-                MSeries.Pick(window, "CbBaudrate", "2400");
+                Io.Select(window, "CbBaudrate", "2400");
                 Assert.Equal(0x0B08, Rig.Device[Station, 3]);
 
                 Ui.Click(window, "BtWriteAllToEeprom_Click");
@@ -80,7 +80,7 @@ namespace Caldelio.Tests
 
                 Ui.Messages.Clear();
                 MSeries.Station(window, 99);
-                MSeries.Pick(window, "CbBaudrate", "9600");
+                Io.Select(window, "CbBaudrate", "9600");
                 Assert.Equal(new[] { "Set error!" }, Ui.Messages);
             }
             finally

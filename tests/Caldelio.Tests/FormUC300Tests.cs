@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -227,19 +226,11 @@ namespace Caldelio.Tests
         [Fact]
         public void InitialisationWithPt1000CalibratesAI1ThroughTheCalibrator()
         {
-            string port = Path.Combine(Path.GetTempPath(), "uc300.pty");
-            Process socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + port + " pty,raw,echo=0,link=" + port + ".cal") { UseShellExecute = false });
-            Process calibrator = null;
-            List<string> received = new List<string>();
+            Calibrator calibrator = new Calibrator(Path.Combine(Path.GetTempPath(), "uc300.pty"), "CAL");
             Form w = Open(1);
             try
             {
-                Assert.True(Ui.Wait(() => File.Exists(port) && File.Exists(port + ".cal")));
-                calibrator = new Process { StartInfo = new ProcessStartInfo("mono", "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe") + "\" --port " + port + ".cal --name CAL") { UseShellExecute = false, RedirectStandardOutput = true } };
-                calibrator.OutputDataReceived += (s, e) => { lock (received) { received.Add(e.Data); } };
-                calibrator.Start();
-                calibrator.BeginOutputReadLine();
-                FormMain.calibratorport.PortName = port;
+                FormMain.calibratorport.PortName = calibrator.Link;
                 Rig.Device[Station, 2] = 0x400;
                 Rig.Device[Station, 21] = unchecked((ushort)-120);
                 Ui.Get<CheckBox>(w, "ChbPt1000").Checked = true;
@@ -247,19 +238,15 @@ namespace Caldelio.Tests
                 Assert.Equal("Connect calibrator on AI1.", Ui.Messages.Last());
                 Assert.EndsWith("Deviation: 120|OK|\r\n", Ui.Get<TextBox>(w, "TbInitialization").Text);
                 Assert.Equal(0x440, Reg(2));
-                Assert.True(Ui.Wait(() => { lock (received) { return received.Contains("< LOC"); } }));
+                Assert.True(Ui.Wait(() => calibrator.Commands.Contains("< LOC")));
                 Assert.Equal(new[] { "< REM", "< RANGE_OUT OHM5000", "< OUT 0.0000e+0000", "< OUT +1.6000e+0003", "< OUT +1.0000e+0003", "< LOC" },
-                    received.Where(l => l != null && l.StartsWith("<")));
+                    calibrator.Commands);
             }
             finally
             {
                 Rig.Device[Station, 2] = 0;
                 Done(w);
-                if (calibrator != null)
-                {
-                    calibrator.Kill();
-                }
-                socat.Kill();
+                calibrator.Dispose();
             }
         }
 

@@ -172,9 +172,9 @@ namespace Caldelio.Tests
             Rig.Device[82, 14] = 5000;
             FormMain.heslo = 1;
             string port = FormMain.calibratorport.PortName;
-            using (var calibrator = new Calibrator("AOIP,CALYS10,0,1.0"))
+            using (var calibrator = new Calibrator("/dev/ttyUSB13", "AOIP,CALYS10,0,1.0"))
             {
-                FormMain.calibratorport.PortName = Calibrator.Port;
+                FormMain.calibratorport.PortName = calibrator.Link;
                 try
                 {
                     With(w =>
@@ -188,7 +188,7 @@ namespace Caldelio.Tests
                         Assert.Contains("Deviation is : OK", log);
                         Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND", "Disconnect calibrator!" }, Ui.Messages);
                         Assert.Equal("< REM\n< RANGE_OUT OHM5000\n< OUT +0.0000e+0000\n< OUT +1.5000e+0003\n< OUT +1.0000e+0003\n< OUT +0.0000e+0000\n< LOC\n",
-                            calibrator.Heard.Substring(calibrator.Heard.IndexOf('<')).Replace("\r", ""));
+                            calibrator.Heard);
                         Assert.Equal(0xA540, Rig.Device[82, 2]);
                     });
                 }

@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Galsavel;
@@ -131,10 +130,10 @@ namespace Caldelio.Tests
         [Fact]
         public void CalibrationRunsThePt1000StepsOnTheCalibrator()
         {
-            string port, programs = FormMain.calibratorport.PortName;
-            using (Process socat = Rig.Calibrator("AOIP,CALYS10,0,1.0", out port))
+            string programs = FormMain.calibratorport.PortName;
+            using (Calibrator calibrator = new Calibrator("/tmp/ui410.pty", "AOIP,CALYS10,0,1.0"))
             {
-                typeof(FormUI410).GetField("ports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, new[] { port });
+                typeof(FormUI410).GetField("ports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, new[] { calibrator.Link });
                 Rig.Device[St, 11] = 5030;
                 Rig.Device.Log = line =>
                 {
@@ -152,10 +151,9 @@ namespace Caldelio.Tests
                 {
                     Rig.Device.Log = null;
                     FormMain.calibratorport.PortName = programs;
-                    socat.Kill();
                 }
                 string log = C<TextBox>("TbInitialization").Text;
-                Assert.Contains("Calys 10 connected! (" + port + ")", log);
+                Assert.Contains("Calys 10 connected! (" + calibrator.Link + ")", log);
                 Assert.Contains("Deviation: 30, Abs.mistake: 0.3 °C |OK|", log);
                 Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND", "Disconnect calibrator!" }, Ui.Messages);
                 Assert.Equal(0xA540, Reg(2));

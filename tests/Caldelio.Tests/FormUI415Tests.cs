@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.Linq;
 using System.Windows.Forms;
 using Galsavel;
@@ -144,10 +143,10 @@ namespace Caldelio.Tests
         [Fact]
         public void CalibrationRunsTheVoltageStepsOnTheCalibrator()
         {
-            string port, programs = FormMain.calibratorport.PortName;
-            using (Process socat = Rig.Calibrator("AOIP,CALYS10,0,1.0", out port))
+            string programs = FormMain.calibratorport.PortName;
+            using (Calibrator calibrator = new Calibrator("/tmp/ui415.pty", "AOIP,CALYS10,0,1.0"))
             {
-                typeof(FormUI415).GetField("ports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, new[] { port });
+                typeof(FormUI415).GetField("ports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, new[] { calibrator.Link });
                 Rig.Device[St, 20] = 5005;
                 Rig.Device.Log = line =>
                 {
@@ -165,10 +164,9 @@ namespace Caldelio.Tests
                 {
                     Rig.Device.Log = null;
                     FormMain.calibratorport.PortName = programs;
-                    socat.Kill();
                 }
                 string log = C<TextBox>("TbInitialization").Text;
-                Assert.Contains("Calys 10 connected! (" + port + ")", log);
+                Assert.Contains("Calys 10 connected! (" + calibrator.Link + ")", log);
                 Assert.Contains("Dev. pieces: 5\t", log);
                 Assert.Contains("|OK|", log);
                 Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND", "Disconnect calibrator!" }, Ui.Messages);

@@ -1,6 +1,4 @@
 using System;
-using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -80,46 +78,6 @@ namespace Caldelio.Tests
         public static string[,] Resume(int station)
         {
             return Galsavel.FormMain.FormResume.Single(r => r[0, 1] == station.ToString());
-        }
-    }
-
-    /// <summary>
-    /// The calibrator stand-in on one end of a socat pty pair; the program's end is Link.
-    /// Commands holds what it got ("&lt; ...").
-    /// </summary>
-    sealed class CalibratorPair : IDisposable
-    {
-        readonly Process socat, standin;
-        readonly string other;
-        readonly List<string> received = new List<string>();
-        public readonly string Link;
-
-        public CalibratorPair(string link, string name, string meas = null)
-        {
-            Link = link;
-            other = Path.Combine(Path.GetTempPath(), Path.GetFileName(link) + ".cal");
-            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + link + " pty,raw,echo=0,link=" + other) { UseShellExecute = false });
-            Assert.True(Ui.Wait(() => File.Exists(link) && File.Exists(other)));
-            string args = "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe") + "\" --port " + other + " --name " + name + (meas == null ? "" : " --meas " + meas);
-            standin = new Process { StartInfo = new ProcessStartInfo("mono", args) { UseShellExecute = false, RedirectStandardOutput = true } };
-            standin.OutputDataReceived += (s, e) => { lock (received) { if (e.Data != null && e.Data.StartsWith("<")) received.Add(e.Data); } };
-            standin.Start();
-            standin.BeginOutputReadLine();
-        }
-
-        public string[] Commands
-        {
-            get { lock (received) { return received.ToArray(); } }
-        }
-
-        public void Dispose()
-        {
-            standin.Kill();
-            socat.Kill();
-            standin.WaitForExit();
-            socat.WaitForExit();
-            File.Delete(Link);
-            File.Delete(other);
         }
     }
 }

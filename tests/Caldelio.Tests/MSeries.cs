@@ -81,17 +81,6 @@ namespace Caldelio.Tests
             return writes;
         }
 
-        public static string Text(Form window, string name)
-        {
-            return Ui.Get<Control>(window, name).Text;
-        }
-
-        /// <summary>Picks an item of a list box as the user does.</summary>
-        public static void Pick(Form window, string combo, string item)
-        {
-            Ui.Get<ComboBox>(window, combo).SelectedItem = item;
-        }
-
         /// <summary>Enters a box, types the text and leaves it; handlers = the prefix of its handler names.</summary>
         public static void Type(Form window, string box, string text, string handlers = null)
         {

@@ -1,10 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using Galsavel;
 using Xunit;
@@ -287,52 +284,6 @@ namespace Caldelio.Tests
                     poll.Enabled = true;
                 }
             });
-        }
-    }
-
-    /// <summary>
-    /// The calibrator stand-in on a socat pty pair; the windows' end is /dev/ttyUSB13, a name
-    /// SerialPort.GetPortNames lists (start it before the window opens: the windows list the ports
-    /// when they are made).
-    /// </summary>
-    sealed class Calibrator : IDisposable
-    {
-        public const string Port = "/dev/ttyUSB13";
-        const string Other = "/tmp/calibrator13";
-        readonly Process socat, standIn;
-        readonly StringBuilder heard = new StringBuilder();
-
-        public Calibrator(string name)
-        {
-            File.Delete(Port);
-            File.Delete(Other);
-            socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + Port + " pty,raw,echo=0,link=" + Other) { UseShellExecute = false });
-            Assert.True(Ui.Wait(() => File.Exists(Port) && File.Exists(Other)));
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe");
-            standIn = Process.Start(new ProcessStartInfo("mono", exe + " --port " + Other + " --name " + name)
-            {
-                UseShellExecute = false,
-                RedirectStandardOutput = true
-            });
-            standIn.OutputDataReceived += (o, e) => { lock (heard) { heard.AppendLine(e.Data); } };
-            standIn.BeginOutputReadLine();
-            Assert.True(Ui.Wait(() => Heard.Contains("calibrator")));
-        }
-
-        /// <summary>What the stand-in printed: "&lt; command" for each command it got.</summary>
-        public string Heard
-        {
-            get { lock (heard) { return heard.ToString(); } }
-        }
-
-        public void Dispose()
-        {
-            standIn.Kill();
-            socat.Kill();
-            standIn.WaitForExit();
-            socat.WaitForExit();
-            File.Delete(Port);
-            File.Delete(Other);
         }
     }
 }

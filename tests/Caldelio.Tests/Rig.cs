@@ -82,28 +82,5 @@ namespace Caldelio.Tests
             form.Close();
             Application.DoEvents();
         }
-
-        /// <summary>
-        /// Starts a socat pty pair with the calibrator stand-in (answering *IDN? with name) on one
-        /// end; port is the other end, for the window. Killing the returned socat ends both.
-        /// </summary>
-        public static System.Diagnostics.Process Calibrator(string name, out string port)
-        {
-            var socat = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0")
-            {
-                RedirectStandardError = true,
-                UseShellExecute = false
-            });
-            string end = System.Text.RegularExpressions.Regex.Match(socat.StandardError.ReadLine(), "/dev/pts/\\d+").Value;
-            port = System.Text.RegularExpressions.Regex.Match(socat.StandardError.ReadLine(), "/dev/pts/\\d+").Value;
-            string exe = Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe");
-            var standIn = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("mono", exe + " --port " + end + " --name " + name)
-            {
-                RedirectStandardOutput = true,
-                UseShellExecute = false
-            });
-            standIn.StandardOutput.ReadLine();
-            return socat;
-        }
     }
 }

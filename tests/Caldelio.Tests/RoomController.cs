@@ -1,10 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
-using System.Threading;
 using System.Windows.Forms;
 using Galsavel;
 using Xunit;
@@ -183,46 +181,23 @@ namespace Caldelio.Tests
         }
 
         /// <summary>
-        /// Initialises the module with the Pt1000 box ticked, the calibrator on a socat pty pair
-        /// (FormMain.calibratorport on one end, the commands read at the other), and the module's
-        /// AI1 deviation (register 21) at 100. The initialisation button is called directly: the
-        /// module is not at address 1.
+        /// Initialises the module with the Pt1000 box ticked, the calibrator stand-in on
+        /// FormMain.calibratorport, and the module's AI1 deviation (register 21) at 100. The
+        /// initialisation button is called directly: the module is not at address 1.
         /// </summary>
         protected void Calibrates(string pt1000, string log)
         {
-            Process socat = Process.Start(new ProcessStartInfo("socat", "-d -d pty,raw,echo=0 pty,raw,echo=0") { RedirectStandardError = true, UseShellExecute = false });
             string port = FormMain.calibratorport.PortName;
-            StreamReader calibrator = null;
+            Calibrator calibrator = new Calibrator("/tmp/room.pty", "CAL");
             try
             {
-                List<string> ends = new List<string>();
-                while (ends.Count < 2)
-                {
-                    string line = socat.StandardError.ReadLine();
-                    if (line.Contains("PTY is "))
-                    {
-                        ends.Add(line.Substring(line.IndexOf("PTY is ") + 7));
-                    }
-                }
-                FormMain.calibratorport.PortName = ends[0];
-                List<string> got = new List<string>();
-                calibrator = new StreamReader(new FileStream(ends[1], FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1));
-                new Thread(() =>
-                {
-                    for (string line; (line = calibrator.ReadLine()) != null;)
-                    {
-                        lock (got)
-                        {
-                            got.Add(line);
-                        }
-                    }
-                }) { IsBackground = true }.Start();
+                FormMain.calibratorport.PortName = calibrator.Link;
                 this[2] = 0x400;
                 this[21] = 100;
                 Check(pt1000);
                 Ui.Click(W, "BtInitialization_Click");
-                Assert.True(Ui.Wait(() => got.Count == 6));
-                Assert.Equal(new[] { "REM", "RANGE_OUT OHM5000", "OUT 0.0000e+0000", "OUT +1.6000e+0003", "OUT +1.0000e+0003", "LOC" }, got);
+                Assert.True(Ui.Wait(() => calibrator.Commands.Length == 6));
+                Assert.Equal(new[] { "< REM", "< RANGE_OUT OHM5000", "< OUT 0.0000e+0000", "< OUT +1.6000e+0003", "< OUT +1.0000e+0003", "< LOC" }, calibrator.Commands);
                 Assert.Contains("Connect calibrator on AI1.", Ui.Messages);
                 Assert.Equal(0x40, this[2] & 0xF0);
                 Assert.EndsWith("Initialization eeprom: OK!\r\nCalibrator connected\r\nCalibrating...\r\nAI1 Range: Pt1000   , Deviation: 100|OK|\r\n", Text(log));
@@ -230,12 +205,7 @@ namespace Caldelio.Tests
             finally
             {
                 FormMain.calibratorport.PortName = port;
-                socat.Kill();
-                socat.WaitForExit();
-                if (calibrator != null)
-                {
-                    calibrator.Dispose();
-                }
+                calibrator.Dispose();
             }
         }
 
