@@ -27,7 +27,7 @@ namespace Caldelio.Tests
             File.Delete(other);
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + link + " pty,raw,echo=0,link=" + other) { UseShellExecute = false });
             Assert.True(Ui.Wait(() => File.Exists(link) && File.Exists(other)));
-            string args = "\"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "CalibratorStandIn.exe") + "\" --port " + other + " --name " + name + (meas == null ? "" : " --meas " + meas);
+            string args = "\"" + Path.Combine(Path.GetDirectoryName(typeof(Calibrator).Assembly.Location), "CalibratorStandIn.exe") + "\" --port " + other + " --name " + name + (meas == null ? "" : " --meas " + meas);
             standin = new Process { StartInfo = new ProcessStartInfo("mono", args) { UseShellExecute = false, RedirectStandardOutput = true } };
             standin.OutputDataReceived += (s, e) => { lock (printed) { if (e.Data != null) printed.Add(e.Data); } };
             standin.Start();

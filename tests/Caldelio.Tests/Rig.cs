@@ -33,7 +33,7 @@ namespace Caldelio.Tests
         {
             if (device == null)
             {
-                device = new ModbusDevice(Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "stations.txt"));
+                device = new ModbusDevice(Path.Combine(Path.GetDirectoryName(typeof(Rig).Assembly.Location), "stations.txt"));
                 device.Start(0, 0);
             }
             // A FormMain shown elsewhere (StartTests) reads other settings into the statics.
