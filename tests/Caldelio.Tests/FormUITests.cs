@@ -84,7 +84,11 @@ namespace Caldelio.Tests
             Assert.Equal(320, w.MaximumSize.Width - SystemInformation.FrameBorderSize.Width);
 
             Rig.Device[60, 1] = 120;
+            // The old-firmware box stays up over a tick of the reading timer, as it does for a user.
+            Timer boxes = Ui.Get<Timer>(typeof(Ui), "boxes");
+            boxes.Interval = 600;
             Ui.Call(w, "FormUI_KeyDown", w, new KeyEventArgs(Keys.F5));
+            boxes.Interval = 50;
             Assert.Equal("120 (78)", Get<TextBox>(w, "TbFirmwareHex").Text);
             Assert.Contains("Old version of firmware! Some functions may not be available.", Ui.Messages);
             Rig.Device[60, 1] = 140;

@@ -357,6 +357,8 @@ namespace Caldelio
             CreateAndRegisterVariables(1);
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(0, out attributes, ValueTransformation.Hexa);
+            LbFirmware.Text = "Firmware: ";
+            TbFirmwareHex.Text = Convert.ToString(longvalue) + " (" + longvalue.ToString("X") + ")";
             // Register 1 holds the firmware number. Values below 134 trigger the warning and
             // colour the box red; they are still shown.
             if (longvalue < 134)
@@ -368,8 +370,6 @@ namespace Caldelio
                 result = MessageBox.Show(message, caption, buttons);
                 TbFirmwareHex.BackColor = Color.Red;
             }
-            LbFirmware.Text = "Firmware: ";
-            TbFirmwareHex.Text = Convert.ToString(longvalue) + " (" + longvalue.ToString("X") + ")";
 
             #endregion
 
