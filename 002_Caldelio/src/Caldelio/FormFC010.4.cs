@@ -1143,7 +1143,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
-                    if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
+                    if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         // The value is stored in tenths: 2.5 becomes 25. Convert.ToInt64 rounds to
@@ -1159,7 +1159,7 @@ namespace Caldelio
                     }
                     else
                     {
-                        text5 = "Only number (0 -> 255)";
+                        text5 = "Only number (0 -> 25,5)";
                         text6 = "Show time";
                         buttons = MessageBoxButtons.OK;
                         result = MessageBox.Show(text5, text6, buttons);
@@ -1171,7 +1171,7 @@ namespace Caldelio
             {
                 // This is reached for text that does not parse or anything else thrown inside the
                 // try; the box returns to lastvalue.
-                text5 = "Only number (0 -> 255)";
+                text5 = "Only number (0 -> 25,5)";
                 text6 = "Show time";
                 buttons = MessageBoxButtons.OK;
                 result = MessageBox.Show(text5, text6, buttons);
@@ -1192,7 +1192,7 @@ namespace Caldelio
             DialogResult result;
             try
             {
-                if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
+                if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     srcvalue = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) * 10);
@@ -1202,7 +1202,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    text5 = "Only number (0 -> 255)";
+                    text5 = "Only number (0 -> 25,5)";
                     text6 = "Show time";
                     buttons = MessageBoxButtons.OK;
                     result = MessageBox.Show(text5, text6, buttons);
@@ -1211,7 +1211,7 @@ namespace Caldelio
             }
             catch (Exception)
             {
-                text5 = "Only number (0 -> 255)";
+                text5 = "Only number (0 -> 25,5)";
                 text6 = "Show time";
                 buttons = MessageBoxButtons.OK;
                 result = MessageBox.Show(text5, text6, buttons);

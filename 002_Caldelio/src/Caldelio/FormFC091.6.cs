@@ -1016,7 +1016,7 @@ namespace Caldelio
 				// checked here.
 				if(e.KeyCode==System.Windows.Forms.Keys.Enter)
 				{
-					if((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text)<=255)&(Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text)>=0))
+					if((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text)<=25.5)&(Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text)>=0))
 					{
 						// The lock is on the form instance, so any other code locking on this form
 						// waits until the word and lastvalue are both updated.
@@ -1031,7 +1031,7 @@ namespace Caldelio
 					}
 					else
 					{
-						strMessage="Only number (0 -> 255)";
+						strMessage="Only number (0 -> 25,5)";
 						strCaption="Show time";
 						oBoxButton=MessageBoxButtons.OK;
 						MessageBox.Show(strMessage, strCaption, oBoxButton);
@@ -1041,7 +1041,7 @@ namespace Caldelio
 			}
 			catch(Exception)
 			{
-				strMessage="Only number (0 -> 255)";
+				strMessage="Only number (0 -> 25,5)";
 				strCaption="Show time";
 				oBoxButton=MessageBoxButtons.OK;
 				MessageBox.Show(strMessage, strCaption, oBoxButton);
@@ -1060,7 +1060,7 @@ namespace Caldelio
 			{
 				// Leaving the box checks and writes the value the same way pressing Enter does, so
 				// a value confirmed with Enter is written again when focus moves on.
-				if((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text)<=255)&(Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text)>=0))
+				if((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text)<=25.5)&(Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text)>=0))
 				{
 					System.Threading.Monitor.Enter(this);
 					u=(ushort)Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text)*10);
@@ -1070,7 +1070,7 @@ namespace Caldelio
 				}
 				else
 				{
-					strMessage="Only number (0 -> 255)";
+					strMessage="Only number (0 -> 25,5)";
 					strCaption="Show time";
 					oBoxButton=MessageBoxButtons.OK;
 					MessageBox.Show(strMessage, strCaption, oBoxButton);
@@ -1079,7 +1079,7 @@ namespace Caldelio
 			}
 			catch(Exception)
 			{
-				strMessage="Only number (0 -> 255)";
+				strMessage="Only number (0 -> 25,5)";
 				strCaption="Show time";
 				oBoxButton=MessageBoxButtons.OK;
 				MessageBox.Show(strMessage, strCaption, oBoxButton);

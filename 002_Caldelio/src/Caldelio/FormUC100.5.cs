@@ -954,7 +954,7 @@ namespace Caldelio
 				{
 					// The value is entered in units and stored in tenths, so 12.5 becomes 125.
 					// Empty or non-numeric text throws, and the catch restores the saved text.
-					if ((Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 255) && (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0))
+					if ((Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 25.5) && (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0))
 					{
 						// Holds the form's monitor around the write and the update of lastvalue.
 						// An exception inside skips Exit and leaves the monitor held.
@@ -967,7 +967,7 @@ namespace Caldelio
 					}
 					else
 					{
-						Messages = "Only number (0 -> 255)";
+						Messages = "Only number (0 -> 25,5)";
 						Titles = "Show time";
 						Buttons = MessageBoxButtons.OK;
 						Results = MessageBox.Show(Messages, Titles, Buttons);
@@ -977,7 +977,7 @@ namespace Caldelio
 			}
 			catch(Exception ex)
 			{
-				Messages = "Only number (0 -> 255)";
+				Messages = "Only number (0 -> 25,5)";
 				Titles = "Show time";
 				Buttons = MessageBoxButtons.OK;
 				Results = MessageBox.Show(Messages, Titles, Buttons);
@@ -996,7 +996,7 @@ namespace Caldelio
 			DialogResult Results;
 			try
 			{
-				if ((Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 255) && (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0))
+				if ((Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 25.5) && (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0))
 				{
 					Monitor.Enter(this);
 					zalnum =  Convert.ToUInt16(Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) * 10);
@@ -1006,7 +1006,7 @@ namespace Caldelio
 				}
 				else
 				{
-					Messages = "Only number (0 -> 255)";
+					Messages = "Only number (0 -> 25,5)";
 					Titles = "Show time";
 					Buttons = MessageBoxButtons.OK;
 					Results = MessageBox.Show(Messages, Titles, Buttons);
@@ -1015,7 +1015,7 @@ namespace Caldelio
 			}
 			catch(Exception ex)
 			{
-				Messages = "Only number (0 -> 255)";
+				Messages = "Only number (0 -> 25,5)";
 				Titles = "Show time";
 				Buttons = MessageBoxButtons.OK;
 				Results = MessageBox.Show(Messages, Titles, Buttons);

@@ -1221,10 +1221,9 @@ namespace Caldelio
 
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Accepted range is 0 to 255. The value is sent times ten, so 12.5 becomes
-                    // 125. Inputs above 25.5 give more than 255, and the 0xFF mask keeps only the
-                    // low byte of that.
-                    if ((Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) <= 255) && (Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) >= 0))
+                    // Accepted range is 0 to 25.5. The value is sent times ten, so 12.5 becomes
+                    // 125, and 25.5 gives 255, which fits the low byte under the 0xFF mask.
+                    if ((Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) <= 25.5) && (Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) >= 0))
                     {
                         // Monitor.Enter is not in a try/finally. If SetMaskValue throws, the catch
                         // below runs and the lock on this is left held.
@@ -1236,7 +1235,7 @@ namespace Caldelio
                     }
                     else
                     {
-                        string message = Convert.ToString("Only number (0 -> 255)");
+                        string message = Convert.ToString("Only number (0 -> 25,5)");
                         string caption = Convert.ToString("Show time");
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
                         DialogResult result;
@@ -1249,7 +1248,7 @@ namespace Caldelio
             catch (System.Exception)
             {
                 {
-                    string message = Convert.ToString("Only number (0 -> 255)");
+                    string message = Convert.ToString("Only number (0 -> 25,5)");
                     string caption = Convert.ToString("Show time");
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result;
@@ -1266,7 +1265,7 @@ namespace Caldelio
             {
                 // Leave repeats the Return handling, so the value is sent whether the user presses
                 // Return or moves focus. After Return, leaving the box sends it a second time.
-                if ((Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) <= 255) && (Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) >= 0))
+                if ((Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) <= 25.5) && (Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) >= 0))
                 {
                     Monitor.Enter(this);
                     UInt16 value = (UInt16)(Convert.ToInt64(Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) * 10));
@@ -1276,7 +1275,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    string message = Convert.ToString("Only number (0 -> 255)");
+                    string message = Convert.ToString("Only number (0 -> 25,5)");
                     string caption = Convert.ToString("Show time");
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result;
@@ -1288,7 +1287,7 @@ namespace Caldelio
             catch (System.Exception)
             {
                 {
-                    string message = Convert.ToString("Only number (0 -> 255)");
+                    string message = Convert.ToString("Only number (0 -> 25,5)");
                     string caption = Convert.ToString("Show time");
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result;

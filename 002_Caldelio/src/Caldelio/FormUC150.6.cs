@@ -17,13 +17,13 @@ namespace Caldelio
         private void Tb_ControllerSettings_ShowTime_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
         {
 
-            //only numbers from 0 -> 255
+            //only numbers from 0 -> 25,5
             try
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    //chceck number between 0 -> 255
-                    if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
+                    //chceck number between 0 -> 25,5
+                    if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
                     {
 
                         // Holds the form's monitor across the write and the update of lastvalue,
@@ -45,7 +45,7 @@ namespace Caldelio
                     {
                         // The out-of-range branch and the catch show the same message and both put
                         // lastvalue back, so the box never keeps a rejected entry.
-                        string message = "Only number (0 -> 255)";
+                        string message = "Only number (0 -> 25,5)";
                         string caption = "Show time";
 
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
@@ -63,7 +63,7 @@ namespace Caldelio
                 // This catch is reached on a parse failure, on a conversion overflow, or on any
                 // exception from SetMaskValue. All of these are reported as bad input, and the
                 // text reverts to lastvalue.
-                string message = "Only number (0 -> 255)";
+                string message = "Only number (0 -> 25,5)";
                 string caption = "Show time";
 
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
@@ -80,11 +80,11 @@ namespace Caldelio
         /// </summary>
         private void Tb_ControllerSettings_ShowTime_Leave(object sender, System.EventArgs e)
         {
-            //only numbers from 0 -> 255
+            //only numbers from 0 -> 25,5
             try
             {
-                //chceck number between 0 -> 255
-                if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
+                //chceck number between 0 -> 25,5
+                if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     ushort por = new ushort();
@@ -97,7 +97,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    string message = "Only number (0 -> 255)";
+                    string message = "Only number (0 -> 25,5)";
                     string caption = "Show time";
 
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
@@ -112,7 +112,7 @@ namespace Caldelio
             }
             catch (Exception) //chceck only numbers
             {
-                string message = "Only number (0 -> 255)";
+                string message = "Only number (0 -> 25,5)";
                 string caption = "Show time";
 
                 MessageBoxButtons buttons = MessageBoxButtons.OK;

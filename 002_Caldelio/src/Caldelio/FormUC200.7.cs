@@ -560,13 +560,13 @@ namespace Caldelio
                 // Only Return commits the entry. Any other key passes through unchecked.
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
+                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
                     {
                         //'//'//'//'//'//'Thread strocksection To avoid interferences
 
                         Monitor.Enter(this);
-                        // Stores tenths, so 12.3 becomes 123. The accepted range of 0 to 255
-                        // scales to 0 to 2550, which is more than the 0xFF mask covers.
+                        // Stores tenths, so 12.3 becomes 123. The limit of 25.5 scales to 255 and
+                        // fits the low byte of register 41.
                         UInt16 toset = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) * 10));
                         // Only the low byte of register 41 is selected by the mask.
                         SetMaskValue(0xFFL, toset, 41);
@@ -575,14 +575,14 @@ namespace Caldelio
                     }
                     else
                     {
-                        System.Windows.Forms.MessageBox.Show("Only number (0 -> 255)", "Show time", MessageBoxButtons.OK);
+                        System.Windows.Forms.MessageBox.Show("Only number (0 -> 25,5)", "Show time", MessageBoxButtons.OK);
                         Tb_ControllerSettings_Showtime.Text = this.lastvalue;
                     }
                 }
             }
             catch (Exception)
             {
-                System.Windows.Forms.MessageBox.Show("Only number (0 -> 255)", "Show time", MessageBoxButtons.OK);
+                System.Windows.Forms.MessageBox.Show("Only number (0 -> 25,5)", "Show time", MessageBoxButtons.OK);
                 Tb_ControllerSettings_Showtime.Text = this.lastvalue;
             }
         }
@@ -593,7 +593,7 @@ namespace Caldelio
             {
                 //'//'//'//'//'//'Testing value to avoid an uncorrec value
 
-                if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
+                if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
                 {
                     //'//'//'//'//'//'Thread strocksection To avoid interferences
 
@@ -605,13 +605,13 @@ namespace Caldelio
                 }
                 else
                 {
-                    System.Windows.Forms.MessageBox.Show("Only number (0 -> 255)", "Show time", MessageBoxButtons.OK);
+                    System.Windows.Forms.MessageBox.Show("Only number (0 -> 25,5)", "Show time", MessageBoxButtons.OK);
                     Tb_ControllerSettings_Showtime.Text = this.lastvalue;
                 }
             }
             catch (Exception)
             {
-                System.Windows.Forms.MessageBox.Show("Only number (0 -> 255)", "Show time", MessageBoxButtons.OK);
+                System.Windows.Forms.MessageBox.Show("Only number (0 -> 25,5)", "Show time", MessageBoxButtons.OK);
                 Tb_ControllerSettings_Showtime.Text = this.lastvalue;
             }
         }

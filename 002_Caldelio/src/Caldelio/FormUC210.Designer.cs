@@ -154,7 +154,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Return)
 				{
-					if (((System.Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255) & (System.Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)) == true)
+					if (((System.Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5) & (System.Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)) == true)
 					{
 						Monitor.Enter(this);
 						tempValue = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) * 10));
@@ -165,7 +165,7 @@ namespace Caldelio
 
 					else
 					{
-						mess1 = "Only number (0 -> 255)";
+						mess1 = "Only number (0 -> 25,5)";
 						mess2 = "Show time";
 						Result = System.Windows.Forms.MessageBox.Show(mess1, mess2, MessageBoxButtons1);
 						Tb_ControllerSettings_ShowTime.Text = lastvalue;
@@ -175,7 +175,7 @@ namespace Caldelio
 
 			catch (Exception ex)
 			{
-				mess1 = "Only number (0 -> 255)";
+				mess1 = "Only number (0 -> 25,5)";
 				mess2 = "Show time";
 				Result = System.Windows.Forms.MessageBox.Show(mess1, mess2, MessageBoxButtons1);
 				Tb_ControllerSettings_ShowTime.Text = lastvalue;
@@ -190,7 +190,7 @@ namespace Caldelio
 
 			try
 			{
-				if (((System.Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255) & (System.Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)) == true)
+				if (((System.Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5) & (System.Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)) == true)
 				{
 					Monitor.Enter(this);
 					tempValue = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) * 10));
@@ -201,7 +201,7 @@ namespace Caldelio
 
 				else
 				{
-					mess1 = "Only number (0 -> 255)";
+					mess1 = "Only number (0 -> 25,5)";
 					mess2 = "Show time";
 					Result = System.Windows.Forms.MessageBox.Show(mess1, mess2, MessageBoxButtons1);
 					Tb_ControllerSettings_ShowTime.Text = lastvalue;
@@ -210,7 +210,7 @@ namespace Caldelio
 
 			catch (Exception ex)
 			{
-				mess1 = "Only number (0 -> 255)";
+				mess1 = "Only number (0 -> 25,5)";
 				mess2 = "Show time";
 				Result = System.Windows.Forms.MessageBox.Show(mess1, mess2, MessageBoxButtons1);
 				Tb_ControllerSettings_ShowTime.Text = lastvalue;

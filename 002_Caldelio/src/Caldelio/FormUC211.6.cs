@@ -229,7 +229,7 @@ namespace Caldelio
 				// Keys other than Return are ignored here, and no parsing happens for them.
 				if (e.KeyCode == Keys.Return)
 				{
-					if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
+					if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
 					{
 						lock (this)
 						{
@@ -248,7 +248,7 @@ namespace Caldelio
 						// Out-of-range input shows this message, and the box then goes back to its
 						// last accepted text. Setting Text does not write anything to the
 						// register.
-						string message_tmp = "Only number (0 -> 255)";
+						string message_tmp = "Only number (0 -> 25,5)";
 						string caption_tmp = "Show time";
 						MessageBoxButtons buttons_tmp = MessageBoxButtons.OK;
 						DialogResult result_tmp;
@@ -261,7 +261,7 @@ namespace Caldelio
 			{
 				// Parse and conversion exceptions, such as FormatException or OverflowException,
 				// end here. The box is restored to lastvalue in the same way.
-				string message_tmp = "Only number (0 -> 255)";
+				string message_tmp = "Only number (0 -> 25,5)";
 				string caption_tmp = "Show time";
 				MessageBoxButtons buttons_tmp = MessageBoxButtons.OK;
 				DialogResult result_tmp;
@@ -279,7 +279,7 @@ namespace Caldelio
 			{
 				// This runs the same check and write as the Return handler, so the value is
 				// committed when focus leaves the box.
-				if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
+				if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
 				{
 					lock (this)
 					{
@@ -290,7 +290,7 @@ namespace Caldelio
 				}
 				else
 				{
-					string message_tmp = "Only number (0 -> 255)";
+					string message_tmp = "Only number (0 -> 25,5)";
 					string caption_tmp = "Show time";
 					MessageBoxButtons buttons_tmp = MessageBoxButtons.OK;
 					DialogResult result_tmp;
@@ -300,7 +300,7 @@ namespace Caldelio
 			}
 			catch (Exception)
 			{
-				string message_tmp = "Only number (0 -> 255)";
+				string message_tmp = "Only number (0 -> 25,5)";
 				string caption_tmp = "Show time";
 				MessageBoxButtons buttons_tmp = MessageBoxButtons.OK;
 				DialogResult result_tmp;

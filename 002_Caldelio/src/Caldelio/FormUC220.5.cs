@@ -1013,7 +1013,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
+                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         // The time is sent in tenths, so 12.5 becomes 125. Convert.ToInt64 rounds
@@ -1027,7 +1027,7 @@ namespace Caldelio
                     }
                     else
                     {
-                        string MessageBoxText = "Only number (0 -> 255)";
+                        string MessageBoxText = "Only number (0 -> 25,5)";
                         string caption = "Show time";
                         MessageBoxButtons button = MessageBoxButtons.OK;
                         DialogResult result;
@@ -1038,7 +1038,7 @@ namespace Caldelio
             }
             catch (Exception exc)
             {
-                string MessageBoxText = "Only number (0 -> 255)";
+                string MessageBoxText = "Only number (0 -> 25,5)";
                 string caption = "Show time";
                 MessageBoxButtons button = MessageBoxButtons.OK;
                 DialogResult result;
@@ -1053,7 +1053,7 @@ namespace Caldelio
             try
             {
                 // Same check and write as on Enter, so leaving the field also commits the value.
-                if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
+                if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         showtime = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) * 10));
@@ -1063,7 +1063,7 @@ namespace Caldelio
                     }
                     else
                     {
-                    string MessageBoxText = "Only number (0 -> 255)";
+                    string MessageBoxText = "Only number (0 -> 25,5)";
                     string caption = "Show time";
                     MessageBoxButtons button = MessageBoxButtons.OK;
                     DialogResult result;
@@ -1073,7 +1073,7 @@ namespace Caldelio
             }
             catch (Exception exc)
             {
-                string MessageBoxText = "Only number (0 -> 255)";
+                string MessageBoxText = "Only number (0 -> 25,5)";
                 string caption = "Show time";
                 MessageBoxButtons button = MessageBoxButtons.OK;
                 DialogResult result;

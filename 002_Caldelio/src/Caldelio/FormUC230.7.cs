@@ -360,7 +360,7 @@ namespace Caldelio
 				// Leave handler, so a valid value may be written twice.
 				if(e.KeyCode == Keys.Return)
 				{//2			
-					if ((System.Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) <= 255) && (System.Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) >= 0))
+					if ((System.Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) <= 25.5) && (System.Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) >= 0))
 					{//3
 						// Monitor.Enter on the form serializes this write with any other code that
 						// locks the same form, so the value and lastvalue are updated together.
@@ -376,7 +376,7 @@ namespace Caldelio
 					}//3
 					else
 					{//4
-						string message = "Only number (0 -> 255)";string title = "Show time";MessageBoxButtons buttons = MessageBoxButtons.OK;
+						string message = "Only number (0 -> 25,5)";string title = "Show time";MessageBoxButtons buttons = MessageBoxButtons.OK;
 						DialogResult result = MessageBox.Show(message, title, buttons);
 						// An out-of-range value is not written, and the field goes back to the
 						// last accepted text.
@@ -388,7 +388,7 @@ namespace Caldelio
 			{
 				// This handles a parse or conversion failure. No write is made and the field is
 				// restored.
-				string message = "Only number (0 -> 255)";string title = "Show time";MessageBoxButtons buttons = MessageBoxButtons.OK;
+				string message = "Only number (0 -> 25,5)";string title = "Show time";MessageBoxButtons buttons = MessageBoxButtons.OK;
 				DialogResult result = MessageBox.Show(message, title, buttons);
 				Tb_ControllerSettings_Showtime.Text = this.lastvalue;
 				
@@ -406,7 +406,7 @@ namespace Caldelio
 		{
 			try//1
 			{//1				
-				if ((System.Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) <= 255) && (System.Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) >= 0))
+				if ((System.Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) <= 25.5) && (System.Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text) >= 0))
 				{//3
 					Monitor.Enter(this);
 					ushort var =(System.Convert.ToUInt16(((System.Convert.ToDouble(this.Tb_ControllerSettings_Showtime.Text))*10)));			
@@ -416,14 +416,14 @@ namespace Caldelio
 				}//3
 				else
 				{//4
-					string message = "Only number (0 -> 255)";string title = "Show time";MessageBoxButtons buttons = MessageBoxButtons.OK;
+					string message = "Only number (0 -> 25,5)";string title = "Show time";MessageBoxButtons buttons = MessageBoxButtons.OK;
 					DialogResult result = MessageBox.Show(message, title, buttons);
 					Tb_ControllerSettings_Showtime.Text = this.lastvalue;
 				}//4		
 			}//1
 			catch (System.Exception)//format zle
 			{
-				string message = "Only number (0 -> 255)";string title = "Show time";MessageBoxButtons buttons = MessageBoxButtons.OK;
+				string message = "Only number (0 -> 25,5)";string title = "Show time";MessageBoxButtons buttons = MessageBoxButtons.OK;
 				DialogResult result = MessageBox.Show(message, title, buttons);
 				Tb_ControllerSettings_Showtime.Text = this.lastvalue;
 				

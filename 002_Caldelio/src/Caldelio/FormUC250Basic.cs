@@ -984,9 +984,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Accepts 0 to 255. Empty or non-numeric text throws and is handled by the
+                    // Accepts 0 to 25.5. Empty or non-numeric text throws and is handled by the
                     // catch.
-                    if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
+                    if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
                     {
                         Monitor.Enter(this);
 
@@ -999,7 +999,7 @@ namespace Caldelio
                     }
                     else
                     {
-                        String message = "Only number (0 -> 255)";
+                        String message = "Only number (0 -> 25,5)";
                         String caption = "Show time";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
                         DialogResult result = System.Windows.Forms.MessageBox.Show(message, caption, buttons);
@@ -1009,7 +1009,7 @@ namespace Caldelio
             }
             catch (Exception)
             {
-                String message = "Only number (0 -> 255)";
+                String message = "Only number (0 -> 25,5)";
                 String caption = "Show time";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = System.Windows.Forms.MessageBox.Show(message, caption, buttons);
@@ -1021,7 +1021,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
+                if (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)
                 {
                     Monitor.Enter(this);
 
@@ -1033,7 +1033,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    String message = "Only number (0 -> 255)";
+                    String message = "Only number (0 -> 25,5)";
                     String caption = "Show time";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result = System.Windows.Forms.MessageBox.Show(message, caption, buttons);
@@ -1042,7 +1042,7 @@ namespace Caldelio
             }
             catch (Exception)
             {
-                String message = "Only number (0 -> 255)";
+                String message = "Only number (0 -> 25,5)";
                 String caption = "Show time";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = System.Windows.Forms.MessageBox.Show(message, caption, buttons);

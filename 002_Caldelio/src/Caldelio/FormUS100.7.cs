@@ -219,7 +219,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) <= 255) & (System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) >= 0))
+                    if ((System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) <= 25.5) & (System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) >= 0))
                     {
                         Monitor.Enter(this);
                         // Input is scaled by ten before the 0xff mask is applied to register 30.
@@ -233,7 +233,7 @@ namespace Caldelio
                     }
                     else
                     {
-                        string text = "Only number (0 -> 255)";
+                        string text = "Only number (0 -> 25,5)";
                         string caption = "Whole position time";
                         MessageBox.Show(text, caption, MessageBoxButtons.OK);
                         this.TbBlindMoveShortTime.Text = this.lastvalue;
@@ -242,7 +242,7 @@ namespace Caldelio
             }
             catch (Exception)
             {
-                string text = "Only number (0 -> 255)";
+                string text = "Only number (0 -> 25,5)";
                 string caption = "Whole position time";
                 MessageBox.Show(text, caption, MessageBoxButtons.OK);
                 this.TbBlindMoveShortTime.Text = this.lastvalue;
@@ -253,7 +253,7 @@ namespace Caldelio
         {
             try
             {
-                if ((System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) <= 255) & (System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) >= 0))
+                if ((System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) <= 25.5) & (System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) >= 0))
                 {
                     Monitor.Enter(this);
                     ushort value = (ushort)System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) * 10));
@@ -263,7 +263,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    string text = "Only number (0 -> 255)";
+                    string text = "Only number (0 -> 25,5)";
                     string caption = "Whole position time";
                     MessageBox.Show(text, caption, MessageBoxButtons.OK);
                     this.TbBlindMoveShortTime.Text = this.lastvalue;
@@ -271,7 +271,7 @@ namespace Caldelio
             }
             catch (Exception)
             {
-                string text = "Only number (0 -> 255)";
+                string text = "Only number (0 -> 25,5)";
                 string caption = "Whole position time";
                 MessageBox.Show(text, caption, MessageBoxButtons.OK);
                 this.TbBlindMoveShortTime.Text = this.lastvalue;
@@ -645,7 +645,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((System.Convert.ToDouble(this.TbShowTime.Text) <= 255) & (System.Convert.ToDouble(this.TbShowTime.Text) >= 0))
+                    if ((System.Convert.ToDouble(this.TbShowTime.Text) <= 25.5) & (System.Convert.ToDouble(this.TbShowTime.Text) >= 0))
                     {
                         Monitor.Enter(this);
                         // Scaled by ten before the 0xff mask is applied to register 0x29. For
@@ -657,7 +657,7 @@ namespace Caldelio
                     }
                     else
                     {
-                        string text = "Only number (0 -> 255)";
+                        string text = "Only number (0 -> 25,5)";
                         string caption = "Show time";
                         MessageBox.Show(text, caption, MessageBoxButtons.OK);
                         this.TbShowTime.Text = this.lastvalue;
@@ -666,7 +666,7 @@ namespace Caldelio
             }
             catch (Exception)
             {
-                string text = "Only number (0 -> 255)";
+                string text = "Only number (0 -> 25,5)";
                 string caption = "Show time";
                 MessageBox.Show(text, caption, MessageBoxButtons.OK);
                 this.TbShowTime.Text = this.lastvalue;
@@ -677,7 +677,7 @@ namespace Caldelio
         {
             try
             {
-                if ((System.Convert.ToDouble(this.TbShowTime.Text) <= 255) & (System.Convert.ToDouble(this.TbShowTime.Text) >= 0))
+                if ((System.Convert.ToDouble(this.TbShowTime.Text) <= 25.5) & (System.Convert.ToDouble(this.TbShowTime.Text) >= 0))
                 {
                     Monitor.Enter(this);
                     // Same encoding as the Return path, applied on Leave.
@@ -688,7 +688,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    string text = "Only number (0 -> 255)";
+                    string text = "Only number (0 -> 25,5)";
                     string caption = "Show time";
                     MessageBox.Show(text, caption, MessageBoxButtons.OK);
                     this.TbShowTime.Text = this.lastvalue;
@@ -696,7 +696,7 @@ namespace Caldelio
             }
             catch (Exception)
             {
-                string text = "Only number (0 -> 255)";
+                string text = "Only number (0 -> 25,5)";
                 string caption = "Show time";
                 MessageBox.Show(text, caption, MessageBoxButtons.OK);
                 this.TbShowTime.Text = this.lastvalue;

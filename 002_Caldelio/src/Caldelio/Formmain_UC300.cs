@@ -559,7 +559,7 @@ namespace Caldelio
                 {
                     // The non-short-circuit & evaluates both conversions. Non-numeric text throws,
                     // and the catch below handles it.
-                    if ((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255) & (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0))
+                    if ((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5) & (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0))
                     {
                         System.Threading.Monitor.Enter(this);
                         // The entered number is scaled by ten. For example, 12.5 gives 125.
@@ -575,7 +575,7 @@ namespace Caldelio
                     }
                     else
                     {
-                        string message = "Only number (0 -> 255)";
+                        string message = "Only number (0 -> 25,5)";
                         string caption = "Show time";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
                         DialogResult result;
@@ -588,7 +588,7 @@ namespace Caldelio
             }
             catch (Exception)
             {
-                string message = "Only number (0 -> 255)";
+                string message = "Only number (0 -> 25,5)";
                 string caption = "Show time";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result;
@@ -605,7 +605,7 @@ namespace Caldelio
             {
                 // The Leave handler repeats the Return-key validation and write, so leaving the
                 // field always commits or reverts the entry.
-                if ((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255) & (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0))
+                if ((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5) & (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0))
                 {
                     System.Threading.Monitor.Enter(this);
                     UInt16 value = (UInt16)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) * 10));                   
@@ -615,7 +615,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    string message = "Only number (0 -> 255)";
+                    string message = "Only number (0 -> 25,5)";
                     string caption = "Show time";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result;
@@ -625,7 +625,7 @@ namespace Caldelio
             }
             catch (Exception)
             {
-                string message = "Only number (0 -> 255)";
+                string message = "Only number (0 -> 25,5)";
                 string caption = "Show time";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result;
