@@ -484,9 +484,9 @@ namespace Caldelio
         {
             try
             {
-                // Values 0 and above 255 put back the last accepted text. Text that is not a
+                // Values below 1 and above 255 put back the last accepted text. Text that is not a
                 // number or is outside the Int16 range throws, and the catch does the same.
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
                 { CbNewAddress.Text = lastvalue; }
                 else
                 {
@@ -508,7 +508,7 @@ namespace Caldelio
                 try
                 {
                     // Same check and write as the selection handler, run when Return is pressed.
-                    if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+                    if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
                     { CbNewAddress.Text = lastvalue; }
                     else
                     {
@@ -527,7 +527,7 @@ namespace Caldelio
             {
                 // Same check and write again when focus leaves the box, so a typed address is sent
                 // without Return.
-                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0) 
+                if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0) 
                 { CbNewAddress.Text = lastvalue; }
                 else
                 {

@@ -538,8 +538,8 @@ namespace Caldelio
             RuntimeValueAttributes attributes;
 
             Int64 num1 = Convert.ToInt64(m100Variables[0].GetInt64(0, out attributes, ValueTransformation.Unsigned));
-            // The order matters here. Mark is tested after Even, so it wins if both bits are set.
-            // An all-zero low byte then forces None.
+            // The order matters here. Odd is tested after Even, so it wins if both bits are set.
+            // Neither bit set then forces None.
             if ((num1 & 0x0001) > 0x0000)
             {
                 CbSerialPortSettingsParity.Text = "Even";
@@ -547,12 +547,10 @@ namespace Caldelio
 
             if ((num1 & 0x0010) > 0x0000)
             {
-                CbSerialPortSettingsParity.Text = "Mark";
+                CbSerialPortSettingsParity.Text = "Odd";
             }
 
-            // If the low byte is nonzero but has neither bit 0x01 nor bit 0x10 set, the parity
-            // text is left unchanged.
-            if ((num1 & 0x00ff) == 0x0000)
+            if ((num1 & 0x0011) == 0x0000)
             {
                 CbSerialPortSettingsParity.Text = "None";
             }

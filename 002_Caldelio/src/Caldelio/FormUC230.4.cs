@@ -419,17 +419,16 @@ namespace Caldelio
             long value = ((CommunicationVariable)m100Variables[0]).GetInt64((ValueSelection)0, out attributes, (ValueTransformation)2);
 
 			// Later checks override earlier ones. If both bit 1 and bit 16 are set, the result is
-			// Mark. None is chosen only when the whole low byte is 0, so a low byte with other
-			// bits set can leave an earlier text.
+			// Odd. None is chosen when neither bit is set.
 			if ((value & 1) > 0)
 			{
 				this.CbSerialPortSettingsParity.Text = "Even";
 			}
 			if ((value & 16) > 0)
 			{
-				this.CbSerialPortSettingsParity.Text = "Mark";
+				this.CbSerialPortSettingsParity.Text = "Odd";
 			}
-			if ((value & 255) == 0)
+			if ((value & 17) == 0)
 			{
 				this.CbSerialPortSettingsParity.Text = "None";
 			}

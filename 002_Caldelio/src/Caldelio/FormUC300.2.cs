@@ -300,18 +300,15 @@ namespace Caldelio
         {
             try
             {
-                // The XOR rejects a value above 255 or exactly 0, but a value that is both cannot
-                // occur, so it acts as an OR here; negative input passes this test and is cast to
-                // UInt16 below. Non-numeric text or a value beyond Int16 range throws and falls
-                // into the catch, which restores the last accepted text.
-                if (((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) == 0)))
+                // The XOR rejects a value above 255 or below 1, but a value that is both cannot
+                // occur, so it acts as an OR here. Non-numeric text or a value beyond Int16 range
+                // throws and falls into the catch, which restores the last accepted text.
+                if (((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) <= 0)))
                 {
                     CbNewAddress.Text = lastvalue;
                 }
                 else
                 {
-                    // The Int16 to UInt16 cast wraps negatives, for example -1 becomes 65535,
-                    // which is then passed as the new address.
                     UInt16 newaddress = (UInt16)Convert.ToInt16(CbNewAddress.Text);
                     SetMaskValue(255, (UInt16)newaddress, 3);
                     lastvalue = CbNewAddress.Text;
@@ -329,9 +326,9 @@ namespace Caldelio
         {
             try
             {
-                // Same check as the selection handler: above 255 or zero restores the previous
+                // Same check as the selection handler: above 255 or below 1 restores the previous
                 // text, non-numeric input restores it through the catch.
-                if (((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) == 0)))
+                if (((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) <= 0)))
                 {
                     CbNewAddress.Text = lastvalue;
                 }
@@ -353,7 +350,7 @@ namespace Caldelio
                 {
                     // Same check as on Leave, run only when Enter is pressed so a typed address is
                     // sent without leaving the box.
-                    if (((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) == 0)))
+                    if (((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) <= 0)))
                     {
                         CbNewAddress.Text = lastvalue;
                     }

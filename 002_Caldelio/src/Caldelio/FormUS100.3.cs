@@ -550,18 +550,17 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes attributes;
             long value = m100Variables[0].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.LittleEndian);
-            // These checks run in order, so when both bit 0 and bit 4 are set, Mark wins. None is
-            // shown only when the whole low byte is zero. Any other nonzero low byte without bit 0
-            // or bit 4 leaves the text unchanged.
+            // These checks run in order, so when both bit 0 and bit 4 are set, Odd wins. None is
+            // shown when neither bit 0 nor bit 4 is set.
             if ((value & 1) > 0)
             {
                 Cb_SerialPort_Parity.Text = "Even";
             }
             if ((value & 16) > 0)
             {
-                Cb_SerialPort_Parity.Text = "Mark";
+                Cb_SerialPort_Parity.Text = "Odd";
             }
-            if ((value & 255) == 0)
+            if ((value & 17) == 0)
             {
                 Cb_SerialPort_Parity.Text = "None";
             }
