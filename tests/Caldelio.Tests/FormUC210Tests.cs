@@ -53,6 +53,23 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void DO1AndDO2ToggleTheirRelayBitsAndShowTheNewState()
+        {
+            Win.Run(St, w =>
+            {
+                Rig.Device[St, 6] = 0;
+                Win.Click(w, "BtDO1");
+                Assert.Equal(1, R(6));
+                Win.Click(w, "BtDO2");
+                Assert.Equal(3, R(6));
+                Assert.True(Ui.Wait(() => Win.C<Button>(w, "BtDO1").BackColor == Color.LightGreen && Win.C<Button>(w, "BtDO2").BackColor == Color.LightGreen));
+                Win.Click(w, "BtDO1");
+                Assert.Equal(2, R(6));
+                Assert.True(Ui.Wait(() => Win.C<Button>(w, "BtDO1").BackColor != Color.LightGreen));
+            });
+        }
+
+        [Fact]
         public void ASilentStationShowsDisconnectedAndAWriteSaysSetError()
         {
             Win.Run(St, w => Win.Silent(St, () =>

@@ -103,6 +103,33 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void OpeningAndRefreshingWriteNothingAndOffOnStillWriteRegister8()
+        {
+            Rig.Close(f);
+            Rig.Device[St, 8] = 2;
+            Form w = null;
+            try
+            {
+                Assert.Empty(Win.Writes(St, () =>
+                {
+                    w = Rig.Open(St);
+                    Win.Click(w, "refreshToolStripMenuItem");
+                }));
+                Assert.Equal("ON", Win.Text(w, "CbActivation"));
+                Assert.Equal(2, Reg(8));
+                Win.C<ComboBox>(w, "CbActivation").Text = "OFF";
+                Win.C<ComboBox>(w, "CbActivation").Text = "ON";
+                Assert.Equal(3, Reg(8));
+                Win.C<ComboBox>(w, "CbActivation").Text = "OFF";
+                Assert.Equal(2, Reg(8));
+            }
+            finally
+            {
+                Rig.Close(w);
+            }
+        }
+
+        [Fact]
         public void SerialSettingsStillWriteAfterTheLimitBoxIsEdited()
         {
             Type("TbLimit", "500");

@@ -267,11 +267,11 @@ namespace Caldelio
         if ((result & 0x0008) > 0) { Rb_ControllerSettings_StopFanWhenCooling_Enable.Checked = true; }
         else { Rb_ControllerSettings_StopFanWhenCooling_Disable.Checked = true; }
 
-        // The two fan stage bits are checked independently. If neither is set, the radio buttons
-        // keep their previous state.
+        // The two fan stage bits are checked independently. Neither set means three stages.
         if ((result & 0x0010) > 0) { Rb_ControllerSettings_NumberFanStage_2.Checked = true; }
 
         if ((result & 0x0020) > 0) { Rb_ControllerSettings_NumberFanStage_1.Checked = true; }
+        if ((result & 0x0030) == 0) { Rb_ControllerSettings_NumberFanStage_3.Checked = true; }
 
         if ((result & 0x0040) > 0) { Rb_ControllerSettings_ValveExercise_On.Checked = true; }
         else {  Rb_ControllerSettings_ValveExercise_Off.Checked = true; }

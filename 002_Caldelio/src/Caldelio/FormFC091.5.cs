@@ -473,14 +473,15 @@ namespace Caldelio
 			else 
 			Rb_ControllerSettings_StopFanWhenCooling_Disable.Checked=true;
 
-			// Bits 0x10 and 0x20 have no else branch. When both are clear, the fan stage buttons
-			// keep their earlier state.
+			// Bits 0x10 and 0x20 both clear mean three fan stages.
 			if ((ControllerSettings & 0x0010) !=0)			    
 			Rb_ControllerSettings_NumberFanStage_2.Checked=true;
 
 
 			if ((ControllerSettings & 0x0020) !=0)			    
 			Rb_ControllerSettings_NumberFanStage_1.Checked=true;
+			if ((ControllerSettings & 0x0030) ==0)
+			Rb_ControllerSettings_NumberFanStage_3.Checked=true;
 
 			if ((ControllerSettings & 0x0080) !=0)
 			Rb_ControllerSettings_ValvePolarity_NO.Checked=true;

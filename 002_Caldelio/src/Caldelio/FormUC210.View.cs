@@ -596,6 +596,7 @@ namespace Caldelio
 			this.BtDO1.TabIndex = 0;
 			this.BtDO1.Text = "DO1";
 			this.BtDO1.UseVisualStyleBackColor = true;
+			this.BtDO1.Click += new EventHandler(this.btoutheat_Click);
 
 			// BtDO2
 			this.BtDO2.Location = new Point(6, 40);
@@ -604,6 +605,7 @@ namespace Caldelio
 			this.BtDO2.TabIndex = 1;
 			this.BtDO2.Text = "DO2";
 			this.BtDO2.UseVisualStyleBackColor = true;
+			this.BtDO2.Click += new EventHandler(this.btoutcool_Click);
 
 			// groupBox11
 			this.groupBox11.Controls.Add(this.TbSynchronizeSeconds);

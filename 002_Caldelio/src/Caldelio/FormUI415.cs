@@ -1413,8 +1413,11 @@ namespace Caldelio
         /// </summary>
         private void CbActivation_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (CbActivation.SelectedIndex == 0) SetMaskValue(0x0001, 0x0001, 8);
-            else SetMaskValue(0x0001, 0x0000, 8);
+            if (allowwrite)
+            {
+                if (CbActivation.SelectedIndex == 0) SetMaskValue(0x0001, 0x0001, 8);
+                else SetMaskValue(0x0001, 0x0000, 8);
+            }
         }
         private void Tb_sensor_corr_Enter(object sender, EventArgs e)
         {
