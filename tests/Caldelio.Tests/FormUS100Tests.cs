@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -37,6 +38,20 @@ namespace Caldelio.Tests
             Assert.True(Shows("textBox23", "23.45°C"));
             Assert.True(Ui.Wait(() => C<Button>("btoutheat").BackColor == Color.LightGreen));
             Assert.Equal(new[] { "US100", "1", "23.45" }, new[] { Resume()[0, 2], Resume()[2, 3], Resume()[2, 7] });
+        }
+
+        [Fact]
+        public void TheGraphOffersAndDrawsTheOutsideTemperature()
+        {
+            Open();
+            this[21] = 0xFEBB;
+            Click("graphToolStripMenuItem");
+            Form graph = Application.OpenForms.OfType<graph_demo.FormGraph>().Single();
+            CheckedListBox items = Ui.Get<CheckedListBox>(graph, "ClbItems");
+            int outside = items.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "US100 11 (ch 2) ACTUALOUTTEMP");
+            Assert.NotEqual(-1, outside);
+            items.SetItemChecked(outside, true);
+            Assert.True(Ui.Wait(() => Ui.Get<List<double>>(items.Items[outside], "values").Contains(-3.25)));
         }
 
         [Fact]

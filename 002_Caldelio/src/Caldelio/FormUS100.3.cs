@@ -423,14 +423,14 @@ namespace Caldelio
 
         private void createresumedata()
         {
-            // Row 0 holds the channel, the unit address, the module label and the count 8. Row 1
+            // Row 0 holds the channel, the unit address, the module label and the count 9. Row 1
             // holds the nine signal names in positions 0..8.
             string[,] prvky = new string[3, 13];
 
             prvky[0, 0] = Convert.ToString(channel);
             prvky[0, 1] = Convert.ToString(realadresamoduluUS100);
             prvky[0, 2] = Convert.ToString(LbModul.Text);
-            prvky[0, 3] = Convert.ToString(8);
+            prvky[0, 3] = Convert.ToString(9);
             prvky[1, 0] = Convert.ToString("DI1");
             prvky[1, 1] = Convert.ToString("OUTHEAT");
             prvky[1, 2] = Convert.ToString("OUTCOOL");
