@@ -1,4 +1,6 @@
+using System.Globalization;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Galsavel;
 using Xunit;
@@ -85,6 +87,35 @@ namespace Caldelio.Tests
                 Io.Set(window, "realadresamodulu620", Station);
                 Rig.Close(window);
                 for (int r = 6; r <= 9; r++)
+                {
+                    Rig.Device[Station, r] = 0;
+                }
+            }
+        }
+
+        /// <summary>The lists hold "4,00" .. "20,00" whatever the decimal separator of the culture.</summary>
+        [Theory]
+        [InlineData("en-US")]
+        [InlineData("cs-CZ")]
+        public void AListValueAndATypedValueWithEitherSeparatorAreWrittenOnAnyCulture(string culture)
+        {
+            CultureInfo before = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
+            Form window = Open();
+            try
+            {
+                Io.Select(window, "CbSetAO1", "8,00");
+                Io.Type(window, "CbSetAO2", "12,5", "CbSetAO2_Click", "CbSetAO2_Leave");
+                Ui.Get<ComboBox>(window, "CbSetAO3").Text = "12.5";
+                Ui.Call(window, "CbSetAO3_KeyDown", window, new KeyEventArgs(Keys.Return));
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(new[] { 4096, 8704, 8704 }, Enumerable.Range(6, 3).Select(r => (int)Reg(r)));
+            }
+            finally
+            {
+                Rig.Close(window);
+                Thread.CurrentThread.CurrentCulture = before;
+                for (int r = 6; r <= 8; r++)
                 {
                     Rig.Device[Station, r] = 0;
                 }

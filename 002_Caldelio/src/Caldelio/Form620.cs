@@ -726,6 +726,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
+                    CbSetAO1.Text = CbSetAO1.Text.Replace(".", sign);
+                    CbSetAO1.Text = CbSetAO1.Text.Replace(",", sign);
                     if (Convert.ToDouble(CbSetAO1.Text) <= 20)  // new setting 
                     {
                         lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -770,6 +772,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
+                    CbSetAO2.Text = CbSetAO2.Text.Replace(".", sign);
+                    CbSetAO2.Text = CbSetAO2.Text.Replace(",", sign);
                     if (Convert.ToDouble(CbSetAO2.Text) <= 20)  // new setting 
                     {
                         lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -811,6 +815,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
+                    CbSetAO3.Text = CbSetAO3.Text.Replace(".", sign);
+                    CbSetAO3.Text = CbSetAO3.Text.Replace(",", sign);
                     if (Convert.ToDouble(CbSetAO3.Text) <= 20)  // new setting
                     {
                         lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -852,6 +858,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
+                    CbSetAO4.Text = CbSetAO4.Text.Replace(".", sign);
+                    CbSetAO4.Text = CbSetAO4.Text.Replace(",", sign);
                     if (Convert.ToDouble(CbSetAO4.Text) <= 20)  // new setting
                     {
                         lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -957,6 +965,8 @@ namespace Caldelio
         {
             try
             {
+                CbSetAO1.Text = CbSetAO1.Text.Replace(".", sign);
+                CbSetAO1.Text = CbSetAO1.Text.Replace(",", sign);
                 if (Convert.ToDouble(CbSetAO1.Text) <= 20)  // new setting 
                 {
                     lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -989,6 +999,8 @@ namespace Caldelio
         {
             try
             {
+                CbSetAO2.Text = CbSetAO2.Text.Replace(".", sign);
+                CbSetAO2.Text = CbSetAO2.Text.Replace(",", sign);
                 if (Convert.ToDouble(CbSetAO2.Text) <= 20)  // new setting 
                 {
                     lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -1021,6 +1033,8 @@ namespace Caldelio
         {
             try
             {
+                CbSetAO3.Text = CbSetAO3.Text.Replace(".", sign);
+                CbSetAO3.Text = CbSetAO3.Text.Replace(",", sign);
                 if (Convert.ToDouble(CbSetAO3.Text) <= 20)  // new setting
                 {
                     lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -1054,6 +1068,8 @@ namespace Caldelio
         {
             try
             {
+                CbSetAO4.Text = CbSetAO4.Text.Replace(".", sign);
+                CbSetAO4.Text = CbSetAO4.Text.Replace(",", sign);
                 if (Convert.ToDouble(CbSetAO4.Text) <= 20)  // new setting 
                 {
                     lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -1177,6 +1193,8 @@ namespace Caldelio
             {
                 try
                 {
+                    CbSetAO1.Text = CbSetAO1.Text.Replace(".", sign);
+                    CbSetAO1.Text = CbSetAO1.Text.Replace(",", sign);
                     if (Convert.ToDouble(CbSetAO1.Text) <= 20)  // new setting only if allowed [is not set to true before form will load readsettings() ]
                     {
                         lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -1212,6 +1230,8 @@ namespace Caldelio
             {
                 try
                 {
+                    CbSetAO2.Text = CbSetAO2.Text.Replace(".", sign);
+                    CbSetAO2.Text = CbSetAO2.Text.Replace(",", sign);
                     if (Convert.ToDouble(CbSetAO2.Text) <= 20)  // new setting only if allowed [is not set to true before form will load readsettings() ]
                     {
                         lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -1247,6 +1267,8 @@ namespace Caldelio
             {
                 try
                 {
+                    CbSetAO3.Text = CbSetAO3.Text.Replace(".", sign);
+                    CbSetAO3.Text = CbSetAO3.Text.Replace(",", sign);
                     if (Convert.ToDouble(CbSetAO3.Text) <= 20)  // new setting only if allowed [is not set to true before form will load readsettings() ]
                     {
                         lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
@@ -1282,6 +1304,8 @@ namespace Caldelio
             {
                 try
                 {
+                    CbSetAO4.Text = CbSetAO4.Text.Replace(".", sign);
+                    CbSetAO4.Text = CbSetAO4.Text.Replace(",", sign);
                     if (Convert.ToDouble(CbSetAO4.Text) <= 20)  // new setting only if allowed [is not set to true before form will load readsettings() ]
                     {
                         lock (this)                             // because of XTV Direct Controll Channel parallel use variables!
