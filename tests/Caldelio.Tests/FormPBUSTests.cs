@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -58,6 +59,34 @@ namespace Caldelio.Tests
             }
             Assert.DoesNotContain(FormMain.Blocks[2], b => b[0, 0] == Station);
             Assert.DoesNotContain(FormMain.FormResume, r => r[0, 1] == "96");
+        }
+
+        [Fact]
+        public void TheGraphDrawsTheRelayWordOfRegister5()
+        {
+            Rig.Device[Station, 4] = 5;
+            Form window = MSeries.Open(Station);
+            Form graph = null;
+            try
+            {
+                Ui.Click(window, "graphToolStripMenuItem_Click");
+                graph = Application.OpenForms.OfType<graph_demo.FormGraph>().Single();
+                CheckedListBox items = Ui.Get<CheckedListBox>(graph, "ClbItems");
+                int first = items.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "M200 96 (ch 2) Relay1");
+                for (int i = 0; i < 4; i++)
+                {
+                    items.SetItemChecked(first + i, true);
+                }
+                List<double>[] relays = Enumerable.Range(first, 4).Select(i => Ui.Get<List<double>>(items.Items[i], "values")).ToArray();
+                Assert.True(Ui.Wait(() => relays.All(r => r.Count > 0)));
+                Assert.Equal(new double[] { 1, 0, 1, 0 }, relays.Select(r => r.Last()));
+            }
+            finally
+            {
+                graph?.Close();
+                MSeries.Close(window);
+                Rig.Device[Station, 4] = 0;
+            }
         }
 
         [Fact]

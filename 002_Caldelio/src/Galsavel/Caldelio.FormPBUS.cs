@@ -1128,6 +1128,12 @@ namespace Galsavel
 			toolStripStatusUPTIME.Text = Convert.ToString(uptime+(Convert.ToInt64(work.LongValue) << 16));
 			work.Update(channel, realadresamodulu200,11);
 			toolStripStatusEEPROMWRITE.Text = Convert.ToString(work.LongValue);
+			// Register 5 is the relay word SetRelayValue toggles: bit n-1 goes to the summary as
+			// "1" or "0" for Relay n.
+			work.Update(channel, realadresamodulu200,5);
+			for (int i = 0; i < 4; i++) {
+				work2.Update(channel, realadresamodulu200, Convert.ToString((work.LongValue >> i) & 1), i);
+			}
 		}
 
 		void BtRelay1_Click(object sender, EventArgs e)
