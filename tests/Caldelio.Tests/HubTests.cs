@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -68,6 +69,23 @@ namespace Caldelio.Tests
         {
             return Get<DataGridView>("dataGridView4").Rows.Cast<DataGridViewRow>()
                 .FirstOrDefault(r => Convert.ToInt32(r.Cells[0].Value) == station && Convert.ToInt32(r.Cells[1].Value) == register);
+        }
+
+        /// <summary>Double click on the channel in FormMain's list; returns that channel's hub.</summary>
+        static FormTransferChannel OpenChannel(int channel)
+        {
+            FormMain main = Ui.Get<FormMain>(typeof(Rig), "main");
+            ListView channels = Ui.Get<ListView>(main, "LvChannels");
+            channels.SelectedIndices.Clear();
+            channels.Items[channel].Selected = true;
+            Ui.Click(main, "LvChannels_DoubleClick");
+            return Ui.Get<FormTransferChannel[]>(main, "transferchannels")[channel];
+        }
+
+        static string[] UserRows(FormTransferChannel hub)
+        {
+            return Ui.Get<DataGridView>(hub, "DgUserBlocks").Rows.Cast<DataGridViewRow>().Where(r => !r.IsNewRow)
+                .Select(r => r.Cells[0].Value + " " + r.Cells[1].Value + " " + r.Cells[2].Value).ToArray();
         }
 
         [Fact]
@@ -215,6 +233,100 @@ namespace Caldelio.Tests
             Ui.Call(Hub, "DgUserBlocks_CellClick", Hub, new DataGridViewCellEventArgs(6, 0));
             Assert.Equal(1, user.Rows.Count);
             Assert.Null(Block(2, 3));
+        }
+
+        [Fact]
+        public void EditAndReplicateWriteOnTheLineOfTheirOwnHub()
+        {
+            Ui.AnswerBoxes();
+            Form window = Rig.Open(1);
+            // The TCP Gate channel's hub opened after this one, on a second stand-in of its own.
+            List<string> gateRequests = new List<string>();
+            DeviceStandIn.ModbusDevice gate = new DeviceStandIn.ModbusDevice { Log = line => { lock (gateRequests) gateRequests.Add(line); } };
+            gate.Start(-1, 0);
+            string port = FormMain.COMCHANNEL[1, 2];
+            string[] settings = (string[])FormMain.SAVEDATA.Clone();
+            FormMain.COMCHANNEL[1, 2] = gate.GatePort.ToString();
+            FormTransferChannel gateHub = OpenChannel(1);
+            FormMain.COMCHANNEL[1, 2] = port;
+            try
+            {
+                DataGridView view = Get<DataGridView>("dataGridView4");
+                string[] handlers = { "dataGridView4_CellDoubleClick", "editSelectedValueToolStripMenuItem_Click", "replicateValueToolStripMenuItem_Click" };
+                for (int i = 0; i < handlers.Length; i++)
+                {
+                    // As the gate hub, constructed last, leaves it.
+                    FormTransferChannel.kanal = 1;
+                    view.CurrentCell = ViewRow(1, 5).Cells[0];
+                    Ui.Call(Hub, handlers[i], Hub, new DataGridViewCellEventArgs(0, view.CurrentCell.RowIndex));
+                    Form dialog = Application.OpenForms.Cast<Form>().Single(f => f is FormSetRegisterdec || f is FormSetReplicate);
+                    FormMain.celladress = 2;
+                    Ui.Get<TextBox>(dialog, "textBox1").Text = (555 + i).ToString();
+                    Ui.Click(dialog, "button1_Click");
+                    dialog.Close();
+                    Assert.Equal(555 + i, Rig.Device[1, 4]);
+                }
+                Assert.Empty(gateRequests);
+            }
+            finally
+            {
+                Rig.Close(gateHub);
+                Array.Copy(settings, FormMain.SAVEDATA, settings.Length);
+                gate.Stop();
+                Done(window, 1);
+            }
+        }
+
+        [Fact]
+        public void BlockListSavedAndOpenedKeepsTheBlocksOfAdjoiningStations()
+        {
+            DataGridView user = Get<DataGridView>("DgUserBlocks");
+            string[,] userblock = (string[,])FormMain.USERBLOCK.Clone();
+            user.Rows.Add(new object[] { "5", "1", "2" });
+            user.Rows.Add(new object[] { "6", "3", "2" });
+            string file = Path.Combine(Path.GetTempPath(), "hubstations.dbl");
+            File.Delete(file);
+            Ui.AnswerBoxes();
+            Ui.Files.Enqueue(file);
+            Ui.Click(Hub, "saveBlockListToolStripMenuItem_Click");
+            Ui.Files.Enqueue(file);
+            Ui.Click(Hub, "openBlockListToolStripMenuItem_Click");
+            Assert.Equal(new[] { "5 1 2", "6 3 2" }, UserRows(Hub));
+            user.Rows.Clear();
+            FormMain.USERBLOCK = userblock;
+        }
+
+        [Fact]
+        public void ChannelOpensWithTheUserBlockListOfTheSettingsWhenAutoloadIsChecked()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "hubautoload.dbl");
+            File.WriteAllLines(file, new[] { "1;2;3;;;;;;;;;" });
+            Rig.Device[2, 2] = 7;
+            string[] settings = (string[])FormMain.SAVEDATA.Clone();
+            int kanal = FormTransferChannel.kanal;
+            FormMain.SAVEDATA[45] = "Checked";
+            FormMain.SAVEDATA[47] = file;
+            FormTransferChannel hub = OpenChannel(1);
+            try
+            {
+                Assert.Equal(new[] { "2 3 1" }, UserRows(hub));
+                Ui.Click(hub, "BtConnect_Click");
+                DataGridViewRow row = Ui.Get<DataGridView>(hub, "DgUserBlocks").Rows[0];
+                Assert.True(Ui.Wait(() => Convert.ToInt64(row.Cells[3].Value) > 1));
+                Assert.Equal(7, FormMain.Blocks[1].Single()[1, 0]);
+                Rig.Close(hub);
+
+                FormMain.SAVEDATA[45] = "Unchecked";
+                hub = OpenChannel(1);
+                Assert.Empty(UserRows(hub));
+            }
+            finally
+            {
+                Rig.Close(hub);
+                FormMain.Blocks[1].Clear();
+                Array.Copy(settings, FormMain.SAVEDATA, settings.Length);
+                FormTransferChannel.kanal = kanal;
+            }
         }
 
         [Fact]

@@ -69,6 +69,7 @@ namespace Caldelio {
             celldeci = dataGridView4.Rows[celly].Cells[3].Value.ToString();
             cellname = dataGridView4.Rows[celly].Cells[2].Value.ToString();
 
+            kanal = channel;
             FormSetRegisterdec frm = new FormSetRegisterdec();
             frm.Show();
         }
@@ -284,71 +285,72 @@ namespace Caldelio {
         }
 
         private void openBlockListToolStripMenuItem_Click(object sender, EventArgs e) {
-            int treg = 0;
-            int num = 1;
-            int max_ident = 10;
             openFileDialog1.FileName = "";
             openFileDialog1.Filter = "Caldelio block list (*.dbl)|*.dbl|Text files (*.txt)|*.txt|All files (*.*)|*.*";
             DialogResult result = openFileDialog1.ShowDialog();
             if (result == DialogResult.OK) {
-                // The grid is cleared before parsing, so a failed or empty file leaves no blocks.
-                DgUserBlocks.Rows.Clear();
-                System.IO.Stream myStream = openFileDialog1.OpenFile();
-                System.IO.StreamReader SR = new System.IO.StreamReader(myStream);
+                OpenBlockList(openFileDialog1.OpenFile());
+            }
+        }
 
-                char[] delimit = { ';' };
-                string[] substring;
-                int regsline;
-                // At most 100 lines are read; the first line that is missing or has fewer than 11
-                // fields ends reading through the catch.
-                for (regsline = 0; regsline < 100; regsline++) {
-                    try {
-                        substring = SR.ReadLine().Split(delimit);
-                        Galsavel.FormMain.USERBLOCK[regsline, 0] = substring[0];//channel
-                        Galsavel.FormMain.USERBLOCK[regsline, 1] = substring[1];//address
-                        Galsavel.FormMain.USERBLOCK[regsline, 2] = substring[2];//register number
+        /// <summary>
+        /// Reads a block list (*.dbl) into USERBLOCK and DgUserBlocks; called by File > Open block
+        /// list and, when SAVEDATA[45] is "Checked", by the constructor with the file of SAVEDATA[47].
+        /// </summary>
+        private void OpenBlockList(System.IO.Stream myStream) {
+            int treg = 0;
+            int num = 1;
+            int max_ident = 10;
+            // The grid is cleared before parsing, so a failed or empty file leaves no blocks.
+            DgUserBlocks.Rows.Clear();
+            System.IO.StreamReader SR = new System.IO.StreamReader(myStream);
 
-                        Galsavel.FormMain.USERBLOCK[regsline, 3] = substring[3];//register adress
-                        Galsavel.FormMain.USERBLOCK[regsline, 4] = substring[4];//register type
-                        Galsavel.FormMain.USERBLOCK[regsline, 5] = substring[5];//format
-                        Galsavel.FormMain.USERBLOCK[regsline, 6] = substring[6];//Expr
-                        Galsavel.FormMain.USERBLOCK[regsline, 7] = substring[7];
-                        Galsavel.FormMain.USERBLOCK[regsline, 8] = substring[8];//min
-                        Galsavel.FormMain.USERBLOCK[regsline, 9] = substring[9];//max
-                        Galsavel.FormMain.USERBLOCK[regsline, 10] = substring[10];//Postfix
+            char[] delimit = { ';' };
+            string[] substring;
+            int regsline;
+            // At most 100 lines are read; the first line that is missing or has fewer than 11
+            // fields ends reading through the catch.
+            for (regsline = 0; regsline < 100; regsline++) {
+                try {
+                    substring = SR.ReadLine().Split(delimit);
+                    Galsavel.FormMain.USERBLOCK[regsline, 0] = substring[0];//channel
+                    Galsavel.FormMain.USERBLOCK[regsline, 1] = substring[1];//address
+                    Galsavel.FormMain.USERBLOCK[regsline, 2] = substring[2];//register number
 
-                        treg++;
-                    } catch {
-                        break;
-                    }
+                    Galsavel.FormMain.USERBLOCK[regsline, 3] = substring[3];//register adress
+                    Galsavel.FormMain.USERBLOCK[regsline, 4] = substring[4];//register type
+                    Galsavel.FormMain.USERBLOCK[regsline, 5] = substring[5];//format
+                    Galsavel.FormMain.USERBLOCK[regsline, 6] = substring[6];//Expr
+                    Galsavel.FormMain.USERBLOCK[regsline, 7] = substring[7];
+                    Galsavel.FormMain.USERBLOCK[regsline, 8] = substring[8];//min
+                    Galsavel.FormMain.USERBLOCK[regsline, 9] = substring[9];//max
+                    Galsavel.FormMain.USERBLOCK[regsline, 10] = substring[10];//Postfix
+
+                    treg++;
+                } catch {
+                    break;
                 }
+            }
 
-                //sorting
-                for (regsline = 0; regsline < treg; regsline++) {
-                    int kapacita;
-                    // Looks one row ahead, so the row after the last read line must exist in
-                    // USERBLOCK; the run of consecutive register numbers is cut at max_ident
-                    // registers, so one block holds at most 10.
-                    if (Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline, 2]) == Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline + 1, 2]) - 1 && num < max_ident) {//consinuity check
-                        num++;//founded continuous registers
-                    } else {
-                        // The start register is the last register of the run minus its length plus
-                        // one, e.g. run 5,6,7 gives num 3 and start 7 - 3 + 1 = 5.
-                        kapacita = Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline, 2]) - num + 1;
-                        // Columns are address, start register and count; these are the same three
-                        // cells the save routine reads back.
-                        DgUserBlocks.Rows.Add(new object[] { Galsavel.FormMain.USERBLOCK[regsline, 1], kapacita.ToString(), num.ToString() });
-                        num = 1;
-                    }
+            //sorting
+            for (regsline = 0; regsline < treg; regsline++) {
+                int kapacita;
+                // Looks one row ahead, so the row after the last read line must exist in
+                // USERBLOCK; the run of consecutive register numbers of one station is cut at
+                // max_ident registers, so one block holds at most 10.
+                if (Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline, 2]) == Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline + 1, 2]) - 1 && Galsavel.FormMain.USERBLOCK[regsline, 1] == Galsavel.FormMain.USERBLOCK[regsline + 1, 1] && num < max_ident) {//consinuity check
+                    num++;//founded continuous registers
+                } else {
+                    // The start register is the last register of the run minus its length plus
+                    // one, e.g. run 5,6,7 gives num 3 and start 7 - 3 + 1 = 5.
+                    kapacita = Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline, 2]) - num + 1;
+                    // Columns are address, start register and count; these are the same three
+                    // cells the save routine reads back.
+                    DgUserBlocks.Rows.Add(new object[] { Galsavel.FormMain.USERBLOCK[regsline, 1], kapacita.ToString(), num.ToString() });
+                    num = 1;
                 }
-
-
-             }
-
-
-
-
-         }
+            }
+        }
 
         private void saveBlockListToolStripMenuItem_Click(object sender, EventArgs e) {
             saveFileDialog1.FileName = "";
@@ -410,6 +412,7 @@ namespace Caldelio {
                 cellregister = dataGridView4.Rows[celly].Cells[1].Value.ToString();
                 celldeci = dataGridView4.Rows[celly].Cells[3].Value.ToString();
                 cellname = dataGridView4.Rows[celly].Cells[2].Value.ToString();
+                kanal = channel;
                 FormSetRegisterdec frm = new FormSetRegisterdec();
                 frm.Show();
             } catch { }
@@ -487,6 +490,7 @@ namespace Caldelio {
                 celldeci = dataGridView4.Rows[celly].Cells[3].Value.ToString();
                 cellname = dataGridView4.Rows[celly].Cells[2].Value.ToString();
 
+                kanal = channel;
                 FormSetReplicate frm = new FormSetReplicate();
                 frm.Show();
             } catch { }

@@ -112,6 +112,17 @@ namespace Caldelio
             catch
             {
             }
+            // Autoload of the user block list (settings lines 46 and 48), as File > Open block list.
+            if (Galsavel.FormMain.SAVEDATA[45] == "Checked")
+            {
+                try
+                {
+                    OpenBlockList(File.OpenRead(Galsavel.FormMain.SAVEDATA[47]));
+                }
+                catch
+                {
+                }
+            }
         }
 
         private void BtSearchModul_Click(object sender, EventArgs e)
