@@ -510,10 +510,9 @@ namespace Caldelio
             else if (Convert.ToString(DateTime.Now.DayOfWeek) == "Saturday") { den = 6; }
             else if (Convert.ToString(DateTime.Now.DayOfWeek) == "Sunday") { den = 7; }
 
-            // Minutes and seconds are packed as BCD digits, with 1 added to the seconds units
-            // digit. For example, 37:05 becomes (3<<12)+(7<<8)+(0<<4)+6 = 0x3706, written to
-            // register 48.
-            result = (DateTime.Now.Minute / 10 << 12) + (DateTime.Now.Minute % 10 << 8) + (DateTime.Now.Second / 10 << 4) + ((DateTime.Now.Second % 10) + 1);  //Minuty Sekundy
+            // Minutes and seconds are packed as BCD digits, one second ahead (59 stays 59). For
+            // example, 37:05 becomes (3<<12)+(7<<8)+(0<<4)+6 = 0x3706, written to register 48.
+            result = (DateTime.Now.Minute / 10 << 12) + (DateTime.Now.Minute % 10 << 8) + (Math.Min(DateTime.Now.Second + 1, 59) / 10 << 4) + (Math.Min(DateTime.Now.Second + 1, 59) % 10);  //Minuty Sekundy
             // Register 2 bit 0 is set before every clock register write. The pause after each
             // write gives the device time to take the value before the next one is sent.
             SetMaskValue(1, 1, 2);//prepinac
@@ -541,7 +540,7 @@ namespace Caldelio
         else
         {
             // Convert.ToInt16 throws on empty or non-numeric text in any of these boxes.
-            result = (Convert.ToInt16(TbSynchronizeMinute.Text) / 10 << 12) + (Convert.ToInt16(TbSynchronizeMinute.Text) % 10 << 8) + (Convert.ToInt16(TbSynchronizeSeconds.Text) / 10 << 4) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10) + 1);  //Minuty Sekundy
+            result = (Convert.ToInt16(TbSynchronizeMinute.Text) / 10 << 12) + (Convert.ToInt16(TbSynchronizeMinute.Text) % 10 << 8) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10 << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);  //Minuty Sekundy
             SetMaskValue(1, 1, 2);//prepinac
             SetMaskValue(0xffff, result, 48);
             System.Threading.Thread.Sleep(300); // cakanie na preslanie

@@ -825,9 +825,9 @@ namespace Caldelio
 			if (ChbSynchronizePCTime.Checked)
 			{
 					// Packs minutes and seconds as BCD nibbles, MM in the high byte and SS in the
-					// low byte. The seconds value gets +1 before packing. Example at 12:34:56:
-					// 3<<12 + 4<<8 + 5<<4 + 6+1 = 0x3457.
-					synchronize=(((DateTime.Now.Minute/10)<<12)+((DateTime.Now.Minute%10)<<8)+((DateTime.Now.Second/10)<<4)+((DateTime.Now.Second%10)+1));
+					// low byte. The seconds value gets +1 (59 stays 59) before packing. Example at
+					// 12:34:56: 3<<12 + 4<<8 + 5<<4 + 7 = 0x3457.
+					synchronize=(((DateTime.Now.Minute/10)<<12)+((DateTime.Now.Minute%10)<<8)+((Math.Min(DateTime.Now.Second+1,59)/10)<<4)+(Math.Min(DateTime.Now.Second+1,59)%10));
 					// The bit 0 write to register 2 comes before every clock register write, in
 					// both branches. Keep each pair together and in this order when adding or
 					// moving writes.
@@ -861,7 +861,7 @@ namespace Caldelio
 				// This is the same minute/second layout as the PC branch, built from the text
 				// boxes. The seconds also get +1 here. Empty or non-numeric text throws at this
 				// line, and ReadingTimer and BtSynchronize then stay disabled.
-				synchronize=((Convert.ToInt16(TbSynchronizeMinute.Text)/10)<<12)+((Convert.ToInt16(TbSynchronizeMinute.Text)%10)<<8)+((Convert.ToInt16(TbSynchronizeSeconds.Text)/10)<<4)+((Convert.ToInt16(TbSynchronizeSeconds.Text)%10)+1);
+				synchronize=((Convert.ToInt16(TbSynchronizeMinute.Text)/10)<<12)+((Convert.ToInt16(TbSynchronizeMinute.Text)%10)<<8)+((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text)+1,59)/10)<<4)+(Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text)+1,59)%10);
 				SetMaskValue(0x0001, 0x0001, 2);
 				SetMaskValue(0xFFFF, synchronize, 48);
 				// If the combo text matches none of the names, den keeps whatever value it held

@@ -38,9 +38,9 @@ namespace Caldelio
 					else if(DateTime.Now.DayOfWeek.ToString() == "Saturday")  {den = 6;}
 					else if(DateTime.Now.DayOfWeek.ToString() == "Sunday")    {den = 7;}
 					// The minutes and seconds go out as BCD, one decimal digit per nibble, and one
-					// is added to the seconds units digit before writing. For 37 min 05 s this is
-					// (3<<12)+(7<<8)+(0<<4)+(5+1) = 0x3706.
-					value = (((DateTime.Now.Minute / 10) << 12) + ((DateTime.Now.Minute % 10) << 8) + ((DateTime.Now.Second / 10) << 4) + ((DateTime.Now.Second % 10) + 1));
+					// second is added (59 stays 59) before writing. For 37 min 05 s this is
+					// (3<<12)+(7<<8)+(0<<4)+6 = 0x3706.
+					value = (((DateTime.Now.Minute / 10) << 12) + ((DateTime.Now.Minute % 10) << 8) + ((Math.Min(DateTime.Now.Second + 1, 59) / 10) << 4) + (Math.Min(DateTime.Now.Second + 1, 59) % 10));
 					// Bit 0 of register 2 is set before every field write. The pause after each
 					// write spaces the fields out before the next one is sent.
 					SetMaskValue(1, 1, 2);
@@ -72,7 +72,7 @@ namespace Caldelio
 			{
 				// Typed values are split into digits with /10 and %10, so each field must be 0 to
 				// 99 to fit its nibbles.
-				value = (((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10) + 1));
+				value = (((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10));
 					SetMaskValue(1, 1, 2);
 					SetMaskValue(65535, (UInt16)value, 48);
 					Thread.Sleep(300);

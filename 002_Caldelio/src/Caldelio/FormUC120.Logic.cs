@@ -59,10 +59,10 @@ namespace Caldelio
                         }
 
                         // Minute and second are packed as BCD, one decimal digit per nibble with
-                        // the minute tens digit in the top nibble. The lowest nibble is the second
-                        // units digit plus one, so 12:34 gives 0x1235. The manual branch adds the
-                        // same +1, so both paths send the same encoding.
-                        tmp = (((System.DateTime.Now.Minute / 10) << 12) + ((System.DateTime.Now.Minute % 10) << 8) + ((System.DateTime.Now.Second / 10) << 4) + ((System.DateTime.Now.Second % 10) + 1));
+                        // the minute tens digit in the top nibble. The seconds go one ahead (59
+                        // stays 59), so 12:34 gives 0x1235. The manual branch adds the same +1,
+                        // so both paths send the same encoding.
+                        tmp = (((System.DateTime.Now.Minute / 10) << 12) + ((System.DateTime.Now.Minute % 10) << 8) + ((Math.Min(System.DateTime.Now.Second + 1, 59) / 10) << 4) + (Math.Min(System.DateTime.Now.Second + 1, 59) % 10));
 
                         // Each clock register write is preceded by setting bit 0 of register 2.
                         // The 300 ms sleep after each write gives the controller time to accept
@@ -100,7 +100,7 @@ namespace Caldelio
                     else
                     {
                         //min aj sec
-                        tmp = (((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10) + 1));
+                        tmp = (((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10));
 
                         this.SetMaskValue(1, 1, 2);
                         this.SetMaskValue(65535, (UInt16)tmp, 48);

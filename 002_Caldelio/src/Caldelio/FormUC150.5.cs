@@ -65,9 +65,9 @@ namespace Caldelio
                                         }
 
                 // The clock is written as BCD nibbles. Minute tens go in bits 12-15, minute units
-                // in 8-11, second tens in 4-7, and second units plus one in 0-3. For example, 37
-                // minutes and 42 seconds gives (3<<12)+(7<<8)+(4<<4)+3 = 0x3743.
-                value = ((System.DateTime.Now.Minute / 10) << 12) + ((System.DateTime.Now.Minute % 10) << 8) + ((System.DateTime.Now.Second / 10) << 4) + (System.DateTime.Now.Second % 10 + 1);
+                // in 8-11, second tens in 4-7 and units in 0-3, one second ahead (59 stays 59). For
+                // example, 37 minutes and 42 seconds gives (3<<12)+(7<<8)+(4<<4)+3 = 0x3743.
+                value = ((System.DateTime.Now.Minute / 10) << 12) + ((System.DateTime.Now.Minute % 10) << 8) + ((Math.Min(System.DateTime.Now.Second + 1, 59) / 10) << 4) + (Math.Min(System.DateTime.Now.Second + 1, 59) % 10);
                 // This same (1, 1, 2) write is repeated before every clock register write in both
                 // branches, so each write is preceded by it. The sleep after each write spaces out
                 // the commands. The manual branch waits 500 ms per step instead of 300.
@@ -101,7 +101,7 @@ namespace Caldelio
             {
                 // The typed fields are parsed with Convert.ToInt16. Empty or non-numeric text
                 // throws out of this method before the button and timer are turned back on.
-                value = ((System.Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((System.Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((System.Convert.ToInt16(TbSynchronizeSeconds.Text) / 10) << 4) + (System.Convert.ToInt16(TbSynchronizeSeconds.Text) % 10 + 1);
+                value = ((System.Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((System.Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Math.Min(System.Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(System.Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(1, 1, 2);
                 SetMaskValue(65535, (ushort)value, 48);
                 System.Threading.Thread.Sleep(300);

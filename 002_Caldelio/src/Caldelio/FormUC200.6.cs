@@ -659,8 +659,8 @@ namespace Caldelio
 
 
                 // Register 48 is BCD minutes in the high byte and BCD seconds in the low byte,
-                // with 1 added to the low seconds digit. For example, 37:45 gives 0x3746.
-                dd = ((DateTime.Now.Minute / 10) << 12) + ((DateTime.Now.Minute % 10) << 8) + ((DateTime.Now.Second / 10) << 4) + ((DateTime.Now.Second % 10) + 1);
+                // one second ahead (59 stays 59). For example, 37:45 gives 0x3746.
+                dd = ((DateTime.Now.Minute / 10) << 12) + ((DateTime.Now.Minute % 10) << 8) + ((Math.Min(DateTime.Now.Second + 1, 59) / 10) << 4) + (Math.Min(DateTime.Now.Second + 1, 59) % 10);
                 // Register 2 bit 0 is set before every clock word, so each word goes out with that
                 // flag raised.
                 SetMaskValue(0x0001, 0x0001, 2);
@@ -691,7 +691,7 @@ namespace Caldelio
             {
                 // Every field on the manual path comes from text boxes. Convert.ToInt16 throws on
                 // invalid text, and that leaves the button and the timer disabled.
-                dd = ((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10) + 1);
+                dd = ((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(0x0001, 0x0001, 2);
                 SetMaskValue(0xFFFF, dd, 48);
                 System.Threading.Thread.Sleep(300);

@@ -326,9 +326,9 @@ namespace Caldelio
 				{
 				den = 7;
 				}
-			// Minutes and seconds are packed as four BCD digits, and 1 is added to the last
-			// seconds digit. At 37 min 42 s this gives (3<<12)+(7<<8)+(4<<4)+3 = 0x3743.
-			value = ((DateTime.Now.Minute / 10) << 12) + ((DateTime.Now.Minute % 10) << 8) + ((DateTime.Now.Second / 10) << 4) + ((DateTime.Now.Second % 10) + 1);
+			// Minutes and seconds are packed as four BCD digits, the seconds one ahead (59 stays
+			// 59). At 37 min 42 s this gives (3<<12)+(7<<8)+(4<<4)+3 = 0x3743.
+			value = ((DateTime.Now.Minute / 10) << 12) + ((DateTime.Now.Minute % 10) << 8) + ((Math.Min(DateTime.Now.Second + 1, 59) / 10) << 4) + (Math.Min(DateTime.Now.Second + 1, 59) % 10);
 			
 			// Before each clock register, bit 0 of register 2 is set and followed by the data
 			// write. The sleep gives the controller time to take one value before the next one is
@@ -363,7 +363,7 @@ namespace Caldelio
 			{
 			// This branch builds the same encodings from the text boxes. Values outside 0..99 do
 			// not fit two BCD digits, and nothing checks for that.
-			value = ((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10) + 1);
+			value = ((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
 			SetMaskValue(0x0001, 0x0001, 2);
 			SetMaskValue(0xFFFF,value,48);
 			System.Threading.Thread.Sleep(300);

@@ -591,7 +591,7 @@ namespace Caldelio
                     den = 0x07;
 
                 //--minuty a sekundy
-                g = (((System.DateTime.Now.Minute / 10) << 12) + ((System.DateTime.Now.Minute % 10) << 8) + ((System.DateTime.Now.Second / 10) << 4) + ((System.DateTime.Now.Second % 10) + 1));
+                g = (((System.DateTime.Now.Minute / 10) << 12) + ((System.DateTime.Now.Minute % 10) << 8) + ((Math.Min(System.DateTime.Now.Second + 1, 59) / 10) << 4) + (Math.Min(System.DateTime.Now.Second + 1, 59) % 10));
                 // Minutes go into the high byte as two BCD digits, tens then units. For example,
                 // 37 minutes gives 0x37 in bits 15 to 8.
                 SetMaskValue(0x0001, 1, 2);
@@ -621,7 +621,7 @@ namespace Caldelio
             else//--z okna uživatele
             {
                 //--minuty a sekundy
-                g = (((Convert.ToInt16(TbSynchronizeMinute.Text)) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text)) % 10 << 8) + (((Convert.ToInt16(TbSynchronizeSeconds.Text)) / 10) << 4) + (((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10)) + 1);
+                g = (((Convert.ToInt16(TbSynchronizeMinute.Text)) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text)) % 10 << 8) + (((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59)) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(0x0001, 1, 2);
                 SetMaskValue(0xFFFF, (ushort)(g), 48);
                 System.Threading.Thread.Sleep(300);

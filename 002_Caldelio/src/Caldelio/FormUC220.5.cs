@@ -45,8 +45,8 @@ namespace Caldelio
                 // rollover can mix values from two moments.
                 DataToWrite = (DateTime.Now.Minute / 10) << 12;
                 DataToWrite = DataToWrite + ((DateTime.Now.Minute % 10) << 8);
-                DataToWrite = DataToWrite + ((DateTime.Now.Second / 10) << 4);
-                DataToWrite = DataToWrite + ((DateTime.Now.Second % 10) +1);
+                DataToWrite = DataToWrite + ((Math.Min(DateTime.Now.Second + 1, 59) / 10) << 4);
+                DataToWrite = DataToWrite + (Math.Min(DateTime.Now.Second + 1, 59) % 10);
                 SetMaskValue(0x0001, 1, 0x02);
                 // The clock is written as BCD nibbles. The minute digits go in the high byte and
                 // the second digits in the low byte, so 14:37:25 packs the minute part as 0x3700.
@@ -85,8 +85,8 @@ namespace Caldelio
             {
                 DataToWrite = (Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12;
                 DataToWrite = DataToWrite + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8);
-                DataToWrite = DataToWrite + ((Convert.ToInt16(TbSynchronizeSeconds.Text) / 10) << 4);
-                DataToWrite = DataToWrite + ((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10) + 1);
+                DataToWrite = DataToWrite + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4);
+                DataToWrite = DataToWrite + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(0x0001, 1, 0x02);
                 SetMaskValue(0xFFFF, (ushort)DataToWrite, 0x30);
                 Thread.Sleep(300);

@@ -57,7 +57,7 @@ namespace Caldelio
                 // Minute tens and units go in the high byte and second tens and units in the low
                 // byte, one BCD digit per nibble. Minute 37 gives a high byte of 0x37.
                 long timedata1 = (System.DateTime.Now.Minute / 10 << 12) + (System.DateTime.Now.Minute % 10 << 8)
-                    + (System.DateTime.Now.Second / 10 << 4) + (System.DateTime.Now.Second % 10 + 1);
+                    + (Math.Min(System.DateTime.Now.Second + 1, 59) / 10 << 4) + (Math.Min(System.DateTime.Now.Second + 1, 59) % 10);
                 // Every register write below is preceded by a write of 1 to bit 0 of register 2.
                 // The calls pass a mask, the value within that mask, and a register number.
                 SetMaskValue(1, 1, 2);
@@ -91,7 +91,7 @@ namespace Caldelio
             {
                 // Every field is parsed from text, so empty or non-numeric input throws before
                 // anything is re-enabled.
-                long timedata1 = (Convert.ToInt16(TbSynchronizeMinute.Text) / 10 << 12) + (Convert.ToInt16(TbSynchronizeMinute.Text) % 10 << 8) + (Convert.ToInt16(TbSynchronizeSeconds.Text) / 10 << 4) + (Convert.ToInt16(TbSynchronizeSeconds.Text) % 10 + 1);
+                long timedata1 = (Convert.ToInt16(TbSynchronizeMinute.Text) / 10 << 12) + (Convert.ToInt16(TbSynchronizeMinute.Text) % 10 << 8) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10 << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(1, 1, 2);
                 SetMaskValue(65535, (ushort)timedata1, 48);
                 System.Threading.Thread.Sleep(300);

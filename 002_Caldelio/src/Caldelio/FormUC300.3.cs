@@ -538,10 +538,10 @@ namespace Caldelio
                     den = 7;
                 }
 
-                // Minute and second go out as packed BCD, one decimal digit per nibble, with 1
-                // added to the lowest nibble. For example, 37 min 42 s gives 0x3700 + 0x0040 + (2
-                // + 1) = 0x3743. The same layout is used in the manual branch.
-                data = (((System.DateTime.Now.Minute / 10) << 12) + ((System.DateTime.Now.Minute % 10) << 8) + ((System.DateTime.Now.Second / 10) << 4) + ((System.DateTime.Now.Second % 10) + 1));
+                // Minute and second go out as packed BCD, one decimal digit per nibble, the second
+                // one ahead (59 stays 59). For example, 37 min 42 s gives 0x3700 + 0x0040 + 3 =
+                // 0x3743. The same layout is used in the manual branch.
+                data = (((System.DateTime.Now.Minute / 10) << 12) + ((System.DateTime.Now.Minute % 10) << 8) + ((Math.Min(System.DateTime.Now.Second + 1, 59) / 10) << 4) + (Math.Min(System.DateTime.Now.Second + 1, 59) % 10));
                 // Every clock register write (48 to 51) comes after the same masked write of bit
                 // 0x0001 to register 2. Keep the pair together and in this order.
                 SetMaskValue(0x0001, 0x0001, 0x02);
@@ -578,7 +578,7 @@ namespace Caldelio
                 // Convert.ToInt16 throws on empty or non-numeric text. An exception anywhere in
                 // this method skips the two lines at the end, leaving BtSynchronize and
                 // ReadingTimer disabled.
-                data = ((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10) + 1);
+                data = ((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(0x0001, 0x0001, 0x02);
                 SetMaskValue(0xFFFF, (ushort)data, 48);
                 System.Threading.Thread.Sleep(300);

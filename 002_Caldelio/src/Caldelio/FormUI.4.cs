@@ -382,9 +382,9 @@ namespace Caldelio
                 else if (Convert.ToString(DateTime.Now.DayOfWeek) == "Saturday") { den = 6; }
                 else if (Convert.ToString(DateTime.Now.DayOfWeek) == "Sunday") { den = 7; }
 
-                // Minutes go in the high byte and seconds in the low byte, as BCD, and 1 is added
-                // to the units of the seconds; for example 12:34 gives 0x1235.
-                seconds = ((DateTime.Now.Minute / 10) << 12) + ((DateTime.Now.Minute % 10) << 8) + ((DateTime.Now.Second / 10) << 4) + ((DateTime.Now.Second % 10) + 1);
+                // Minutes go in the high byte and seconds in the low byte, as BCD, the seconds one
+                // ahead (59 stays 59); for example 12:34 gives 0x1235.
+                seconds = ((DateTime.Now.Minute / 10) << 12) + ((DateTime.Now.Minute % 10) << 8) + ((Math.Min(DateTime.Now.Second + 1, 59) / 10) << 4) + (Math.Min(DateTime.Now.Second + 1, 59) % 10);
                 // Each clock word is preceded by writing 1 to bit 0 of register 2.
                 SetMaskValue(1, 1, 2);
                 SetMaskValue(65535, seconds, 76);
@@ -423,7 +423,7 @@ namespace Caldelio
                 // The manual fields must parse as Int16; otherwise Convert throws before any write
                 // is made.
                 seconds = ((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8)
-                    + ((Convert.ToInt16(TbSynchronizeSeconds.Text) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10) + 1);
+                    + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(1, 1, 2);
                 SetMaskValue(65535, seconds, 76);
                 System.Threading.Thread.Sleep(300);

@@ -1233,9 +1233,9 @@ namespace Caldelio
                 else if (Convert.ToString(DateTime.Now.DayOfWeek) == "Saturday") den = 6;
                 else if (Convert.ToString(DateTime.Now.DayOfWeek) == "Sunday") den = 7;
 
-                // Minutes go in the high byte and seconds in the low byte, with 1 added to the
-                // seconds units digit. Example: 12:34 gives (1<<12)+(2<<8)+(3<<4)+(4+1) = 0x1235.
-                tim = ((DateTime.Now.Minute / 10) << 12) + ((DateTime.Now.Minute % 10) << 8) + ((DateTime.Now.Second / 10) << 4) + ((DateTime.Now.Second % 10) + 1);
+                // Minutes go in the high byte and seconds in the low byte, the seconds one ahead
+                // (59 stays 59). Example: 12:34 gives (1<<12)+(2<<8)+(3<<4)+5 = 0x1235.
+                tim = ((DateTime.Now.Minute / 10) << 12) + ((DateTime.Now.Minute % 10) << 8) + ((Math.Min(DateTime.Now.Second + 1, 59) / 10) << 4) + (Math.Min(DateTime.Now.Second + 1, 59) % 10);
                 SetMaskValue(0x0001, 0x0001, 2);
                 SetMaskValue(0xFFFF, tim, 21);
                 Thread.Sleep(300);
@@ -1272,7 +1272,7 @@ namespace Caldelio
                 else if (CbSynchronizeDay.Text == "Sunday") den = 7;
 
                 tim = ((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8)
-                    + ((Convert.ToInt16(TbSynchronizeSeconds.Text) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10) + 1);
+                    + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(0x0001, 0x0001, 2);
                 SetMaskValue(0xFFFF, tim, 21);
                 Thread.Sleep(300);

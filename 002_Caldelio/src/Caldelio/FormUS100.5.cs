@@ -436,10 +436,9 @@ namespace Caldelio
                                         if (DateTime.Now.DayOfWeek.ToString() == "Sunday")
                                             den = 7;
 
-                // Packs minutes and seconds as BCD for register 48. The seconds units digit gets
-                // +1, so 12:34 is sent as 0x1235. A second of 59 gives units 10, which carries
-                // into the tens nibble.
-                var intval = (DateTime.Now.Minute / 10 << 12) | (DateTime.Now.Minute % 10 << 8) | (DateTime.Now.Second / 10 << 4) | (DateTime.Now.Second % 10 + 1);
+                // Packs minutes and seconds as BCD for register 48. The seconds go one ahead (59
+                // stays 59), so 12:34 is sent as 0x1235.
+                var intval = (DateTime.Now.Minute / 10 << 12) | (DateTime.Now.Minute % 10 << 8) | (Math.Min(DateTime.Now.Second + 1, 59) / 10 << 4) | (Math.Min(DateTime.Now.Second + 1, 59) % 10);
                 // Each clock write is preceded by setting bit 0 of register 2. A 300 ms pause
                 // follows each one, and the reading timer stays off for the whole sequence.
                 SetMaskValue(1, 1, 2);
@@ -473,7 +472,7 @@ namespace Caldelio
                 // the clock is written, and the timer and button then stay disabled. Values above
                 // 99 overflow their nibble, and the shifted tens digit can spill into the next
                 // field.
-                var intval = (Convert.ToInt16(TbSynchronizeMinute.Text) / 10 << 12) | (Convert.ToInt16(TbSynchronizeMinute.Text) % 10 << 8) | (Convert.ToInt16(TbSynchronizeSeconds.Text) / 10 << 4) | (Convert.ToInt16(TbSynchronizeSeconds.Text)  % 10 + 1);
+                var intval = (Convert.ToInt16(TbSynchronizeMinute.Text) / 10 << 12) | (Convert.ToInt16(TbSynchronizeMinute.Text) % 10 << 8) | (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10 << 4) | (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(1, 1, 2);              
                 SetMaskValue(0xffff, intval, 48);
                 System.Threading.Thread.Sleep(300);

@@ -2353,12 +2353,12 @@ namespace Galsavel
             iniceprom();
             readtime1();
             longvalue = mStatus.GetInt64(ValueSelection.Received, out attributes);
-            // Minutes go to the high byte and seconds to the low byte in BCD, plus 1. Example: 34
-            // minutes 56 seconds gives 0x3456 + 1 = 0x3457.
+            // Minutes go to the high byte and seconds to the low byte in BCD, the seconds one
+            // ahead (59 stays 59). Example: 34 minutes 56 seconds gives 0x3457.
             longvalue = (Convert.ToInt16(textBox29.Text) / 10 << 12)
                 + (Convert.ToInt16(textBox29.Text) % 10 << 8)
-                + (Convert.ToInt16(textBox27.Text) / 10 << 4)
-                + (Convert.ToInt16(textBox27.Text) % 10 + 1);
+                + (Math.Min(Convert.ToInt16(textBox27.Text) + 1, 59) / 10 << 4)
+                + (Math.Min(Convert.ToInt16(textBox27.Text) + 1, 59) % 10);
             mStatus.SetInt64Value(ValueSelection.Sent, longvalue, attributes);
             mDriver.WriteItem(mStatusItem);
 
