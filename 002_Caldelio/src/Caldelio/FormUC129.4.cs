@@ -49,9 +49,9 @@ namespace Caldelio
                 long rtc_value;
 
                 // Register 48 holds minutes in the high byte and seconds in the low byte, one BCD
-                // digit per nibble, the seconds one ahead (59 stays 59). For example, 37 min 45 s
-                // gives 0x3746.
-                rtc_value = (((System.DateTime.Now.Minute / 10) << 12) + ((System.DateTime.Now.Minute % 10) << 8) + ((Math.Min(System.DateTime.Now.Second + 1, 59) / 10) << 4) + (Math.Min(System.DateTime.Now.Second + 1, 59) % 10));
+                // digit per nibble, with 1 added to the seconds units digit. For example, 37 min
+                // 45 s gives 0x3745 + 1 = 0x3746.
+                rtc_value = (((System.DateTime.Now.Minute / 10) << 12) + ((System.DateTime.Now.Minute % 10) << 8) + ((System.DateTime.Now.Second / 10) << 4) + ((System.DateTime.Now.Second % 10) + 1));
                 // Bit 0 of register 2 is set before every clock register write. The pause after
                 // each write spaces the writes apart on the bus.
                 SetMaskValue(1, 1, 2); SetMaskValue(0xffff, (ushort)rtc_value, 48);
@@ -82,7 +82,7 @@ namespace Caldelio
 
                 // Same layout as the PC branch, taken from the text boxes. Fields are not
                 // range-checked, so a two-digit value above 99 carries into the next nibble.
-                rtc_value = (((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10));
+                rtc_value = (((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeSeconds.Text) % 10) + 1));
                 SetMaskValue(1, 1, 2); SetMaskValue(0xffff, (ushort)rtc_value, 48);
                 Thread.Sleep(300);
 
