@@ -168,28 +168,6 @@ namespace Caldelio.Tests
         }
 
         [Fact]
-        public void OneTwoAndThreeFanStagesReadBackAsWritten()
-        {
-            Win.Run(St, w =>
-            {
-                Win.Tab(w, 2);
-                int[] written = new int[4];
-                for (int n = 1; n <= 3; n++)
-                {
-                    Win.Check(w, "Rb_ControllerSettings_NumberFanStage_" + n);
-                    written[n] = R(25) & 0x30;
-                }
-                Assert.Equal(new[] { 0, 0x20, 0x10, 0 }, written);
-                for (int n = 1; n <= 3; n++)
-                {
-                    Rig.Device[St, 25] = (ushort)written[n];
-                    Win.Click(w, "refreshToolStripMenuItem");
-                    Assert.True(Win.Checked(w, "Rb_ControllerSettings_NumberFanStage_" + n), "stages " + n);
-                }
-            });
-        }
-
-        [Fact]
         public void TemperaturesTabTakesACorrectionWithinTheLimitsItReads()
         {
             Win.Run(St, w =>

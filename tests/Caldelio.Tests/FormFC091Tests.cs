@@ -362,23 +362,27 @@ namespace Caldelio.Tests
         [Fact]
         public void OneTwoAndThreeFanStagesReadBackAsWritten()
         {
-            Win.Run(St, w =>
+            // FC091 and FC010 (station 41) read the stages alike.
+            foreach (int st in new[] { St, 41 })
             {
-                Win.Tab(w, 2);
-                int[] written = new int[4];
-                for (int n = 1; n <= 3; n++)
+                Win.Run(st, w =>
                 {
-                    Win.Check(w, "Rb_ControllerSettings_NumberFanStage_" + n);
-                    written[n] = R(25) & 0x30;
-                }
-                Assert.Equal(new[] { 0, 0x20, 0x10, 0 }, written);
-                for (int n = 1; n <= 3; n++)
-                {
-                    Rig.Device[St, 25] = (ushort)written[n];
-                    Win.Click(w, "refreshToolStripMenuItem");
-                    Assert.True(Win.Checked(w, "Rb_ControllerSettings_NumberFanStage_" + n), "stages " + n);
-                }
-            });
+                    Win.Tab(w, 2);
+                    int[] written = new int[4];
+                    for (int n = 1; n <= 3; n++)
+                    {
+                        Win.Check(w, "Rb_ControllerSettings_NumberFanStage_" + n);
+                        written[n] = Rig.Device[st, 25] & 0x30;
+                    }
+                    Assert.Equal(new[] { 0, 0x20, 0x10, 0 }, written);
+                    for (int n = 1; n <= 3; n++)
+                    {
+                        Rig.Device[st, 25] = (ushort)written[n];
+                        Win.Click(w, "refreshToolStripMenuItem");
+                        Assert.True(Win.Checked(w, "Rb_ControllerSettings_NumberFanStage_" + n), st + " stages " + n);
+                    }
+                });
+            }
         }
 
         [Fact]
