@@ -110,12 +110,26 @@ namespace Caldelio.Tests
                 Ui.Call(window, "CbSetAO3_KeyDown", window, new KeyEventArgs(Keys.Return));
                 Assert.Empty(Ui.Messages);
                 Assert.Equal(new[] { 4096, 8704, 8704 }, Enumerable.Range(6, 3).Select(r => (int)Reg(r)));
+                // "Set all" (shown from access level 1) checks the typed value with either separator.
+                FormMain.heslo = 1;
+                foreach (string typed in new[] { "12,5", "12.5" })
+                {
+                    Rig.Device[Station, 6] = 0;
+                    Ui.Get<ComboBox>(window, "CbSetAll").Text = typed;
+                    Ui.Call(window, "CbSetAll_KeyDown", window, new KeyEventArgs(Keys.Return));
+                    Assert.Empty(Ui.Messages);
+                    Assert.Equal(new[] { 8704, 8704, 8704, 8704 }, Enumerable.Range(6, 4).Select(r => (int)Reg(r)));
+                }
+                Ui.Get<ComboBox>(window, "CbSetAll").Text = "21";
+                Ui.Call(window, "CbSetAll_KeyDown", window, new KeyEventArgs(Keys.Return));
+                Assert.Equal(new[] { "Only number (4-20)" }, Ui.Messages);
             }
             finally
             {
+                FormMain.heslo = 0;
                 Rig.Close(window);
                 Thread.CurrentThread.CurrentCulture = before;
-                for (int r = 6; r <= 8; r++)
+                for (int r = 6; r <= 9; r++)
                 {
                     Rig.Device[Station, r] = 0;
                 }

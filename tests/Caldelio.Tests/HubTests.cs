@@ -283,10 +283,19 @@ namespace Caldelio.Tests
             DataGridView user = Get<DataGridView>("DgUserBlocks");
             string[,] userblock = (string[,])FormMain.USERBLOCK.Clone();
             user.Rows.Add(new object[] { "5", "1", "2" });
-            user.Rows.Add(new object[] { "6", "3", "2" });
+            user.Rows.Add(new object[] { "6", "3", "3" });
             string file = Path.Combine(Path.GetTempPath(), "hubstations.dbl");
             File.Delete(file);
             Ui.AnswerBoxes();
+            Ui.Files.Enqueue(file);
+            Ui.Click(Hub, "saveBlockListToolStripMenuItem_Click");
+            Ui.Files.Enqueue(file);
+            Ui.Click(Hub, "openBlockListToolStripMenuItem_Click");
+            Assert.Equal(new[] { "5 1 2", "6 3 3" }, UserRows(Hub));
+            // A shorter list after a longer one: the rows left behind in USERBLOCK are not read.
+            user.Rows[1].Cells[2].Value = "2";
+            file = Path.Combine(Path.GetTempPath(), "hubshorter.dbl");
+            File.Delete(file);
             Ui.Files.Enqueue(file);
             Ui.Click(Hub, "saveBlockListToolStripMenuItem_Click");
             Ui.Files.Enqueue(file);

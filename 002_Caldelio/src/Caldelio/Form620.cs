@@ -902,6 +902,8 @@ namespace Caldelio
             {
                 try                 //if was problem
                 {                   //can't convert ""
+                    CbSetAll.Text = CbSetAll.Text.Replace(".", sign);
+                    CbSetAll.Text = CbSetAll.Text.Replace(",", sign);
                     if (Convert.ToDouble(CbSetAll.Text) <= 20)  // new setting 
                     {
                         allowwrite = false;

@@ -335,10 +335,10 @@ namespace Caldelio {
             //sorting
             for (regsline = 0; regsline < treg; regsline++) {
                 int kapacita;
-                // Looks one row ahead, so the row after the last read line must exist in
-                // USERBLOCK; the run of consecutive register numbers of one station is cut at
-                // max_ident registers, so one block holds at most 10.
-                if (Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline, 2]) == Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline + 1, 2]) - 1 && Galsavel.FormMain.USERBLOCK[regsline, 1] == Galsavel.FormMain.USERBLOCK[regsline + 1, 1] && num < max_ident) {//consinuity check
+                // Looks one row ahead while that row is one of this file's lines; the run of
+                // consecutive register numbers of one station is cut at max_ident registers, so
+                // one block holds at most 10.
+                if (regsline + 1 < treg && Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline, 2]) == Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline + 1, 2]) - 1 && Galsavel.FormMain.USERBLOCK[regsline, 1] == Galsavel.FormMain.USERBLOCK[regsline + 1, 1] && num < max_ident) {//consinuity check
                     num++;//founded continuous registers
                 } else {
                     // The start register is the last register of the run minus its length plus
