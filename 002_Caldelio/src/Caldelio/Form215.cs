@@ -108,6 +108,7 @@ namespace Caldelio
                 CreateAndRegisterVariables(address);
                 mDriver.UpdateItem(mStatusItem);
                 long test = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Processed, out attributes);
+                if ((attributes.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad) return;
                 // A mask with several bits counts as set if any of them is set, and then all of
                 // them are cleared.
                 if ((test & mask) > 0)
@@ -1241,9 +1242,9 @@ namespace Caldelio
 
         /// <summary>
         /// Station address goes into the low byte of register 3, keeping the baud rate code in the
-        /// high byte. 0 and values above 255 put back the previous text. The two tests cannot both
-        /// hold, so the XOR acts as an OR. The new address applies only after EEPROM save and
-        /// reboot.
+        /// high byte. 0, negative values and values above 255 put back the previous text. The two
+        /// tests cannot both hold, so the XOR acts as an OR. The new address applies only after
+        /// EEPROM save and reboot.
         /// </summary>
         private void CbNewAddress_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -1251,7 +1252,7 @@ namespace Caldelio
             {
                 try
                 {
-                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) == 0))
+                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) <= 0))
                         CbNewAddress.Text = lastvalue;
                     else
                     {
@@ -1280,7 +1281,7 @@ namespace Caldelio
             {
                 try
                 {
-                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) == 0))
+                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) <= 0))
                         CbNewAddress.Text = lastvalue;
                     else
                     {
@@ -1300,7 +1301,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) == 0))
+                if ((Convert.ToInt16(CbNewAddress.Text) > 255) ^ (Convert.ToInt16(CbNewAddress.Text) <= 0))
                     CbNewAddress.Text = lastvalue;
                 else
                 {
