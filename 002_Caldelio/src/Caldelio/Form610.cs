@@ -101,6 +101,8 @@ namespace Caldelio
                     if (dvalue <= 10)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         // Example: 5.00 V / 2.442002442002442E-08 = 204750000, and / 100000 =
                         // 2047. 10.00 V gives 4095. The long division truncates.
                         longvalue = ((Convert.ToInt64((dvalue / 2.442002442002442E-08))) / 100000);
@@ -108,7 +110,11 @@ namespace Caldelio
                         // lastvalue is what the box falls back to the next time the input is
                         // rejected.
                         lastvalue = combobox.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     { string message = "Only number (0-10" + sign + "00)";
@@ -514,9 +520,9 @@ namespace Caldelio
         {
             try
             {
-                // Accepted range is 1..255. 0, values above 255 and text that Convert.ToInt16
+                // Accepted range is 1..255. 0 or less, values above 255 and text that Convert.ToInt16
                 // rejects restore lastvalue instead.
-                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
                 { CbNewAddress.Text = lastvalue; }
                 else
                 {
@@ -545,7 +551,7 @@ namespace Caldelio
             {
                 try
                 {
-                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
                     { CbNewAddress.Text = lastvalue; }
                     else
                     {
@@ -563,7 +569,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
                 { CbNewAddress.Text = lastvalue; }
                 else
                 {
