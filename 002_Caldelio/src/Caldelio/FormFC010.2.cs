@@ -13,10 +13,14 @@ namespace Caldelio {
         /// controller, then opens a non-modal schedule editor with those values.
         /// </summary>
         private void timeScheduleToolStripMenuItem_Click(object sender, EventArgs e) {
+            // Every read overwrites this out value, so it only ever holds the attributes of the
+            // most recent read.
+            RuntimeValueAttributes mReadAttributes;
             // Serialises the four schedule block reads and the sort with any other code that locks
             // this form instance. The setpoint reads further down happen after the lock is
             // released.
             System.Threading.Monitor.Enter(this);
+            try {
             // Each block follows the same order: register a window of variables, refresh through
             // the driver, then copy the values out. m100Variables is read from index 0 again after
             // every registration, so a block must be copied into SCHEDULE before the next
@@ -25,9 +29,6 @@ namespace Caldelio {
             // The reads below take ValueSelection.Controller, so this refresh has to come before
             // them.
             mDriver.UpdateItem(mStatusItem);
-            // Every read overwrites this out value, so it only ever holds the attributes of the
-            // most recent read.
-            RuntimeValueAttributes mReadAttributes;
 
             // In every block the SCHEDULE index is the first registration argument plus one plus
             // the variable index. Here start 53 fills SCHEDULE[54] through SCHEDULE[77].
@@ -137,7 +138,9 @@ namespace Caldelio {
             sortprogram();
 
 
+            } finally {
             System.Threading.Monitor.Exit(this);
+            }
 
             // The editor's settings are static fields, so every FormTimeprogram instance shares
             // them. Opening the editor again overwrites the values another open editor was given.
