@@ -165,15 +165,21 @@ namespace Caldelio
                     if ((Convert.ToDouble(Cb_Outputs_ManualOverHeat_Value.Text) <= 100) & (Convert.ToDouble(Cb_Outputs_ManualOverHeat_Value.Text) > (-0.1)))
                     {
                         System.Threading.Monitor.Enter(this);
-                        UInt16 temp;
-                        // Convert.ToInt64 rounds half to even, so 99.5 gives 100, 0.5 gives 0 and
-                        // -0.05 gives 0. The result always fits in 0..100.
-                        temp = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Cb_Outputs_ManualOverHeat_Value.Text)));
-                        // Heating output occupies the low byte of register 0x0a. The mask limits
-                        // the write to those bits.
-                        this.SetMaskValue(0x00ff, temp, 0x000a);
-                        lastvalue = Cb_Outputs_ManualOverHeat_Value.Text;
-                        System.Threading.Monitor.Exit(this);
+                        try
+                        {
+                            UInt16 temp;
+                            // Convert.ToInt64 rounds half to even, so 99.5 gives 100, 0.5 gives 0 and
+                            // -0.05 gives 0. The result always fits in 0..100.
+                            temp = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Cb_Outputs_ManualOverHeat_Value.Text)));
+                            // Heating output occupies the low byte of register 0x0a. The mask limits
+                            // the write to those bits.
+                            this.SetMaskValue(0x00ff, temp, 0x000a);
+                            lastvalue = Cb_Outputs_ManualOverHeat_Value.Text;
+                        }
+                        finally
+                        {
+                            System.Threading.Monitor.Exit(this);
+                        }
 
                     }
                     else
@@ -199,11 +205,17 @@ namespace Caldelio
                 if ((Convert.ToDouble(Cb_Outputs_ManualOverHeat_Value.Text) <= 100) & (Convert.ToDouble(Cb_Outputs_ManualOverHeat_Value.Text) > (-0.1)))
                 {
                     System.Threading.Monitor.Enter(this);
-                    UInt16 temp;
-                    temp = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Cb_Outputs_ManualOverHeat_Value.Text)));
-                    this.SetMaskValue(0x00ff, temp, 0x000a);
-                    lastvalue = Cb_Outputs_ManualOverHeat_Value.Text;
-                    System.Threading.Monitor.Exit(this);
+                    try
+                    {
+                        UInt16 temp;
+                        temp = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Cb_Outputs_ManualOverHeat_Value.Text)));
+                        this.SetMaskValue(0x00ff, temp, 0x000a);
+                        lastvalue = Cb_Outputs_ManualOverHeat_Value.Text;
+                    }
+                    finally
+                    {
+                        System.Threading.Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -232,15 +244,21 @@ namespace Caldelio
                     if ((Convert.ToDouble(Cb_Outputs_ManualOverCool_Value.Text) <= 100) & (Convert.ToDouble(Cb_Outputs_ManualOverCool_Value.Text) > (-0.1)))
                     {
                         System.Threading.Monitor.Enter(this);
-                        UInt16 temp;
-                        // Cooling output goes into the high byte of register 0x0a: 75 becomes
-                        // 0x4B00.
-                        temp = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Cb_Outputs_ManualOverCool_Value.Text)) << 0x08);
-                        // The mask 0xff00 keeps the heating byte in the same register out of this
-                        // write.
-                        this.SetMaskValue(0xff00, temp, 0x000a);
-                        lastvalue = Cb_Outputs_ManualOverCool_Value.Text;
-                        System.Threading.Monitor.Exit(this);
+                        try
+                        {
+                            UInt16 temp;
+                            // Cooling output goes into the high byte of register 0x0a: 75 becomes
+                            // 0x4B00.
+                            temp = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Cb_Outputs_ManualOverCool_Value.Text)) << 0x08);
+                            // The mask 0xff00 keeps the heating byte in the same register out of this
+                            // write.
+                            this.SetMaskValue(0xff00, temp, 0x000a);
+                            lastvalue = Cb_Outputs_ManualOverCool_Value.Text;
+                        }
+                        finally
+                        {
+                            System.Threading.Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -264,11 +282,17 @@ namespace Caldelio
                 if ((Convert.ToDouble(Cb_Outputs_ManualOverCool_Value.Text) <= 100) & (Convert.ToDouble(Cb_Outputs_ManualOverCool_Value.Text) > (-0.1)))
                 {
                     System.Threading.Monitor.Enter(this);
-                    UInt16 temp;
-                    temp = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Cb_Outputs_ManualOverCool_Value.Text)) << 0x08);
-                    this.SetMaskValue(0xff00, temp, 0x000a);
-                    lastvalue = Cb_Outputs_ManualOverCool_Value.Text;
-                    System.Threading.Monitor.Exit(this);
+                    try
+                    {
+                        UInt16 temp;
+                        temp = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Cb_Outputs_ManualOverCool_Value.Text)) << 0x08);
+                        this.SetMaskValue(0xff00, temp, 0x000a);
+                        lastvalue = Cb_Outputs_ManualOverCool_Value.Text;
+                    }
+                    finally
+                    {
+                        System.Threading.Monitor.Exit(this);
+                    }
                 }
                 else
                 {
