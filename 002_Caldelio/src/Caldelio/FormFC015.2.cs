@@ -673,7 +673,7 @@ namespace Caldelio
 				// The list text is compared literally, so renaming or translating the list entries
 				// stops these writes.
 				if (Cb_SerialPortSettings_Parity.Text== "None") {
-                    SetMaskValue(0x0000, 0x0000, 4);
+                    SetMaskValue(0x0011, 0x0000, 4);
 				}
 				if (Cb_SerialPortSettings_Parity.Text == "Even")
 				{
@@ -940,7 +940,7 @@ namespace Caldelio
 		{
 			try {
 				if (e.KeyCode == System.Windows.Forms.Keys.Return) {
-					if ((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255) & (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)) {
+					if ((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5) & (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)) {
 						System.Threading.Monitor.Enter(this);
 						// The entry is stored in tenths. 12.3 becomes 123, and Convert.ToInt64
 						// rounds halves to even, so 0.25 gives 2.5, which becomes 2.
@@ -955,7 +955,7 @@ namespace Caldelio
 					}
 					else
 					{
-                        string message = "Only number (0 -> 255)";
+                        string message = "Only number (0 -> 25,5)";
                         string title = "Show time";
                         MessageBoxButtons button = MessageBoxButtons.OK;
                         DialogResult rezult;
@@ -968,7 +968,7 @@ namespace Caldelio
 				}
 			}
 			catch (Exception) {
-                string message = "Only number (0 -> 255)";
+                string message = "Only number (0 -> 25,5)";
                 string title = "Show time";
                 MessageBoxButtons button = MessageBoxButtons.OK;
                 DialogResult rezult;
@@ -985,7 +985,7 @@ namespace Caldelio
 		private void Tb_ControllerSettings_ShowTime_Leave(object sender, System.EventArgs e)
 		{
 			try {
-				if ((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 255) & (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)) {
+				if ((Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) <= 25.5) & (Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) >= 0)) {
 					System.Threading.Monitor.Enter(this);
 					ushort value = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_ShowTime.Text) * 10));
                     SetMaskValue(0x00FF, value, 41);
@@ -995,7 +995,7 @@ namespace Caldelio
 				}
 				else
 				{
-                    string message = "Only number (0 -> 255)";
+                    string message = "Only number (0 -> 25,5)";
                     string title = "Show time";
                     MessageBoxButtons button = MessageBoxButtons.OK;
                     DialogResult rezult;
@@ -1005,7 +1005,7 @@ namespace Caldelio
 				}
 			}
 			catch (Exception) {
-                string message = "Only number (0 -> 255)";
+                string message = "Only number (0 -> 25,5)";
                 string title = "Show time";
                 MessageBoxButtons button = MessageBoxButtons.OK;
                 DialogResult rezult;
