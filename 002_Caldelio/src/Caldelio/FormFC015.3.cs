@@ -161,7 +161,7 @@ namespace Caldelio
             try
             {
 
-                if (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535 ^ Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 0)
+                if (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535 & Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     long Iconst = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text));
@@ -306,7 +306,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 ^ Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 0)
+                    if (Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         // The minutes go into the high byte of register 41 under mask 0xff00. For
@@ -350,7 +350,7 @@ namespace Caldelio
             try
             {
 
-                if (Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 ^ Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 0)
+                if (Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     ushort EditReturnTime = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) << 8);
@@ -594,11 +594,11 @@ namespace Caldelio
                 {
                     if (Convert.ToDouble(Tb_ControllerSettings_NumberOfSlave.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_NumberOfSlave.Text) >= 0)
                     {
-                        Monitor.Enter(this);
                         // This parses the text straight as a whole number, unlike the range check
                         // above it. An entry such as "3.5" passes the check but throws here, which
                         // sends it to the catch block, where the old text is restored.
                         ushort NumberOfSlave = (ushort)(Convert.ToInt64(Tb_ControllerSettings_NumberOfSlave.Text) << 8);
+                        Monitor.Enter(this);
                         // The slave count goes into the high byte of register 28 under mask
                         // 0xff00. For example 4 becomes 0x0400.
                         SetMaskValue(0xff00, (ushort)NumberOfSlave, 28);
@@ -641,8 +641,8 @@ namespace Caldelio
 
                 if (Convert.ToDouble(Tb_ControllerSettings_NumberOfSlave.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_NumberOfSlave.Text) >= 0)
                 {
-                    Monitor.Enter(this);
                     ushort NumberOfSlave = (ushort)(Convert.ToInt64(Tb_ControllerSettings_NumberOfSlave.Text) << 8);
+                    Monitor.Enter(this);
                     SetMaskValue(0xff00, (ushort)NumberOfSlave, 28);
                     lastvalue = Tb_ControllerSettings_NumberOfSlave.Text;
                     Monitor.Exit(this);
