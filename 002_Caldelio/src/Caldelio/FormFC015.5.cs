@@ -454,7 +454,7 @@ namespace Caldelio
 
                 if (Cb_Digital_LatchStateDI1Enabled.Text == "Log(0)")
                 {
-                    this.SetMaskValue(0x100, 0x100, 30);
+                    this.SetMaskValue(0x0001, 0x0001, 30);
                     this.SetMaskValue(0x0001, 0x0000, 37);
                     Bt_Digital_LatchDI1Clear.Enabled = true;
                 }
