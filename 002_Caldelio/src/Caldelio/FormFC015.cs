@@ -19,7 +19,10 @@ namespace Caldelio
             // CreateAndRegisterVariables100 call below refills the same m100Variables, so each
             // registration and the reads that follow it are kept together under this lock. The
             // lock is released only after sortprogram has run.
+            RuntimeValueAttributes completion;
             System.Threading.Monitor.Enter(this);
+            try
+            {
             // First block holds 24 values starting at 53. Value i lands in SCHEDULE[start + 1 +
             // i], so this block fills SCHEDULE[54] to SCHEDULE[77]. Each later block starts where
             // the previous one ended (53 + 24 = 77, then 101, then 125), so changing one count
@@ -29,7 +32,7 @@ namespace Caldelio
             // below belong to the block just registered.
             mDriver.UpdateItem(this.mStatusItem);
             //programy 1-4
-            SCHEDULE[54] = m100Variables[0].GetInt64(ValueSelection.CurrentValue, out RuntimeValueAttributes completion, ValueTransformation.NoTransformation);
+            SCHEDULE[54] = m100Variables[0].GetInt64(ValueSelection.CurrentValue, out completion, ValueTransformation.NoTransformation);
             SCHEDULE[55] = m100Variables[1].GetInt64(ValueSelection.CurrentValue, out completion, ValueTransformation.NoTransformation);
             SCHEDULE[56] = m100Variables[2].GetInt64(ValueSelection.CurrentValue, out completion, ValueTransformation.NoTransformation);
             SCHEDULE[57] = m100Variables[3].GetInt64(ValueSelection.CurrentValue, out completion, ValueTransformation.NoTransformation);
@@ -135,7 +138,11 @@ namespace Caldelio
             sortprogram();
 
             // Released only after sortprogram, so the sort runs on the complete set of 84 values.
-            System.Threading.Monitor.Exit(this);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
 
             // programtype and the other static fields set below are all assigned before
             // FormTimeprogram is constructed, so they are already in place when the editor is
