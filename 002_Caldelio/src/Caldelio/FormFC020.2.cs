@@ -46,9 +46,9 @@ namespace Caldelio
 					{ 
 						if ( a[0,0] == System.Convert.ToInt64(adress))
 						{							
-							// The upper bound is inclusive (first + count), so one register past
-							// the count is still accepted.
-							if ((	a[0,1] <= register ) & ( register <= a[0,2]+a[0,1]))
+							// The upper bound is exclusive (first + count), so only registers
+							// within the count are accepted.
+							if ((	a[0,1] <= register ) & ( register < a[0,2]+a[0,1]))
 							{
 								// Block layout as read here: row 0 holds address, first register,
 								// count and error code; row 1 holds numeric values; row 2 holds
@@ -70,13 +70,13 @@ namespace Caldelio
 			    this.register = register;				
 				
 					
-					// Looks up blocks under FormFC020.kanal. If nothing matches, the values from
+					// Looks up blocks under the given channel. If nothing matches, the values from
 					// the previous lookup are kept.
-					foreach (long[,] a in Galsavel.FormMain.Blocks[FormFC020.kanal])
+					foreach (long[,] a in Galsavel.FormMain.Blocks[channel])
 					{ 
 						if ( a[0,0] == System.Convert.ToInt64(adress))
 						{							
-							if ((	a[0,1] <= register ) & ( register <= a[0,2]+a[0,1]))
+							if ((	a[0,1] <= register ) & ( register < a[0,2]+a[0,1]))
 							{
 								longvalue = a[1,(register-a[0,1])];
 								stringvalue = System.Convert.ToString(a[2,(register-a[0,1])]);								
