@@ -18,10 +18,13 @@ namespace Caldelio
         {
             // Polling stops so timer reads do not mix with the register dump.
             this.ReadingTimer.Enabled = false;
+            StreamReader srDesc = null;
+            StreamWriter swDump = null;
             saveFileDialog1.FileName = "";
             saveFileDialog1.Filter = "Register list (*.drl)|*.drl|Text files (*.txt)|*.txt|All files (*.*)|*.*";
 
             DialogResult result = saveFileDialog1.ShowDialog();
+            if (result != DialogResult.OK) this.ReadingTimer.Enabled = true;
 
             if (result == DialogResult.OK)
             {
@@ -35,12 +38,14 @@ namespace Caldelio
                     // Register descriptions come from a file named after the module; the first two
                     // lines are skipped, and each later line becomes the comment of one register.
                     StreamReader sr = new StreamReader(FormMain.SAVEDATA[43] + "\\" + LbModul.Text + ".ddf");
+                    srDesc = sr;
                     string line; 
                     line = sr.ReadLine();
                     line = sr.ReadLine();  
  
                     Stream myStream = saveFileDialog1.OpenFile();
                     StreamWriter sw = new StreamWriter(myStream);
+                    swDump = sw;
                     int rc;
                     long currentValue;
                     RuntimeValueAttributes raValue;
@@ -66,10 +71,13 @@ namespace Caldelio
                 {
                     // When the description file cannot be opened, the dump is repeated without
                     // descriptions, and the chosen file is opened again.
+                    if (swDump != null) swDump.Close();
+                    if (srDesc != null) srDesc.Close();
                     try
                     {
                         Stream myStream = saveFileDialog1.OpenFile();
                         StreamWriter sw = new StreamWriter(myStream);
+                        swDump = sw;
                         int rc;
                         long currentValue;
                         RuntimeValueAttributes raValue;
@@ -88,6 +96,7 @@ namespace Caldelio
                     }
                     catch
                     {
+                        if (swDump != null) swDump.Close();
                         string message = "Creating error!";
                         string caption = "Creating error!";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
@@ -136,6 +145,7 @@ namespace Caldelio
                 StreamReader sr = new StreamReader(myStream);
 
                 char[] delimiterChars = { ';' };
+                bool writeError = false;
 
 
                 String[] words;
@@ -149,7 +159,9 @@ namespace Caldelio
                 {
                     try
                     {
-                        words = sr.ReadLine().Split(delimiterChars);
+                        string fileLine = sr.ReadLine();
+                        if (fileLine == null) break;
+                        words = fileLine.Split(delimiterChars);
                         CreateAndRegisterVariables(Convert.ToInt32(words[0]));
                         this.mDriver.UpdateItem(this.mStatusItem);
                         // The register is read first to obtain raValue, which the write reuses;
@@ -162,17 +174,18 @@ namespace Caldelio
                     }
                     catch
                     {
-                        // A bad line or end of file stops the loop; lines already written stay
-                        // written.
+                        // A bad line stops the loop; lines already written stay written.
+                        writeError = true;
                         rc = 137;
                     }
                 }
+                sr.Close();
 
 
                 // The form keeps showing old values after writing, so the user is asked to reopen
                 // it.
-                string message1 = "Writing finished! Restart this window!";
-                string caption1 = "Writing finished";
+                string message1 = writeError ? "Writing error!" : "Writing finished! Restart this window!";
+                string caption1 = writeError ? "Writing error!" : "Writing finished";
                 MessageBoxButtons buttons1 = MessageBoxButtons.OK;
                 DialogResult result1;
                 result1 = MessageBox.Show(message1, caption1, buttons1);
@@ -537,11 +550,11 @@ namespace Caldelio
                 // reads like "OK,OK" or "Timeout,ERR2".
                 if ((HRfc.LongValue & 0xFF00) >> 8 == 0)
                 {
-                    TbUCcommstate.Text = TbUCcommstate.Text + ",OK";
+                    TbUCcommstate.Text = TbUCcommstate.Text.Split(',')[0] + ",OK";
                 }
                 else
                 {
-                    TbUCcommstate.Text = TbUCcommstate.Text + ",ERR" + Convert.ToString((HRfc.LongValue & 0xFF00) >> 8);
+                    TbUCcommstate.Text = TbUCcommstate.Text.Split(',')[0] + ",ERR" + Convert.ToString((HRfc.LongValue & 0xFF00) >> 8);
                 }
 
 
