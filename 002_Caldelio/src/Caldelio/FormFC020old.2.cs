@@ -171,7 +171,7 @@ CreateAndRegisterVariables100(25,4);
             RuntimeValueAttributes attrs0;
             value = ((CommunicationVariable)this.mVariables[0]).GetInt64((ValueSelection)0, out attrs0, ValueTransformation.ApplySimpleTransformation);
             // Every bit has an explicit else branch where a radio pair must always show one side.
-            // The valve exercise check has none, so a clear bit leaves that group unchanged.
+            // The valve exercise check clears its ON button when the bit is clear.
             if ((value & 1) > 0) { RbPmResidential.Checked = true; }
             else { RbPmHotel.Checked = true; }
             if ((value & 2) > 0) { RbTcAbsolute.Checked = true; }
@@ -182,10 +182,11 @@ CreateAndRegisterVariables100(25,4);
             else { RbStopFanWhenCoolingDisable.Checked = true; }
             // Nibble 0 means three fan stages, 1 means two and 2 means one. Other nibble values
             // select nothing.
-            if (((value & 240) >> 4) == 0) { RbNumberOfFanStage3.Checked = true; }
-            if (((value & 240) >> 4) == 1) { RbNumberOfFanStage2.Checked = true; }
-            if (((value & 240) >> 4) == 2) { RbNumberOfFanStage1.Checked = true; }
+            if (((value & 48) >> 4) == 0) { RbNumberOfFanStage3.Checked = true; }
+            if (((value & 48) >> 4) == 1) { RbNumberOfFanStage2.Checked = true; }
+            if (((value & 48) >> 4) == 2) { RbNumberOfFanStage1.Checked = true; }
             if ((value & 64) > 0) { RbValveExcerciseON.Checked = true; }
+            else { RbValveExcerciseON.Checked = false; }
             if ((value & 128) > 0) { RbValvePolNO.Checked = true; }
             else { RbValvePolNC.Checked = true; }
             value = ((CommunicationVariable)this.mVariables[1]).GetInt64((ValueSelection)0, out attrs0, ValueTransformation.ApplySimpleTransformation);
@@ -199,9 +200,9 @@ CreateAndRegisterVariables100(25,4);
             
             
         value= ((CommunicationVariable)this.mVariables[3]).GetInt64((ValueSelection)0, out attrs0, ValueTransformation.ApplySimpleTransformation);
-            if(((value &240)>>4)==0){radioButton3.Checked=true;}
-            if(((value &240)>>4)==1){radioButton2.Checked=true;}
-            if(((value &240)>>4)==2){radioButton1.Checked=true;}
+            if(((value &48)>>4)==0){radioButton3.Checked=true;}
+            if(((value &48)>>4)==1){radioButton2.Checked=true;}
+            if(((value &48)>>4)==2){radioButton1.Checked=true;}
             if ((value & 64) > 0) { radioButton4.Checked = true; }
             else { radioButton5.Checked = true; }
             if ((value & 128) > 0) { RbFancoilType4pipe.Checked = true; }
@@ -368,6 +369,8 @@ void readpresencemode()
                     if ((Convert.ToDouble(TbSetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetDayHeatingTemp.Text) <= -200))
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         // The setpoint goes out in hundredths, e.g. 21.5 becomes 2150.
                         // Convert.ToInt64 rounds to nearest even, so 21.505 becomes 2150 or 2151
                         // depending on how the double is stored.
@@ -376,7 +379,8 @@ void readpresencemode()
                         // from start 11. The 0xFFFF mask keeps the write to one 16-bit word.
                         SetMaskValue(0xFFFF, value, 14);
                         lastvalue = TbSetDayHeatingTemp.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally { Monitor.Exit(this); }
                     }
                     else
                     {
