@@ -120,12 +120,12 @@ namespace Caldelio
             // Row 0 holds the channel, the address, the module type and the element count. Row 1
             // holds the element names in the same order as the popis.Update column indexes used on
             // each tick.
-            string[,] resumearray = new string[3, 13];
+            string[,] resumearray = new string[3, 14];
             resumearray[0, 0] = kanal.ToString();
             resumearray[0, 1] = (adresamoduluFC020).ToString();
             resumearray[0, 2] = LbModul.Text;
             // The element count must stay equal to the number of names in row 1.
-            resumearray[0, 3] = "13";//pocet elementu
+            resumearray[0, 3] = "14";//pocet elementu
             resumearray[1, 0] = "OUTFAN1";
             resumearray[1, 1] = "OUTFAN2";
             resumearray[1, 2] = "OUTFAN3";
@@ -139,6 +139,7 @@ namespace Caldelio
             resumearray[1, 10] = "DI4";
             resumearray[1, 11] = "ACTUALTEMP";
             resumearray[1, 12] = "ACTUALOUTTEMP";
+            resumearray[1, 13] = "UCCOMSTATE";
             FormMain.FormResume.Add(resumearray);//add row
             
             CalibratorPort = Galsavel.FormMain.calibratorport;
@@ -628,21 +629,21 @@ namespace Caldelio
 
             //uc commstate
             TbUCcommstate.Text = "OK";
-            popis.Update(kanal, adresamoduluFC020, "0", 10);
+            popis.Update(kanal, adresamoduluFC020, "0", 13);
             if (((regread.LongValue & 0xFF00) >> 8) == 1)//uc commstate
             {
                 TbUCcommstate.Text = "Timeout";
-                popis.Update(kanal, adresamoduluFC020, "1", 10);
+                popis.Update(kanal, adresamoduluFC020, "1", 13);
             }
             if (((regread.LongValue & 0xFF00) >> 8) == 2)//uc commstate
             {
                 TbUCcommstate.Text = "MB exception";
-                popis.Update(kanal, adresamoduluFC020, "2", 10);
+                popis.Update(kanal, adresamoduluFC020, "2", 13);
             }
             if (((regread.LongValue & 0xFF00) >> 8) == 3)//uc commstate
             {
                 TbUCcommstate.Text = "MB error";
-                popis.Update(kanal, adresamoduluFC020, "3", 10);
+                popis.Update(kanal, adresamoduluFC020, "3", 13);
             }
 
 
