@@ -20,6 +20,7 @@ namespace Caldelio
 			System.Threading.Monitor.Enter(this);
 
 			//nacitani casoveho programu - okruhy
+			try
 			{
 
 
@@ -145,8 +146,11 @@ namespace Caldelio
 				sortprogram();
 			}
 
-			//zajisteni thread save
-			System.Threading.Monitor.Exit(this);
+			finally
+			{
+				//zajisteni thread save
+				System.Threading.Monitor.Exit(this);
+			}
 
 			// The editor is set up through static fields on its type. Every editor instance shares
 			// them, so opening a schedule from another module overwrites these values.
