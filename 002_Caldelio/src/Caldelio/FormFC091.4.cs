@@ -185,6 +185,7 @@ namespace Caldelio
             //nacteni uctranpcomm
             long UCcomm = RTC.LongValue & 0xff00;
             UCcomm = UCcomm >> 8;
+            TbUCcommstate.Text = "";
             if (UCcomm == 0)
             {
                 TbUCcommstate.Text = "OK";
@@ -381,14 +382,20 @@ namespace Caldelio
                         Convert.ToDouble(TbOutsideTemp.Text) <= -200))
                     {
                         Monitor.Enter(this);
-                        // The value is sent in hundredths. For example, 21.5 becomes 2150.
-                        // Convert.ToInt64 rounds, so a third decimal place is rounded away.
-                        tt = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
-                        SetMaskValue(0xffff, tt, 21);
-                        // lastvalue is restored after a rejected entry. Until the first accepted
-                        // write, it holds whatever it was initialised with.
-                        lastvalue = TbOutsideTemp.Text;
-                        Monitor.Exit(this);
+                        try
+                        {
+                            // The value is sent in hundredths. For example, 21.5 becomes 2150.
+                            // Convert.ToInt64 rounds, so a third decimal place is rounded away.
+                            tt = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
+                            SetMaskValue(0xffff, tt, 21);
+                            // lastvalue is restored after a rejected entry. Until the first accepted
+                            // write, it holds whatever it was initialised with.
+                            lastvalue = TbOutsideTemp.Text;
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                         //chyba
                     else
@@ -429,11 +436,17 @@ namespace Caldelio
                 {
                     //pouze dve desetinna mista !!!!!!
                     Monitor.Enter(this);
-                    // As with Return, the value is written in hundredths to register 21.
-                    tt = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
-                    SetMaskValue(0xffff, tt, 21);
-                    lastvalue = TbOutsideTemp.Text;
-                    Monitor.Exit(this);
+                    try
+                    {
+                        // As with Return, the value is written in hundredths to register 21.
+                        tt = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
+                        SetMaskValue(0xffff, tt, 21);
+                        lastvalue = TbOutsideTemp.Text;
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                     //chyba
                 else
