@@ -21,6 +21,8 @@ namespace Caldelio
 						// lastvalue, so these three steps run as one unit against other code
 						// locking on this form.
 						Monitor.Enter(this);
+						try
+						{
 						// The value is sent in hundredths of a degree. For example, 21.5 becomes
 						// 2150, and Convert.ToInt64 rounds the product to the nearest integer, so
 						// 21.555 becomes 2156.
@@ -32,7 +34,11 @@ namespace Caldelio
 						// entry then restores this accepted text instead of the one captured on
 						// Enter.
 						lastvalue = Tb_Temperature_SetDepressionHeatingTemp.Text;
+						}
+						finally
+						{
 						Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -323,19 +329,24 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Enter)
 				{
-					// This XOR accepts a value only when it is above 0 and at most 655.35. So 0
-					// itself and any negative number go to the message box, as does anything above
-					// 655.35.
-					if ((Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0) ^ (Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 655.35))
+					// This accepts a value from 0 to 655.35. Any negative number goes to the message
+					// box, as does anything above 655.35.
+					if ((Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) >= 0) & (Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 655.35))
 					{
 						Monitor.Enter(this);
+						try
+						{
 						// The correction is sent in hundredths. The upper bound 655.35 becomes
 						// 65535, the largest value a 16-bit word can hold, and it goes to register
 						// 32.
 						long Min_Rel_Temp_Cor_p_value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) * 100);
 						SetMaskValue(0xFFFF, Min_Rel_Temp_Cor_p_value, 32);
 						valueminreltempcorr = Tb_Temperature_MinRelativeTempCorrection.Text;
+						}
+						finally
+						{
 						Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -361,7 +372,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0) ^ (Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 655.35))
+				if ((Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) >= 0) & (Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 655.35))
 				{
 					Monitor.Enter(this);
 					long Min_Rel_Temp_Cor_p_value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) * 100);
@@ -570,12 +581,18 @@ namespace Caldelio
 					// operator changes it.
 					Cb_Outputs_ManualOverHeat_Value.Text = "100";
 					Monitor.Enter(this);
+					try
+					{
 					// The cast to ushort keeps the low 16 bits. Mask 0xFF then limits the write to
 					// the heating byte, so 100 is sent as 0x64.
 					ushort Input_OverHeatOutput_p_value = (ushort)Convert.ToInt64(Convert.ToDouble(Cb_Outputs_ManualOverHeat_Value.Text));
 					SetMaskValue(0xFF, Input_OverHeatOutput_p_value, 10);
 					lastvalue = Cb_Outputs_ManualOverHeat_Value.Text;
+					}
+					finally
+					{
 					Monitor.Exit(this);
+					}
 				}
 				else
 				{
