@@ -587,6 +587,8 @@ namespace Caldelio
 				if (s <= 10.0)
 				{
 					Monitor.Enter(this);
+					try
+					{
 					// Scales 0–10 into register counts. For example, 10.0 / 2.442002442002442E-08
 					// = 409500000, and dividing by 100000 gives 4095. Likewise 5.0 gives 204750000
 					// and then 2047. Convert.ToInt64 rounds the quotient before the integer
@@ -598,7 +600,11 @@ namespace Caldelio
 					// lastvalue is updated only after a successful write, so a later invalid entry
 					// falls back to this value.
 					lastvalue = combobox.Text;
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
