@@ -817,6 +817,8 @@ namespace Caldelio
             longvalue = m100Variables[6].GetInt64(ValueSelection.RawValue, out attributes);
             CbAO2.Text = String.Format("{0:F2}", (longvalue * 0.00244200244200244200));
 
+            Monitor.Exit(this);//MONITOR/////////////////////////////
+
         }
 
 
