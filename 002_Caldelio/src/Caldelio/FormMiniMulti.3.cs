@@ -430,7 +430,7 @@ namespace Caldelio
                             CalibratorSerialPort.BaudRate = 9600;
                             CalibratorSerialPort.Open();
                             // The read timeout is 250 ms and the code waits 500 ms before
-                            // ReadLine, so a silent port times out quickly. The empty catch below
+                            // ReadLine, so a silent port times out quickly. The catch below
                             // then moves on to the next port.
                             CalibratorSerialPort.ReadTimeout = 250;
 
@@ -441,11 +441,13 @@ namespace Caldelio
 
                             if (idn.Contains("CALYS10"))
                             {
+                                calibratorFound = true;
                                 CalibratorSerialPort.Write("REM\n");
                                 TbInfo.AppendText("Calys 10 connected! (" + port + ")\r\n");
                                 FormMMIOChangeinputs formMMIOChangeinputs = new FormMMIOChangeinputs();
                                     FormMMIOChangeinputs.picture = 1;
                                     formMMIOChangeinputs.ShowDialog();
+                                    formMMIOChangeinputs.Dispose();
                                     this.Refresh();
 
 
@@ -504,11 +506,13 @@ namespace Caldelio
                             else
                             if (idn.Contains("MEATE"))
                             {
+                                calibratorFound = true;
                                 CalibratorSerialPort.Write("FO\n");                             
                                 TbInfo.AppendText("Meatest M-622 connected! (" + port + ")\r\n");
                                 FormMMIOChangeinputs formMMIOChangeinputs = new FormMMIOChangeinputs();
                                     FormMMIOChangeinputs.picture = 1;
                                     formMMIOChangeinputs.ShowDialog();
+                                    formMMIOChangeinputs.Dispose();
                                     this.Refresh();
 
                                 SetMaskValue(0xFFFF, 0x3333, 4);
@@ -549,6 +553,7 @@ namespace Caldelio
                         catch
                         {
                             //pokud se nenajde ani takovy port
+                            if (calibratorFound) throw;
                         }
                      
                     }
@@ -567,6 +572,7 @@ namespace Caldelio
                         FormMMIOChangeinputs formMMIOChangeinputs = new FormMMIOChangeinputs();
                         FormMMIOChangeinputs.picture = 1;
                         formMMIOChangeinputs.ShowDialog();
+                        formMMIOChangeinputs.Dispose();
                         this.Refresh();
                     }
 
@@ -615,6 +621,7 @@ namespace Caldelio
                     FormMMIOChangeinputs formMMIOChangeinputs = new FormMMIOChangeinputs();
                     FormMMIOChangeinputs.picture = 2;
                         formMMIOChangeinputs.ShowDialog();
+                        formMMIOChangeinputs.Dispose();
                         this.Refresh();
 
                     SetMaskValue(0xFFFF, 0x4444, 4);
@@ -658,6 +665,7 @@ namespace Caldelio
                     FormMMIOChangeinputs formMMIOChangeinputs = new FormMMIOChangeinputs();
                     FormMMIOChangeinputs.picture = 3;
                         formMMIOChangeinputs.ShowDialog();
+                        formMMIOChangeinputs.Dispose();
                         this.Refresh();
 
                     SetMaskValue(0xFFFF, 0x2222, 4);
@@ -734,6 +742,7 @@ namespace Caldelio
                 FormMMIOChangeinputs formMMIOChangeinputs2 = new FormMMIOChangeinputs();
                 FormMMIOChangeinputs.picture = 4;
                 formMMIOChangeinputs2.ShowDialog();
+                formMMIOChangeinputs2.Dispose();
 
                 SetMaskValue(0xFFFF, 0x1112, 4);
                 readsettings();
