@@ -49,6 +49,7 @@ namespace Caldelio
                         FormMMIOChangeinputs.picture = 1;
                         FormMMIOChangeinputs.message = "Set resistance range!";
                         form_MMIOChangeinputs.ShowDialog();
+                        form_MMIOChangeinputs.Dispose();
                     }
                     else
                     {
@@ -56,6 +57,7 @@ namespace Caldelio
                         FormMMIOChangeinputs.picture = 7;
                         FormMMIOChangeinputs.message = "Set resistance range!";
                         form_MMIOChangeinputs.ShowDialog();
+                        form_MMIOChangeinputs.Dispose();
                     }
 
                     // 1600 Ohm 
@@ -147,6 +149,7 @@ namespace Caldelio
                             FormMMIOChangeinputs.picture = 1;
                             FormMMIOChangeinputs.message = "Set resistance range!";
                             form_MMIOChangeinputs.ShowDialog();
+                            form_MMIOChangeinputs.Dispose();
                         }
                         else
                         {
@@ -154,6 +157,7 @@ namespace Caldelio
                             FormMMIOChangeinputs.picture = 7;
                             FormMMIOChangeinputs.message = "Set resistance range!";
                             form_MMIOChangeinputs.ShowDialog();
+                            form_MMIOChangeinputs.Dispose();
                         }
                     }
 
@@ -225,6 +229,7 @@ namespace Caldelio
                         FormMMIOChangeinputs.picture = 0;
                         FormMMIOChangeinputs.message = "Set current range!";
                         form_MMIOChangeinputs.ShowDialog();
+                        form_MMIOChangeinputs.Dispose();
                     }
                     else
                     {
@@ -232,6 +237,7 @@ namespace Caldelio
                         FormMMIOChangeinputs.picture = 6;
                         FormMMIOChangeinputs.message = "Set current range!";
                         form_MMIOChangeinputs.ShowDialog();
+                        form_MMIOChangeinputs.Dispose();
                     }
 
                     // 20 mA 
@@ -303,6 +309,7 @@ namespace Caldelio
                         FormMMIOChangeinputs.picture = 2;
                         FormMMIOChangeinputs.message = "Set voltage range!";
                         form_MMIOChangeinputs.ShowDialog();
+                        form_MMIOChangeinputs.Dispose();
                     }
                     else
                     {
@@ -310,6 +317,7 @@ namespace Caldelio
                         FormMMIOChangeinputs.picture = 8;
                         FormMMIOChangeinputs.message = "Set voltage range!";
                         form_MMIOChangeinputs.ShowDialog();
+                        form_MMIOChangeinputs.Dispose();
                     }
 
                     // 10 V
@@ -427,6 +435,7 @@ namespace Caldelio
                     FormMMIOChangeinputs.picture = 4;
                     FormMMIOChangeinputs.message = "Set resistance range!";
                     form_MMIOChangeinputs.ShowDialog();
+                    form_MMIOChangeinputs.Dispose();
                 }
                 else
                 {
@@ -438,6 +447,7 @@ namespace Caldelio
                     FormMMIOChangeinputs.picture = 10;
                     FormMMIOChangeinputs.message = "Set resistance range!";
                     form_MMIOChangeinputs.ShowDialog();
+                    form_MMIOChangeinputs.Dispose();
                 }
 
                 this.Refresh();
@@ -939,14 +949,18 @@ namespace Caldelio
                         // The conversion and write are done under the form's monitor, so the value
                         // and the lastvalue update stay together.
                         System.Threading.Monitor.Enter(this);
+                        try
+                        {
+                            longvalue = Convert.ToInt64((Convert.ToDouble(CbAO1.Text) / 2.442002442002442e-8)) / 100000;
 
-                        longvalue = Convert.ToInt64((Convert.ToDouble(CbAO1.Text) / 2.442002442002442e-8)) / 100000;
+                            SetMaskValue(65535L, Convert.ToUInt16(longvalue), 9);
 
-                        SetMaskValue(65535L, Convert.ToUInt16(longvalue), 9);
-
-                        lastvalue = CbAO1.Text;
-
-                        System.Threading.Monitor.Exit(this);
+                            lastvalue = CbAO1.Text;
+                        }
+                        finally
+                        {
+                            System.Threading.Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -1058,14 +1072,18 @@ namespace Caldelio
                     if (Convert.ToDouble(CbAO2.Text) <= 10)
                     {
                         System.Threading.Monitor.Enter(this);
+                        try
+                        {
+                            longvalue = Convert.ToInt64((Convert.ToDouble(CbAO2.Text) / 2.442002442002442e-8)) / 100000;
 
-                        longvalue = Convert.ToInt64((Convert.ToDouble(CbAO2.Text) / 2.442002442002442e-8)) / 100000;
+                            SetMaskValue(65535L, Convert.ToUInt16(longvalue), 10);
 
-                        SetMaskValue(65535L, Convert.ToUInt16(longvalue), 10);
-
-                        lastvalue = CbAO2.Text;
-
-                        System.Threading.Monitor.Exit(this);
+                            lastvalue = CbAO2.Text;
+                        }
+                        finally
+                        {
+                            System.Threading.Monitor.Exit(this);
+                        }
                     }
                     else
                     {
