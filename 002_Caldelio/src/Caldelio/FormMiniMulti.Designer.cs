@@ -1532,10 +1532,14 @@ namespace Caldelio {
             try {
                 if ((System.Convert.ToDouble(this.CbAO2.Text) <= 10)) {
                     System.Threading.Monitor.Enter(this);
-                    this.longvalue = (System.Convert.ToInt64((System.Convert.ToDouble(this.CbAO2.Text) / 2.4420024420024420E-08)) / 100000);
-                    this.SetMaskValue(65535L, System.Convert.ToUInt16(this.longvalue), 10);
-                    this.lastvalue = this.CbAO2.Text;
-                    System.Threading.Monitor.Exit(this);
+                    try {
+                        this.longvalue = (System.Convert.ToInt64((System.Convert.ToDouble(this.CbAO2.Text) / 2.4420024420024420E-08)) / 100000);
+                        this.SetMaskValue(65535L, System.Convert.ToUInt16(this.longvalue), 10);
+                        this.lastvalue = this.CbAO2.Text;
+                    }
+                    finally {
+                        System.Threading.Monitor.Exit(this);
+                    }
                 }
                 else {
                     message = "Only number (0-10)";
@@ -1563,10 +1567,14 @@ namespace Caldelio {
                 if ((e.KeyCode == System.Windows.Forms.Keys.Return)) {
                     if ((System.Convert.ToDouble(this.CbAO2.Text) <= 10)) {
                         System.Threading.Monitor.Enter(this);
-                        this.longvalue = (System.Convert.ToInt64((System.Convert.ToDouble(this.CbAO2.Text) / 2.4420024420024420E-08)) / 100000);
-                        this.SetMaskValue(65535L, System.Convert.ToUInt16(this.longvalue), 10);
-                        this.lastvalue = this.CbAO2.Text;
-                        System.Threading.Monitor.Exit(this);
+                        try {
+                            this.longvalue = (System.Convert.ToInt64((System.Convert.ToDouble(this.CbAO2.Text) / 2.4420024420024420E-08)) / 100000);
+                            this.SetMaskValue(65535L, System.Convert.ToUInt16(this.longvalue), 10);
+                            this.lastvalue = this.CbAO2.Text;
+                        }
+                        finally {
+                            System.Threading.Monitor.Exit(this);
+                        }
                     }
                     else {
                         message = "Only number (0-10)";
