@@ -91,7 +91,7 @@ namespace Caldelio
                     // range. For example, raw 33017 gives |33017 - 32767.5| = 249.5, so it is OK;
                     // raw 33018 is BAD.
                     Double absolute = (Math.Abs(mA - 32767.5));
-                    if (absolute < 250)
+                    if (!readerror && absolute < 250)
                     {
                         Application.DoEvents();
                         TbInitialization.AppendText("Range: 0-20 mA    , Deviation: " + rozdil + ", Abs.error: " + absolutee + " mA |OK|" + "\r\n");
@@ -139,7 +139,7 @@ namespace Caldelio
                     string absolutee = string.Format("{0:F3}", value_Ohm);
                     Double rozdil = Ohm - 32767;
                     Double absolute = (Math.Abs(Ohm - 32767.5));
-                    if (absolute < 250)
+                    if (!readerror && absolute < 250)
                     {
                         Application.DoEvents();
                         TbInitialization.AppendText("Range: 20-200 Ohm , Deviation: " + rozdil + ", Abs.error: " + absolutee + " Ohm |OK|" + "\r\n");
@@ -183,7 +183,7 @@ namespace Caldelio
                     string absolutee = string.Format("{0:F3}", value_V);
                     Double rozdil = V - 32767;
                     Double absolute = (Math.Abs(V - 32767.5));
-                    if (absolute < 250)
+                    if (!readerror && absolute < 250)
                     {
                         TbInitialization.AppendText("Range: 0-10V      , Deviation: " + rozdil + ", Abs.error: " + absolutee + " V |OK|" + "\r\n");
                     }
@@ -223,7 +223,7 @@ namespace Caldelio
                     string absolutee = string.Format("{0:F3}", value_Ohm);
                     Double rozdil = Ohm - 32767;
                     Double absolute = (Math.Abs(Ohm - 32767.5));
-                    if (absolute < 250)
+                    if (!readerror && absolute < 250)
                     {
                         TbInitialization.AppendText("Range: 20-1600 Ohm, Deviation: " + rozdil + ", Abs.error: " + absolutee + " Ohm |OK|" + "\r\n");
                     }
@@ -263,7 +263,7 @@ namespace Caldelio
                     string absolutee = string.Format("{0:F3}", value_Ohm);
                     Double rozdil = Ohm - 32767;
                     Double absolute = (Math.Abs(Ohm - 32767.5));
-                    if (absolute < 250)
+                    if (!readerror && absolute < 250)
                     {
                         TbInitialization.AppendText("Range: 20-5000 Ohm, Deviation: " + rozdil + ", Abs.error: " + absolutee + " Ohm |OK|" + "\r\n");
                     }
@@ -345,6 +345,18 @@ namespace Caldelio
             catch (Exception err)
             {
                 TbInitialization.AppendText(err.Message + "\r\n");
+                try
+                {
+                    if (!CalibratorPort.IsOpen) CalibratorPort.Open();
+                    CalibratorPort.Write("RANGE_OUT V50\n");
+                    CalibratorPort.Write("OUT +0.0000e+0000\n");
+                    CalibratorPort.Write("LOC\n");
+                }
+                catch (Exception) { }
+                finally
+                {
+                    if (CalibratorPort.IsOpen) CalibratorPort.Close();
+                }
 
                 // Display the message in a messagebox
                 string message = err.Message;
@@ -403,7 +415,7 @@ namespace Caldelio
         /// <summary>
         /// Reads one holding register into teplota, with up to three attempts. When all three are
         /// bad, teplota keeps the last bad-quality value and readerror stays true. The callers in
-        /// this code do not check readerror, so they judge that value as it is.
+        /// this code grade the range as BAD when readerror is set.
         /// </summary>
         private void hodnotachannelu(int register)
         {
