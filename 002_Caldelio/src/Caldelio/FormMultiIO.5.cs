@@ -75,7 +75,7 @@ namespace Caldelio
 				}
 				else if (CbAI1Range.Text == "Ni1000/5000")
 				{
-					// The sensor types reuse the 20-1600Ohm code 3 and its span of 1580. Only the
+					// Apart from Pt100/3850, the sensor types reuse the 20-1600Ohm code 3 and its span of 1580. Only the
 					// message and the °C unit tell them apart from the plain resistance range.
 					ReadingTimer.Enabled=false;
 					message4();
@@ -99,9 +99,9 @@ namespace Caldelio
 				{
 					ReadingTimer.Enabled=false;
 					message6();
-					r1 = 1580d;
+					r1 = 180d;
 					d1 = 20d;
-					SetMaskValue(15,3,(4));
+					SetMaskValue(15,1,(4));
 					label38.Text="°C";
 					ReadingTimer.Enabled=true;
 				}
