@@ -484,6 +484,8 @@ namespace Caldelio
                         // longvalue is a shared field that rozsah reads. The lock keeps the value
                         // from being replaced between the assignment and the call.
                         Monitor.Enter(this);
+                        try
+                        {
                         // The divisor equals 1/40,950,000, so the whole expression comes to volts
                         // × 409.5, truncated by the integer division. For example, 10 V gives
                         // 409,500,000 / 100000 = 4095, and 5 V gives 204,750,000 / 100000 = 2047.
@@ -493,7 +495,11 @@ namespace Caldelio
                         rozsah(25);
                         // The accepted text becomes the new fallback for later invalid entries.
                         limitaAO1 = comboBox14.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
