@@ -111,7 +111,7 @@ namespace Caldelio
                     // printed deviation uses 32767, so it differs from this value by 0.5.
                     double temp1 = Math.Abs(teplota1 - 32767.5);
 
-                    if (temp1 < 250)
+                    if (!readerror && temp1 < 250)
                     {
                         System.Windows.Forms.Application.DoEvents();
                         TbInitialization.AppendText("Range: 0-20 mA    , Deviation: " + deviation1 + ", Abs.error: " + value1 + " mA |OK|\r\n");
@@ -169,7 +169,7 @@ namespace Caldelio
                     deviation2 = teplota2 - 32767;
                     double temp2 = Math.Abs(teplota2 - 32767.5);
 
-                    if (temp2 < 250)
+                    if (!readerror && temp2 < 250)
                     {
                         System.Windows.Forms.Application.DoEvents();
                         TbInitialization.AppendText("Range: 20-200 Ohm , Deviation: " + deviation2 + ", Abs.error: " + value2 + " Ohm |OK|\r\n");
@@ -223,7 +223,7 @@ namespace Caldelio
                     deviation3 = teplota3 - 32767;
                     double temp3 = Math.Abs(teplota3 - 32767.5);
 
-                    if (temp3 < 250)
+                    if (!readerror && temp3 < 250)
                     {
                         TbInitialization.AppendText("Range: 0-10V      , Deviation: " + deviation3 + ", Abs.error: " + value3 + " V |OK|\r\n");
                     }
@@ -279,7 +279,7 @@ namespace Caldelio
                     deviation4 = teplota4 - 32767;
                     double temp4 = Math.Abs(teplota4 - 32767.5);
 
-                    if (temp4 < 250)
+                    if (!readerror && temp4 < 250)
                     {
                         TbInitialization.AppendText("Range: 20-1600 Ohm, Deviation: " + deviation4 + ", Abs.error: " + value4 + " Ohm |OK|\r\n");
                     }
@@ -333,7 +333,7 @@ namespace Caldelio
                     deviation5 = teplota5 - 32767;
                     double temp5 = Math.Abs(teplota5 - 32767.5);
 
-                    if (temp5 < 250)
+                    if (!readerror && temp5 < 250)
                     {
                         TbInitialization.AppendText("Range: 20-5000 Ohm, Deviation: " + deviation5 + ", Abs.error: " + value5 + " Ohm |OK|\r\n");
                     }
@@ -420,7 +420,9 @@ namespace Caldelio
             catch (Exception e)
             {
                 // Any failure is reported and the reading timer is re-enabled. A calibrator port
-                // opened in the try block is not closed on this path.
+                // opened in the try block is closed on this path.
+                if (CalibratorPort.IsOpen)
+                    CalibratorPort.Close();
                 TbInitialization.AppendText(e.Message + "\r\n");
                 string test = e.Message;
                 String caption = "Exception!";
@@ -452,6 +454,8 @@ namespace Caldelio
             SetMaskValue(1 << 0, 1 << 0, 2);
             
             Monitor.Enter(this);
+            try
+            {
             CreateAndRegisterVariables(3);
             mDriver.UpdateItem(mStatusItem);
 
@@ -460,13 +464,17 @@ namespace Caldelio
 
 
             // The high byte holds br, and the low byte holds the address typed in comboBox24. For
-            // example, br = 3 and address 12 give (3 << 8) + 12 = 780. A non-numeric address
-            // throws here while the monitor is still held.
-            currentValue = (br << 8) + Convert.ToInt32(comboBox24.Text);
+            // example, br = 3 and address 12 give (3 << 8) + 12 = 780. A non-numeric address, or
+            // one outside 0..255, throws here.
+            currentValue = (br << 8) + Convert.ToByte(comboBox24.Text);
             mStatus.SetInt64Value(ValueSelection.Requested, currentValue, status, ValueTransformation.None);
             mDriver.WriteItem(mStatusItem);
+            }
+            finally
+            {
             Monitor.Exit(this);
             ReadingTimer.Enabled = true;
+            }
 
             // The new address and baud rate take effect only after the controller is rebooted.
             String test = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
