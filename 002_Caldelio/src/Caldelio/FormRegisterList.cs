@@ -296,13 +296,15 @@ namespace Caldelio
                     Stream strm = openFileDialog1.OpenFile();
                     StreamReader zaps = new StreamReader(strm);
                     char[] s = { ';' };
-                    // Stops after 500 lines, or earlier when the end of the file makes ReadLine
-                    // return null and the catch ends the loop.
-                    for (int i = 0; i < 500; i++)
+                    // Reads every line until the end of the file. A line that fails is counted as
+                    // an error and the import goes on with the next line.
+                    int i = 0;
+                    string line;
+                    while ((line = zaps.ReadLine()) != null)
                     {
                         try
                         {
-                            string[] radek = zaps.ReadLine().Split(s);
+                            string[] radek = line.Split(s);
                             CreateAndRegisterVariables(Convert.ToInt32(radek[0]));
                             mDriver.UpdateItem(mStatusItem);
                             RuntimeValueAttributes attribute;
@@ -321,19 +323,18 @@ namespace Caldelio
                                 errorcounter++;
                             }
 
-                            toolStripProgressBar1.Value = i;
+                            toolStripProgressBar1.Value = Math.Min(i, toolStripProgressBar1.Maximum);
                             toolStripStatusSTATUS.Text = "Importing register: " + i;
                             toolStripStatusSTATUS.Refresh();
                         }
                         catch
                         {
-                            // The finish message appears only from this catch, so a file of 500 or
-                            // more valid lines never shows it.
-                            toolStripStatusSTATUS.Text = "Importing finished! \n(" + i + " registers)" + "\n(" + errorcounter + ") errors";
-                            toolStripProgressBar1.Value = 0;
-                            i = 500;
+                            errorcounter++;
                         }
+                        i++;
                     }
+                    toolStripStatusSTATUS.Text = "Importing finished! \n(" + i + " registers)" + "\n(" + errorcounter + ") errors";
+                    toolStripProgressBar1.Value = 0;
                     zaps.Close();
                     #endregion
                 }
