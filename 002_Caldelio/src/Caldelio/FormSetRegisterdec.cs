@@ -313,16 +313,24 @@ namespace Caldelio
 
         private void button3_Click(object sender, EventArgs e)
         {
-            this.CreateAndRegisterVariables();
-            this.mDriver.UpdateItem(this.mStatusItem);
-            RuntimeValueAttributes attributes1;
-            Int64 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
-            // Close runs only after WriteItem returns. An exception here propagates out of the
-            // handler without closing the form and without the message that button1_Click shows.
-            num1 = Convert.ToInt64(this.textBox1.Text);
-            this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
-            this.mDriver.WriteItem(this.mStatusItem);
-            this.Close();
+            try
+            {
+                this.CreateAndRegisterVariables();
+                this.mDriver.UpdateItem(this.mStatusItem);
+                RuntimeValueAttributes attributes1;
+                Int64 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
+                // Close runs only after WriteItem returns. An exception here leaves the form open
+                // and shows the same message that button1_Click shows.
+                num1 = Convert.ToInt64(this.textBox1.Text);
+                this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
+                this.mDriver.WriteItem(this.mStatusItem);
+                this.Close();
+            }
+            catch (Exception)
+            {
+                MessageBoxButtons buttons1 = MessageBoxButtons.OK;
+                MessageBox.Show("Bad format of number", "Bad format of number", buttons1);
+            }
         }
 
         private void CreateAndOpenChannelAndDriver()
@@ -411,14 +419,22 @@ namespace Caldelio
             }
             else if (e.KeyCode == Keys.Return)
             {
-                this.CreateAndRegisterVariables();
-                this.mDriver.UpdateItem(this.mStatusItem);
-                RuntimeValueAttributes attributes1;
-                Int64 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
-                num1 = Convert.ToInt64(this.textBox1.Text);
-                this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
-                this.mDriver.WriteItem(this.mStatusItem);
-                this.Close();
+                try
+                {
+                    this.CreateAndRegisterVariables();
+                    this.mDriver.UpdateItem(this.mStatusItem);
+                    RuntimeValueAttributes attributes1;
+                    Int64 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
+                    num1 = Convert.ToInt64(this.textBox1.Text);
+                    this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
+                    this.mDriver.WriteItem(this.mStatusItem);
+                    this.Close();
+                }
+                catch (Exception)
+                {
+                    MessageBoxButtons buttons1 = MessageBoxButtons.OK;
+                    MessageBox.Show("Bad format of number", "Bad format of number", buttons1);
+                }
             }
         }
 
@@ -468,17 +484,25 @@ namespace Caldelio
             }
             else if (e.KeyCode == Keys.Return)
             {
-                this.CreateAndRegisterVariables();
-                this.mDriver.UpdateItem(this.mStatusItem);
-                RuntimeValueAttributes attributes1;
-                Int64 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
-                // Every write path takes its value from the decimal box, whichever view Enter was
-                // pressed in. The other views reach the device only through their TextChanged
-                // updates to that box.
-                num1 = Convert.ToInt64(this.textBox1.Text);
-                this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
-                this.mDriver.WriteItem(this.mStatusItem);
-                this.Close();
+                try
+                {
+                    this.CreateAndRegisterVariables();
+                    this.mDriver.UpdateItem(this.mStatusItem);
+                    RuntimeValueAttributes attributes1;
+                    Int64 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
+                    // Every write path takes its value from the decimal box, whichever view Enter was
+                    // pressed in. The other views reach the device only through their TextChanged
+                    // updates to that box.
+                    num1 = Convert.ToInt64(this.textBox1.Text);
+                    this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
+                    this.mDriver.WriteItem(this.mStatusItem);
+                    this.Close();
+                }
+                catch (Exception)
+                {
+                    MessageBoxButtons buttons1 = MessageBoxButtons.OK;
+                    MessageBox.Show("Bad format of number", "Bad format of number", buttons1);
+                }
             }
         }
 
@@ -519,14 +543,22 @@ namespace Caldelio
             }
             else if (e.KeyCode == Keys.Return)
             {
-                this.CreateAndRegisterVariables();
-                this.mDriver.UpdateItem(this.mStatusItem);
-                RuntimeValueAttributes attributes1;
-                Int64 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
-                num1 = Convert.ToInt64(this.textBox1.Text);
-                this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
-                this.mDriver.WriteItem(this.mStatusItem);
-                this.Close();
+                try
+                {
+                    this.CreateAndRegisterVariables();
+                    this.mDriver.UpdateItem(this.mStatusItem);
+                    RuntimeValueAttributes attributes1;
+                    Int64 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
+                    num1 = Convert.ToInt64(this.textBox1.Text);
+                    this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
+                    this.mDriver.WriteItem(this.mStatusItem);
+                    this.Close();
+                }
+                catch (Exception)
+                {
+                    MessageBoxButtons buttons1 = MessageBoxButtons.OK;
+                    MessageBox.Show("Bad format of number", "Bad format of number", buttons1);
+                }
             }
         }
 
@@ -540,8 +572,8 @@ namespace Caldelio
                     {
                         // The halves are joined as text before parsing, so MSB "00000001" and LSB
                         // "00000000" give 256 and hex "0100".
-                        this.textBox1.Text = Convert.ToString(Convert.ToInt32(this.textBox3.Text + this.textBox4.Text, 2), 10);
-                        this.textBox2.Text = Convert.ToString(Convert.ToInt32(this.textBox3.Text + this.textBox4.Text, 2), 0x10).ToUpper();
+                        this.textBox1.Text = Convert.ToString(Convert.ToInt32(this.textBox3.Text + this.textBox4.Text.PadLeft(8, '0'), 2), 10);
+                        this.textBox2.Text = Convert.ToString(Convert.ToInt32(this.textBox3.Text + this.textBox4.Text.PadLeft(8, '0'), 2), 0x10).ToUpper();
                         this.textBox2.Text = this.textBox2.Text.PadLeft(4, '0');
                     }
                     catch (Exception)
@@ -569,14 +601,22 @@ namespace Caldelio
             }
             else if (e.KeyCode == Keys.Return)
             {
-                this.CreateAndRegisterVariables();
-                this.mDriver.UpdateItem(this.mStatusItem);
-                RuntimeValueAttributes attributes1;
-                Int64 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
-                num1 = Convert.ToInt64(this.textBox1.Text);
-                this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
-                this.mDriver.WriteItem(this.mStatusItem);
-                this.Close();
+                try
+                {
+                    this.CreateAndRegisterVariables();
+                    this.mDriver.UpdateItem(this.mStatusItem);
+                    RuntimeValueAttributes attributes1;
+                    Int64 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
+                    num1 = Convert.ToInt64(this.textBox1.Text);
+                    this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
+                    this.mDriver.WriteItem(this.mStatusItem);
+                    this.Close();
+                }
+                catch (Exception)
+                {
+                    MessageBoxButtons buttons1 = MessageBoxButtons.OK;
+                    MessageBox.Show("Bad format of number", "Bad format of number", buttons1);
+                }
             }
         }
 
@@ -588,8 +628,8 @@ namespace Caldelio
                 {
                     try
                     {
-                        this.textBox1.Text = Convert.ToString(Convert.ToInt32(this.textBox3.Text + this.textBox4.Text, 2), 10);
-                        this.textBox2.Text = Convert.ToString(Convert.ToInt32(this.textBox3.Text + this.textBox4.Text, 2), 0x10).ToUpper();
+                        this.textBox1.Text = Convert.ToString(Convert.ToInt32(this.textBox3.Text + this.textBox4.Text.PadLeft(8, '0'), 2), 10);
+                        this.textBox2.Text = Convert.ToString(Convert.ToInt32(this.textBox3.Text + this.textBox4.Text.PadLeft(8, '0'), 2), 0x10).ToUpper();
                         this.textBox2.Text = this.textBox2.Text.PadLeft(4, '0');
                     }
                     catch (Exception)
