@@ -31,7 +31,10 @@ namespace Caldelio
                     // every grid row below use the same station number.
                     adress = adresa;
                     //проверка работы связи с контроллером, получим байт статуса
+                    long status1;
                     Monitor.Enter(this);
+                    try
+                    {
 
                     // This variable holds the controller's type code; the switch below picks the
                     // register blocks and the window from its value.
@@ -63,10 +66,14 @@ namespace Caldelio
                     RuntimeValueAttributes status;
                     // The switch uses only the returned value; it does not look at the status
                     // attributes written to status.
-                    long status1 = mStatus.GetInt64(ValueSelection.Value, out status, ValueTransformation.FormatCorrection);
+                    status1 = mStatus.GetInt64(ValueSelection.Value, out status, ValueTransformation.FormatCorrection);
+                    }
+                    finally
+                    {
                     // The lock is released before any rows are added or windows shown, so the
                     // steps below run without holding it.
                     Monitor.Exit(this);
+                    }
 
                     //если все ок (связь устновлена) подгружаем нужную форму в зависимости от типа контроллера
                     switch (status1)
