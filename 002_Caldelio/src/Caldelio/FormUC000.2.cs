@@ -1107,8 +1107,8 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Return)
 				{
-					// The show time is accepted in the closed range 0 to 255.
-					if ((Convert.ToDouble(TbShowTime.Text) <= 255) & (Convert.ToDouble(TbShowTime.Text) >= 0)) //if pass then sets the value
+					// The show time is accepted in the closed range 0 to 25.5, so that the value in tenths fits one byte.
+					if ((Convert.ToDouble(TbShowTime.Text) <= 25.5) & (Convert.ToDouble(TbShowTime.Text) >= 0)) //if pass then sets the value
 					{
 						Monitor.Enter(this);
 						// The show time is stored in tenths, so 12.5 becomes 125. It is written
@@ -1123,7 +1123,7 @@ namespace Caldelio
 					{
 						string mess, caption;
 
-						mess = "Only number (0 -> 255)"; 
+						mess = "Only number (0 -> 25,5)"; 
 						caption="Show time";
 
 						MessageBoxButtons buttons = MessageBoxButtons.OK;
@@ -1138,7 +1138,7 @@ namespace Caldelio
 			{
 				string mess, caption;
 
-				mess = "Only number (0 -> 255)"; 
+				mess = "Only number (0 -> 25,5)"; 
 				caption="Show time";
 
 				MessageBoxButtons buttons = MessageBoxButtons.OK;
@@ -1153,7 +1153,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(TbShowTime.Text) <= 255) & (Convert.ToDouble(TbShowTime.Text) >= 0)) //if pass then sets the value
+				if ((Convert.ToDouble(TbShowTime.Text) <= 25.5) & (Convert.ToDouble(TbShowTime.Text) >= 0)) //if pass then sets the value
 				{
 					Monitor.Enter(this);
 					ushort value =(ushort) Convert.ToInt64(Convert.ToDouble(TbShowTime.Text)*10);
@@ -1166,7 +1166,7 @@ namespace Caldelio
 				{
 					string mess, caption;
 
-					mess = "Only number (0 -> 255)"; 
+					mess = "Only number (0 -> 25,5)"; 
 					caption="Show time";
 
 					MessageBoxButtons buttons = MessageBoxButtons.OK;
@@ -1180,7 +1180,7 @@ namespace Caldelio
 			{
 				string mess, caption;
 
-				mess = "Only number (0 -> 255)"; 
+				mess = "Only number (0 -> 25,5)"; 
 				caption="Show time";
 
 				MessageBoxButtons buttons = MessageBoxButtons.OK;
@@ -1197,9 +1197,8 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Return)
 				{
-					// Passes only when 0 < value <= 255, so zero is rejected because both tests
-					// are then true.
-					if ((Convert.ToDouble(TbEditReturnTime.Text) <= 255) ^ (Convert.ToDouble(TbEditReturnTime.Text) <= 0))  //if pass then sets the value
+					// Passes when 0 <= value <= 255.
+					if ((Convert.ToDouble(TbEditReturnTime.Text) <= 255) & (Convert.ToDouble(TbEditReturnTime.Text) >= 0))  //if pass then sets the value
 					{
 						Monitor.Enter(this);
 						// The edit return time is stored unscaled in the upper byte of register
@@ -1244,7 +1243,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(TbEditReturnTime.Text) <= 255) ^ (Convert.ToDouble(TbEditReturnTime.Text) <= 0)) //if pass then sets the value
+				if ((Convert.ToDouble(TbEditReturnTime.Text) <= 255) & (Convert.ToDouble(TbEditReturnTime.Text) >= 0)) //if pass then sets the value
 				{
 					Monitor.Enter(this);
 					ushort value =(ushort)(Convert.ToInt64(Convert.ToDouble(TbEditReturnTime.Text))<<8);
