@@ -335,7 +335,7 @@ namespace Caldelio
 
 
         Read.Update(this.kanal, adresamoduluFC010, 6);
-        LbCFFirmwareHex.Text = Read.LongValue.ToString();
+        LbCFFirmwareHex.Text = Read.LongValue.ToString("X");
 
         Read.Update(this.kanal, adresamoduluFC010, 4);
         uptime = Convert.ToInt32(Read.LongValue);
@@ -523,8 +523,9 @@ namespace Caldelio
         Write.Update(this.kanal, adresamoduluFC010, TbFanspeed.Text, 9);
 
        long kom = Read.LongValue & 0xFF00;
+        TbUCcommstate.Text = "";
         // Only codes 0 to 3 in the high byte of register 9 set the text. Any other code leaves the
-        // previous text, which later gets a suffix appended.
+        // text empty, and a suffix is appended to it later.
         if ((kom >> 8) == 0)
         {
             TbUCcommstate.Text = "OK";
