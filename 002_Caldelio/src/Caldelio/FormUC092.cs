@@ -1148,9 +1148,9 @@ namespace Caldelio
 			try
 			{
 				// The ^ is an exclusive or, so the old value is restored when exactly one of
-				// "above 255" and "equal to 0" holds; both cannot be true at once. Text that does
+				// "above 255" and "at or below 0" holds; both cannot be true at once. Text that does
 				// not parse throws and is also put back by the catch.
-				if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+				if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
 					CbNewAddress.Text = lastvalue;
 				else 
 				{
@@ -1170,7 +1170,7 @@ namespace Caldelio
 			{
 				try
 				{
-					if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+					if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
 						CbNewAddress.Text = lastvalue;
 					else
 					{
@@ -1187,7 +1187,7 @@ namespace Caldelio
 		{ 
 			try
 			{
-				if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) == 0)
+				if (Convert.ToInt16(CbNewAddress.Text) > 255 ^ Convert.ToInt16(CbNewAddress.Text) <= 0)
 					CbNewAddress.Text = lastvalue;
 				else
 				{
