@@ -471,9 +471,8 @@ namespace Caldelio
             {
                 CbSerialPortSettingsParity.Text = "Odd";
             }
-            // None is chosen only when the whole low byte is zero, so a set stop bit (0x04) with
-            // no parity bit leaves the previous parity text.
-            if ((y & 0xff) == 0x00)
+            // None is chosen when neither parity bit is set, whatever the stop bit (0x04) holds.
+            if ((y & 0x03) == 0x00)
             {
                 CbSerialPortSettingsParity.Text = "None";
             }
