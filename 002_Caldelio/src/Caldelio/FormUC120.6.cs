@@ -15,18 +15,18 @@ namespace Caldelio
                 // the system settings; the warning text shows a comma.
                 if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) > -200))
                 {
-                    Monitor.Enter(this);
+                    Monitor.Enter(this); try {
                     // Scaling by 100 turns °C into hundredths, e.g. 21.5 becomes 2150.
-                    // Convert.ToUInt16 rounds to the nearest whole number, so 21.555 × 100 is
+                    // Convert.ToInt16 rounds to the nearest whole number, so 21.555 × 100 is
                     // stored as 2156 or 2155, depending on how the double lands.
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100));
                     // A full 0xFFFF mask makes the whole register take the new value. Register 14
                     // holds the day heating setpoint.
                     SetMaskValue(0xFFFF, ushortvalue, 14);
                     // lastvalue is updated only after the write, so a later rejected entry falls
                     // back to the last value that was written.
                     lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
-                    Monitor.Exit(this);
+                    } finally { Monitor.Exit(this); }
                 }
                 else
                 {
@@ -67,12 +67,12 @@ namespace Caldelio
                 {
                     if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) > -200))
                     {
-                        Monitor.Enter(this);
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100);
+                        Monitor.Enter(this); try {
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100));
                         // Register 15 holds the night heating setpoint.
                         SetMaskValue(0xFFFF, ushortvalue, 15);
                         lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
-                        Monitor.Exit(this);
+                        } finally { Monitor.Exit(this); }
                     }
                     else
                     {
@@ -104,11 +104,11 @@ namespace Caldelio
             {
                 if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) > -200))
                 {
-                    Monitor.Enter(this);
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100);
+                    Monitor.Enter(this); try {
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100));
                     SetMaskValue(0xFFFF, ushortvalue, 15);
                     lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
-                    Monitor.Exit(this);
+                    } finally { Monitor.Exit(this); }
                 }
                 else
                 {
@@ -141,12 +141,12 @@ namespace Caldelio
                 {
                     if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) > -200))
                     {
-                        Monitor.Enter(this);
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
+                        Monitor.Enter(this); try {
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
                         // Register 16 holds the heating setback setpoint.
                         SetMaskValue(0xFFFF, ushortvalue, 16);
                         lastvalue = Tb_Temperature_SetDepressionHeatingTemp.Text;
-                        Monitor.Exit(this);
+                        } finally { Monitor.Exit(this); }
                     }
                     else
                     {
@@ -174,13 +174,13 @@ namespace Caldelio
             {
                 if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) > -200))
                 {
-                    Monitor.Enter(this);
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
+                    Monitor.Enter(this); try {
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
                     // Register 16 again, matching the KeyDown path, so both ways of confirming
                     // write the same place.
                     SetMaskValue(0xFFFF, ushortvalue, 16);
                     lastvalue = Tb_Temperature_SetDepressionHeatingTemp.Text;
-                    Monitor.Exit(this);
+                    } finally { Monitor.Exit(this); }
                 }
                 else
                 {
@@ -214,12 +214,12 @@ namespace Caldelio
                 {
                     if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) > -200))
                     {
-                        Monitor.Enter(this);
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100);
+                        Monitor.Enter(this); try {
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100));
                         // Register 17 holds the day cooling setpoint.
                         SetMaskValue(0xFFFF, ushortvalue, 17);
                         lastvalue = Tb_Temperature_SetDayCoolingTemp.Text;
-                        Monitor.Exit(this);
+                        } finally { Monitor.Exit(this); }
                     }
                     else
                     {
@@ -247,7 +247,7 @@ namespace Caldelio
             {
                 // Same check, scale and write as the other Leave handlers, packed on one line;
                 // register 17.
-                if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) > -200)) { Monitor.Enter(this); ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100); SetMaskValue(0xFFFF, ushortvalue, 17); lastvalue = Tb_Temperature_SetDayCoolingTemp.Text; Monitor.Exit(this); }
+                if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) > -200)) { Monitor.Enter(this); try { ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100)); SetMaskValue(0xFFFF, ushortvalue, 17); lastvalue = Tb_Temperature_SetDayCoolingTemp.Text; } finally { Monitor.Exit(this); } }
                 else
                 {
                     const string message = "Only number (-199,99 -> +199,99)";
@@ -276,12 +276,12 @@ namespace Caldelio
                 {
                     if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) > -200))
                     {
-                        Monitor.Enter(this);
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100);
+                        Monitor.Enter(this); try {
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100));
                         // Register 18 holds the night cooling setpoint.
                         SetMaskValue(0xFFFF, ushortvalue, 18);
                         lastvalue = Tb_Temperature_SetNightCoolingTemp.Text;
-                        Monitor.Exit(this);
+                        } finally { Monitor.Exit(this); }
 
                     }
                     else
@@ -310,11 +310,11 @@ namespace Caldelio
             {
                 if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) > -200))
                 {
-                    Monitor.Enter(this);
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100);
+                    Monitor.Enter(this); try {
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100));
                     SetMaskValue(0xFFFF, ushortvalue, 18);
                     lastvalue = Tb_Temperature_SetNightCoolingTemp.Text;
-                    Monitor.Exit(this);
+                    } finally { Monitor.Exit(this); }
                 }
                 else
                 {
@@ -344,12 +344,12 @@ namespace Caldelio
                 {
                     if ((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) > -200))
                     {
-                        Monitor.Enter(this);
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
+                        Monitor.Enter(this); try {
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
                         // Register 19 holds the cooling setback setpoint.
                         SetMaskValue(0xFFFF, ushortvalue, 19);
                         lastvalue = Tb_Temperature_SetDepressionCoolingTemp.Text;
-                        Monitor.Exit(this);
+                        } finally { Monitor.Exit(this); }
                     }
                     else
                     {
@@ -377,11 +377,11 @@ namespace Caldelio
             {
                 if ((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) > -200))
                 {
-                    Monitor.Enter(this);
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
+                    Monitor.Enter(this); try {
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
                     SetMaskValue(0xFFFF, ushortvalue, 19);
                     lastvalue = Tb_Temperature_SetDepressionCoolingTemp.Text;
-                    Monitor.Exit(this);
+                    } finally { Monitor.Exit(this); }
                 }
                 else
                 {
@@ -570,13 +570,13 @@ namespace Caldelio
                 {
                     if ((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) > -200))
                     {
-                        Monitor.Enter(this);
+                        Monitor.Enter(this); try {
                         // Scaled by 100 like the setpoints, e.g. 16 becomes 1600.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100));
                         // Register 34 holds the lowest setpoint the user may set.
                         SetMaskValue(0xFFFF, ushortvalue, 34);
                         lastvalue = Tb_Temperature_MinUserSettingsTemp.Text;
-                        Monitor.Exit(this);
+                        } finally { Monitor.Exit(this); }
                     }
                     else
                     {
@@ -607,11 +607,11 @@ namespace Caldelio
             {
                 if ((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) > -200))
                 {
-                    Monitor.Enter(this);
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100);
+                    Monitor.Enter(this); try {
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100));
                     SetMaskValue(0xFFFF, ushortvalue, 34);
                     lastvalue = Tb_Temperature_MinUserSettingsTemp.Text;
-                    Monitor.Exit(this);
+                    } finally { Monitor.Exit(this); }
                 }
                 else
                 {
@@ -644,12 +644,12 @@ namespace Caldelio
                 {
                     if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) > -200))
                     {
-                        Monitor.Enter(this);
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100);
+                        Monitor.Enter(this); try {
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
                         // Register 35 holds the highest setpoint the user may set.
                         SetMaskValue(0xFFFF, ushortvalue, 35);
                         lastvalue = Tb_Temperature_MaxUserSettingsTemp.Text;
-                        Monitor.Exit(this);
+                        } finally { Monitor.Exit(this); }
                     }
                     else
                     {
