@@ -12,6 +12,8 @@ namespace Caldelio
             // Enter monitor
             //------------------------------------
             System.Threading.Monitor.Enter(this);
+            try
+            {
 
             // Adresy premennych
             //--------------------------------------------------------
@@ -24,7 +26,7 @@ namespace Caldelio
             int adresam_15 = 101;
             int adresam_12 = 125;
 
-            // This start address is used only after the monitor is released, for the nine setpoint
+            // This start address is used after the schedule is sorted, for the nine setpoint
             // words at addresses 11 through 19. That range lies below the schedule range and does
             // not overlap it.
             int adresam_14 = 11;
@@ -239,18 +241,12 @@ namespace Caldelio
             //---------------------------
 
 
-            //------------------------------------
-            // Exit monitor
-            //------------------------------------
-            System.Threading.Monitor.Exit(this);
-
-
             //--------------------------------------
 
             // Tabulka 6.30: Vykurovanie a chladenie
             Grafy.FormTimeprogram.programtype = "HeatCool";
-            // The monitor covers only the schedule reads and the sort, and this block runs after
-            // it has been released. Nine words are registered from address 11, and the reads below
+            // The monitor also covers this block and is released once its reads are done.
+            // Nine words are registered from address 11, and the reads below
             // take indices 3 to 8, which are addresses 14 to 19.
             CreateAndRegisterVariables100(adresam_14, 9); // 9 variables o velkosti 1 word
             // Same order as the schedule blocks: register, update, then read.
@@ -292,6 +288,14 @@ namespace Caldelio
             // read past the registered set.
             Int16 HeatCool7 = (Int16)m100Variables[8].GetInt64(ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection.Actual, out HeatCool7signed, ESG.RcWare.SCADA.Runtime.Shared.Data.ValueTransformation.Full);
             Grafy.FormTimeprogram.depressioneconomycoolingtemp = Convert.ToDouble(HeatCool7) / 100.0;
+            }
+            finally
+            {
+                //------------------------------------
+                // Exit monitor
+                //------------------------------------
+                System.Threading.Monitor.Exit(this);
+            }
             //---------------------------
 
             //--------------------------------------
