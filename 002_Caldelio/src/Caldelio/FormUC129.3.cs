@@ -428,11 +428,10 @@ namespace Caldelio
 
 
             // The order of these checks matters. If both parity bits are set, "Odd" wins because
-            // it is assigned later. "None" is set only when the whole low byte is zero, so it
-            // overrides both.
+            // it is assigned later. "None" is set only when neither parity bit is set.
             if ((Read_YYY_zero & 0x0001) > 0){ CbSerialPortSettingsParity.Text = "Even"; }
             if ((Read_YYY_zero & 0x0002) > 0){ CbSerialPortSettingsParity.Text = "Odd"; }
-            if ((Read_YYY_zero & 0x00FF) == 0){ CbSerialPortSettingsParity.Text = "None"; }
+            if ((Read_YYY_zero & 0x0003) == 0){ CbSerialPortSettingsParity.Text = "None"; }
 
             if ((Read_YYY_zero & 0x0004) > 0){ CbSerialPortSettingsStopBits.Text = "Two"; }
             if ((Read_YYY_zero & 0x0004) == 0){ CbSerialPortSettingsStopBits.Text = "One"; }
@@ -802,7 +801,8 @@ namespace Caldelio
         void presencemode()
         {
             // Writing stays blocked while the group boxes are switched, so change handlers do not
-            // write to the device. Writing is allowed again at the end.
+            // write to the device. The previous write state is restored at the end.
+            bool previousallowwrite = allowwrite;
             allowwrite = false;
             CreateAndRegisterVariables100(25, 1);
             mDriver.UpdateItem(mStatusItem);
@@ -828,7 +828,7 @@ namespace Caldelio
                 groupBox12.Enabled = true;
                 groupBox13.Enabled = false;
             }
-            allowwrite = true;
+            allowwrite = previousallowwrite;
         }
 
         /// <summary>
