@@ -15,8 +15,8 @@ namespace Caldelio
         /// <summary>
         /// Writes the device clock as four BCD-packed 16-bit registers (48 to 51). The button and
         /// the polling timer stay disabled for the whole sequence so that neither a second click
-        /// nor a poll can interleave with the writes. Both are re-enabled only at the end, so an
-        /// exception from a Convert call leaves them disabled.
+        /// nor a poll can interleave with the writes. Both are re-enabled when the sequence ends,
+        /// also when a Convert call throws.
         /// </summary>
         private void TimeSynchronize()
         {
@@ -25,6 +25,8 @@ namespace Caldelio
             // Repaints now so the disabled button shows before the thread blocks in the sleeps
             // below.
             Refresh();
+            try
+            {
             // When checked, minutes, seconds, weekday, hour, month and day come from the PC clock.
             // The year still comes from TbSynchronizeYear in both branches.
             if (Chb_RTC_SynchronizePCTime.Checked)
@@ -86,8 +88,8 @@ namespace Caldelio
                 SetMaskValue(1, 1, 2); SetMaskValue(0xffff, (ushort)rtc_value, 48);
                 Thread.Sleep(300);
 
-                // If the combo text matches none of these names, den keeps whatever value it held
-                // before.
+                // If the combo text matches none of these names, the selected index (0 is Monday)
+                // gives den. With no selection, den keeps whatever value it held before.
                 if (CbSynchronizeDay.Text == "Monday")
                     den = 1;
                 else if (CbSynchronizeDay.Text == "Tuesday")
@@ -102,6 +104,8 @@ namespace Caldelio
                     den = 6;
                 else if (CbSynchronizeDay.Text == "Sunday")
                     den = 7;
+                else if (CbSynchronizeDay.SelectedIndex >= 0)
+                    den = CbSynchronizeDay.SelectedIndex + 1;
 
                 rtc_value = ((den << 8) + (((Convert.ToInt16(TbSynchronizeHour.Text) / 10) << 4) + (Convert.ToInt16(this.TbSynchronizeHour.Text) % 10)));
                 SetMaskValue(1, 1, 2); SetMaskValue(0xffff, (ushort)rtc_value, 49);
@@ -116,8 +120,12 @@ namespace Caldelio
                 SetMaskValue(1, 1, 2); SetMaskValue(0xffff, (ushort)rtc_value, 51);
                 Thread.Sleep(500);
             }
-            BtSynchronize.Enabled = true;
-            ReadingTimer.Enabled = true;
+            }
+            finally
+            {
+                BtSynchronize.Enabled = true;
+                ReadingTimer.Enabled = true;
+            }
         }
         #endregion
 
@@ -374,7 +382,18 @@ namespace Caldelio
         #region BtSynchronize
         private void BtSynchronize_Click(object sender, EventArgs e)
         {
-            TimeSynchronize();
+            try
+            {
+                TimeSynchronize();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
+            catch (OverflowException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
         }
         #endregion
 
@@ -772,7 +791,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
+                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= (double)25.5 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         // The value is sent in tenths, for example 1.5 becomes 15. It goes into
@@ -787,7 +806,7 @@ namespace Caldelio
                         string message, caption;
                         MessageBoxButtons buttons;
                         DialogResult result;
-                        message = "Only number (0 -> 255)";
+                        message = "Only number (0 -> 25,5)";
                         caption = "Show time";
                         buttons = MessageBoxButtons.OK;
                         result = MessageBox.Show(message, caption, buttons);
@@ -800,7 +819,7 @@ namespace Caldelio
                 string message, caption;
                 MessageBoxButtons buttons;
                 DialogResult result;
-                message = "Only number (0 -> 255)";
+                message = "Only number (0 -> 25,5)";
                 caption = "Show time";
                 buttons = MessageBoxButtons.OK;
                 result = MessageBox.Show(message, caption, buttons);
@@ -815,7 +834,7 @@ namespace Caldelio
         {
             try
             {
-                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 255 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
+                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= (double)25.5 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         ushort showTime = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) * (double)10));
@@ -828,7 +847,7 @@ namespace Caldelio
                         string message, caption;
                         MessageBoxButtons buttons;
                         DialogResult result;
-                        message = "Only number (0 -> 255)";
+                        message = "Only number (0 -> 25,5)";
                         caption = "Show time";
                         buttons = MessageBoxButtons.OK;
                         result = MessageBox.Show(message, caption, buttons);
@@ -840,7 +859,7 @@ namespace Caldelio
                 string message, caption;
                 MessageBoxButtons buttons;
                 DialogResult result;
-                message = "Only number (0 -> 255)";
+                message = "Only number (0 -> 25,5)";
                 caption = "Show time";
                 buttons = MessageBoxButtons.OK;
                 result = MessageBox.Show(message, caption, buttons);
