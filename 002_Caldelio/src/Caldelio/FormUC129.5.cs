@@ -225,9 +225,8 @@ namespace Caldelio
         {
             try
             {
-                // On leaving the box, the lower test is strict (> 0). A zero typed here gets the
-                // warning, even though Enter accepts it.
-                if (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535 && Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) > 0)
+                // On leaving the box, zero is accepted, the same as on Enter.
+                if (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535 && Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) >= 0)
                 {
                     Monitor.Enter(this);
 
@@ -698,11 +697,9 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
 
-                        // The value is stored in hundredths as an unsigned word in register 0x0B.
-                        // Convert.ToUInt16 throws OverflowException for a negative scaled result,
-                        // or for one above 65535, and the catch shows the warning. For example,
-                        // 1.5 becomes 150.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                        // The value is stored in hundredths in register 0x0B, a negative one in
+                        // two's complement. For example, 1.5 becomes 150.
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
 
                         SetMaskValue(0xFFFF, ushortvalue, 0x0B);
                         lastvalue = Tb_Temperature_SetTempCorrection.Text;
@@ -738,7 +735,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
 
-                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
+                    ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100));
 
                     SetMaskValue(0xFFFF, ushortvalue, 0x0B);
                     lastvalue = Tb_Temperature_SetTempCorrection.Text;
@@ -785,15 +782,19 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 && Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) > -200)
                     {
                         Monitor.Enter(this);
-
-                        // Convert.ToUInt16 accepts only results from 0 to 65535 and throws
-                        // OverflowException otherwise. A negative entry therefore passes the range
-                        // check but ends in the catch warning. For example, 21.5 becomes 2150.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
+                        try
+                        {
+                        // Convert.ToInt16 rounds the scaled value. A negative value is stored in
+                        // two's complement in the word. For example, 21.5 becomes 2150.
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100));
 
                         SetMaskValue(0xFFFF, ushortvalue, 0x0E);
                         lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
