@@ -16,17 +16,23 @@ namespace Caldelio
                 if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200.0))
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     // The register holds hundredths of a degree. For example, 21.5 becomes 2150.
-                    // Convert.ToUInt16 rounds to the nearest whole number, so digits past the
+                    // Convert.ToInt16 rounds to the nearest whole number, so digits past the
                     // second decimal are dropped.
-                    this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100.0));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100.0)));
                     // The 0xffff mask covers all 16 bits of the scaled value, and 14 selects the
                     // register for the day heating setpoint.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 14);
                     // The text is stored only after the write, so a later refusal puts back the
                     // last value that was written, not the refused entry.
                     this.lastvalue = this.Tb_Temperature_SetDayHeatingTemp.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -76,11 +82,17 @@ namespace Caldelio
                         if ((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200.0))
                         {
                             Monitor.Enter(this);
-                            this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100.0));
+                            try
+                            {
+                            this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100.0)));
                             // Register 15 holds the night heating setpoint in hundredths.
                             this.SetMaskValue(0xffffL, (long)this.ushortvalue, 15);
                             this.lastvalue = this.Tb_Temperature_SetNightHeatingTemp.Text;
-                            Monitor.Exit(this);
+                            }
+                            finally
+                            {
+                                Monitor.Exit(this);
+                            }
                         }
                         else
                         {
@@ -115,12 +127,18 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200.0))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100.0));
+                        try
+                        {
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100.0)));
                         // Register 15 is the same target as the Enter path and must stay in step
                         // with it.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 15);
                         this.lastvalue = this.Tb_Temperature_SetNightHeatingTemp.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -160,7 +178,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200.0))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100.0));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100.0)));
                         // Register 16 holds the setback heating setpoint in hundredths.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 16);
                         this.lastvalue = this.Tb_Temperature_SetDepressionHeatingTemp.Text;
@@ -193,11 +211,17 @@ namespace Caldelio
                 if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200.0))
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100.0));
+                    try
+                    {
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100.0)));
                     // Must match the register used by the KeyDown handler for this box.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 16);
                     this.lastvalue = this.Tb_Temperature_SetDepressionHeatingTemp.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -235,7 +259,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200.0))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0)));
                         // Register 17 holds the day cooling setpoint.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 17);
                         this.lastvalue = this.Tb_Temperature_SetDayCoolingTemp.Text;
@@ -268,7 +292,7 @@ namespace Caldelio
                 if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200.0))
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0)));
                     // Must match the register used by the KeyDown handler for this box.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 17);
                     this.lastvalue = this.Tb_Temperature_SetDayCoolingTemp.Text;
@@ -307,7 +331,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200.0))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0)));
                         // Register 18 holds the night cooling setpoint.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 18);
                         this.lastvalue = this.Tb_Temperature_SetNightCoolingTemp.Text;
@@ -340,7 +364,7 @@ namespace Caldelio
                 if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200.0))
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0)));
                     // Must match the register used by the KeyDown handler for this box.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 18);
                     this.lastvalue = this.Tb_Temperature_SetNightCoolingTemp.Text;
@@ -379,7 +403,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200.0))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0)));
                         // Register 19 holds the setback cooling setpoint.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 19);
                         this.lastvalue = this.Tb_Temperature_SetDepressionCoolingTemp.Text;
@@ -412,7 +436,7 @@ namespace Caldelio
                 if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200.0))
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0)));
                     // Must match the register used by the KeyDown handler for this box.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 19);
                     this.lastvalue = this.Tb_Temperature_SetDepressionCoolingTemp.Text;
@@ -614,7 +638,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200.0))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0)));
                         // Register 34 holds the lower user setpoint limit in hundredths.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 34);
                         this.lastvalue = this.Tb_Temperature_MinUserSettingsTemp.Text;
@@ -648,7 +672,7 @@ namespace Caldelio
                 if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200.0))
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0)));
                     // Must match the register used by the KeyDown handler.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 34);
                     this.lastvalue = this.Tb_Temperature_MinUserSettingsTemp.Text;
@@ -692,7 +716,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         // For example, 28 becomes 2800.
-                        this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100.0));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100.0)));
                         // Register 35 holds the upper user setpoint limit in hundredths.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 35);
                         this.lastvalue = Tb_Temperature_MaxUserSettingsTemp.Text;
