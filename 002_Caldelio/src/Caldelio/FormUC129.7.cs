@@ -16,9 +16,9 @@ namespace Caldelio {
                 if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)) {
                         Monitor.Enter(this);
                         // The value is stored as hundredths in one 16-bit word, for example 21.5
-                        // becomes 2150. A negative product throws in Convert.ToUInt16, so it ends
-                        // in the catch branch and the text is reset.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100);
+                        // becomes 2150. A negative product is stored as its 16-bit two's
+                        // complement.
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
                         // Mask 65535 replaces the whole of register 35.
                         SetMaskValue(65535, ushortvalue, 35);
                         lastvalue = Tb_Temperature_MaxUserSettingsTemp.Text;
@@ -139,7 +139,7 @@ namespace Caldelio {
             // Polling is paused while the field is edited, so a timer refresh cannot overwrite the
             // text being typed.
             ReadingTimer.Enabled = false;
-            TbOutsideTemp.Text = lastvalue;
+            lastvalue = TbOutsideTemp.Text;
         }
 
         private void TbOutsideTemp_KeyDown(object sender, KeyEventArgs e) {
@@ -149,7 +149,7 @@ namespace Caldelio {
                         Monitor.Enter(this);
                         // Register 21 takes the outside temperature in hundredths, for example
                         // -5.25 gives -525 before conversion.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(TbOutsideTemp.Text)*100);
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(TbOutsideTemp.Text)*100));
                         SetMaskValue(65535, ushortvalue, 21);
                         lastvalue = TbOutsideTemp.Text;
                         Monitor.Exit(this);    
@@ -168,7 +168,7 @@ namespace Caldelio {
             try {
                 if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) <= -200)) {
                         Monitor.Enter(this);
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(TbOutsideTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(TbOutsideTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 21);
                         lastvalue = TbOutsideTemp.Text;
                         Monitor.Exit(this);    
@@ -237,9 +237,9 @@ namespace Caldelio {
                 // If no block matches, the fields keep their defaults of 0, null and 0.
                 foreach (long[,] item in (List<long[,]>)Galsavel.FormMain.Blocks[this.channel]) {
                     if (item[0, 0] == Convert.ToInt64(adress)) {
-                        // The upper bound includes first plus count, so register 10 with count 5
-                        // accepts 10 through 15.
-                        if ((item[0, 1] <= register) & (register <= (item[0, 2] + item[0, 1]))) {
+                        // The upper bound excludes first plus count, so register 10 with count 5
+                        // accepts 10 through 14.
+                        if ((item[0, 1] <= register) & (register < (item[0, 2] + item[0, 1]))) {
                             // nalezen register
                             longvalue = item[1, register - item[0, 1]];
                             stringvalue = Convert.ToString(item[2, register - item[0, 1]]);
@@ -260,7 +260,7 @@ namespace Caldelio {
                 this.register = register;
                 foreach (long[,] item in (List<long[,]>)Galsavel.FormMain.Blocks[channel]) {
                     if (item[0, 0] == Convert.ToInt64(adress)) {
-                        if ((item[0, 1] <= register) & (register <= (item[0, 2] + item[0, 1]))) {
+                        if ((item[0, 1] <= register) & (register < (item[0, 2] + item[0, 1]))) {
                             // nalezen register
                             longvalue = item[1, register - item[0, 1]];
                             stringvalue = Convert.ToString(item[2, register - item[0, 1]]);
