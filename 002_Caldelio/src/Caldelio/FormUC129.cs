@@ -436,9 +436,8 @@ namespace Caldelio
             RuntimeValueAttributes attributes;
             Int64 tempInt64;
             tempInt64 = m100Variables[0].GetInt64(ValueSelection.ConvertedValue, out attributes);
-            // The bits of register 25 are independent switches; bits 0x10 and 0x20 only ever set
-            // their control, never clear it, so a stale check survives a re-read when the bit goes
-            // to 0.
+            // The bits of register 25 are independent switches; each one checks the control for
+            // 1 or its counterpart for 0.
             if ((tempInt64 & 0x0001) > 0)//russian +1 <-evropska verze +0
             {
                 Rb_ControllerSettings_PresenceMode_Residential.Checked = true;
@@ -468,9 +467,17 @@ namespace Caldelio
             {
                 Rb_ControllerSettings_ValveExcercise_ON.Checked = true;
             }
+            else
+            {
+                ValveExcerciseOFFproUC.Checked = true;
+            }
             if ((tempInt64 & 0x0020) > 0)//NO
             {
                 Chb_ControllerSettings_Valvepolarity_NO.Checked = true;
+            }
+            else
+            {
+                Chb_ControllerSettings_NC.Checked = true;
             }
             if ((tempInt64 & 0x0040) > 0)//enable
             {
@@ -611,8 +618,8 @@ namespace Caldelio
 
                     // Displays the MessageBox.
                     result = MessageBox.Show(message, caption, buttons);
-                    // This return leaves ReadingTimer disabled; only the failure path below turns
-                    // it back on.
+                    // Polling is turned back on before returning, as on the failure path below.
+                    ReadingTimer.Enabled = true;
                     return;
                 }
                 Thread.Sleep(100);
@@ -696,9 +703,9 @@ namespace Caldelio
         {
             try
             {
-                // Accepted addresses are 1 to 255; zero, larger values, or text Convert cannot
-                // parse restore the previous text without writing.
-                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+                // Accepted addresses are 1 to 255; zero or less, larger values, or text Convert
+                // cannot parse restore the previous text without writing.
+                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
                 {
                     CbNewAddress.Text = lastvalue;
                 }
@@ -722,7 +729,7 @@ namespace Caldelio
             {
                 try
                 {
-                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+                    if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
                     {
                         CbNewAddress.Text = lastvalue;
                     }
@@ -743,7 +750,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) == 0))
+                if ((Convert.ToInt16(CbNewAddress.Text) > 255) || (Convert.ToInt16(CbNewAddress.Text) <= 0))
                 {
                     CbNewAddress.Text = lastvalue;
                 }
