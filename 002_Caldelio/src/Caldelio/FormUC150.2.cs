@@ -447,10 +447,9 @@ namespace Caldelio
             value2 = m100Variables[5].GetInt64(ValueSelection.RealTimeValue, out attributes, ValueTransformation.HardwareValue);
             Int64 value6;
             value6 = value2;
-            // Low byte is in tenths but formatted with F0, so 25 (2.5) is shown rounded as "3" (F0
-            // rounds half away from zero).
+            // Low byte is in tenths: 25 is shown as 2.5.
             nasobek = Convert.ToDouble(value6 & 0xff) / 10;
-            Tb_ControllerSettings_ShowTime.Text = string.Format("{0:F0}", nasobek);
+            Tb_ControllerSettings_ShowTime.Text = string.Format("{0:F1}", nasobek);
             Int64 value7;
             value7 = value2;   
             nasobek = Convert.ToDouble((value7 & 0xFF00) >> 8);
@@ -497,13 +496,26 @@ namespace Caldelio
             // Sets bit 0 of register 2. The message shown afterwards says the settings reach
             // EEPROM only after this and that the address and baudrate take effect after a reboot.
             SetMaskValue(0x0001, 1, 2); // write final setting to EEPROM  adresa 2   // zapise do registru 2
+            RuntimeValueAttributes attributes;
+            mStatus.GetInt64(ValueSelection.RealTimeValue, out attributes, ValueTransformation.HardwareValue);
+            if ((attributes.Quality & ValueQualities.CommunicationFault) == ValueQualities.CommunicationFault)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             Monitor.Enter(this);
             CreateAndRegisterVariables(15);
             mDriver.UpdateItem(mStatusItem);
-            RuntimeValueAttributes attributes;
-            // Register 15 is read and written back with the same value. If the read fails, the
-            // value comes from a faulted read and is written anyway.
+            // Register 15 is read and written back with the same value. If the read fails,
+            // nothing is written.
             value = mStatus.GetInt64(ValueSelection.RealTimeValue, out attributes, ValueTransformation.HardwareValue);
+            if ((attributes.Quality & ValueQualities.CommunicationFault) == ValueQualities.CommunicationFault)
+            {
+                Monitor.Exit(this);
+                MessageBox.Show("Set error!", "Set error!", MessageBoxButtons.OK);
+                ReadingTimer.Enabled = true;
+                return;
+            }
             mStatus.SetInt64Value(ValueSelection.RequestedValueToSet, value, attributes, ValueTransformation.HardwareValue);
             mDriver.WriteItem(mStatusItem);
             Monitor.Exit(this);
