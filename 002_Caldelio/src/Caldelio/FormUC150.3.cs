@@ -15,9 +15,10 @@ namespace Caldelio {
     /// which is 84 values.
     /// </summary>
     private void timeScheduleToolStripMenuItem_Click( object sender, EventArgs e ) {
-      // The lock covers only the schedule blocks and the sort. The setpoint read further down runs
-      // after Monitor.Exit.
+      // The lock covers the schedule blocks, the sort and the setpoint read. Monitor.Exit runs in
+      // the finally block.
       Monitor.Enter( this );
+      try {
       // First block of 24 values, starting at 53. This call and UpdateItem must run before the
       // GetInt64 calls below, or they return values that were not read for this block.
       CreateAndRegisterVariables100( 53, 24 );
@@ -134,7 +135,6 @@ namespace Caldelio {
       // The sort runs only after all 84 values are in place, so it sees the whole schedule and not
       // a part of it.
       sortprogram();
-      Monitor.Exit( this );
 
       FormTimeprogram.programtype = "HeatCool";
       // Nine values starting at 11. Only m100Variables[3] to [8] are used as the six setpoints.
@@ -162,6 +162,9 @@ namespace Caldelio {
 
       Int64 x = (Int16)(m100Variables[8].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
       FormTimeprogram.depressioneconomycoolingtemp = Convert.ToDouble( x ) / 100;
+      } finally {
+        Monitor.Exit( this );
+      }
 
       // The editor gets the module address, the driver, the schedule and the setpoints only
       // through these static fields. No constructor arguments carry them. So all of them must be
