@@ -18,14 +18,16 @@ namespace Caldelio
         {
             // The lock is held while m100Variables is refilled block after block and copied into
             // SCHEDULE, so each copy comes from the block registered just before it.
+            RuntimeValueAttributes RVA;
             Monitor.Enter(this);
+            try
+            {
             // A block of 24 starting at 53. The SCHEDULE index is start + 1 + position, so
             // m100Variables[0] goes to SCHEDULE[54] and m100Variables[23] to SCHEDULE[77].
             CreateAndRegisterVariables100(53, 24);
             // Each block is registered, then UpdateItem runs, and only then are its values read.
             mDriver.UpdateItem(mStatusItem);
             
-            RuntimeValueAttributes RVA;
             SCHEDULE[54] = m100Variables[0].GetInt64(0, out RVA, ValueTransformation.UseTransformation);
             SCHEDULE[55] = m100Variables[1].GetInt64(0, out RVA, ValueTransformation.UseTransformation);
             SCHEDULE[56] = m100Variables[2].GetInt64(0, out RVA, ValueTransformation.UseTransformation);
@@ -133,7 +135,11 @@ namespace Caldelio
             // sortprogram runs only after all 84 entries are in place.
             sortprogram();
 
-            Monitor.Exit(this);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
             
             // FormTimeprogram takes its input through static fields. All of them are assigned
             // before the window is constructed below.
