@@ -53,11 +53,13 @@ namespace Caldelio
                 this.RbValveExcerciseOff.Checked = true;
             }
 
-            // Only the set case is handled here, so a box checked by an earlier read stays checked
-            // when bit 32 is clear.
             if ((value & 32) > 0)
             {
                 this.Chb_ControllerSettings_Valvepolarity_NO.Checked = true;
+            }
+            else
+            {
+                this.RbValvePolNCproFC.Checked = true;
             }
 
             if ((value & 64) > 0)
