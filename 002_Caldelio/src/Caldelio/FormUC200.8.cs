@@ -30,6 +30,8 @@ namespace Caldelio
                     {
 
                         Monitor.Enter(this);
+                        try
+                        {
 
                         // The value is rounded to the nearest whole number and moved into the high
                         // byte, so 30 becomes 30 << 8 = 0x1E00. The upper bound of 255 keeps it
@@ -42,8 +44,11 @@ namespace Caldelio
                         // lastvalue changes only after the write, so if SetMaskValue throws, the
                         // catch puts back the text that was last committed, not the rejected one.
                         this.lastvalue = this.Tb_ControllerSettings_EditReturnTime.Text;
-
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -96,14 +101,19 @@ namespace Caldelio
                      && (Convert.ToDouble(this.Tb_ControllerSettings_EditReturnTime.Text) > -0.01))
                 {
                     Monitor.Enter(this);
+                    try
+                    {
 
                     num = (ushort)((Convert.ToInt64(Convert.ToDouble(this.Tb_ControllerSettings_EditReturnTime.Text))) << 8);
 
                     SetMaskValue(0xFF00, num, 41);
 
                     this.lastvalue = this.Tb_ControllerSettings_EditReturnTime.Text;
-
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -159,6 +169,8 @@ namespace Caldelio
                          && (Convert.ToDouble(this.Tb_ControllerSettings_TempStep.Text) >= 0))
                     {
                         Monitor.Enter(this);
+                        try
+                        {
 
                         // Scaled to hundredths, so 0.5 becomes 50 (0x32). Convert.ToInt64 rounds
                         // to the nearest whole number instead of truncating. This matters at the
@@ -171,8 +183,11 @@ namespace Caldelio
                         SetMaskValue(0x00FF, num, 38);
 
                         this.lastvalue = this.Tb_ControllerSettings_TempStep.Text;
-
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
 
                     }
                     else
@@ -283,14 +298,19 @@ namespace Caldelio
                     {
 
                         Monitor.Enter(this);
+                        try
+                        {
 
                         num1 = ((Convert.ToInt64((Convert.ToDouble(this.Tb_ControllerSettings_TempSensCorr.Text)) * 100)));
 
                         SetMaskValue(0xFFFF, num1, 36);
 
                         this.lastvalue = this.Tb_ControllerSettings_TempSensCorr.Text;
-
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
 
                     }
                     else
@@ -405,6 +425,8 @@ namespace Caldelio
                      && (Convert.ToDouble(this.Tb_Outputs_ManualOverHeat_Value.Text) > -0.1))
                     {
                         Monitor.Enter(this);
+                        try
+                        {
 
                         num = (ushort)(Convert.ToInt64(Convert.ToDouble(this.Tb_Outputs_ManualOverHeat_Value.Text)));
                         // The heating level goes into the low byte of register 10. The cooling
@@ -415,8 +437,11 @@ namespace Caldelio
                                                10);
 
                         this.lastvalue = this.Tb_Outputs_ManualOverHeat_Value.Text;
-
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -517,6 +542,8 @@ namespace Caldelio
                      && (Convert.ToDouble(this.Tb_Outputs_ManualOverCool_Value.Text) > -0.1))
                     {
                         Monitor.Enter(this);
+                        try
+                        {
 
                         // The cooling level goes into the high byte of register 10, so 75 becomes
                         // 75 << 8 = 0x4B00.
@@ -525,8 +552,11 @@ namespace Caldelio
                         SetMaskValue(0xFF00, num, 10);
 
                         this.lastvalue = this.Tb_Outputs_ManualOverCool_Value.Text;
-
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -635,14 +665,19 @@ namespace Caldelio
                     this.Tb_Outputs_ManualOverHeat_Value.Text = Convert.ToString("100");
 
                     Monitor.Enter(this);
+                    try
+                    {
 
                     num = (ushort)(Convert.ToInt64(Convert.ToDouble(this.Tb_Outputs_ManualOverHeat_Value.Text)));
                     SetMaskValue(0x00FF, num, 10);
 
                     // Keeps the restore value in step with the forced text.
                     this.lastvalue = this.Tb_Outputs_ManualOverHeat_Value.Text;
-
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
