@@ -37,7 +37,7 @@ namespace Caldelio
                     {
                         // The form's lock is held around the write and the lastvalue update, so
                         // other code locking the form sees both or neither.
-                        Monitor.Enter(this);
+                        lock (this) {
                         // Scaled to hundredths, so 21.5 becomes 2150 and -0.5 becomes -50.
                         // Convert.ToInt64 rounds half to even, so a third decimal place is
                         // dropped.
@@ -47,7 +47,7 @@ namespace Caldelio
                         // lastvalue is updated only after SetMaskValue returns. If the write
                         // throws, the catch restores the previously committed text.
                         lastvalue = Tb_ControllerSettings_TempSensorCorr.Text;
-                        Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -91,13 +91,13 @@ namespace Caldelio
                 // Same range as the Return path: -200 < x <= 199.99.
                 if ((Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99) ^ (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= -200))
                 {
-                    Monitor.Enter(this);
+                    lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100);
                     // Same register argument 36 and scaling as the Return path, so both ways of
                     // committing send identical values.
                     SetMaskValue(0xFFFF, (long)Value_Temp, 36);
                     lastvalue = Tb_ControllerSettings_TempSensorCorr.Text;
-                    Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -149,7 +149,7 @@ namespace Caldelio
                     // to 1..255 and fits in one byte.
                     if ((Convert.ToDouble(TbChangeOverPeriod.Text) <= 255) & (Convert.ToDouble(TbChangeOverPeriod.Text) >= 1))
                     {
-                        Monitor.Enter(this);
+                        lock (this) {
                         // The period is moved into the high byte, so 30 becomes 30 << 8 = 7680
                         // (0x1E00). Rounding is half to even, so 2.5 is sent as 2. The low byte of
                         // Value_Time is always zero.
@@ -157,7 +157,7 @@ namespace Caldelio
                         // The 0xFF00 mask covers exactly the byte the period was shifted into.
                         SetMaskValue(0xFF00, (long)Value_Time, 42);
                         lastvalue = TbChangeOverPeriod.Text;
-                        Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -197,13 +197,13 @@ namespace Caldelio
                 // high byte.
                 if ((Convert.ToDouble(TbChangeOverPeriod.Text) <= 255) & (Convert.ToDouble(TbChangeOverPeriod.Text) >= 1))
                 {
-                    Monitor.Enter(this);
+                    lock (this) {
                     // For example, 255 becomes 65280 (0xFF00), the largest value that can be sent
                     // here.
                     ushort Value_Time = (ushort)(Convert.ToInt64(Convert.ToDouble(TbChangeOverPeriod.Text)) << 8);
                     SetMaskValue(0xFF00, (long)Value_Time, 42);
                     lastvalue = TbChangeOverPeriod.Text;
-                    Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -256,13 +256,13 @@ namespace Caldelio
                     // inclusive.
                     if ((Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(valuemaxreltempcorr)) ^ (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(valueminreltempcorr)))
                     {
-                        Monitor.Enter(this);
+                        lock (this) {
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
                         // Scaled to hundredths like the other temperatures and sent with register
                         // argument 11.
                         SetMaskValue(0xFFFF, (long)Value_Temp, 11);
                         lastvalue = Tb_Temperature_SetTempCorrection.Text;
-                        Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -307,11 +307,11 @@ namespace Caldelio
                 // while min does not exceed max.
                 if ((Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= Convert.ToDouble(valuemaxreltempcorr)) ^ (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) < Convert.ToDouble(valueminreltempcorr)))
                 {
-                    Monitor.Enter(this);
+                    lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
                     SetMaskValue(0xFFFF, (long)Value_Temp, 11);
                     lastvalue = Tb_Temperature_SetTempCorrection.Text;
-                    Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -360,11 +360,11 @@ namespace Caldelio
                     // and sent as 2150.
                     if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200))
                     {
-                        Monitor.Enter(this);
+                        lock (this) {
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
                         SetMaskValue(0xFFFF, (long)Value_Temp, 14);
                         lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
-                        Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -401,11 +401,11 @@ namespace Caldelio
             {
                 if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200))
                 {
-                    Monitor.Enter(this);
+                    lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
                     SetMaskValue(0xFFFF, (long)Value_Temp, 14);
                     lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
-                    Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -452,11 +452,11 @@ namespace Caldelio
                 {
                     if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200))
                     {
-                        Monitor.Enter(this);
+                        lock (this) {
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100);
                         SetMaskValue(0xFFFF, (long)Value_Temp, 15);
                         lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
-                        Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -493,11 +493,11 @@ namespace Caldelio
             {
                 if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200))
                 {
-                    Monitor.Enter(this);
+                    lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100);
                     SetMaskValue(0xFFFF, (long)Value_Temp, 15);
                     lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
-                    Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -544,11 +544,11 @@ namespace Caldelio
                 {
                     if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200))
                     {
-                        Monitor.Enter(this);
+                        lock (this) {
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
                         SetMaskValue(0xFFFF, (long)Value_Temp, 16);
                         lastvalue = Tb_Temperature_SetDepressionHeatingTemp.Text;
-                        Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -585,11 +585,11 @@ namespace Caldelio
             {
                 if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200))
                 {
-                    Monitor.Enter(this);
+                    lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
                     SetMaskValue(0xFFFF, (long)Value_Temp, 16);
                     lastvalue = Tb_Temperature_SetDepressionHeatingTemp.Text;
-                    Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -636,11 +636,11 @@ namespace Caldelio
                 {
                     if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= -200))
                     {
-                        Monitor.Enter(this);
+                        lock (this) {
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100);
                         SetMaskValue(0xFFFF, (long)Value_Temp, 17);
                         lastvalue = Tb_Temperature_SetDayCoolingTemp.Text;
-                        Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -677,11 +677,11 @@ namespace Caldelio
             {
                 if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= -200))
                 {
-                    Monitor.Enter(this);
+                    lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100);
                     SetMaskValue(0xFFFF, (long)Value_Temp, 17);
                     lastvalue = Tb_Temperature_SetDayCoolingTemp.Text;
-                    Monitor.Exit(this);
+                    }
                 }
                 else
                 {
