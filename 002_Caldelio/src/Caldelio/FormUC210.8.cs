@@ -30,10 +30,10 @@ namespace Caldelio
 				{
 					if (routine[0, 0] == Convert.ToInt64(adress))
 					{
-						// The upper bound includes start plus count, so a block starting at 20
-						// with count 12 accepts register 32, one past its last slot.
+						// The upper bound excludes start plus count, so a block starting at 20
+						// with count 12 accepts registers 20 to 31.
 						if (routine[0, 1] <= register &&
-						    register <= (routine[0, 2] + routine[0, 1]))
+						    register < (routine[0, 2] + routine[0, 1]))
 						{
 							longvalue = routine[1, register - routine[0, 1]];
 							stringvalue = Convert.ToString(routine[2, register - routine[0, 1]]);
@@ -58,7 +58,7 @@ namespace Caldelio
 					if (routine[0, 0] == Convert.ToInt64(adress))
 					{
 						if (routine[0, 1] <= register &&
-						    register <= (routine[0, 2] + routine[0, 1]))
+						    register < (routine[0, 2] + routine[0, 1]))
 						{
 							longvalue = routine[1, register - routine[0, 1]];
 							stringvalue = Convert.ToString(routine[2, register - routine[0, 1]]);
