@@ -19,7 +19,10 @@ namespace Caldelio
             // further down run after the lock is released. Exit must run on the same thread as
             // this Enter, because Monitor.Exit from another thread throws
             // SynchronizationLockException.
+            RuntimeValueAttributes lastInfo;
             System.Threading.Monitor.Enter(this);
+            try
+            {
 
             //HEATING
             CreateAndRegisterVariables100(53, 24);
@@ -27,7 +30,6 @@ namespace Caldelio
             // then read. The same m100Variables indexes 0..23 are reused for every block, so each
             // block's reads must stay after its own registration.
             mDriver.UpdateItem(mStatusItem);
-            RuntimeValueAttributes lastInfo;
 
             // Slot mapping is SCHEDULE[start + 1 + i] for m100Variables[i]. With start 53,
             // variable 0 goes to SCHEDULE[54] and variable 23 to SCHEDULE[77].
@@ -137,7 +139,11 @@ namespace Caldelio
             // in SCHEDULE[54] to SCHEDULE[137]) are in place.
             sortprogram();
 
-            System.Threading.Monitor.Exit(this);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
 
             Grafy.FormTimeprogram.programtype = "HeatCool";
 
