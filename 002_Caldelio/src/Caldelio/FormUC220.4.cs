@@ -426,9 +426,8 @@ namespace Caldelio
             long datavystup0 = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.USExtractedValue, out vystups, ValueTransformation.SignedExtended);
 
             // The order of these checks matters. If both parity bits are set, Odd wins because it
-            // is tested second. None is chosen only when the whole low byte is zero. A low byte
-            // with only other bits set, such as the stop bit 0x4, leaves the previous parity text
-            // unchanged.
+            // is tested second. None is chosen when neither parity bit is set, whatever the other
+            // bits of the low byte, such as the stop bit 0x4, hold.
             if ((datavystup0 & 0x001) > 0)
             {
                 CbSerialPortSettingsParity.Text = ("Even"); // ser_btev_parity 0001
@@ -437,7 +436,7 @@ namespace Caldelio
             {
                 CbSerialPortSettingsParity.Text = ("Odd"); // ser_btev_parity 0010
             }
-            if ((datavystup0 & 0x0FF) == 0)
+            if ((datavystup0 & 0x003) == 0)
             {
                 CbSerialPortSettingsParity.Text = ("None"); // ser_btev_parity 0000
             }
