@@ -37,6 +37,8 @@ namespace Caldelio
                         // register write and the lastvalue update together. Any other code that
                         // locks on this form waits until Monitor.Exit.
                         Monitor.Enter(this);
+                        try
+                        {
                         //jen postupná maska maximální mùžou bejt 255 a pronásobeno 10 = 2550 a to je maska 0xFF00.
                         //maska 0xFF00 = 1111111100000000
                         maskedValue = (UInt16)((Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_SuperLongPushTime.Text) * 10)) << 8);
@@ -45,7 +47,11 @@ namespace Caldelio
                         // returns to the value that was last sent, not to the one shown when the
                         // field got focus.
                         lastvalue = Tb_ControllerSettings_SuperLongPushTime.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
 
                     }
                     else
@@ -412,10 +418,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)  
                 {
-                    // The lower bound is 0.01, not 0, so an input of exactly 0 is refused. Any
-                    // value below 0.5 still rounds to 0 when converted. Example: 0.3 gives 0 << 8
+                    // Any value below 0.5 rounds to 0 when converted. Example: 0.3 gives 0 << 8
                     // = 0.
-                    if (Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 && Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0.01)
+                    if (Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 && Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         //jen postupná maska maximální mùžou bejt 255 = 255 a to je maska 0xFF00.
@@ -428,8 +433,6 @@ namespace Caldelio
                     }
                     else
                     {
-                        // The message shows 0 as the lower limit, but the check above starts at
-                        // 0.01.
                         System.String message = "Only number (0 -> 255)";
                         System.String caption = "Edit return time";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
@@ -460,7 +463,7 @@ namespace Caldelio
             ushort maskedValue;
             try
             {
-                if (Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 && Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0.01)
+                if (Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 && Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     //jen postupná maska maximální mùžou bejt 255 = 255 a to je maska 0xFF00.
@@ -892,7 +895,7 @@ namespace Caldelio
                         Monitor.Enter(this);
                         //jen postupná maska maximální mùžou bejt 655350 a podle to je maska 0xFFFF.
                         //maska 0xFFFF = 1111111111111111
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100));
                         // The 0xFFFF mask replaces all 16 bits of register 14.
                         SetMaskValue(0xFFFF, ushortvalue, 14);
                         lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
