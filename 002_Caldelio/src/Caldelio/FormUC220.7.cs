@@ -26,11 +26,10 @@ namespace Caldelio
                     // screen.
                     System.Threading.Monitor.Enter(this);
 
-                    // Scales to hundredths. For example, 21.5 becomes 2150.0, and ToUInt16 rounds
-                    // any remaining fraction to the nearest integer. A negative result does not
-                    // fit a UInt16, so ToUInt16 throws and the catch block restores the previous
-                    // text.
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) * 100);
+                    // Scales to hundredths. For example, 21.5 becomes 2150.0, and ToInt16 rounds
+                    // any remaining fraction to the nearest integer. A negative result is sent as
+                    // its 16-bit two's complement.
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) * 100));
                     // 14 selects the register for this setpoint. The 65535 argument is the same in
                     // every handler on this screen.
                     SetMaskValue(65535, ushortvalue, 14);
@@ -97,7 +96,7 @@ namespace Caldelio
                         System.Threading.Monitor.Enter(this);
 
                         // For example, 18 becomes 1800.
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100));
                         // 15 is the night heating register. The KeyDown and Leave handlers for
                         // this box must use the same register number.
                         SetMaskValue(65535, ushortvalue, 15);
@@ -144,7 +143,7 @@ namespace Caldelio
                 {
                     System.Threading.Monitor.Enter(this);
 
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 15);
                     lastvalue = this.Tb_Temperature_SetNightHeatingTemp.Text;
 
@@ -198,7 +197,7 @@ namespace Caldelio
                         System.Threading.Monitor.Enter(this);
 
                         // For example, 16.25 becomes 1625.
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 16);
                         lastvalue = this.Tb_Temperature_SetDepressionHeatingTemp.Text;
 
@@ -242,7 +241,7 @@ namespace Caldelio
                 {
                     System.Threading.Monitor.Enter(this);
 
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 16);
                     lastvalue = this.Tb_Temperature_SetDepressionHeatingTemp.Text;
 
@@ -295,7 +294,7 @@ namespace Caldelio
                     {
                         System.Threading.Monitor.Enter(this);
 
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 17);
                         lastvalue = this.Tb_Temperature_SetDayCoolingTemp.Text;
 
@@ -339,7 +338,7 @@ namespace Caldelio
                 {
                     System.Threading.Monitor.Enter(this);
 
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 17);
                     lastvalue = this.Tb_Temperature_SetDayCoolingTemp.Text;
 
@@ -392,7 +391,7 @@ namespace Caldelio
                     {
                         System.Threading.Monitor.Enter(this);
 
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 18);
                         lastvalue = this.Tb_Temperature_SetNightCoolingTemp.Text;
 
@@ -436,7 +435,7 @@ namespace Caldelio
                 {
                     System.Threading.Monitor.Enter(this);
 
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 18);
                     lastvalue = this.Tb_Temperature_SetNightCoolingTemp.Text;
 
@@ -489,7 +488,7 @@ namespace Caldelio
                     {
                         System.Threading.Monitor.Enter(this);
 
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 19);
                         lastvalue = this.Tb_Temperature_SetDepressionCoolingTemp.Text;
 
@@ -533,7 +532,7 @@ namespace Caldelio
                 {
                     System.Threading.Monitor.Enter(this);
 
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 19);
                     lastvalue = this.Tb_Temperature_SetDepressionCoolingTemp.Text;
 
@@ -788,7 +787,7 @@ namespace Caldelio
                         System.Threading.Monitor.Enter(this);
 
                         // For example, 15 becomes 1500.
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 34);
                         lastvalue = this.Tb_Temperature_MinUserSettingsTemp.Text;
 
@@ -832,7 +831,7 @@ namespace Caldelio
                 {
                     System.Threading.Monitor.Enter(this);
 
-                    ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100);
+                    ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 34);
                     lastvalue = this.Tb_Temperature_MinUserSettingsTemp.Text;
 
@@ -886,7 +885,7 @@ namespace Caldelio
                         System.Threading.Monitor.Enter(this);
 
                         // For example, 28.5 becomes 2850.
-                        ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) * 100);
+                        ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 35);
                         lastvalue = this.Tb_Temperature_MaxUserSettingsTemp.Text;
 
