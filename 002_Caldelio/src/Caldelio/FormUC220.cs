@@ -551,8 +551,15 @@ allowwrite=true;
             CreateAndRegisterVariables(1);
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(ValueSelection.Input, out attributes, ValueTransformation.Raw); // Read current value of variable
-            // Firmware numbers below 100 trigger the warning. On a failed read the raw value is
-            // shown anyway, because the error flag is not checked here.
+            // Firmware numbers below 100 trigger the warning. On a failed read no value is shown
+            // and no warning is raised.
+            bool err = (attributes.Quality & ValueQualityFlags.ErrorReadingValue) == ValueQualityFlags.ErrorReadingValue;
+            if (err)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             if (longvalue < 100)
             {
                 MessageBox.Show("Old version of firmware! Some functions may not be available."
