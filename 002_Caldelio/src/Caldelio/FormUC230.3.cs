@@ -23,6 +23,9 @@ namespace Caldelio
             // The lock covers only filling SCHEDULE and sortprogram. The temperature reads below
             // run after Exit, outside it.
             System.Threading.Monitor.Enter(this);
+            RuntimeValueAttributes runtimeValueAttributes;
+            try
+            {
             // Each block starting at n is copied to SCHEDULE[n + 1 + i]. For example, start 53
             // with m100Variables[0] lands in SCHEDULE[54]. Each start equals the previous start
             // plus its count (53 + 24 = 77), so the blocks leave no gaps.
@@ -31,7 +34,6 @@ namespace Caldelio
             // last, so each block must be copied out before the next CreateAndRegisterVariables100
             // call.
             mDriver.UpdateItem(this.mStatusItem);
-            RuntimeValueAttributes runtimeValueAttributes;
 
             SCHEDULE[54] = this.m100Variables[0].GetInt64(ValueSelection.CurrentValue, out runtimeValueAttributes, ValueTransformation.ScaledValue);
             SCHEDULE[55] = this.m100Variables[1].GetInt64(ValueSelection.CurrentValue, out runtimeValueAttributes, ValueTransformation.ScaledValue);
@@ -144,8 +146,11 @@ namespace Caldelio
 
             // Runs only after all 84 entries are filled, so it sees the whole schedule at once.
             sortprogram();
-
-            System.Threading.Monitor.Exit(this);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
 
 
 
