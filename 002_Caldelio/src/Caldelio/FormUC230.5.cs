@@ -43,6 +43,8 @@ namespace Caldelio
             { RbValveExcerciseOff.Checked = true; }
             if ((lValue & 0x20) > 0)
             { Chb_ControllerSettings_Valvepolarity_NO.Checked = true; }
+            else
+            { RbValvePolNCproFC.Checked = true; }
             if ((lValue & 0x40) > 0)
             { Rb_ControllerSettings_ResetTempCorrection_Enable.Checked = true; }
             else
@@ -283,6 +285,8 @@ namespace Caldelio
                     {
                         // The lock on this spans both the write and the update of lastvalue.
                         Monitor.Enter(this);
+                        try
+                        {
                         // Sent in hundredths. Convert.ToInt64 rounds to the nearest value instead
                         // of truncating. So 0.29, which multiplies to 28.999999999999996, is sent
                         // as 29, not 28.
@@ -293,7 +297,11 @@ namespace Caldelio
                         // lastvalue becomes the text just sent, so a later rejected entry reverts
                         // to it.
                         lastvalue = Tb_Temperature_SetTempCorrection.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
