@@ -18,7 +18,7 @@ namespace Caldelio {
 			MessageBoxButtons mesButtons;
 			DialogResult result;
 			try {
-				if (Convert.ToDouble(this.Tb_ControllerSettings_EditReturnTime.Text) <= 255 ^ Convert.ToDouble(this.Tb_ControllerSettings_EditReturnTime.Text) <= 0)
+				if (Convert.ToDouble(this.Tb_ControllerSettings_EditReturnTime.Text) <= 255 & Convert.ToDouble(this.Tb_ControllerSettings_EditReturnTime.Text) >= 0)
 				{
 					System.Threading.Monitor.Enter(this);
 					// Convert.ToInt64 rounds to the nearest whole number, with halves going to
