@@ -28,6 +28,8 @@ namespace Caldelio
             // that locks on the same form waits until SCHEDULE is fully loaded and split. Monitor
             // is reentrant, so this thread can enter even if it already holds the lock.
             Monitor.Enter(this); //zamknuti komunikace s modulem
+            try
+            {
             // m100Variables is read from index 0 again after every CreateAndRegisterVariables100
             // call, so the code treats it as holding only the latest block. Each block has to be
             // copied into SCHEDULE before the next call. The register, UpdateItem, read order
@@ -146,7 +148,11 @@ namespace Caldelio
 
             // This Exit must match the Enter above on the same thread. Monitor.Exit on an object
             // the thread does not hold throws SynchronizationLockException.
-            Monitor.Exit(this); //povoleni komunikace s modulem
+            }
+            finally
+            {
+                Monitor.Exit(this); //povoleni komunikace s modulem
+            }
 
             // The editor settings are static members of Grafy.FormTimeprogram, so they are all
             // assigned before the form is created below. Being static, they hold whatever the
