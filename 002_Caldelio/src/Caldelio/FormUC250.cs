@@ -578,9 +578,14 @@ namespace Caldelio
             CreateAndRegisterVariables(1);
             mDriver.UpdateItem(mStatusItem);
 
-            // The quality in attributes is not checked here, so a failed read still shows whatever
-            // value the variable holds.
+            // On a failed read the field is cleared and marked red, and no value is shown.
             longvalue = mStatus.GetInt64(ValueSelection.Value, out attributes);
+            if ((attributes.Quality & EQualityCodes.Bad) == EQualityCodes.Bad)
+            {
+                TbFirmwareHex.Text = "";
+                TbFirmwareHex.BackColor = Color.Red;
+                return;
+            }
             // Values below 100 count as old firmware. The warning is modal and blocks until it is
             // dismissed, and the field is marked red. Nothing here clears the red colour on a
             // later read.
