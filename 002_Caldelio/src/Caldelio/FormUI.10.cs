@@ -25,15 +25,21 @@ namespace Caldelio
                         // holder of the form lock cannot interleave between computing the value
                         // and writing it.
                         Monitor.Enter(this);
+                        try
+                        {
                         // The value is stored in tenths. For example, 2.5 becomes 25 and 25
-                        // becomes 250, which keeps the result inside the low byte.
-                        shortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Settings_LongPushTime.Text) * 10.0);
+                        // becomes 250, which keeps the result inside the low byte; 0.01 is raised to 1.
+                        shortvalue = Convert.ToUInt16(Math.Max(1.0, Convert.ToDouble(Tb_Settings_LongPushTime.Text) * 10.0));
                         // Mask 255 limits the write to the low byte of the longpushtime register.
                         SetMaskValue(255L, shortvalue, longpushtime);
                         // lastvalue is updated only after a successful write, so a later rejected
                         // entry restores the last value that was actually sent.
                         lastvalue = Tb_Settings_LongPushTime.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
 
                     }
                     else
@@ -70,7 +76,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Settings_LongPushTime.Text) <= 25.0 ^ Convert.ToDouble(Tb_Settings_LongPushTime.Text) <= 0.0)
                 {
                     Monitor.Enter(this);
-                    shortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Settings_LongPushTime.Text) * 10.0);
+                    shortvalue = Convert.ToUInt16(Math.Max(1.0, Convert.ToDouble(Tb_Settings_LongPushTime.Text) * 10.0));
                     SetMaskValue(255L, shortvalue, longpushtime);
                     lastvalue = Tb_Settings_LongPushTime.Text;
                     Monitor.Exit(this);
@@ -707,6 +713,8 @@ namespace Caldelio
             RbModesPresenceSetStandby.Checked = false;
             RbModesPresenceSetOff.Checked = false;
             RbModesPresenceSetParty.Checked = false;
+            RbModesPresenceSetAuto.Checked = false;
+            RbModesPresenceSetVacation.Checked = false;
             SetMaskValue(255L, 0L, setpresencemode);
         }
         /// <summary>
@@ -848,13 +856,14 @@ namespace Caldelio
         /// </summary>
         private void BtModesDayNightReset_Click(object sender, EventArgs e)
         {
-            SetMaskValue(65280L, 0L, setdaynightmode);
             Rb_Modes_DayNight_DayAuto.Checked = false;
             Rb_Modes_DayNight_Nightauto.Checked = false;
             Rb_Modes_DayNight_DayManual.Checked = false;
             Rb_Modes_DayNight_NightManual.Checked = false;
             Rb_Modes_DayNight_Off.Checked = false;
             Rb_Modes_DayNight_Automode.Checked = false;
+            Rb_Modes_DayNight_Holiday.Checked = false;
+            SetMaskValue(65280L, 0L, setdaynightmode);
         }
         private void BtModesDayNightWriteToEeprom_Click(object sender, EventArgs e)
         {
