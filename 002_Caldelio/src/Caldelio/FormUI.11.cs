@@ -58,12 +58,12 @@ namespace Caldelio
         {
             // Heating/cooling modes live in the high byte (0xFF00) of setfanmode and fan modes in
             // the low byte (0xff). Clearing only the high byte leaves the fan selection untouched.
-            SetMaskValue(0xff00, 0, setfanmode);
             RbModesHeatCoolSetOff.Checked = false;
             RbModesHeatCoolSetHeatonly.Checked = false;
             RbModesHeatCoolSetCoolonly.Checked = false;
             RbModesHeatCoolSetFanonly.Checked = false;
             RbModesHeatCoolSetAuto.Checked = false;
+            SetMaskValue(0xff00, 0, setfanmode);
         }
 
         private void BtModesHeatCoolWriteToEeprom_Click(object sender, System.EventArgs e)
@@ -189,13 +189,13 @@ namespace Caldelio
         {
             // Only the low byte of setfanmode is cleared, so the heating/cooling mode in the high
             // byte stays.
-            SetMaskValue(0xff, 0, setfanmode);
-
             RbModesFanSetAuto.Checked = false;
             RbModesFanSetOff.Checked = false;
             RbModesFanSetMan1.Checked = false;
             RbModesFanSetMan2.Checked = false;
             RbModesFanSetMan3.Checked = false;
+
+            SetMaskValue(0xff, 0, setfanmode);
         }
 
         private void BtModesFanWriteToEeprom_Click(object sender, System.EventArgs e)
@@ -319,12 +319,12 @@ namespace Caldelio
         {
             // User pattern selection is the low byte of register 21. Reset clears it and unchecks
             // all five radio buttons.
-            SetMaskValue(0xff, 0, 21);
             RbModesUserPaternSet1.Checked = false;
             RbModesUserPaternSet2.Checked = false;
             RbModesUserPaternSet3.Checked = false;
             RbModesUserPaternSet4.Checked = false;
             RbModesUserPaternSet5.Checked = false;
+            SetMaskValue(0xff, 0, 21);
         }
 
         private void BtModesUserpatternWriteToEeprom_Click(object sender, System.EventArgs e)
@@ -487,18 +487,24 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(Tb_Rem0_Value.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Value.Text) > -200)
+                    if (Convert.ToDouble(Tb_Rem0_Value.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Value.Text) >= -199.99)
                     {
                         // The write runs under a lock on the form, so it does not interleave with
                         // other code that locks the same object.
                         Monitor.Enter(this);
-                        // The value is sent as hundredths. For example, 12.34 becomes 1234 and
-                        // -199.99 becomes -19999. Convert.ToInt64 rounds to the nearest whole
-                        // number and picks the even one on a tie.
-                        long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100);
-                        SetValue(kkk, remote0);
-                        lastvalue = Tb_Rem0_Value.Text;
-                        Monitor.Exit(this);
+                        try
+                        {
+                            // The value is sent as hundredths. For example, 12.34 becomes 1234 and
+                            // -199.99 becomes -19999. Convert.ToInt64 rounds to the nearest whole
+                            // number and picks the even one on a tie.
+                            long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100);
+                            SetValue(kkk, remote0);
+                            lastvalue = Tb_Rem0_Value.Text;
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -533,7 +539,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_Rem0_Value.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Value.Text) > -200)
+                if (Convert.ToDouble(Tb_Rem0_Value.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Value.Text) >= -199.99)
                 {
                     Monitor.Enter(this);
                     long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100);
@@ -579,14 +585,20 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Rem0_Step.Text) <= 2.55 && Convert.ToDouble(Tb_Rem0_Step.Text) > 0)
                     {
                         Monitor.Enter(this);
-                        // For example, 0.5 becomes 50, which is written into the low byte of
-                        // step2.
-                        UInt16 kkk = Convert.ToUInt16(Convert.ToDouble(Tb_Rem0_Step.Text) * 100);
-                        // Only the low byte of step2 changes; the high byte keeps whatever it
-                        // holds.
-                        SetMaskValue(0xff, kkk, step2);
-                        lastvalue = Tb_Rem0_Step.Text;
-                        Monitor.Exit(this);
+                        try
+                        {
+                            // For example, 0.5 becomes 50, which is written into the low byte of
+                            // step2.
+                            UInt16 kkk = Convert.ToUInt16(Convert.ToDouble(Tb_Rem0_Step.Text) * 100);
+                            // Only the low byte of step2 changes; the high byte keeps whatever it
+                            // holds.
+                            SetMaskValue(0xff, kkk, step2);
+                            lastvalue = Tb_Rem0_Step.Text;
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -656,7 +668,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Min.Text) > -200)
+                    if (Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Min.Text) >= -199.99)
                     {
                         Monitor.Enter(this);
                         long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100);
@@ -690,7 +702,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Min.Text) > -200)
+                if (Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Min.Text) >= -199.99)
                 {
                     Monitor.Enter(this);
                     long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100);
@@ -730,7 +742,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Max.Text) > -200)
+                    if (Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Max.Text) >= -199.99)
                     {
                         Monitor.Enter(this);
                         long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100);
@@ -764,7 +776,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Max.Text) > -200)
+                if (Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Max.Text) >= -199.99)
                 {
                     Monitor.Enter(this);
                     long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100);
@@ -804,22 +816,28 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    // Only the upper limit of 2 is checked here. The box is converted to Int16, so
+                    // Values from 0 to 2 are accepted here. The box is converted to Int16, so
                     // a fraction such as 1.5 is rounded.
-                    if ((Convert.ToDouble(Tb_Rem0_ShowPlace.Text) <= 2))
+                    if ((Convert.ToDouble(Tb_Rem0_ShowPlace.Text) <= 2) && Convert.ToDouble(Tb_Rem0_ShowPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
-                        short placesh = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
-                        // Both decimal-place boxes are read on every commit because they share one
-                        // register. A bad number in the other box also ends in the catch and
-                        // restores this box.
-                        short placesh3 = Convert.ToInt16((Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
-                        // The set places go in the high byte and the show places in the low byte.
-                        // For example, set 1 and show 2 give (1 << 8) + 2 = 258.
-                        long placesh4 = Convert.ToInt16(placesh3 << 8) + Convert.ToInt16(placesh);
-                        SetValue(placesh4, decplaces3);
-                        lastvalue = Tb_Rem0_ShowPlace.Text;
-                        Monitor.Exit(this);
+                        try
+                        {
+                            short placesh = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
+                            // Both decimal-place boxes are read on every commit because they share one
+                            // register. A bad number in the other box also ends in the catch and
+                            // restores this box.
+                            short placesh3 = Convert.ToInt16((Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
+                            // The set places go in the high byte and the show places in the low byte.
+                            // For example, set 1 and show 2 give (1 << 8) + 2 = 258.
+                            long placesh4 = Convert.ToInt16(placesh3 << 8) + Convert.ToInt16(placesh);
+                            SetValue(placesh4, decplaces3);
+                            lastvalue = Tb_Rem0_ShowPlace.Text;
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -848,15 +866,21 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Rem0_ShowPlace.Text) <= 2))
+                if ((Convert.ToDouble(Tb_Rem0_ShowPlace.Text) <= 2) && Convert.ToDouble(Tb_Rem0_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
-                    short placesh = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
-                    short placesh3 = Convert.ToInt16((Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
-                    long placesh4 = Convert.ToInt16(placesh3 << 8) + Convert.ToInt16(placesh);
-                    SetValue(placesh4, decplaces3);
-                    lastvalue = Tb_Rem0_ShowPlace.Text;
-                    Monitor.Exit(this);
+                    try
+                    {
+                        short placesh = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
+                        short placesh3 = Convert.ToInt16((Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
+                        long placesh4 = Convert.ToInt16(placesh3 << 8) + Convert.ToInt16(placesh);
+                        SetValue(placesh4, decplaces3);
+                        lastvalue = Tb_Rem0_ShowPlace.Text;
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -891,7 +915,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if ((Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2))
+                    if ((Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2) && Convert.ToDouble(Tb_Rem0_SetPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         // The same packing is used as for the show-place box, so editing either
@@ -931,7 +955,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2))
+                if ((Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2) && Convert.ToDouble(Tb_Rem0_SetPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     short placeset = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
