@@ -29,7 +29,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
 
-                    if (((Convert.ToDouble(Tb_Rem1_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Value.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Rem1_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Value.Text) < -199.99)))
                     
                     {
 
@@ -97,7 +97,7 @@ namespace Caldelio
             try
             {
 
-                if (((Convert.ToDouble(Tb_Rem1_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Value.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Rem1_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Value.Text) < -199.99)))
 
                     {
                         Monitor.Enter(this);
@@ -277,7 +277,7 @@ namespace Caldelio
 
                     // Each limit is checked against the fixed range on its own, independently of
                     // the other limit and of the setpoint.
-                    if (((Convert.ToDouble(Tb_Rem1_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Min.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Rem1_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Min.Text) < -199.99)))
 
                     {
 
@@ -334,7 +334,7 @@ namespace Caldelio
             try
             {
 
-                if (((Convert.ToDouble(Tb_Rem1_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Min.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Rem1_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Min.Text) < -199.99)))
 
                     {
                         Monitor.Enter(this);
@@ -394,7 +394,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
 
-                    if (((Convert.ToDouble(Tb_Rem1_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Max.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Rem1_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Max.Text) < -199.99)))
 
                     {
 
@@ -444,7 +444,7 @@ namespace Caldelio
             try
             {
 
-                if (((Convert.ToDouble(Tb_Rem1_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Max.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Rem1_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem1_Max.Text) < -199.99)))
 
                     {
                         Monitor.Enter(this);
@@ -504,9 +504,9 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
 
-                    // The test here is the upper bound of 2, because the result is packed into one
+                    // The test here is the range 0 to 2, because the result is packed into one
                     // byte beside the other place count.
-                    if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2)
+                    if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) >= 0 && Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2)
                     {
 
                         Monitor.Enter(this);
@@ -577,7 +577,7 @@ namespace Caldelio
             try
             {
 
-                if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2)
+                if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     Int16 rem1max, rem1setplace;
@@ -640,7 +640,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
 
-                    if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2)
+                    if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) >= 0 && Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2)
                     {
 
                         Monitor.Enter(this);
@@ -723,7 +723,7 @@ namespace Caldelio
             try
             {
 
-                if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2)
+                if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_SetPlace.Text) >= 0)
                 {
                 	Monitor.Enter(this);
                     Int16 rem1max, rem1setplace;
@@ -802,7 +802,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
 
-                    if (((Convert.ToDouble(Tb_Rem2_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Value.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Rem2_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Value.Text) < -199.99)))
                     {
 
                         Monitor.Enter(this);
@@ -855,7 +855,7 @@ namespace Caldelio
             try
             {
 
-                if (((Convert.ToDouble(Tb_Rem2_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Value.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Rem2_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Value.Text) < -199.99)))
                     {
 
                         Monitor.Enter(this);
@@ -1040,7 +1040,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
 
-                    if (((Convert.ToDouble(Tb_Rem2_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Min.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Rem2_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Min.Text) < -199.99)))
 
                     {
 
@@ -1096,7 +1096,7 @@ namespace Caldelio
             try
             {
 
-                if (((Convert.ToDouble(Tb_Rem2_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Min.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Rem2_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Min.Text) < -199.99)))
 
                     {
                         Monitor.Enter(this);
@@ -1157,7 +1157,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
 
-                    if (((Convert.ToDouble(Tb_Rem2_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Max.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Rem2_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Max.Text) < -199.99)))
 
                     {
 
@@ -1211,7 +1211,7 @@ namespace Caldelio
             try
             {
 
-                if (((Convert.ToDouble(Tb_Rem2_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Max.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Rem2_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Max.Text) < -199.99)))
 
                 {
 
