@@ -26,7 +26,7 @@ namespace Caldelio {
                     // Parsing uses the current culture, so the decimal separator is the one of the
                     // operator's locale. Empty or non-numeric text throws and lands in the catch
                     // below.
-                    if (Convert.ToDouble(Tb_Rem2_ShowPlace.Text) <= 2)
+                    if (Convert.ToDouble(Tb_Rem2_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem2_ShowPlace.Text) >= 0)
                     {
                         // The form itself is the lock object. Packing, the write and the lastvalue
                         // update all happen while it is held, and Monitor lets the same thread
@@ -90,7 +90,7 @@ private void Tb_Rem2_ShowPlace_Leave(object sender, EventArgs e)
 {
     try
     {
-        if (Convert.ToDouble(Tb_Rem2_ShowPlace.Text) <= 2)
+        if (Convert.ToDouble(Tb_Rem2_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem2_ShowPlace.Text) >= 0)
         {
             Monitor.Enter(this);
             short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem2_ShowPlace.Text));
@@ -150,7 +150,7 @@ private void Tb_Rem2_SetPlace_KeyDown(object sender, KeyEventArgs e)
     {
         if (e.KeyCode == Keys.Enter)
         {
-            if (Convert.ToDouble(Tb_Rem2_SetPlace.Text) <= 2)
+            if (Convert.ToDouble(Tb_Rem2_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem2_SetPlace.Text) >= 0)
             {
                 Monitor.Enter(this);
                 short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem2_ShowPlace.Text));
@@ -197,7 +197,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
 {
     try
     {
-        if (Convert.ToDouble(Tb_Rem2_SetPlace.Text) <= 2)
+        if (Convert.ToDouble(Tb_Rem2_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem2_SetPlace.Text) >= 0)
         {
             Monitor.Enter(this);
             short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem2_ShowPlace.Text));
@@ -259,16 +259,15 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                 if (e.KeyCode == Keys.Enter)
                 {
 
-                    // The XOR makes this a range test. At or below -200 both sides are true and
+                    // The XOR makes this a range test. Below -199.99 both sides are true and
                     // the input is rejected; above 199.99 both sides are false and it is rejected.
-                    // Only values greater than -200 and up to 199.99 are accepted.
-                    if (Convert.ToDouble(Tb_Rem3_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Value.Text) <= -200)
+                    // Only values from -199.99 up to 199.99 are accepted.
+                    if (Convert.ToDouble(Tb_Rem3_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Value.Text) < -199.99)
                     {
 
                         Monitor.Enter(this);
                         // The value is scaled to hundredths and rounded half to even. Example:
-                        // 21.5 is sent as 2150 and -199.99 as -19999. A value such as -199.996
-                        // passes the check and rounds to -20000.
+                        // 21.5 is sent as 2150 and -199.99 as -19999.
                         long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem3_Value.Text) * 100);
 
                         // set value back to modbus  
@@ -308,8 +307,8 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
         {
             try
             {
-                // Same range rule as the Enter-key path: above -200 and up to 199.99.
-                if (Convert.ToDouble(Tb_Rem3_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Value.Text) <= -200)
+                // Same range rule as the Enter-key path: from -199.99 up to 199.99.
+                if (Convert.ToDouble(Tb_Rem3_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Value.Text) < -199.99)
                 {
 
                     Monitor.Enter(this);
@@ -470,7 +469,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
 
                     // Same range rule as the value field. This handler neither records nor
                     // restores lastvalue, so rejected text stays in the box after the warning.
-                    if (Convert.ToDouble(Tb_Rem3_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Min.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Rem3_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Min.Text) < -199.99)
                     {
 
                         Monitor.Enter(this);
@@ -516,7 +515,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
         {
             try
             {
-                if (Convert.ToDouble(Tb_Rem3_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Min.Text) <= -200)
+                if (Convert.ToDouble(Tb_Rem3_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Min.Text) < -199.99)
                 {
 
                     Monitor.Enter(this);
@@ -569,7 +568,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                 {
 
                     // Same rule and scaling as the minimum, written to maxremote3.
-                    if (Convert.ToDouble(Tb_Rem3_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Max.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Rem3_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Max.Text) < -199.99)
                     {
 
                         Monitor.Enter(this);
@@ -613,7 +612,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
         {
             try
             {
-                if (Convert.ToDouble(Tb_Rem3_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Max.Text) <= -200)
+                if (Convert.ToDouble(Tb_Rem3_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem3_Max.Text) < -199.99)
                 {
 
                     Monitor.Enter(this);
@@ -665,7 +664,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                 {
                     // Same packing as remote 2, written to decplaces6. After a successful write,
                     // the value field's length limit follows the show places.
-                    if (Convert.ToDouble(Tb_Rem3_ShowPlace.Text) <= 2)
+                    if (Convert.ToDouble(Tb_Rem3_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem3_ShowPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_ShowPlace.Text));
@@ -728,7 +727,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
             try
             {
                 // Same as the Enter-key path, including the length update of the value field.
-                if (Convert.ToDouble(Tb_Rem3_ShowPlace.Text) <= 2)
+                if (Convert.ToDouble(Tb_Rem3_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem3_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_ShowPlace.Text));
@@ -796,7 +795,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                 {
                     // Changes the high byte of the decplaces6 word. The value field's MaxLength is
                     // only adjusted from the show-places handlers.
-                    if (Convert.ToDouble(Tb_Rem3_SetPlace.Text) <= 2)
+                    if (Convert.ToDouble(Tb_Rem3_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem3_SetPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_ShowPlace.Text));
@@ -841,7 +840,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
             try
             {
                 // Mirrors the Enter-key path; a bad entry in the show field also rejects this one.
-                if (Convert.ToDouble(Tb_Rem3_SetPlace.Text) <= 2)
+                if (Convert.ToDouble(Tb_Rem3_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem3_SetPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_ShowPlace.Text));
@@ -901,7 +900,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                 {
 
                     // Same range and scaling as remote 3, written to remote4.
-                    if (Convert.ToDouble(Tb_Rem4_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Value.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Rem4_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Value.Text) < -199.99)
                     {
 
                         Monitor.Enter(this);
@@ -945,7 +944,7 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
             try
             {
                 // Leave repeats the Enter-key check and write for remote 4.
-                if (Convert.ToDouble(Tb_Rem4_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Value.Text) <= -200)
+                if (Convert.ToDouble(Tb_Rem4_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Value.Text) < -199.99)
                 {
 
                     Monitor.Enter(this);
