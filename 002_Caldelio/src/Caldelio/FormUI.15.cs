@@ -315,9 +315,9 @@ namespace Caldelio
 				if (e.KeyCode == Keys.Return)
 				{
 					// Here the lower bound is 5.9 and not -0.1, so the accepted range is 5.9 < v
-					// <= 30. That means 6 passes and 5.9 is rejected.
+					// <= 25.5, the most that fits in one byte as tenths. That means 6 passes and 5.9 is rejected.
 					if ( (Convert.ToDouble(Tb_SB_WaitingTimeUpDown.Text) <= 
-					      (double)((double)30/(double)(1 ))) 
+					      (double)((double)255/(double)(10 ))) 
 					     ^ 
 					     (Convert.ToDouble(Tb_SB_WaitingTimeUpDown.Text) <= (double)((double)59/(double)(10 )))) 
 					{
@@ -333,8 +333,8 @@ namespace Caldelio
 					}
 					else
 					{
-						string message = "Only number (6 -> 30)";
-						string caption = "Only number (6 -> 30)";
+						string message = "Only number (6 -> 25,5)";
+						string caption = "Only number (6 -> 25,5)";
 						MessageBoxButtons buttons = MessageBoxButtons.OK;
 						DialogResult result;
 						
@@ -346,8 +346,8 @@ namespace Caldelio
 			}
 			catch(Exception)
 			{
-				string message = "Only number (6 -> 30)";
-				string caption = "Only number (6 -> 30)";
+				string message = "Only number (6 -> 25,5)";
+				string caption = "Only number (6 -> 25,5)";
 				MessageBoxButtons buttons = MessageBoxButtons.OK;
 				DialogResult result;
 				
@@ -361,7 +361,7 @@ namespace Caldelio
 			try{
 				
 				if ( (Convert.ToDouble(Tb_SB_WaitingTimeUpDown.Text) <= 
-				      (double)((double)30/(double)(1 ))) 
+				      (double)((double)255/(double)(10 ))) 
 				     ^ 
 				     (Convert.ToDouble(Tb_SB_WaitingTimeUpDown.Text) <= (double)((double)59/(double)(10 )))) 
 				{
@@ -375,8 +375,8 @@ namespace Caldelio
 				}
 				else
 				{
-					string message = "Only number (6 -> 30)";
-					string caption = "Only number (6 -> 30)";
+					string message = "Only number (6 -> 25,5)";
+					string caption = "Only number (6 -> 25,5)";
 					MessageBoxButtons buttons = MessageBoxButtons.OK;
 					DialogResult result;
 					
@@ -387,8 +387,8 @@ namespace Caldelio
 			}
 			catch(Exception)
 			{
-				string message = "Only number (6 -> 30)";
-				string caption = "Only number (6 -> 30)";
+				string message = "Only number (6 -> 25,5)";
+				string caption = "Only number (6 -> 25,5)";
 				MessageBoxButtons buttons = MessageBoxButtons.OK;
 				DialogResult result;
 				
