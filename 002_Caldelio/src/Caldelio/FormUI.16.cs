@@ -29,9 +29,9 @@ namespace Caldelio
           {
             if(value[0,0] == Convert.ToInt64(adress))
             {
-              // The upper bound is inclusive: with first register 10 and count 5, register 15
-              // passes and reads column 5.
-              if( value[0,1] <= register & register <= (value[0,2] + value[0,1]) )
+              // The upper bound is exclusive: with first register 10 and count 5, registers 10
+              // to 14 pass and read columns 0 to 4.
+              if( value[0,1] <= register & register < (value[0,2] + value[0,1]) )
               {
                 this.longvalue = value[1,register - value[0,1]];
                 this.stringvalue = Convert.ToString(value[2,register - value[0,1]]);
@@ -57,7 +57,7 @@ namespace Caldelio
           {
             if(value[0,0] == Convert.ToInt64(adress))
             {
-              if( value[0,1] <= register & register <= (value[0,2] + value[0,1]) )
+              if( value[0,1] <= register & register < (value[0,2] + value[0,1]) )
               {
                 this.longvalue = value[1,register - value[0,1]];
                 this.stringvalue = Convert.ToString(value[2,register - value[0,1]]);
