@@ -196,8 +196,11 @@ namespace Caldelio
                 value |= mask;
             }
 
-            mStatus.SetInt64Value(ValueSelection.Write, value, attr, ValueTransformation.Hexa);
-            mDriver.WriteItem(mStatusItem);
+            if ((attr.Quality & ValueQuality.Bad) != ValueQuality.Bad)
+            {
+                mStatus.SetInt64Value(ValueSelection.Write, value, attr, ValueTransformation.Hexa);
+                mDriver.WriteItem(mStatusItem);
+            }
             // Exit is not in a finally block, so an exception thrown between Enter and Exit leaves
             // the monitor held by this thread.
             System.Threading.Monitor.Exit(this);
@@ -226,13 +229,19 @@ namespace Caldelio
             // the same thread does not block here. It sets bit 0 of register 2 before the target
             // register is rewritten.
             SetMaskValue(1,1,2);
-            CreateAndRegisterVariables(registr);
-            mDriver.UpdateItem(mStatusItem);
-            // The register's current value is written back unchanged; the write itself, after bit
-            // 0 of register 2 is set, is what this method relies on.
-            long value = mStatus.GetInt64(0, out attributes, ValueTransformation.Hexa);
-            mStatus.SetInt64Value(ValueSelection.Write, value, attributes, ValueTransformation.Hexa);
-            mDriver.WriteItem(mStatusItem);
+            if ((attributes.Quality & ValueQuality.Bad) != ValueQuality.Bad)
+            {
+                CreateAndRegisterVariables(registr);
+                mDriver.UpdateItem(mStatusItem);
+                // The register's current value is written back unchanged; the write itself, after bit
+                // 0 of register 2 is set, is what this method relies on.
+                long value = mStatus.GetInt64(0, out attributes, ValueTransformation.Hexa);
+                if ((attributes.Quality & ValueQuality.Bad) != ValueQuality.Bad)
+                {
+                    mStatus.SetInt64Value(ValueSelection.Write, value, attributes, ValueTransformation.Hexa);
+                    mDriver.WriteItem(mStatusItem);
+                }
+            }
             System.Threading.Monitor.Exit(this);
         }
 
