@@ -285,9 +285,11 @@ namespace Caldelio
             if (tabControl1.SelectedIndex == 2)
             {
                 allowwrite = false;
-                // Every Monitor.Enter in this method is paired with a Monitor.Exit on the normal
-                // path only. An exception thrown between the two leaves the lock held.
+                // Every Monitor.Enter in this method is paired with a Monitor.Exit in a finally
+                // block, so the lock is released even when a read throws.
                 Monitor.Enter(this);
+                try
+                {
 
                 // Digital settings
                 // State stetus 
@@ -392,7 +394,11 @@ namespace Caldelio
                 { Cb_Digital_DO2_OfflineAction.Text = "None"; }
 
                 
-                Monitor.Exit(this);
+                }
+                finally
+                {
+                    Monitor.Exit(this);
+                }
 
                 allowwrite = true;
             }
@@ -400,6 +406,8 @@ namespace Caldelio
             if (tabControl1.SelectedIndex == 1)
             {
                 Monitor.Enter(this);
+                try
+                {
 
                 // Humidity settings  
                 // Set RH 
@@ -484,7 +492,11 @@ namespace Caldelio
                 db_solutionCounter = System.Convert.ToDouble((solutionCounter & 0xff00) >> 8) / 100;
                 Tb_Humidity_Step1.Text = string.Format("{0:F2}", db_solutionCounter);
 
-                Monitor.Exit(this);
+                }
+                finally
+                {
+                    Monitor.Exit(this);
+                }
             }
 
             if (tabControl1.SelectedIndex == 7)
@@ -1090,6 +1102,8 @@ namespace Caldelio
             if (tabControl1.SelectedIndex == 4)
             {
                 Monitor.Enter(this);
+                try
+                {
 
                 // read vakue of edits allowed bits.
                 CreateAndRegisterVariables(64);
@@ -1414,7 +1428,11 @@ namespace Caldelio
                 { RbModesUserPaternSet5.Checked = true; }
 
 
-                Monitor.Exit(this);
+                }
+                finally
+                {
+                    Monitor.Exit(this);
+                }
             }
 
             if (tabControl1.SelectedIndex == 5)
@@ -1491,6 +1509,8 @@ namespace Caldelio
             {
                 allowwrite = false;
                 Monitor.Enter(this);
+                try
+                {
 
                 // read preset showmode
                 CreateAndRegisterVariables(showmode);
@@ -1698,7 +1718,11 @@ namespace Caldelio
                 allowwrite = false;
                 serialport();
                 allowwrite = true;
-                Monitor.Exit(this);
+                }
+                finally
+                {
+                    Monitor.Exit(this);
+                }
             }
 
             // Writes are re-enabled on every path, including tabs that never disabled them.
