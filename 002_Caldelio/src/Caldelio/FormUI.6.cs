@@ -260,10 +260,10 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The check accepts values above -200 and up to 199.99: 150 gives true ^
+                    // The check accepts values from -199.99 and up to 199.99: 150 gives true ^
                     // false, so it is accepted, while -250 gives true ^ true and 250 gives false ^
                     // false, so both are rejected.
-                    if (((Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetTemp.Text) < -199.99)))
                     {
                         // The write and the update of the restore value happen while holding a
                         // lock on the form, so they are not mixed with other writes that lock on
@@ -313,7 +313,7 @@ namespace Caldelio
             {
                 // Leaving the box applies the same range check and scaling as the Enter key, so a
                 // value typed without pressing Enter is still written.
-                if (((Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetTemp.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
                     long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100);
@@ -357,7 +357,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (((Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) < -199.99)))
                     {
                         Monitor.Enter(this);
                         // Day temperature uses the same scaling by 100 as the normal setpoint:
@@ -397,7 +397,7 @@ namespace Caldelio
         {
             try
             {
-                if (((Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
                     long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100);
@@ -440,7 +440,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (((Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) < -199.99)))
                     {
                         Monitor.Enter(this);
                         // Night temperature uses the same scaling by 100: 16 is sent as 1600.
@@ -479,7 +479,7 @@ namespace Caldelio
         {
             try
             {
-                if (((Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
                     long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) * 100);
@@ -522,14 +522,13 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (((Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= -200)))
+                    if ((Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) >= 0) && (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2))
                     {
                         // The write is done while holding a lock on the form, in the same way as
                         // the temperature writes.
                         Monitor.Enter(this);
-                        // The show place is checked against the temperature range, not against 0
-                        // to 2. Values with decimals are rounded to a whole number and then cast
-                        // to Int16.
+                        // The show place is checked against 0 to 2. Values with decimals are
+                        // rounded to a whole number and then cast to Int16.
                         Int16 TempShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
                         Int16 TempSetPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecSetPlace.Text));
                         // The set place goes in the high byte and the show place in the low byte,
@@ -571,7 +570,7 @@ namespace Caldelio
         {
             try
             {
-                if (((Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= -200)))
+                if ((Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) >= 0) && (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2))
                 {
                     Monitor.Enter(this);
                     Int16 TempShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
@@ -583,8 +582,8 @@ namespace Caldelio
                 }
                 else
                 {
-                    var question = "Only number (-199,99 -> +199,99)";
-                    var name = "Only number (-199,99 -> +199,99)";
+                    var question = "Only number (0 -> 2)";
+                    var name = "Only number (0 -> 2)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result = MessageBox.Show(question, name, buttons);
 
@@ -615,9 +614,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Only an upper limit of 2 is checked here. The byte packing below is the same
+                    // Only values from 0 to 2 are accepted here. The byte packing below is the same
                     // one used for the show-place box.
-                    if ((Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2))
+                    if ((Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) >= 0) && (Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2))
                     {
                         Monitor.Enter(this);
                         Int16 TempShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
@@ -661,7 +660,7 @@ namespace Caldelio
             try
             {
                 // Leaving the box applies the same limit and packing as the Enter key.
-                if ((Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2))
+                if ((Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) >= 0) && (Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2))
                 {
                     Monitor.Enter(this);
                     Int16 TempShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
@@ -709,14 +708,15 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (((Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) < -199.99)))
                     {
                         Monitor.Enter(this);
                         // Minimum temperature is scaled by 100 like the other setpoints, so 5.5 is
-                        // sent as 550. The restore value is not changed here, so it stays as saved
-                        // on Enter.
+                        // sent as 550. The accepted text becomes the value restored after the next
+                        // rejected input.
                         long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) * 100);
                         SetValue(symbolValue3, mintemp);
+                        lastvalue = Tb_Temperature_SetTemp_Min.Text;
                         Monitor.Exit(this);
                     }
 
