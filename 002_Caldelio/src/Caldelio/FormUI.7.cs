@@ -29,14 +29,14 @@ namespace Caldelio
 				// The write runs while this thread holds the form's own monitor. Any other code
 				// that locks the same form object waits until Exit is reached.
 				System.Threading.Monitor.Enter(this);
-        		{
+        		try {
 					// The value is stored in hundredths of a degree. Convert.ToInt64 rounds the
 					// product to the nearest whole number rather than truncating it. For example,
 					// 21.5 becomes 2150 and -12.34 becomes -1234.
 					long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text)*100);
 					SetValue(helper1,mintemp);
         		}
-				System.Threading.Monitor.Exit(this);
+				finally { System.Threading.Monitor.Exit(this); }
         	}
         	else
              {
@@ -257,9 +257,9 @@ namespace Caldelio
     			{
     				System.Threading.Monitor.Enter(this);
     				{
-    					// The scaled value is narrowed to ushort before the write. For example,
-    					// 1.5 becomes 150.
-    					ushort helper2 = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Step.Text)*100));
+    					// The scaled value must fit the low byte; above 2.55 or below 0 the byte
+    					// conversion throws. For example, 1.5 becomes 150.
+    					ushort helper2 = Convert.ToByte(Convert.ToDouble(Tb_Temperature_Step.Text)*100);
     					// Unlike the other fields, the step goes through SetMaskValue with 255
     					// rather than SetValue.
     					SetMaskValue(255,helper2,step1);
@@ -298,7 +298,7 @@ namespace Caldelio
     		{
     			System.Threading.Monitor.Enter(this);
     			{
-    				ushort helper2 = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Step.Text)*100));
+    				ushort helper2 = Convert.ToByte(Convert.ToDouble(Tb_Temperature_Step.Text)*100);
     				SetMaskValue(255,helper2,step1);
     				lastvalue=Tb_Temperature_Step.Text;
     			}
