@@ -18,10 +18,10 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The XOR accepts exactly 0 < x <= 4. Inside that range (x <= 4) is true and
-                    // (x <= 0) is false, while at 0 or below both are true and cancel out. The
+                    // The XOR accepts exactly 1 <= x <= 4. Inside that range (x <= 4) is true and
+                    // (x < 1) is false, while below 1 both are true and cancel out. The
                     // parse uses the current culture's decimal separator.
-                    if ((Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 4) ^ (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 0))
+                    if ((Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 4) ^ (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) < 1))
                     {
                         // Serialises the device write and the update of lastvalue with any other
                         // code that locks on this form.
@@ -68,7 +68,7 @@ namespace Caldelio
             long i;
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 4) ^ (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 0))
+                if ((Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 4) ^ (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) < 1))
                 {
                     lock (this)
                     {
@@ -537,9 +537,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // Only the upper bound of 2 is checked here. Fractions are rounded by
+                    // Values from 0 to 2 are accepted here. Fractions are rounded by
                     // Convert.ToInt64 before packing.
-                    if (Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) <= 2)
+                    if ((Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) <= 2) ^ (Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) < 0))
                     {
                         lock (this)
                         {
@@ -587,7 +587,7 @@ namespace Caldelio
             {
                 // This is the focus-loss copy of the Enter-key path and packs and writes the same
                 // word.
-                if (Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) <= 2)
+                if ((Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) <= 2) ^ (Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) < 0))
                 {
                     lock (this)
                     {
@@ -641,7 +641,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if (Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) <= 2)
+                    if ((Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) <= 2) ^ (Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) < 0))
                     {
                         lock (this)
                         {
@@ -685,7 +685,7 @@ namespace Caldelio
             long i;
             try
             {
-                if (Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) <= 2)
+                if ((Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) <= 2) ^ (Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) < 0))
                 {
                     lock (this)
                     {
@@ -757,13 +757,16 @@ namespace Caldelio
                             sum *= 100;
                             // The step goes in as hundredths shifted into the high byte. For
                             // example 0.5 becomes 50, and 50 << 8 = 12800 (0x3200). Anything above
-                            // 2.55 scales past 255, so its upper bits land above bit 15 because of
-                            // the OR.
-                            dep |= Convert.ToInt64(sum) << 8;
+                            // 2.55 scales past 255 and is refused by the byte conversion, so
+                            // nothing lands above bit 15.
+                            dep |= Convert.ToInt64(Convert.ToByte(sum)) << 8;
                             // Zapis do RcWare
                             mStatus.SetInt64Value(ValueSelection.SecondValue, dep, WriteValueAttributes, ValueTransformation.AttributeOnly);
                             // Zapis do RcWare
-                            mDriver.WriteItem(mStatusItem);
+                            if ((WriteValueAttributes.Quality & ValueQuality.Bad) != ValueQuality.Bad)
+                            {
+                                mDriver.WriteItem(mStatusItem);
+                            }
                             // Vypocet
                             lastvalue = Tb_Humidity_Step1.Text;
                         }
@@ -812,11 +815,14 @@ namespace Caldelio
                         dep &= ~0xFF00L;
                         sum = Convert.ToDouble(Tb_Humidity_Step1.Text);
                         sum *= 100;
-                        dep |= Convert.ToInt64(sum) << 8;
+                        dep |= Convert.ToInt64(Convert.ToByte(sum)) << 8;
                         // Zapis do RcWare
                         mStatus.SetInt64Value(ValueSelection.SecondValue, dep, WriteValueAttributes, ValueTransformation.AttributeOnly);
                         // Zapis do RcWare
-                        mDriver.WriteItem(mStatusItem);
+                        if ((WriteValueAttributes.Quality & ValueQuality.Bad) != ValueQuality.Bad)
+                        {
+                            mDriver.WriteItem(mStatusItem);
+                        }
                     }
                 }
                 else
