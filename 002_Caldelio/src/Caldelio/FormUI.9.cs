@@ -968,9 +968,9 @@ namespace Caldelio
 						Monitor.Enter(this);
 						// Tenths of a second go into the high byte of editreturntime (mask
 						// 0xFF00). For example, 1.5 becomes 15, and 15 << 8 = 3840. The maximum of
-						// 25 becomes 250 << 8 = 64000. Inputs below 0.05 pass the > 0 check but
-						// round to 0.
-						shortvalue = System.Convert.ToUInt16(System.Convert.ToInt64(double.Parse(Tb_Settings_EditReturnTime.Text) * 10) << 8);
+						// 25 becomes 250 << 8 = 64000. Inputs below 0.05 pass the > 0 check and
+						// are raised to 1.
+						shortvalue = System.Convert.ToUInt16(Math.Max(1L, System.Convert.ToInt64(double.Parse(Tb_Settings_EditReturnTime.Text) * 10)) << 8);
 						SetMaskValue(65280, shortvalue, editreturntime);
 						lastvalue = Tb_Settings_EditReturnTime.Text;
 						Monitor.Exit(this);
@@ -1005,7 +1005,7 @@ namespace Caldelio
 				if (double.Parse(Tb_Settings_EditReturnTime.Text) <= 25 & double.Parse(Tb_Settings_EditReturnTime.Text) > 0)
 				{
 					Monitor.Enter(this);
-					shortvalue = System.Convert.ToUInt16(System.Convert.ToInt64(double.Parse(Tb_Settings_EditReturnTime.Text) * 10) << 8);
+					shortvalue = System.Convert.ToUInt16(Math.Max(1L, System.Convert.ToInt64(double.Parse(Tb_Settings_EditReturnTime.Text) * 10)) << 8);
 					SetMaskValue(65280, shortvalue, editreturntime);
 					lastvalue = Tb_Settings_EditReturnTime.Text;
 					Monitor.Exit(this);
