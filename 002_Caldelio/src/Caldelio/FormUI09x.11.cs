@@ -20,15 +20,17 @@ namespace Caldelio
 			try 
 			{
 				// The XOR is true only when the first test holds and the second fails, so accepted
-				// values are greater than -200 and at most 199.99. For example, 150 gives
+				// values are at least -199.99 and at most 199.99. For example, 150 gives
 				// true^false and is written, while -250 gives true^true and 250 gives false^false,
 				// and both are rejected.
-				if( (Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text) <= -200) )
+				if( (Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text) < -199.99) )
 				{
 					// The lock on the form spans the write and the update of lastvalue. lastvalue
 					// moves to the new text only after SetValue returns, so a throwing write falls
 					// to the catch and the box goes back to the earlier text.
 					System.Threading.Monitor.Enter( this ) ;
+					try
+					{
 					long lv ;
 					// The device takes hundredths as a whole number, so 21.5 is sent as 2150 and
 					// -12.25 as -1225. Convert.ToInt64 rounds any fraction that remains to the
@@ -36,7 +38,11 @@ namespace Caldelio
 					lv = Convert.ToInt64( Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text)*100 ) ;
 					SetValue( lv, maxoutsidetemp ) ;
 					lastvalue = Tb_Temperature_SetOutsideTemp_Max.Text ;
+					}
+					finally
+					{
 					System.Threading.Monitor.Exit( this ) ;
+					}
 				}
 				else
 				{
@@ -84,7 +90,7 @@ namespace Caldelio
 				// tabbing away writes the value a second time.
 				if( e.KeyCode == Keys.Return )
 				{
-					if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text) <= -200) )
+					if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text) < -199.99) )
 					{
 						System.Threading.Monitor.Enter( this ) ;
 						long lv ;
@@ -122,7 +128,7 @@ namespace Caldelio
 		{
 			try 
 			{
-				if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text) <= -200) )
+				if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text) < -199.99) )
 				{
 					System.Threading.Monitor.Enter( this ) ;
 					long lv ;
@@ -158,7 +164,7 @@ namespace Caldelio
 		}
 
 		/// <summary>
-		/// Validates and writes the DHW minimum to mindhwtemp on Return, using the -200 to 199.99
+		/// Validates and writes the DHW minimum to mindhwtemp on Return, using the -199.99 to 199.99
 		/// range in hundredths.
 		/// </summary>
 		private void Tb_Temperature_SetDHWTemp_Min_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -167,7 +173,7 @@ namespace Caldelio
 			{
 				if( e.KeyCode == Keys.Return )
 				{
-					if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text) <= -200) )
+					if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text) < -199.99) )
 					{
 						System.Threading.Monitor.Enter( this ) ;
 						long lv ;
@@ -205,7 +211,7 @@ namespace Caldelio
 		{
 			try 
 			{
-				if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text) <= -200) )
+				if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text) < -199.99) )
 				{
 					System.Threading.Monitor.Enter( this ) ;
 					long lv ;
@@ -250,7 +256,7 @@ namespace Caldelio
 			{
 				if( e.KeyCode == Keys.Return )
 				{
-					if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text) <= -200) )
+					if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text) < -199.99) )
 					{
 						System.Threading.Monitor.Enter( this ) ;
 						long lv ;
@@ -288,7 +294,7 @@ namespace Caldelio
 		{
 			try 
 			{
-				if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text) <= -200) )
+				if( (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text) < -199.99) )
 				{
 					System.Threading.Monitor.Enter( this ) ;
 					long lv ;
@@ -332,9 +338,9 @@ namespace Caldelio
 			{
 				if( e.KeyCode == Keys.Return )
 				{
-					// Same XOR form as the temperature checks: accepted values are above 0 and at
+					// Same XOR form as the temperature checks: accepted values are at least 1 and at
 					// most 4. So 0 and 4.5 are rejected and 2 is accepted.
-					if( (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 4) ^ (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 0) )
+					if( (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 4) ^ (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) < 1) )
 					{
 						System.Threading.Monitor.Enter( this ) ;
 						long lv ;
@@ -370,13 +376,13 @@ namespace Caldelio
 
 		/// <summary>
 		/// Repeats the heating curve check and write on losing focus. The accepted range is the
-		/// same: above 0 and at most 4.
+		/// same: at least 1 and at most 4.
 		/// </summary>
 		private void Tb_Temperature_SetHeatingCurve_Leave(object sender, System.EventArgs e)
 		{
 			try 
 			{
-				if( (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 4) ^ (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 0) )
+				if( (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) <= 4) ^ (Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text) < 1) )
 				{
 					System.Threading.Monitor.Enter( this ) ;
 					long lv ;
@@ -793,8 +799,8 @@ namespace Caldelio
 			{
 				if( e.KeyCode == Keys.Return )
 				{
-					// Any value up to 2 passes this test.
-					if( Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) <= 2)
+					// Any value from 0 up to 2 passes this test.
+					if( (Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) <= 2) && (Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) >= 0) )
 					{
 						System.Threading.Monitor.Enter( this ) ;
 						short sInp ;
@@ -846,7 +852,7 @@ namespace Caldelio
 		{
 			try 
 			{
-				if( Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) <= 2)
+				if( Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) >= 0)
 				{
 					System.Threading.Monitor.Enter( this ) ;
 					short sInp ;
