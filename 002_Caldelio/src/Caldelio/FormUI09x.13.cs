@@ -91,7 +91,7 @@ namespace Caldelio
                         // the value 250 << 8 = 64000 exceeds Int16. The unchecked cast wraps it to
                         // a negative number, and the ushort cast gives back the same 16 bits,
                         // 0xFA00.
-                        Int16 value = (Int16)((Convert.ToInt64((Convert.ToDouble(Tb_Settings_EditReturnTime.Text)) * 10)) << 8);
+                        Int16 value = (Int16)((Math.Max(1L, Convert.ToInt64((Convert.ToDouble(Tb_Settings_EditReturnTime.Text)) * 10))) << 8);
                         shortvalue = (ushort)value;
                         // Mask 65280 (0xFF00) writes only the high byte, leaving the low byte of
                         // the editreturntime register as it is.
@@ -138,7 +138,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
 
-                    Int16 value = (Int16)((Convert.ToInt64((Convert.ToDouble(Tb_Settings_EditReturnTime.Text)) * 10)) << 8);
+                    Int16 value = (Int16)((Math.Max(1L, Convert.ToInt64((Convert.ToDouble(Tb_Settings_EditReturnTime.Text)) * 10))) << 8);
                     shortvalue = (ushort)value;
                     SetMaskValue(65280, shortvalue, editreturntime);
 
@@ -192,7 +192,7 @@ namespace Caldelio
                         Monitor.Enter(this);
                         // Stored in tenths in the low byte, unshifted: 0.5 becomes 5, and 25
                         // becomes 250.
-                        Int16 value = (Int16)((Convert.ToInt64((Convert.ToDouble(Tb_Settings_LongPushTime.Text)) * 10)));
+                        Int16 value = (Int16)((Math.Max(1L, Convert.ToInt64((Convert.ToDouble(Tb_Settings_LongPushTime.Text)) * 10))));
                         shortvalue = (ushort)value;
                         // Only the low byte of the longpushtime register changes.
                         SetMaskValue(255, shortvalue, longpushtime);
@@ -233,7 +233,7 @@ namespace Caldelio
                 if ((Convert.ToDouble(Tb_Settings_LongPushTime.Text)) <= 25 ^ (Convert.ToDouble(Tb_Settings_LongPushTime.Text)) <= 0)
                 {
                     Monitor.Enter(this);
-                    Int16 value = (Int16)((Convert.ToInt64((Convert.ToDouble(Tb_Settings_LongPushTime.Text)) * 10)));
+                    Int16 value = (Int16)((Math.Max(1L, Convert.ToInt64((Convert.ToDouble(Tb_Settings_LongPushTime.Text)) * 10))));
                     shortvalue = (ushort)value;
                     SetMaskValue(255, shortvalue, longpushtime);
 
@@ -1020,9 +1020,10 @@ namespace Caldelio
             RbModesPresenceSetStandby.Checked = false;
             RbModesPresenceSetOff.Checked = false;
             RbModesPresenceSetParty.Checked = false;
+            RbModesPresenceSetAuto.Checked = false;
+            RbModesPresenceSetVacation.Checked = false;
 
-            // Only Comfort, Standby, Off and Party are cleared here. Auto and Vacation keep their
-            // checked state, even though the register becomes 0.
+            // All six presence radio buttons are cleared here, matching the register value of 0.
             SetMaskValue((ushort)(255), (ushort)(0), (ushort)setpresencemode);
         }
 
