@@ -14,7 +14,7 @@ namespace Caldelio {
         {
               try
               {
-                  if (Convert.ToDouble(Tb_Rem0_ShowPlace.Text) <= 2 )
+                  if (Convert.ToDouble(Tb_Rem0_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem0_ShowPlace.Text) >= 0)
                   {
                       // The scaling, the register write and the lastvalue update all run while
                       // holding the lock on this form instance.
@@ -88,7 +88,7 @@ namespace Caldelio {
                   {
                       // The same upper limit of 2 applies as for ShowPlace, since both values
                       // share one word.
-                      if (Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2)
+                      if (Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem0_SetPlace.Text) >= 0)
                       {
                           Monitor.Enter(this);
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_ShowPlace.Text)));
@@ -132,7 +132,7 @@ namespace Caldelio {
         {
               try
               {
-                  if (Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2)
+                  if (Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem0_SetPlace.Text) >= 0)
                   {
                       Monitor.Enter(this);
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_ShowPlace.Text)));
@@ -181,11 +181,11 @@ namespace Caldelio {
               {
                   if (e.KeyCode == Keys.Return)
                   {
-                      // The XOR accepts exactly the values above -200 and up to 199.99. At -200 or
-                      // below both comparisons are true and the result is false, and above 199.99
+                      // The XOR accepts exactly the values from -199.99 up to 199.99. Below -199.99
+                      // both comparisons are true and the result is false, and above 199.99
                       // both are false. For example 150 passes (true ^ false), -200 fails (true ^
                       // true) and 200 fails (false ^ false).
-                      if (Convert.ToDouble(Tb_Rem1_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Value.Text) <= -200)
+                      if (Convert.ToDouble(Tb_Rem1_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Value.Text) < -199.99)
                       {
                           Monitor.Enter(this);
                           // Scaling by 100 stores two decimals as an integer, so 21.5 becomes 2150
@@ -228,7 +228,7 @@ namespace Caldelio {
               {
                   // This uses the same range test as the Return path, so the same text is accepted
                   // on both paths.
-                  if (Convert.ToDouble(Tb_Rem1_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Value.Text) <= -200)
+                  if (Convert.ToDouble(Tb_Rem1_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Value.Text) < -199.99)
                   {
                       Monitor.Enter(this);
                       long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Value.Text) * 100);
@@ -372,7 +372,7 @@ namespace Caldelio {
               {
                   if (e.KeyCode == Keys.Return)
                   {
-                      if (Convert.ToDouble(Tb_Rem1_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Min.Text) <= -200)
+                      if (Convert.ToDouble(Tb_Rem1_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Min.Text) < -199.99)
                       {
                           Monitor.Enter(this);
                           long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Min.Text) * 100);
@@ -410,7 +410,7 @@ namespace Caldelio {
         {
               try
               {
-                  if (Convert.ToDouble(Tb_Rem1_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Min.Text) <= -200)
+                  if (Convert.ToDouble(Tb_Rem1_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Min.Text) < -199.99)
                   {
                       Monitor.Enter(this);
                       long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Min.Text) * 100);
@@ -456,7 +456,7 @@ namespace Caldelio {
               {
                   if (e.KeyCode == Keys.Return)
                   {
-                      if (Convert.ToDouble(Tb_Rem1_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Max.Text) <= -200)
+                      if (Convert.ToDouble(Tb_Rem1_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Max.Text) < -199.99)
                       {
                           Monitor.Enter(this);
                           long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Max.Text) * 100);
@@ -494,7 +494,7 @@ namespace Caldelio {
         {
               try
               {
-                  if (Convert.ToDouble(Tb_Rem1_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Max.Text) <= -200)
+                  if (Convert.ToDouble(Tb_Rem1_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Max.Text) < -199.99)
                   {
                       Monitor.Enter(this);
                       // For example 199.99 scales to 19999, the largest value the check lets
@@ -546,7 +546,7 @@ namespace Caldelio {
               {
                   if (e.KeyCode == Keys.Return)
                   {
-                      if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2)
+                      if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_ShowPlace.Text) >= 0)
                       {
                           Monitor.Enter(this);
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
@@ -590,7 +590,7 @@ namespace Caldelio {
         {
               try
               {
-                  if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2)
+                  if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_ShowPlace.Text) >= 0)
                   {
                       Monitor.Enter(this);
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
@@ -641,7 +641,7 @@ namespace Caldelio {
               {
                   if (e.KeyCode == Keys.Return)
                   {
-                      if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2)
+                      if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_SetPlace.Text) >= 0)
                       {
                           Monitor.Enter(this);
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
@@ -702,7 +702,7 @@ namespace Caldelio {
         {
               try
               {
-                  if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2)
+                  if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_SetPlace.Text) >= 0)
                   {
                       Monitor.Enter(this);
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
@@ -745,7 +745,7 @@ namespace Caldelio {
         }
 
         /// <summary>
-        /// On Return, this writes the Rem2 value to remote2 in hundredths, accepting above -200 up
+        /// On Return, this writes the Rem2 value to remote2 in hundredths, accepting -199.99 up
         /// to 199.99.
         /// </summary>
         private void Tb_Rem2_Value_KeyDown(object sender, KeyEventArgs e)
@@ -754,7 +754,7 @@ namespace Caldelio {
               {
                   if (e.KeyCode == Keys.Return)
                   {
-                      if (Convert.ToDouble(Tb_Rem2_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem2_Value.Text) <= -200)
+                      if (Convert.ToDouble(Tb_Rem2_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem2_Value.Text) < -199.99)
                       {
                           Monitor.Enter(this);
                           long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Value.Text) * 100);
@@ -795,7 +795,7 @@ namespace Caldelio {
         {
               try
               {
-                  if (Convert.ToDouble(Tb_Rem2_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem2_Value.Text) <= -200)
+                  if (Convert.ToDouble(Tb_Rem2_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem2_Value.Text) < -199.99)
                   {
                       Monitor.Enter(this);
                       long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Value.Text) * 100);
@@ -933,7 +933,7 @@ namespace Caldelio {
               {
                   if (e.KeyCode == Keys.Return)
                   {
-                      if (Convert.ToDouble(Tb_Rem2_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem2_Min.Text) <= -200)
+                      if (Convert.ToDouble(Tb_Rem2_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem2_Min.Text) < -199.99)
                       {
                           Monitor.Enter(this);
                           // For example -5.25 scales to -525, so negative limits travel as
