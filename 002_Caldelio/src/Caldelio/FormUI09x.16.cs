@@ -23,9 +23,9 @@ namespace Caldelio
             try
             {
                 // The XOR passes only when exactly one comparison holds. Accepted input is
-                // therefore above -200 and at most 199.99. An entry of -200 makes both comparisons
+                // therefore at least -199.99 and at most 199.99. An entry of -200 makes both comparisons
                 // true and 250 makes both false, so both are rejected.
-                if (Convert.ToDouble(this.Tb_Rem2_Min.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem2_Min.Text) <= -200)
+                if (Convert.ToDouble(this.Tb_Rem2_Min.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem2_Min.Text) < -199.99)
                 {
                     // The lock is taken on the form instance and held across the register write
                     // and the lastvalue update. Any other code that locks on this form waits until
@@ -85,7 +85,7 @@ namespace Caldelio
                 // written a second time when the box loses focus.
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Rem2_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem2_Max.Text) <= -200)
+                    if (Convert.ToDouble(this.Tb_Rem2_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem2_Max.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         Int64 ov2 = Convert.ToInt64((Convert.ToDouble(Tb_Rem2_Max.Text)) * 100);
@@ -123,7 +123,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Rem2_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem2_Max.Text) <= -200)
+                if (Convert.ToDouble(this.Tb_Rem2_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem2_Max.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     Int64 ov2 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem2_Max.Text)) * 100);
@@ -167,16 +167,16 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Any number up to 2 passes. Convert.ToInt64 then rounds, so an entry of 1.6
+                    // Any number from 0 up to 2 passes. Convert.ToInt64 then rounds, so an entry of 1.6
                     // is written as 2.
-                    if (Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text) <= 2)
+                    if (Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text) >= 0)
                     {
-                        Monitor.Enter(this);
                         Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text));
                         // The partner box is parsed as well. If its text does not parse, the catch
                         // shows this box's warning and restores this box's text, and nothing is
                         // written.
                         Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_SetPlace.Text));
+                        Monitor.Enter(this);
                         // Both decimal-place settings are packed into one register value, with set
                         // places in the high byte and shown places in the low byte. For example,
                         // SetPlace 1 and ShowPlace 2 give 0x0102, which is 258.
@@ -211,7 +211,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text) <= 2)
+                if (Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text));
@@ -257,7 +257,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Rem2_SetPlace.Text) <= 2)
+                    if (Convert.ToDouble(this.Tb_Rem2_SetPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem2_SetPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         // Shown places are read from the partner box, so editing set places
@@ -295,7 +295,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Rem2_SetPlace.Text) <= 2)
+                if (Convert.ToDouble(this.Tb_Rem2_SetPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem2_SetPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text));
@@ -341,7 +341,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Rem3_Value.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Value.Text) <= -200)
+                    if (Convert.ToDouble(this.Tb_Rem3_Value.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Value.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Value.Text)) * 100);
@@ -375,7 +375,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Rem3_Value.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Value.Text) <= -200)
+                if (Convert.ToDouble(this.Tb_Rem3_Value.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Value.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Value.Text)) * 100);
@@ -508,7 +508,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Rem3_Min.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Min.Text) <= -200)
+                    if (Convert.ToDouble(this.Tb_Rem3_Min.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Min.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Min.Text)) * 100);
@@ -545,7 +545,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Rem3_Min.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Min.Text) <= -200)
+                if (Convert.ToDouble(this.Tb_Rem3_Min.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Min.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Min.Text)) * 100);
@@ -586,7 +586,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Rem3_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Max.Text) <= -200)
+                    if (Convert.ToDouble(this.Tb_Rem3_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Max.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Max.Text)) * 100);
@@ -617,7 +617,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Rem3_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Max.Text) <= -200)
+                if (Convert.ToDouble(this.Tb_Rem3_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Max.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Max.Text)) * 100);
@@ -658,7 +658,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text) <= 2)
+                    if (Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
@@ -716,7 +716,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text) <= 2)
+                if (Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
@@ -774,7 +774,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Rem3_SetPlace.Text) <= 2)
+                    if (Convert.ToDouble(this.Tb_Rem3_SetPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem3_SetPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
@@ -810,7 +810,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Rem3_SetPlace.Text) <= 2)
+                if (Convert.ToDouble(this.Tb_Rem3_SetPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem3_SetPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
@@ -856,7 +856,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Rem4_Value.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem4_Value.Text) <= -200)
+                    if (Convert.ToDouble(this.Tb_Rem4_Value.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem4_Value.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem4_Value.Text)) * 100);
