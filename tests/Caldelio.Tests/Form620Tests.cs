@@ -146,6 +146,8 @@ namespace Caldelio.Tests
             {
                 Io.Type(window, "CbNewAddress", "0", "CbNewadress_Enter", "CbNewadress_Leave");
                 Assert.Equal("104", Io.Text(window, "CbNewAddress"));
+                Io.Type(window, "CbNewAddress", "-1", "CbNewadress_Enter", "CbNewadress_Leave");
+                Assert.Equal("104", Io.Text(window, "CbNewAddress"));
                 Io.Type(window, "CbNewAddress", "9", "CbNewadress_Enter", "CbNewadress_Leave");
                 Io.Select(window, "CbBaudrate", "4800");
                 Assert.Equal(0x0C09, Reg(3));

@@ -101,6 +101,9 @@ namespace Caldelio.Tests
             C<ComboBox>("CbNewAddress").Text = "0";
             Ui.Call(f, "CbNewAddress_KeyDown", f, new KeyEventArgs(Keys.Return));
             Assert.Equal("72", C<ComboBox>("CbNewAddress").Text);
+            C<ComboBox>("CbNewAddress").Text = "-1";
+            Ui.Call(f, "CbNewAddress_KeyDown", f, new KeyEventArgs(Keys.Return));
+            Assert.Equal("72", C<ComboBox>("CbNewAddress").Text);
             C<ComboBox>("CbNewAddress").Text = "73";
             Ui.Call(f, "CbNewAddress_KeyDown", f, new KeyEventArgs(Keys.Return));
             C<ComboBox>("CbBaudrate").Text = "9600";

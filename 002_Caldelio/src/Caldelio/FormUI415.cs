@@ -1157,7 +1157,7 @@ namespace Caldelio
             {
                 try
                 {
-                    if (Convert.ToInt16(CbNewAddress.Text) > 0xff || Convert.ToInt16(CbNewAddress.Text) == 0) CbNewAddress.Text = lastvalue;
+                    if (Convert.ToInt16(CbNewAddress.Text) > 0xff || Convert.ToInt16(CbNewAddress.Text) <= 0) CbNewAddress.Text = lastvalue;
                     else
                     {
                         UInt16 data = ((UInt16)Convert.ToInt16(CbNewAddress.Text));
@@ -1175,7 +1175,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToInt16(CbNewAddress.Text) > 0xff || Convert.ToInt16(CbNewAddress.Text) == 0) CbNewAddress.Text = lastvalue;
+                if (Convert.ToInt16(CbNewAddress.Text) > 0xff || Convert.ToInt16(CbNewAddress.Text) <= 0) CbNewAddress.Text = lastvalue;
                 else
                 {
                     UInt16 data = ((UInt16)Convert.ToInt16(CbNewAddress.Text));
@@ -1192,7 +1192,7 @@ namespace Caldelio
         {
            try
             {
-                if (Convert.ToInt16(CbNewAddress.Text) > 0xff || Convert.ToInt16(CbNewAddress.Text) == 0) CbNewAddress.Text = lastvalue;
+                if (Convert.ToInt16(CbNewAddress.Text) > 0xff || Convert.ToInt16(CbNewAddress.Text) <= 0) CbNewAddress.Text = lastvalue;
                 else
                 {
                     UInt16 data = ((UInt16)Convert.ToInt16(CbNewAddress.Text));
