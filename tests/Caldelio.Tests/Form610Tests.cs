@@ -124,6 +124,23 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void NegativeAddressIsRefusedAndKeepsTheBaudCode()
+        {
+            Form window = Open();
+            try
+            {
+                Io.Type(window, "CbNewAddress", "-1", "CbNewAddress_Enter", "CbNewAddress_Leave");
+                Assert.Equal("103", Io.Text(window, "CbNewAddress"));
+                Assert.Equal(0x0D67, Reg(3));
+            }
+            finally
+            {
+                Rig.Close(window);
+                Rig.Device[Station, 3] = 0x0D67;
+            }
+        }
+
+        [Fact]
         public void InitializationIsShownAtLevel1ForAddress1AndReportsTheModulesAnswer()
         {
             Rig.Device[Station, 2] = 0;
