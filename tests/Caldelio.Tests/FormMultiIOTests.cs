@@ -135,6 +135,23 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void Pt100OnInput1TakesThe20To200OhmCode()
+        {
+            Rig.Device[Station, 4] = 0;
+            Form window = Open();
+            try
+            {
+                Io.Select(window, "CbAI1Range", "Pt100/3850");
+                Assert.Equal(0x0001, Reg(4));
+            }
+            finally
+            {
+                Rig.Close(window);
+                Rig.Device[Station, 4] = 0;
+            }
+        }
+
+        [Fact]
         public void AnalogOutputsWriteRegisters10To14AndAboveTenIsRefused()
         {
             Form window = Open();
@@ -238,6 +255,25 @@ namespace Caldelio.Tests
             finally
             {
                 FormMain.heslo = 0;
+                Rig.Close(window);
+                Rig.Device[Station, 2] = 0;
+                Rig.Device[Station, 3] = 0x0D64;
+            }
+        }
+
+        [Fact]
+        public void EepromWriteRefusesABadAddressAndKeepsReading()
+        {
+            Form window = Open();
+            try
+            {
+                Ui.Get<ComboBox>(window, "comboBox24").Text = "-1";
+                Assert.ThrowsAny<Exception>(() => Key(window, Keys.F8));
+                Assert.Equal(0x0D64, Reg(3));
+                Assert.True(Ui.Get<Timer>(window, "ReadingTimer").Enabled);
+            }
+            finally
+            {
                 Rig.Close(window);
                 Rig.Device[Station, 2] = 0;
                 Rig.Device[Station, 3] = 0x0D64;
