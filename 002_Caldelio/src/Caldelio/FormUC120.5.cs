@@ -245,9 +245,9 @@ namespace Caldelio
         {
             try
             {
-                // (x <= 65535) XOR (x <= 0) is true exactly when 0 < x <= 65535. Zero and negative
-                // values therefore go to the message branch here.
-                if ((Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535) ^ (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 0))
+                // (x <= 65535) XOR (x < 0) is true exactly when 0 <= x <= 65535, the same range as
+                // on Enter.
+                if ((Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535) ^ (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) < 0))
                 {
                     Monitor.Enter(this);
                     ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text));
@@ -856,14 +856,13 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Enter)
                 {
 
-                    // The check accepts -200 < x <= 199.99. The conversion below is unsigned, so
-                    // negative values throw there and end in the catch instead of being written.
+                    // The check accepts -200 < x <= 199.99.
                     if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200))
                     {
                         Monitor.Enter(this);
-                        // Convert.ToUInt16 rounds. 199.99 * 100 is about 19999, which is within
-                        // the ushort range.
-                        ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
+                        // Convert.ToInt16 rounds. 199.99 * 100 is about 19999, which is within
+                        // the short range; a negative value is stored in two's complement.
+                        ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100));
 
                         SetMaskValue(0xFFFF, ushortvalue, 14);
                         lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
