@@ -15,9 +15,9 @@ try
 	if(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200 )
 	{
 		System.Threading.Monitor.Enter(this);
-		// The value is stored in hundredths, so 21.5 becomes 2150. A negative result cannot
-		// convert to UInt16 and throws, which sends the input to the catch block.
-		ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100);
+		// The value is stored in hundredths, so 21.5 becomes 2150. A negative result is stored
+		// in two's complement.
+		ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
 		SetMaskValue(65535,ushortvalue,35); 
 		lastvalue = Tb_Temperature_MaxUserSettingsTemp.Text;
 		System.Threading.Monitor.Exit(this); 
@@ -311,13 +311,13 @@ private class Register
 			this.register = register;
 			this.channel = channel;
 			// item[0,0] is the address and item[0,1] is the first register. The check accepts
-			// register values from item[0,1] to item[0,1] + item[0,2] inclusive, so with a start
-			// of 10 and item[0,2] = 5, registers 10 to 15 match.
+			// register values from item[0,1] up to, not including, item[0,1] + item[0,2], so with
+			// a start of 10 and item[0,2] = 5, registers 10 to 14 match.
 			foreach(long[,] item in Galsavel.FormMain.Blocks[this.channel])
 			{
 				if(item[0,0] == System.Convert.ToInt64(adress))
 				{
-					if(item[0,1] <= register & register <= item[0,2] + item[0,1])
+					if(item[0,1] <= register & register < item[0,2] + item[0,1])
 					{
 						// Row 1 holds numeric values and row 2 holds the text form, both indexed
 						// by the offset from the first register.
@@ -340,7 +340,7 @@ private class Register
 			{
 				if(item[0,0] == System.Convert.ToInt64(adress))
 				{
-					if(item[0,1] <= register & register <= item[0,2] + item[0,1])
+					if(item[0,1] <= register & register < item[0,2] + item[0,1])
 					{
 						longvalue = item[1,register - item[0,1]];
 						stringvalue = System.Convert.ToString(item[2,register - item[0,1]]);
