@@ -338,10 +338,8 @@ namespace Caldelio
             if ((value & 0x0001) > 0) { Rb_ControllerSettings_PresenceMode_Residential.Checked = true; } else { Rb_ControllerSettings_PresenceMode_Hotel.Checked = true; }
             if ((value & 0x0002) > 0) { Rb_ControllerSettings_TempCorr_Absolute.Checked = true; } else { Rb_ControllerSettings_TempCorr_Relative.Checked = true; }
             if ((value & 0x0004) > 0) { Rb_ControllerSettings_SymbolState_MediaState.Checked = true; } else { RbSymbolStateValveState.Checked = true; }
-            // These two bits only set their controls and never clear them, so a previous state can
-            // remain.
-            if ((value & 0x0010) > 0) { Rb_ControllerSettings_ValveExcercise_ON.Checked = true; }
-            if ((value & 0x0020) > 0) { Chb_ControllerSettings_Valvepolarity_NO.Checked = true; }
+            if ((value & 0x0010) > 0) { Rb_ControllerSettings_ValveExcercise_ON.Checked = true; } else { ValveExcerciseOFFproUC.Checked = true; }
+            if ((value & 0x0020) > 0) { Chb_ControllerSettings_Valvepolarity_NO.Checked = true; } else { Chb_ControllerSettings_NC.Checked = true; }
             if ((value & 0x040) > 0) { Rb_ControllerSettings_ResetTempCorrection_Enable.Checked = true; } else { ResetTempCorrectionDisable.Checked = true; }
             if ((value & 0x0080) > 0) { Chb_ControllerSettings_RegulationType_ONOFF.Checked = true; } else { Chb_ControllerSettings_RegulationType_PI.Checked = true; }
             
