@@ -14,11 +14,12 @@ namespace Caldelio
                 {
                     // The button and the reading timer stay off while the clock is written, so
                     // polling and a second click cannot interleave with the register writes. Both
-                    // are turned back on at the end. An exception on the way (for example a
-                    // non-numeric text box) leaves them off.
+                    // are turned back on at the end, also when a text box does not convert.
                     BtSynchronize.Enabled = false;
                     ReadingTimer.Enabled = false;
                     this.Refresh();
+                    try
+                    {
 
                     // tmp is long so the shifted BCD fields can be combined before being truncated
                     // to UInt16 for the 16-bit register.
@@ -165,8 +166,12 @@ namespace Caldelio
 
                         System.Threading.Thread.Sleep(500);
                     }
-                    BtSynchronize.Enabled = true;
-                    ReadingTimer.Enabled = true;
+                    }
+                    finally
+                    {
+                        BtSynchronize.Enabled = true;
+                        ReadingTimer.Enabled = true;
+                    }
                 }
 
         /// <summary>
@@ -454,7 +459,18 @@ namespace Caldelio
         /// </summary>
         private void BtSynchronize_Click(object sender, EventArgs e)
         {
-            TimeSynchronize();
+            try
+            {
+                TimeSynchronize();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
+            catch (OverflowException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
         }
 
 
