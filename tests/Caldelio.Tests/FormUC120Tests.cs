@@ -408,6 +408,79 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void NegativeSetpointsAndLimitsAreWrittenInTwosComplement()
+        {
+            With(30, w =>
+            {
+                Tab(w, 3);
+                Enter(w, "Tb_Temperature_SetDayHeatingTemp", "-5");
+                Enter(w, "Tb_Temperature_SetNightHeatingTemp", "-7.5");
+                Get<TextBox>(w, "Tb_Temperature_MaxUserSettingsTemp").Text = "-2";
+                Ui.Click(w, "Tb_Temperature_MaxUserSettingsTemp_Leave");
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(unchecked((ushort)-500), Reg(30, 14));
+                Assert.Equal(unchecked((ushort)-750), Reg(30, 15));
+                Assert.Equal(unchecked((ushort)-200), Reg(30, 35));
+            });
+            Rig.Device[30, 14] = 2100;
+            Rig.Device[30, 15] = 1800;
+            Rig.Device[30, 35] = 3000;
+        }
+
+        [Fact]
+        public void ControllerSettingsShowClearedBitsAndTakeZeroIConstOnLeave()
+        {
+            Rig.Device[30, 25] = 0x0031;
+            With(30, w =>
+            {
+                Tab(w, 2);
+                Assert.True(Get<RadioButton>(w, "Rb_ControllerSettings_ValveExcercise_ON").Checked);
+                Rig.Device[30, 25] = 0x0001;
+                Tab(w, 0);
+                Tab(w, 2);
+                Assert.True(Get<RadioButton>(w, "ValveExcerciseOFFproUC").Checked);
+                Assert.True(Get<RadioButton>(w, "Chb_ControllerSettings_NC").Checked);
+
+                Ui.Click(w, "Tb_ControllerSettings_Iconst_Enter");
+                Get<TextBox>(w, "Tb_ControllerSettings_Iconst").Text = "0";
+                Ui.Click(w, "Tb_ControllerSettings_Iconst_Leave");
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(0, Reg(30, 27));
+            });
+            Rig.Device[30, 27] = 120;
+        }
+
+        [Fact]
+        public void ParityShowsNoneWithTwoStopBits()
+        {
+            Rig.Device[30, 4] = 0x0001;
+            With(30, w =>
+            {
+                Tab(w, 5);
+                Rig.Device[30, 4] = 0x0004;
+                Tab(w, 0);
+                Tab(w, 5);
+                Assert.Equal("None", Get<ComboBox>(w, "CbSerialPortSettingsParity").Text);
+                Assert.Equal("Two", Get<ComboBox>(w, "CbSerialPortSettingsStopBits").Text);
+            });
+            Rig.Device[30, 4] = 0x0001;
+        }
+
+        [Fact]
+        public void ClockWithAnEmptyYearShowsTheErrorAndResumesPolling()
+        {
+            With(30, w =>
+            {
+                Get<CheckBox>(w, "Chb_RTC_SynchronizePCTime").Checked = false;
+                Get<TextBox>(w, "TbSynchronizeYear").Text = "";
+                Ui.Click(w, "BtSynchronize_Click");
+                Assert.Single(Ui.Messages);
+                Assert.True(Get<Button>(w, "BtSynchronize").Enabled);
+                Assert.True(Get<Timer>(w, "ReadingTimer").Enabled);
+            });
+        }
+
+        [Fact]
         public void UC220DigitalInput2CoolOutputAndCoolOverride()
         {
             Rig.Device[31, 9] = 0;
