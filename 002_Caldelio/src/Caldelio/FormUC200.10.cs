@@ -32,9 +32,9 @@ namespace Caldelio
 				{
 					if (data[0,0]==System.Convert.ToInt64(adress))
 					{
-						// The upper bound includes start plus [0,2], so that column must exist
-						// too.
-						if (data[0,1]<=register & register <= data[0,2]+data[0,1])
+						// The upper bound excludes start plus [0,2], the register after the
+						// block.
+						if (data[0,1]<=register & register < data[0,2]+data[0,1])
 						{
 							// Row 1 holds values and row 2 text, indexed from the block's first
 							// register in [0,1]; with a start of 100, register 105 reads column 5.
@@ -59,7 +59,7 @@ namespace Caldelio
 				{
 					if (data[0,0]==System.Convert.ToInt64(adress))
 					{
-						if (data[0,1]<=register & register <= data[0,2]+data[0,1])
+						if (data[0,1]<=register & register < data[0,2]+data[0,1])
 						{
 							longvalue = data[1,register-data[0,1]];
 							stringvalue = System.Convert.ToString(data[2,register-data[0,1]]);
