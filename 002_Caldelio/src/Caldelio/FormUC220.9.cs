@@ -44,9 +44,9 @@ namespace Caldelio
                     if (array[0, 0] == Convert.ToInt64(adress))
                     {
                         // Row 0 of a block holds address, first register, span and error code. The
-                        // upper bound is inclusive, so start 100 with span 10 accepts 100 to 110.
+                        // upper bound is exclusive, so start 100 with span 10 accepts 100 to 109.
                         // Register 105 reads column 5 of rows 1 and 2.
-                        if (array[0, 1] <= register & register <= array[0, 2] + array[0, 1])
+                        if (array[0, 1] <= register & register < array[0, 2] + array[0, 1])
                         {
                             longvalue = array[1, register - array[0, 1]];
                             stringvalue = Convert.ToString(array[2, register - array[0, 1]]);
@@ -72,7 +72,7 @@ namespace Caldelio
                 {
                     if (array[0, 0] == Convert.ToInt64(adress))
                     {
-                        if (array[0, 1] <= register & register <= array[0, 2] + array[0, 1])
+                        if (array[0, 1] <= register & register < array[0, 2] + array[0, 1])
                         {
                             longvalue = array[1, register - array[0, 1]];
                             stringvalue = Convert.ToString(array[2, register - array[0, 1]]);
