@@ -34,10 +34,9 @@ namespace Caldelio{
 				// address. If none matches, the values keep their defaults: 0, null and 0.
 				foreach(long[,] b in Galsavel.FormMain.Blocks[this.channel]) {
                     if (b[0, 0] == System.Convert.ToInt64(adress)) {
-                        // Row 0 holds the start register in [0,1] and the bound in [0,2]. Both
-                        // ends are inclusive, so start 100 with bound 10 accepts registers 100
-                        // through 110.
-                        if (b[0, 1] <= register & register <= b[0, 2] + b[0, 1]) {
+                        // Row 0 holds the start register in [0,1] and the count in [0,2], so
+                        // start 100 with count 10 accepts registers 100 through 109.
+                        if (b[0, 1] <= register & register < b[0, 2] + b[0, 1]) {
                             // Rows 1 and 2 are indexed from the start register, so register 105 in
                             // a block starting at 100 reads column 5.
                             longvalue = b[1, register - b[0, 1]];
@@ -63,7 +62,7 @@ namespace Caldelio{
 				
 				foreach(long[,] b in Galsavel.FormMain.Blocks[channel]) {
                     if (b[0, 0] == System.Convert.ToInt64(adress)) {
-                        if (b[0, 1] <= register & register <= b[0, 2] + b[0, 1]) {
+                        if (b[0, 1] <= register & register < b[0, 2] + b[0, 1]) {
                             longvalue = b[1, register - b[0, 1]];
                             stringvalue = System.Convert.ToString(b[2, register - b[0, 1]]);
                             errorvalue = System.Convert.ToInt32(b[0, 3]);
