@@ -32,9 +32,9 @@ namespace Caldelio
                     if (myblock[0, 0] == Convert.ToInt64(adress))
                     {
                         // The register must lie between the block's start [0,1] and start plus
-                        // [0,2], both ends included. For example, start 100 and [0,2] 10 accept
-                        // registers 100 to 110, and register 105 reads column 5.
-                        if (myblock[0, 1] <= register & register <= myblock[0, 2] + myblock[0, 1])
+                        // [0,2], the end excluded. For example, start 100 and [0,2] 10 accept
+                        // registers 100 to 109, and register 105 reads column 5.
+                        if (myblock[0, 1] <= register & register < myblock[0, 2] + myblock[0, 1])
                         {
                             this.longvalue = myblock[1, register - myblock[0, 1]];
                             // The text form is the decimal text of the Int64 in row 2, not of the
@@ -61,7 +61,7 @@ namespace Caldelio
                 {
                     if (myblock[0, 0] == Convert.ToInt64(adress))
                     {
-                        if (myblock[0, 1] <= register & register <= myblock[0, 2] + myblock[0, 1])
+                        if (myblock[0, 1] <= register & register < myblock[0, 2] + myblock[0, 1])
                         {
                             this.longvalue = myblock[1, register - myblock[0, 1]];
                             this.stringvalue = Convert.ToString(myblock[2, register - myblock[0, 1]]);
