@@ -34,10 +34,10 @@ namespace Caldelio
 				{
 					if (item[0, 0] == Convert.ToInt64(adress))
 					{
-						// Both ends of the range are inclusive. The column is the register's
+						// The range excludes first plus count. The column is the register's
 						// offset from the first register in item[0, 1], so with a first register
 						// of 100, register 105 reads column 5.
-						if (item[0, 1] <= register & register <= item[0, 2] + item[0, 1])
+						if (item[0, 1] <= register & register < item[0, 2] + item[0, 1])
 						{
 							// Row 1 holds numeric values, row 2 holds the same values as text, and
 							// item[0, 3] holds the block's error state.
@@ -60,7 +60,7 @@ namespace Caldelio
 				{
 					if (item[0, 0] == Convert.ToInt64(adress))
 					{
-						if (item[0, 1] <= register & register <= item[0, 2] + item[0, 1])
+						if (item[0, 1] <= register & register < item[0, 2] + item[0, 1])
 						{
 							longvalue = item[1, register - item[0, 1]];
 							stringvalue = Convert.ToString(item[2, register - item[0, 1]]);
