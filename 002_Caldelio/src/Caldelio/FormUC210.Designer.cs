@@ -616,7 +616,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Return)
 				{
-					if (((System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255) ^ (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 0)) == true)
+					if (((System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255) & (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0)) == true)
 					{
 						Monitor.Enter(this);
 						tempValue = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) << 8);
@@ -652,7 +652,7 @@ namespace Caldelio
 
 			try
 			{
-				if (((System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255) ^ (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 0)) == true)
+				if (((System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255) & (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0)) == true)
 				{
 					Monitor.Enter(this);
 					tempValue = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) << 8);
