@@ -115,9 +115,9 @@ namespace Caldelio
             RuntimeValueAttributes attributes;
             Int64 value1 = m100Variables[0].GetInt64(0, out attributes, ValueTransformation.High2Low);
 
-            // Bits 0 to 2 each choose between two options, so exactly one radio button of each
-            // pair is set; the later single-bit options only set the checked state when the bit is
-            // 1 and leave it otherwise.
+            // Bits 0 to 2 and 5 each choose between two options, so exactly one radio button of
+            // each pair is set; the other single-bit options only set the checked state when the
+            // bit is 1 and leave it otherwise.
             if ((value1 & 1) > 0) { RbPmResidential.Checked = true; }   //0
             else { Rb_ControllerSettings_PresenceMode_Hotel.Checked = true; }
             if ((value1 & 2) > 0) { Rb_ControllerSettings_TempCorr_Absolute.Checked = true; }    //1
@@ -126,6 +126,7 @@ namespace Caldelio
             else { Chb_ControllerSettings_RegulationType_PI.Checked = true; }
             if ((value1 & 16) > 0) { Rb_ControllerSettings_ValveExercise_On.Checked = true; }    //4
             if ((value1 & 32) > 0) { Rb_ControllerSettings_ValvePolarity_NO.Checked = true; }    //5
+            else { RbValvePolNCproFC.Checked = true; }
             if ((value1 & 64) > 0) { Rb_ControllerSettings_TracingRegulation_ON.Checked = true; }//6
             if ((value1 & 128) > 0) { Rb_ControllerSettings_ResetTempCorrection_Enable.Checked = true; }//7
             if ((value1 & 4096) > 0) { Rb_ControllerSettings_DIFunction_Window.Checked = true; } //12
