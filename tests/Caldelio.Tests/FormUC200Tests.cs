@@ -213,5 +213,18 @@ namespace Caldelio.Tests
             Assert.Equal(new[] { "Set error!" }, Ui.Messages);
             Assert.Empty(Written());
         }
+
+        [Fact]
+        public void ValvePolarityFollowsTheDeviceBothWays()
+        {
+            this[25] = 32;
+            Open(1);
+            Tab(2);
+            Assert.True(C<RadioButton>("Chb_ControllerSettings_Valvepolarity_NO").Checked);
+            this[25] = 0;
+            Tab(3);
+            Tab(2);
+            Assert.True(C<RadioButton>("RbValvePolNCproFC").Checked);
+        }
     }
 }
