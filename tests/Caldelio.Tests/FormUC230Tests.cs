@@ -205,5 +205,24 @@ namespace Caldelio.Tests
             Assert.Equal(new[] { "Set error!" }, Ui.Messages);
             Assert.Empty(Written());
         }
+
+        [Fact]
+        public void ValvePolarityFollowsTheDeviceAndAReturnTimeOf0IsWritten()
+        {
+            this[25] = 32;
+            this[41] = 0x1E00;
+            Open(1);
+            Tab(2);
+            Assert.True(C<RadioButton>("Chb_ControllerSettings_Valvepolarity_NO").Checked);
+            this[25] = 0;
+            Tab(3);
+            Tab(2);
+            Assert.True(C<RadioButton>("RbValvePolNCproFC").Checked);
+            Ui.Click(W, "TbEditReturnTime_Enter");
+            C<TextBox>("Tb_ControllerSettings_EditReturnTime").Text = "0";
+            Ui.Click(W, "TbEditReturnTime_Leave");
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(0, this[41]);
+        }
     }
 }
