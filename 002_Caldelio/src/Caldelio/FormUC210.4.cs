@@ -606,8 +606,7 @@ namespace Caldelio
             Int64 I;
             I = ((CommunicationVariable)this.m100Variables[0]).GetInt64((ValueSelection)0, out q, (ValueTransformation)2);
             // The checks run in order, so if both bits 0 and 4 are set, Odd overrides Even. If
-            // the low byte is zero, the result is None. Other nonzero values with neither bit set
-            // leave the previous text.
+            // neither bit is set, the result is None, whatever the stop bit holds.
             if ((I & 0x0001) > 0)
             {
                 Cb_SerialPortSettings_Parity.Text = "Even";
@@ -616,7 +615,7 @@ namespace Caldelio
             {
                 Cb_SerialPortSettings_Parity.Text = "Odd";
             };
-            if ((I & 0x00ff) == 0x0000)
+            if ((I & 0x0011) == 0x0000)
             {
                 Cb_SerialPortSettings_Parity.Text = "None";
             }
