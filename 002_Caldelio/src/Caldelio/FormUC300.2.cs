@@ -472,11 +472,11 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes attributes;
             Int64 value1 = m100Variables[0].GetInt64(0, out attributes, ValueTransformation.High2Low);
-            // Odd wins over Even when both bits are set because it is assigned later; a nonzero
-            // low byte with neither bit leaves the previous parity text.
+            // Odd wins over Even when both bits are set because it is assigned later; neither bit
+            // gives None, whatever the stop bit holds.
             if ((value1 & 1) > 0 ) { Cb_SerialPortSettings_Parity.Text = "Even"; }
             if ((value1 & 16) > 0 ) { Cb_SerialPortSettings_Parity.Text = "Odd"; }
-            if ((value1 & 255) == 0) { Cb_SerialPortSettings_Parity.Text = "None"; }    //7-0
+            if ((value1 & 17) == 0) { Cb_SerialPortSettings_Parity.Text = "None"; }    //7-0
             // Bit 1 alone decides the stop bits, so one of the two texts is always set.
             if ((value1 & 2) > 0) { Cb_SerialPortSettings_StopBits.Text = "Two"; }
             if ((value1 & 2) == 0) { Cb_SerialPortSettings_StopBits.Text = "One"; }
