@@ -23,7 +23,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if (Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99 ^ Convert
-                        .ToDouble(Tb_Rem4_Min.Text) <= -200)
+                        .ToDouble(Tb_Rem4_Min.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         long currentTicks = Convert.ToInt64(Convert
@@ -59,7 +59,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Min.Text) <= -200)
+                if (Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Min.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     long currentTicks = Convert.ToInt64(Convert
@@ -101,7 +101,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(Tb_Rem4_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Max.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Rem4_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Max.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         long currentTicks = Convert.ToInt64(Convert
@@ -137,7 +137,7 @@ namespace Caldelio
             try
             {
                 if (Convert.ToDouble(Tb_Rem4_Max.Text) <= 199.99 ^ Convert
-                    .ToDouble(Tb_Rem4_Max.Text) <= -200)
+                    .ToDouble(Tb_Rem4_Max.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     long currentTicks = Convert.ToInt64(Convert
@@ -178,7 +178,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2)
+                    if (Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_ShowPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
 
@@ -222,7 +222,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2)
+                if (Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
 
@@ -272,7 +272,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2)
+                    if (Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_SetPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
 
@@ -316,7 +316,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2)
+                if (Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_SetPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
 
@@ -642,7 +642,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_TPG_TimeDecPlaces.Text) <= 2)
+                if (Convert.ToDouble(Tb_TPG_TimeDecPlaces.Text) <= 2 && Convert.ToDouble(Tb_TPG_TimeDecPlaces.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     short currentTicks = (short)Convert.ToInt64(Convert
@@ -681,7 +681,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(Tb_TPG_TimeDecPlaces.Text) <= 2)
+                    if (Convert.ToDouble(Tb_TPG_TimeDecPlaces.Text) <= 2 && Convert.ToDouble(Tb_TPG_TimeDecPlaces.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         short currentTicks = (short)Convert.ToInt64(Convert
