@@ -249,9 +249,9 @@ namespace Caldelio
         {
             try
             {
-                // The XOR is true only when the value is above -200 and at most 199.99, so the
-                // accepted range is (-200, 199.99].
-                if (Convert.ToDouble(Tb_Rem2_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem2_Max.Text) <= -200)
+                // The XOR is true only when the value is at least -199.99 and at most 199.99, so
+                // the accepted range is [-199.99, 199.99].
+                if (Convert.ToDouble(Tb_Rem2_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem2_Max.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     // The value is sent as whole hundredths. For example, 21.5 becomes 2150.
@@ -296,7 +296,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Min.Text) <= -200)
+                if (Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Min.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text) * 100));
@@ -671,9 +671,9 @@ namespace Caldelio
                 // The setpoint is sent only when Enter is pressed. Other keys only edit the text.
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // Same (-200, 199.99] check and hundredths scaling as the other setpoints. For
+                    // Same [-199.99, 199.99] check and hundredths scaling as the other setpoints. For
                     // example, 22.75 is sent as 2275.
-                    if (Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100));
@@ -717,7 +717,7 @@ namespace Caldelio
             try
             {
 
-                if (Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100));
@@ -765,7 +765,7 @@ namespace Caldelio
 
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100));
@@ -804,7 +804,7 @@ namespace Caldelio
             try
             {
 
-                if (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100));
