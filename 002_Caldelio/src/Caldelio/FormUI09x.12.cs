@@ -22,9 +22,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Only the upper bound is checked here. Text that does not parse throws and
+                    // Values from 0 to 2 pass here. Text that does not parse throws and
                     // reaches the catch, which restores lastvalue.
-                    if (Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) <= 2)
+                    if (Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) <= 2 && Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) >= 0)
                     {
                         // The lock on this serializes the shared fields with the other handlers
                         // that take the same lock.
@@ -78,7 +78,7 @@ namespace Caldelio
             Int64 longvalue;
             try
             {
-                if (Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) <= 2)
+                if (Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) <= 2 && Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     oldvalue = (short)System.Convert.ToInt64((Convert.ToDouble(Tb_Humidity_DecShowPlace.Text)));
