@@ -48,6 +48,7 @@ using System.Threading;
             Rb_Modes_DayNight_NightManual.Checked = false;
             Rb_Modes_DayNight_Off.Checked = false;
             Rb_Modes_DayNight_Automode.Checked = false;
+            Rb_Modes_DayNight_Holiday.Checked = false;
             // Mask 65280 (0xFF00) covers the whole high byte. Writing 0 clears every day/night
             // selection at once.
             SetMaskValue(65280, 0, setdaynightmode);
@@ -659,11 +660,11 @@ using System.Threading;
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The check accepts a value only when -200 < value <= 199.99. At or below -200
+                    // The check accepts a value only when -199.99 <= value <= 199.99. Below -199.99
                     // both sides are true and XOR gives false, so those values go to the message
                     // below. Above 199.99 both sides are false. Text that does not parse throws
                     // and lands in the catch block.
-                    if ((Convert.ToDouble(Tb_Rem0_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Value.Text) <= -200))
+                    if ((Convert.ToDouble(Tb_Rem0_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Value.Text) < -199.99))
                     {
                         // Locking on the form makes this write and the lastvalue update one unit
                         // for any other code that also locks on the form instance.
@@ -718,7 +719,7 @@ using System.Threading;
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Rem0_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Value.Text) <= -200))
+                if ((Convert.ToDouble(Tb_Rem0_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Value.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100);
@@ -863,7 +864,7 @@ using System.Threading;
         }
 
         /// <summary>
-        /// The minimum limit uses the same range (-200, 199.99] and the same hundredths scaling as
+        /// The minimum limit uses the same range [-199.99, 199.99] and the same hundredths scaling as
         /// the setpoint value.
         /// </summary>
         private void Tb_Rem0_Min_KeyDown(object sender, KeyEventArgs e)
@@ -872,7 +873,7 @@ using System.Threading;
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if ((Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Min.Text) <= -200))
+                    if ((Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Min.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100);
@@ -914,7 +915,7 @@ using System.Threading;
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Min.Text) <= -200))
+                if ((Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Min.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100);
@@ -964,7 +965,7 @@ using System.Threading;
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if ((Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Max.Text) <= -200))
+                    if ((Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Max.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100);
@@ -1006,7 +1007,7 @@ using System.Threading;
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Max.Text) <= -200))
+                if ((Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Max.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100);
@@ -1056,9 +1057,8 @@ using System.Threading;
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The only test is an upper bound of 2. Any parsed number up to and including
-                    // 2 reaches the packing below.
-                    if (Convert.ToDouble(Tb_Rem0_ShowPlace.Text) <= 2)
+                    // Any parsed number from 0 up to and including 2 reaches the packing below.
+                    if (Convert.ToDouble(Tb_Rem0_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem0_ShowPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         Int16 cValue = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
