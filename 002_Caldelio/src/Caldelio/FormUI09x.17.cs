@@ -15,9 +15,9 @@ namespace Caldelio
 		{
 			try
 			{
-				// The XOR accepts a value only when it is above -200 and at most 199.99, since
-				// both tests are true below -200 and both false above 199.99.
-				if ((Convert.ToDouble(Tb_Rem4_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Value.Text) <= -200))
+				// The XOR accepts a value only when it is at least -199.99 and at most 199.99, since
+				// both tests are true below -199.99 and both false above 199.99.
+				if ((Convert.ToDouble(Tb_Rem4_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Value.Text) < -199.99))
 				{
 					// Writes are done under a lock on the form, so anything else that locks on
 					// this form cannot run in between.
@@ -170,7 +170,7 @@ namespace Caldelio
 				if (e.KeyCode == Keys.Return)
 				{
 
-					if ((Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Min.Text) <= -200))
+					if ((Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Min.Text) < -199.99))
 					{
 						Monitor.Enter(this);
 						Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text)*100);
@@ -209,7 +209,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Min.Text) <= -200))
+				if ((Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Min.Text) < -199.99))
 				{
 					Monitor.Enter(this);
 					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text)*100);
@@ -255,7 +255,7 @@ namespace Caldelio
 				if (e.KeyCode == Keys.Return)
 				{
 
-					if ((Convert.ToDouble(Tb_Rem4_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Max.Text) <= -200))
+					if ((Convert.ToDouble(Tb_Rem4_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Max.Text) < -199.99))
 					{
 						Monitor.Enter(this);
 						Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Max.Text)*100);
@@ -292,7 +292,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(Tb_Rem4_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Max.Text) <= -200))
+				if ((Convert.ToDouble(Tb_Rem4_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Max.Text) < -199.99))
 				{
 					Monitor.Enter(this);
 					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Max.Text)*100);
@@ -340,7 +340,7 @@ namespace Caldelio
 				{
 
 					// Only the upper limit of 2 is tested before writing.
-					if ((Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2))
+					if ((Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_ShowPlace.Text) >= 0))
 					{
 						Monitor.Enter(this);
 						// A fractional entry is rounded to a whole number of places before
@@ -385,7 +385,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2))
+				if ((Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_ShowPlace.Text) >= 0))
 				{
 					Monitor.Enter(this);
 					short shownumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_ShowPlace.Text));
@@ -435,7 +435,7 @@ namespace Caldelio
 				if (e.KeyCode == Keys.Return)
 				{
 
-					if ((Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2))
+					if ((Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_SetPlace.Text) >= 0))
 					{
 						Monitor.Enter(this);
 						short shownumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_ShowPlace.Text));
@@ -474,7 +474,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2))
+				if ((Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_SetPlace.Text) >= 0))
 				{
 					Monitor.Enter(this);
 					short shownumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_ShowPlace.Text));
