@@ -16,7 +16,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if (Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= 199.99 ^
-                        Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= -200)
+                        Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) < -199.99)
                     {
                         // Monitor is re-entrant on the thread that holds it, so a nested handler
                         // on the UI thread does not block here.
@@ -68,9 +68,9 @@ namespace Caldelio
         {
             try
             {
-                // Same range as the Return path: above -200 up to 199.99.
+                // Same range as the Return path: -199.99 up to 199.99.
                 if (Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= 199.99 ^
-                    Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= -200)
+                    Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     // Same scaling to hundredths, so 18 becomes 1800.
@@ -122,7 +122,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2)
+                    if (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) >= 0)
                     {
                         System.Threading.Monitor.Enter(this);
                         // Convert.ToInt64 rounds fractional input, so 1.6 becomes 2, and the Int16
@@ -178,7 +178,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2)
+                if (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) >= 0)
                 {
                     System.Threading.Monitor.Enter(this);
                     // Rounds to a whole count before the Int16 cast, as on the Return path.
@@ -239,7 +239,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     // Only the upper limit is tested, so any number not above 2 passes.
-                    if (Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2)
+                    if (Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2 && Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) >= 0)
                     {
                         System.Threading.Monitor.Enter(this);
                         Int16 DecShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
@@ -285,7 +285,7 @@ namespace Caldelio
             try
             {
                 // Same upper-limit-only test as the Return path.
-                if (Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2)
+                if (Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2 && Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) >= 0)
                 {
                     System.Threading.Monitor.Enter(this);
                     Int16 DecShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
@@ -342,7 +342,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if (Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) <= 199.99 ^
-                        Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) <= -200)
+                        Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         // Scales to hundredths, so 5 becomes 500 and 10.25 becomes 1025.
@@ -387,7 +387,7 @@ namespace Caldelio
             try
             {
                 if (Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) <= 199.99 ^
-                    Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) <= -200)
+                    Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) * 100);
@@ -435,7 +435,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if (Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) <= 199.99 ^
-                        Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) <= -200)
+                        Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         // The highest heating setpoint in hundredths, so 80 becomes 8000.
@@ -481,7 +481,7 @@ namespace Caldelio
             try
             {
                 if (Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) <= 199.99 ^
-                    Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) <= -200)
+                    Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) * 100);
@@ -529,7 +529,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if (Convert.ToDouble(Tb_Temperature_Corr.Text) <= 199.99 ^
-                        Convert.ToDouble(Tb_Temperature_Corr.Text) <= -200)
+                        Convert.ToDouble(Tb_Temperature_Corr.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         // The correction may be negative and keeps its sign after scaling, so -0.5
@@ -566,14 +566,14 @@ namespace Caldelio
         }
 
         /// <summary>
-        /// Leave path for the sensor correction. It accepts the same range above -200 up to 199.99.
+        /// Leave path for the sensor correction. It accepts the same range -199.99 up to 199.99.
         /// </summary>
         private void Tb_Temperature_Corr_Leave(object sender, EventArgs e)
         {
             try
             {
                 if (Convert.ToDouble(Tb_Temperature_Corr.Text) <= 199.99 ^
-                    Convert.ToDouble(Tb_Temperature_Corr.Text) <= -200)
+                    Convert.ToDouble(Tb_Temperature_Corr.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Corr.Text) * 100);
@@ -621,7 +621,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if (Convert.ToDouble(Tb_Temperature_Step.Text) <= 199.99 ^
-                        Convert.ToDouble(Tb_Temperature_Step.Text) <= -200)
+                        Convert.ToDouble(Tb_Temperature_Step.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         // Scales to hundredths like the temperatures, so 0.5 becomes 50. The
@@ -668,7 +668,7 @@ namespace Caldelio
             try
             {
                 if (Convert.ToDouble(Tb_Temperature_Step.Text) <= 199.99 ^
-                    Convert.ToDouble(Tb_Temperature_Step.Text) <= -200)
+                    Convert.ToDouble(Tb_Temperature_Step.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     // 0.25 becomes 25 before the cast.
@@ -721,7 +721,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if (Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) <= 199.99 ^
-                        Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) <= -200)
+                        Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         // Outdoor design temperatures are usually negative, and the sign survives
@@ -766,7 +766,7 @@ namespace Caldelio
             try
             {
                 if (Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) <= 199.99 ^
-                    Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) <= -200)
+                    Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) * 100);
@@ -814,7 +814,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if (Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) <= 199.99 ^
-                        Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) <= -200)
+                        Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         // The lowest settable outdoor temperature in hundredths, so -30 becomes
@@ -858,7 +858,7 @@ namespace Caldelio
             try
             {
                 if (Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) <= 199.99 ^
-                    Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) <= -200)
+                    Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) * 100);
@@ -906,7 +906,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if (Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text) <= 199.99 ^
-                        Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text) <= -200)
+                        Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         // The highest settable outdoor temperature in hundredths, so 15 becomes
