@@ -17,9 +17,9 @@ namespace Caldelio{
 				// If no block matches, the fields keep their defaults: 0, null and 0.
 				foreach(long[,] Blocks in Galsavel.FormMain.Blocks[channel]){
 						if(Blocks[0,0]==System.Convert.ToInt64(adress)){
-							// The block starts at Blocks[0,1] and the bound Blocks[0,2] is
-							// inclusive. Start 100 with register 103 reads column 3.
-							if(Blocks[0,1]<=register&register<=(Blocks[0,2]+Blocks[0,1])){
+							// The block starts at Blocks[0,1] and holds Blocks[0,2] registers.
+							// Start 100 with register 103 reads column 3.
+							if(Blocks[0,1]<=register&register<(Blocks[0,2]+Blocks[0,1])){
 								longvalue=Blocks[1,(register-Blocks[0,1])];
 								stringvalue=System.Convert.ToString(Blocks[2,(register-Blocks[0,1])]);
 								// Blocks[0,3] is the error code for the whole block, not for one
@@ -37,7 +37,7 @@ namespace Caldelio{
 				// If no block matches, the values from the last successful lookup stay in place.
 				foreach(long[,] Blocks in Galsavel.FormMain.Blocks[channel]){
 						if(Blocks[0,0]==System.Convert.ToInt64(adress)){
-							if(Blocks[0,1]<=register&register<=(Blocks[0,2]+Blocks[0,1])){
+							if(Blocks[0,1]<=register&register<(Blocks[0,2]+Blocks[0,1])){
 								longvalue=Blocks[1,(register-Blocks[0,1])];
 								stringvalue=System.Convert.ToString(Blocks[2,(register-Blocks[0,1])]);
 								errorvalue=System.Convert.ToInt32(Blocks[0,3]);
