@@ -328,5 +328,35 @@ namespace Caldelio.Tests
             Assert.Equal("Only number (0 -> 65535)", Ui.Messages.Single());
             Rig.Device[St, 70] = 0;
         }
+
+        [Fact]
+        public void ValuesBelowTheirRangeAreRefused()
+        {
+            Rig.Device[St, 15] = 2;
+            Rig.Device[St, 52] = 0x0101;
+            Tab("TPTemperature");
+            Type("Tb_Temperature_SetHeatingCurve", "0.4");
+            Assert.Equal("Only number (1 -> 4)", Ui.Messages.Single());
+            Assert.Equal(2, Reg(15));
+            Tab("TPRemote2");
+            C<TextBox>("Tb_Rem2_SetPlace").Text = "1";
+            Type("Tb_Rem2_ShowPlace", "-1");
+            Assert.Equal("Only number (0 -> 2)", Ui.Messages.Last());
+            Assert.Equal(0x0101, Reg(52));
+            Rig.Device[St, 15] = 0;
+            Rig.Device[St, 52] = 0;
+        }
+
+        [Fact]
+        public void PresenceResetClearsEveryPresenceMode()
+        {
+            Rig.Device[St, 19] = 0;
+            Tab("TPModes");
+            C<RadioButton>("RbModesPresenceSetAuto").Checked = true;
+            Assert.Equal(16, Reg(19));
+            Ui.Click(f, "BtModesPresenceReset_Click");
+            Assert.False(C<RadioButton>("RbModesPresenceSetAuto").Checked);
+            Assert.Equal(0, Reg(19));
+        }
     }
 }

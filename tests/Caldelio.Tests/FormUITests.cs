@@ -374,6 +374,53 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void ModeResetsLeaveTheSelectionCleared()
+        {
+            Rig.Device[60, 19] = 0;
+            Rig.Device[60, 20] = 0;
+            FormUI w = Open(60, 2);
+            Tab(w, 4);
+            Get<RadioButton>(w, "RbModesHeatCoolSetAuto").Checked = true;
+            Get<RadioButton>(w, "RbModesFanSetMan1").Checked = true;
+            Get<RadioButton>(w, "Rb_Modes_DayNight_Off").Checked = true;
+            Assert.Equal(0x1004, Reg(60, 20));
+            Assert.Equal(0x1000, Reg(60, 19));
+            Ui.Click(w, "BtModesHeatCoolReset_Click");
+            Ui.Click(w, "BtModesFanReset_Click");
+            Ui.Click(w, "BtModesDayNightReset_Click");
+            Assert.Equal(0, Reg(60, 20));
+            Assert.Equal(0, Reg(60, 19));
+            Close(w);
+        }
+
+        [Fact]
+        public void NegativeDecimalPlacesOfARemoteAreRefused()
+        {
+            Rig.Device[60, 51] = 0x0101;
+            FormUI w = Open(60, 2);
+            Tab(w, 7);
+            Get<TextBox>(w, "Tb_Rem1_SetPlace").Text = "1";
+            Enter(w, "Tb_Rem1_ShowPlace", "-1");
+            Assert.Equal(new[] { "Only number (0 -> 2)" }, Ui.Messages);
+            Assert.Equal(0x0101, Reg(60, 51));
+            Rig.Device[60, 51] = 0;
+            Close(w);
+        }
+
+        [Fact]
+        public void SunBlindWaitingTimeThatDoesNotFitItsByteIsRefused()
+        {
+            Rig.Device[61, 203] = 0x3C05;
+            FormUI w = Open(61, 2);
+            Tab(w, 13);
+            Enter(w, "Tb_SB_WaitingTimeUpDown", "30", "TbSBWaitingTimeUpDown");
+            Assert.Equal(new[] { "Only number (6 -> 25,5)" }, Ui.Messages);
+            Assert.Equal(0x3C05, Reg(61, 203));
+            Rig.Device[61, 203] = 0;
+            Close(w);
+        }
+
+        [Fact]
         public void SilentStationShowsDisconnectedAndASettingWriteGivesSetError()
         {
             FormUI w = Open(60);
