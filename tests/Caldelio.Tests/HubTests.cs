@@ -427,5 +427,62 @@ namespace Caldelio.Tests
             Assert.Equal(11, Rig.Device[2, 20]);
             Assert.Equal(65535, Rig.Device[2, 21]);
         }
+
+        [Fact]
+        public void EditJoinsALowByteOfFewerThanEightDigitsAndRefusesAnEmptyValueOnEnter()
+        {
+            Ui.AnswerBoxes();
+            ushort old = Rig.Device[1, 4];
+            FormTransferChannel.celladdress = "1";
+            FormTransferChannel.cellregister = "5";
+            FormTransferChannel.celldeci = "0";
+            FormTransferChannel.cellname = "Mode";
+            FormTransferChannel.kanal = 2;
+            FormSetRegisterdec edit = new FormSetRegisterdec();
+            edit.Show();
+            try
+            {
+                Ui.Get<TextBox>(edit, "textBox1").Text = "";
+                Ui.Call(edit, "textBox4_KeyDown", edit, new KeyEventArgs(Keys.Return));
+                Assert.Equal(new[] { "Bad format of number" }, Ui.Messages);
+
+                FormMain.celladress = 4;
+                Ui.Get<TextBox>(edit, "textBox3").Text = "00000001";
+                Ui.Get<TextBox>(edit, "textBox4").Text = "1";
+                Ui.Call(edit, "textBox4_KeyDown", edit, new KeyEventArgs(Keys.Return));
+                Assert.Equal(257, Rig.Device[1, 4]);
+            }
+            finally
+            {
+                if (!edit.IsDisposed)
+                {
+                    edit.Close();
+                }
+                Rig.Device[1, 4] = old;
+            }
+        }
+
+        [Fact]
+        public void RegisterFileImportGoesOnPastABadLineAndPast500Lines()
+        {
+            Ui.AnswerBoxes();
+            string drl = Path.Combine(Path.GetTempPath(), "hubtest.drl");
+            File.WriteAllLines(drl, new[] { "x;\t1;\t//" }.Concat(Enumerable.Repeat("30;\t1;\t//", 500)).Concat(new[] { "30;\t2;\t//" }));
+            Ui.Files.Enqueue(drl);
+            FormRegisterList list = new FormRegisterList(Hub, "M210", 2, 2, true);
+            list.Show();
+            try
+            {
+                Assert.True(Ui.Wait(() => Ui.Get<Label>(list, "toolStripStatusSTATUS").Text.Contains("finished"), 20000));
+                Assert.Equal(2, Rig.Device[2, 30]);
+                Assert.Equal("Importing finished! \n(502 registers)\n(1) errors", Ui.Get<Label>(list, "toolStripStatusSTATUS").Text);
+            }
+            finally
+            {
+                Rig.Close(list);
+                File.Delete(drl);
+                Rig.Device[2, 30] = 0;
+            }
+        }
     }
 }
