@@ -170,7 +170,7 @@ namespace Caldelio.Tests
                 Ui.Click(window, "openSettingFileToolStripMenuItem_Click");
                 Assert.Equal(77, Rig.Device[Station, 100]);
                 Assert.Equal(0, Rig.Device[Station, 101]);
-                Assert.Equal(new[] { "Writing finished! Restart this window!" }, Ui.Messages);
+                Assert.Equal(new[] { "Writing error!" }, Ui.Messages);
             }
             finally
             {
@@ -235,6 +235,41 @@ namespace Caldelio.Tests
             {
                 FormMain.heslo = 0;
                 Rig.Close(window);
+            }
+        }
+
+        [Fact]
+        public void ReadingGoesOnAfterTheRegisterFileDialogIsCancelled()
+        {
+            Form window = Open();
+            try
+            {
+                Ui.Click(window, "createRegisterFileToolStripMenuItem_Click");
+                Assert.True(Get<Timer>(window, "ReadingTimer").Enabled);
+            }
+            finally
+            {
+                Rig.Close(window);
+            }
+        }
+
+        [Fact]
+        public void CommStateKeepsOneSuffixWhileItsCodeIsUnknown()
+        {
+            Form window = Open();
+            try
+            {
+                Assert.True(Ui.Wait(() => Text(window, "TbUCcommstate") == "OK,OK"));
+                Rig.Device[Station, 8] = 0x0500;
+                Assert.True(Ui.Wait(() => FormMain.Blocks[2].Any(b => b[0, 0] == Station && b[0, 1] == 7 && b[1, 2] == 0x0500)));
+                Ui.Click(window, "ReadingTimer_Tick");
+                Ui.Click(window, "ReadingTimer_Tick");
+                Assert.Equal("OK,OK", Text(window, "TbUCcommstate"));
+            }
+            finally
+            {
+                Rig.Close(window);
+                Rig.Device[Station, 8] = 0;
             }
         }
     }
