@@ -148,5 +148,22 @@ namespace Caldelio.Tests
                 Rig.Device[Station, 10] = 0;
             }
         }
+
+        [Fact]
+        public void ANegativeNewAddressIsRefusedAndRegister3Kept()
+        {
+            Form window = Open();
+            try
+            {
+                Io.Type(window, "CbNewAddress", "-1", "CbNewAddress_Enter", "CbNewAddress_Leave");
+                Assert.Equal(0x0D6A, Reg(3));
+                Assert.Equal("106", Io.Text(window, "CbNewAddress"));
+            }
+            finally
+            {
+                Rig.Close(window);
+                Rig.Device[Station, 3] = 0x0D6A;
+            }
+        }
     }
 }
