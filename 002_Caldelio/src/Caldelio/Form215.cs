@@ -2881,7 +2881,7 @@ namespace Caldelio
                     {
                         // The range check includes start+length, so the index can reach length.
                         // The row must be that wide.
-                        if (a[0, 1] <= register & register <= (a[0, 2] + a[0, 1]))
+                        if (a[0, 1] <= register & register < (a[0, 2] + a[0, 1]))
                         {
                             longvalue = a[1, register - a[0, 1]];
                             stringvalue = Convert.ToString(a[2, register - a[0, 1]]);
@@ -2904,7 +2904,7 @@ namespace Caldelio
                 {
                     if (a[0, 0] == Convert.ToInt64(adress))
                     {
-                        if (a[0, 1] <= register & register <= (a[0, 2] + a[0, 1]))
+                        if (a[0, 1] <= register & register < (a[0, 2] + a[0, 1]))
                         {
                             longvalue = a[1, register - a[0, 1]];
                             stringvalue = Convert.ToString(a[2, register - a[0, 1]]);

@@ -669,7 +669,7 @@ namespace Caldelio
                         // A block covers addresses from [0,1] through [0,1] + [0,2], both ends
                         // included. Row 1 holds the raw values, row 2 the text values, and [0,3]
                         // the error flag of the block.
-                        if ((values[0, 1] <= register) & (register <= (values[0, 2] + values[0, 1])))
+                        if ((values[0, 1] <= register) & (register < (values[0, 2] + values[0, 1])))
                         {
                             longvalue = values[1, (register - values[0, 1])];
                             stringvalue = Convert.ToString(values[2, (register - values[0, 1])]);
@@ -692,7 +692,7 @@ namespace Caldelio
                 {
                     if (values[0, 0] == Convert.ToInt64(adress))
                     {
-                        if ((values[0, 1] <= register) & (register <= (values[0, 2] + values[0, 1])))
+                        if ((values[0, 1] <= register) & (register < (values[0, 2] + values[0, 1])))
                         {
                             longvalue = values[1, (register - values[0, 1])];
                             stringvalue = Convert.ToString(values[2, (register - values[0, 1])]);

@@ -1816,9 +1816,9 @@ namespace Caldelio
                 {
                     if (devregister[0, 0] == Convert.ToInt64(adress))
                     {
-                        // Accepts first..first+count inclusive, so the register index is register
+                        // Accepts first..first+count-1, so the register index is register
                         // minus first register.
-                        if ((devregister[0, 1] <= register) & (register <= devregister[0, 2] + devregister[0, 1]))
+                        if ((devregister[0, 1] <= register) & (register < devregister[0, 2] + devregister[0, 1]))
                         {
                             longvalue = devregister[1, (register - devregister[0, 1])];
                             stringvalue = Convert.ToString(devregister[2, (register - devregister[0, 1])]);
@@ -1839,7 +1839,7 @@ namespace Caldelio
                 {
                     if (devregister[0, 0] == Convert.ToInt64(adress))
                     {
-                        if ((devregister[0, 1] <= register) & (register <= devregister[0, 2] + devregister[0, 1]))
+                        if ((devregister[0, 1] <= register) & (register < devregister[0, 2] + devregister[0, 1]))
                         {
                             longvalue = devregister[1, (register - devregister[0, 1])];
                             stringvalue = Convert.ToString(devregister[2, (register - devregister[0, 1])]);

@@ -356,7 +356,7 @@ namespace Caldelio
 
 		/// <summary>
 		/// One register of the hub's block cache (FormMain.Blocks); a block covers its first
-		/// register through first + count.
+		/// register through first + count - 1.
 		/// </summary>
 		private class Register
 		{
@@ -372,7 +372,7 @@ namespace Caldelio
 			{
 				foreach (long[,] values in FormMain.Blocks[channel])
 				{
-					if ((values[0, 0] == adress) && (values[0, 1] <= register) && (register <= values[0, 1] + values[0, 2]))
+					if ((values[0, 0] == adress) && (values[0, 1] <= register) && (register < values[0, 1] + values[0, 2]))
 					{
 						longvalue = values[1, register - values[0, 1]];
 						errorvalue = Convert.ToInt32(values[0, 3]);

@@ -1989,7 +1989,7 @@ namespace Caldelio {
                 foreach (long[,] value in Galsavel.FormMain.Blocks[this.channel]) {
                     if ((value[0, 0] == System.Convert.ToInt64(adress))) {
                         if (((value[0, 1] <= register) 
-                                    & (register <= (value[0, 2] + value[0, 1])))) {
+                                    & (register < (value[0, 2] + value[0, 1])))) {
                             this.longvalue = value[1, (register - value[0, 1])];
                             this.stringvalue = System.Convert.ToString(value[2, (register - value[0, 1])]);
                             this.errorvalue = System.Convert.ToInt32(value[0, 3]);
@@ -2005,7 +2005,7 @@ namespace Caldelio {
                 foreach (long[,] value in Galsavel.FormMain.Blocks[channel]) {
                     if ((value[0, 0] == System.Convert.ToInt64(adress))) {
                         if (((value[0, 1] <= register) 
-                                    & (register <= (value[0, 2] + value[0, 1])))) {
+                                    & (register < (value[0, 2] + value[0, 1])))) {
                             this.longvalue = value[1, (register - value[0, 1])];
                             this.stringvalue = System.Convert.ToString(value[2, (register - value[0, 1])]);
                             this.errorvalue = System.Convert.ToInt32(value[0, 3]);

@@ -615,10 +615,9 @@ namespace Caldelio
                     if (rows[0, 0] == Convert.ToInt64(adress))
                     {
                         // A block matches when its row 0 holds the address, the start register and
-                        // the count. The upper bound is inclusive, so register = start + count is
-                        // accepted. Row 1 holds the values, row 2 the texts, and [0,3] the error
+                        // the count; it covers start to start + count - 1. Row 1 holds the values, row 2 the texts, and [0,3] the error
                         // code. If no block matches, the fields keep their previous values.
-                        if (rows[0, 1] <= register & register <= (rows[0, 2]) + rows[0, 1])
+                        if (rows[0, 1] <= register & register < (rows[0, 2]) + rows[0, 1])
                         {
                             longvalue = rows[1, register - rows[0, 1]];
                             stringvalue = Convert.ToString(rows[2, register - rows[0, 1]]);
@@ -640,7 +639,7 @@ namespace Caldelio
                 {
                     if (rows[0, 0] == Convert.ToInt64(adress))
                     {
-                        if (rows[0, 1] <= register & register <= (rows[0, 2]) + rows[0, 1])
+                        if (rows[0, 1] <= register & register < (rows[0, 2]) + rows[0, 1])
                         {
                             longvalue = rows[1, register - rows[0, 1]];
                             stringvalue = Convert.ToString(rows[2, register - rows[0, 1]]);

@@ -33,7 +33,7 @@ namespace Caldelio
 					if (routine[0, 0] == Convert.ToInt64(adress))
 					{
 						if (routine[0, 1] <= register &&
-						    register <= (routine[0, 2] + routine[0, 1]))
+						    register < (routine[0, 2] + routine[0, 1]))
 						{
 							longvalue = routine[1, register - routine[0, 1]];
 							stringvalue = Convert.ToString(routine[2, register - routine[0, 1]]);
@@ -54,7 +54,7 @@ namespace Caldelio
 					if (routine[0, 0] == Convert.ToInt64(adress))
 					{
 						if (routine[0, 1] <= register &&
-						    register <= (routine[0, 2] + routine[0, 1]))
+						    register < (routine[0, 2] + routine[0, 1]))
 						{
 							longvalue = routine[1, register - routine[0, 1]];
 							stringvalue = Convert.ToString(routine[2, register - routine[0, 1]]);

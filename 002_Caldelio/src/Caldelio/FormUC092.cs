@@ -1475,10 +1475,9 @@ namespace Caldelio
 			{
 				if (polehodnota[0, 0] == Convert.ToInt64(adress))
 				{
-					// The upper bound is inclusive of first + count, so a block starting at 0 with
-					// count 10 also accepts register 10. If no block matches, the fields keep
+					// A block starting at 0 with count 10 covers registers 0 to 9. If no block matches, the fields keep
 					// their previous values, and on a fresh instance that means 0 and null.
-					if (polehodnota[0, 1] <= register & register <= polehodnota[0, 2] + polehodnota[0, 1])
+					if (polehodnota[0, 1] <= register & register < polehodnota[0, 2] + polehodnota[0, 1])
 					{
 						longvalue = polehodnota[1, register - polehodnota[0, 1]];
 						stringvalue = Convert.ToString(polehodnota[2, register - polehodnota[0, 1]]);
@@ -1497,7 +1496,7 @@ namespace Caldelio
 			{
 				if (polehodnota[0, 0] == Convert.ToInt64(adress))
 				{
-					if (polehodnota[0, 1] <= register & register <= polehodnota[0, 2] + polehodnota[0, 1])
+					if (polehodnota[0, 1] <= register & register < polehodnota[0, 2] + polehodnota[0, 1])
 					{
 						// Same lookup as the constructor, but an unmatched register leaves the
 						// value from the previous Update in place, so a tick can show a stale

@@ -38,7 +38,7 @@ namespace Caldelio
                     {
                         // Row 0 holds address, start register, span and error code. With start 100
                         // and span 10, registers 100 to 110 match and register 105 reads column 5.
-                        if (blok[0, 1] <= register & register <= blok[0, 2] + blok[0, 1])
+                        if (blok[0, 1] <= register & register < blok[0, 2] + blok[0, 1])
                         {
                             this.longvalue = blok[1, register - blok[0, 1]];
                             this.stringvalue = Convert.ToString(blok[2, register - blok[0, 1]]);
@@ -60,7 +60,7 @@ namespace Caldelio
                 {
                     if (blok[0, 0] == Convert.ToInt64(adress))
                     {
-                        if (blok[0, 1] <= register & register <= blok[0, 2] + blok[0, 1])
+                        if (blok[0, 1] <= register & register < blok[0, 2] + blok[0, 1])
                         {
                             this.longvalue = blok[1, register - blok[0, 1]];
                             this.stringvalue = Convert.ToString(blok[2, register - blok[0, 1]]);

@@ -29,10 +29,9 @@ namespace Caldelio
                 {
                     if (block[0, 0] == Convert.ToInt64(adress))
                     {
-                        // Row 0 is the header: address, first register, span and error code. The
-                        // upper bound is inclusive, so start 100 with span 10 accepts registers
-                        // 100 to 110, which are offsets 0 to 10.
-                        if (block[0, 1] <= register && register <= block[0, 2] + block[0, 1])
+                        // Row 0 is the header: address, first register, span and error code. Start
+                        // 100 with span 10 covers registers 100 to 109, which are offsets 0 to 9.
+                        if (block[0, 1] <= register && register < block[0, 2] + block[0, 1])
                         {
                             // Rows 1 and 2 are indexed by the offset from the first register.
                             this.longvalue = block[1, (register - block[0, 1])];
@@ -54,7 +53,7 @@ namespace Caldelio
                 {
                     if (block[0, 0] == Convert.ToInt64(adress))
                     {
-                        if (block[0, 1] <= register && register <= block[0, 2] + block[0, 1])
+                        if (block[0, 1] <= register && register < block[0, 2] + block[0, 1])
                         {
                             this.longvalue = block[1, (register - block[0, 1])];
                             this.stringvalue = Convert.ToString(block[2, (register - block[0, 1])]);

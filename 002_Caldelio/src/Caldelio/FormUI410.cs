@@ -1337,8 +1337,8 @@ namespace Caldelio
                 {
                     if (list[0, 0] == Convert.ToInt64(adress))
                     {
-                        // The upper bound includes first+count, one register past the last index.
-                        if ((list[0, 1] <= register) && (register <= (list[0, 2] + list[0, 1])))
+                        // The block covers first to first+count-1.
+                        if ((list[0, 1] <= register) && (register < (list[0, 2] + list[0, 1])))
                         {
                             longvalue = list[1, register - list[0, 1]];
                             stringvalue = Convert.ToString(list[2, register - list[0, 1]]);
@@ -1361,7 +1361,7 @@ namespace Caldelio
                 {
                     if (list[0, 0] == Convert.ToInt64(adress))
                     {
-                        if ((list[0, 1] <= register) && (register <= (list[0, 2] + list[0, 1])))
+                        if ((list[0, 1] <= register) && (register < (list[0, 2] + list[0, 1])))
                         {
                             longvalue = list[1, register - list[0, 1]];
                             stringvalue = Convert.ToString(list[2, register - list[0, 1]]);

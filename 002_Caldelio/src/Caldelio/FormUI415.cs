@@ -64,7 +64,7 @@ namespace Caldelio
                 {
                     if (i[0, 0] == Convert.ToInt64(adress))
                     {
-                        if (i[0, 1] <= register & register <= i[0, 2] + i[0, 1])
+                        if (i[0, 1] <= register & register < i[0, 2] + i[0, 1])
                         {
                             longvalue = i[1, register - i[0, 1]];
                             stringvalue = Convert.ToString(i[2, register - i[0, 1]]);
@@ -83,7 +83,7 @@ namespace Caldelio
                 {
                     if (i[0, 0] == Convert.ToInt64(adress))
                     {
-                        if (i[0, 1] <= register & register <= i[0, 2] + i[0, 1])
+                        if (i[0, 1] <= register & register < i[0, 2] + i[0, 1])
                         {
                             longvalue = i[1, register - i[0, 1]];
                             stringvalue = Convert.ToString(i[2, register - i[0, 1]]);

@@ -101,10 +101,8 @@ namespace Caldelio
                     {
                         if (x[0, 0] == Convert.ToInt64(adress))
                         {
-                            // The upper bound is inclusive of start plus count, so a register
-                            // equal to x[0, 1] + x[0, 2] also matches; its index into row 1 is
-                            // then x[0, 2].
-                            if (x[0, 1] <= register && register <= (x[0, 2] + x[0, 1]))
+                            // The block covers start to start plus count minus 1.
+                            if (x[0, 1] <= register && register < (x[0, 2] + x[0, 1]))
                             {
                                 //read from exist array
                                 this.longvalue = x[1, register - x[0, 1]];
@@ -130,7 +128,7 @@ namespace Caldelio
                     {
                         if (x[0, 0] == Convert.ToInt64(adress))
                         {
-                            if (x[0, 1] <= register && register <= (x[0, 2] + x[0, 1]))
+                            if (x[0, 1] <= register && register < (x[0, 2] + x[0, 1]))
                             {
                                 //read from exist array
                                 this.longvalue = x[1, register - x[0, 1]];

@@ -650,10 +650,9 @@ namespace Caldelio
                 {
                     if (value[0,0] == Convert.ToInt64(adress))
                     {
-                        // The upper bound is inclusive, start plus length, so it accepts one index
-                        // past a block of that length. For start 10 and length 5, register 15 maps
-                        // to column 5.
-                        if ((value[0, 1] <= register) & (register <= value[0, 2] + value[0, 1]))
+                        // The block covers start to start plus length minus 1. For start 10 and
+                        // length 5, register 14 maps to column 4.
+                        if ((value[0, 1] <= register) & (register < value[0, 2] + value[0, 1]))
                         {
                             longvalue = value[1, register - value[0, 1]];
                             stringvalue = Convert.ToString(value[2, register - value[0, 1]]);
@@ -677,7 +676,7 @@ namespace Caldelio
                 {
                     if (value[0,0] == Convert.ToInt64(adress))
                     {
-                        if ((value[0, 1] <= register) & (register <= value[0, 2] + value[0, 1]))
+                        if ((value[0, 1] <= register) & (register < value[0, 2] + value[0, 1]))
                         {
                             longvalue = value[1, register - value[0, 1]];
                             stringvalue = Convert.ToString(value[2, register - value[0, 1]]);

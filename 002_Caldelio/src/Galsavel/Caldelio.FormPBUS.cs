@@ -623,10 +623,9 @@ namespace Galsavel
 				// the strings. If no block matches, the fields keep their previous values.
 				foreach (long[,] value in FormMain.Blocks[this.channel]) {
 					if (value[0, 0]==System.Convert.ToInt64(adress)) {
-						// The upper bound is inclusive of start + length, so a register one past
-						// the block end is accepted and indexes the column just beyond it.
+						// The block covers start to start + length - 1.
 						if ((value[0, 1] <= register) & 
-						    (register <= (value[0, 2] + value[0, 1]))) {
+						    (register < (value[0, 2] + value[0, 1]))) {
 							longvalue = value[1, register - value[0, 1]];
 							stringvalue = System.Convert.ToString(value[2, register - value[0, 1]]);
 							errorvalue = System.Convert.ToInt32(value[0, 3]);
@@ -644,7 +643,7 @@ namespace Galsavel
 				foreach (long[,] value in FormMain.Blocks[channel]) {
 					if (value[0, 0]==System.Convert.ToInt64(adress)) {
 						if ((value[0, 1] <= register) & 
-						    (register <= (value[0, 2] + value[0, 1]))) {
+						    (register < (value[0, 2] + value[0, 1]))) {
 							longvalue = value[1, register - value[0, 1]];
 							stringvalue = System.Convert.ToString(value[2, register - value[0, 1]]);
 							errorvalue = System.Convert.ToInt32(value[0, 3]);

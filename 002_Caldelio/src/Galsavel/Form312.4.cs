@@ -36,7 +36,7 @@ namespace Galsavel
                 foreach (long[,] arr in FormMain.Blocks[this.channel])
                 {
                     if (arr[0, 0] == (Convert.ToInt64(adress)))
-                        if (arr[0, 1] <= register && register <= arr[0, 2] + arr[0, 1])
+                        if (arr[0, 1] <= register && register < arr[0, 2] + arr[0, 1])
                         {
                             longvalue = arr[1, register - arr[0, 1]];
                             stringvalue = Convert.ToString(arr[2, register - arr[0, 1]]);
@@ -59,7 +59,7 @@ namespace Galsavel
                     // Unlike the constructor, this method never changes the stored channel. If no
                     // block matches, the values read last time stay as they are.
                     if (arr[0, 0] == (Convert.ToInt64(adress)))
-                        if (arr[0, 1] <= register && register <= arr[0, 2] + arr[0, 1])
+                        if (arr[0, 1] <= register && register < arr[0, 2] + arr[0, 1])
                         {
                             longvalue = arr[1, register - arr[0, 1]];
                             stringvalue = Convert.ToString(arr[2, register - arr[0, 1]]);

@@ -1270,9 +1270,9 @@ namespace Galsavel
                 {
                     if (a[0, 0] == Convert.ToInt64(adress))
                     {
-                        // The upper bound is first + length, inclusive. Example: first 0 and
-                        // length 12 accept registers 0 to 12.
-                        if ((a[0, 1] <= register) & (register <= a[0, 2] + a[0, 1]))
+                        // The block covers first to first + length - 1. Example: first 0 and
+                        // length 12 accept registers 0 to 11.
+                        if ((a[0, 1] <= register) & (register < a[0, 2] + a[0, 1]))
                         {
                             // When no block matches, the fields keep their earlier values, or
                             // their defaults on a new instance: 0, null and 0.
@@ -1300,7 +1300,7 @@ namespace Galsavel
                 {
                     if (a[0, 0] == Convert.ToInt64(adress))
                     {
-                        if ((a[0, 1] <= register) & (register <= a[0, 2] + a[0, 1]))
+                        if ((a[0, 1] <= register) & (register < a[0, 2] + a[0, 1]))
                         {
                             longvalue = a[1, register - a[0, 1]];
                             stringvalue = Convert.ToString(a[2, register - a[0, 1]]);

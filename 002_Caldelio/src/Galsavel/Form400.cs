@@ -2496,9 +2496,9 @@ namespace Galsavel
                 {
                     if (cycle[0, 0] == System.Convert.ToInt64(adress))
                     {
-                        // The upper bound is start + length, inclusive. The first block for this
+                        // The block covers start to start + length - 1. The first block for this
                         // station that covers the register wins.
-                        if (cycle[0, 1] <= register & register <= ((cycle[0, 2] + cycle[0, 1])))
+                        if (cycle[0, 1] <= register & register < ((cycle[0, 2] + cycle[0, 1])))
                         {
                             this.longvalue = cycle[1, (register - cycle[0, 1])];
                             this.stringvalue = System.Convert.ToString(cycle[2, (register - cycle[0, 1])]);
@@ -2523,7 +2523,7 @@ namespace Galsavel
                 {
                     if (cycle[0, 0] == System.Convert.ToInt64(adress))
                     {
-                        if (cycle[0, 1] <= register & register <= ((cycle[0, 2] + cycle[0, 1])))
+                        if (cycle[0, 1] <= register & register < ((cycle[0, 2] + cycle[0, 1])))
                         {
                             this.longvalue = cycle[1, (register - cycle[0, 1])];
                             this.stringvalue = System.Convert.ToString(cycle[2, (register - cycle[0, 1])]);

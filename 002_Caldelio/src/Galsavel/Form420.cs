@@ -3129,9 +3129,8 @@ namespace Galsavel
 				{
 					if (x[0,0] == Convert.ToInt64(adress))
 					{
-						// The upper bound is first register plus the length, inclusive, so
-						// register first + length is also accepted. The first matching block wins.
-						if ((x[0,1] <= register) & (register <= (x[0,2] + x[0,1])))
+						// The block covers first to first + length - 1. The first matching block wins.
+						if ((x[0,1] <= register) & (register < (x[0,2] + x[0,1])))
 						{
 							longvalue = x[1,(register - x[0,1])];
 							stringvalue = Convert.ToString(x[2,(register - x[0,1])]);
@@ -3153,7 +3152,7 @@ namespace Galsavel
 				{
 					if (x[0,0] == Convert.ToInt64(adress))
 					{
-						if ((x[0,1] <= register) & (register <= (x[0,2] + x[0,1])))
+						if ((x[0,1] <= register) & (register < (x[0,2] + x[0,1])))
 						{
 							longvalue = x[1,(register - x[0,1])];
 							stringvalue = Convert.ToString(x[2,(register - x[0,1])]);

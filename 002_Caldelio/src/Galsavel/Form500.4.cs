@@ -39,7 +39,7 @@ namespace Galsavel
                     {
                         // The column is the offset from the block's first register. With first
                         // register 100 and register 105, column 5 is read.
-                        if (x[0, 1] <= register && register <= (x[0, 2] + x[0, 1]))
+                        if (x[0, 1] <= register && register < (x[0, 2] + x[0, 1]))
                         {
                             //načtení hodnot
                             longvalue = x[1, (register - x[0, 1])];
@@ -65,7 +65,7 @@ namespace Galsavel
                 {
                     if (x[0, 0] == Convert.ToInt64(adress))
                     {
-                        if (x[0, 1] <= register && register <= (x[0, 2] + x[0, 1]))
+                        if (x[0, 1] <= register && register < (x[0, 2] + x[0, 1]))
                         {
                             //načtení hodnot
                             longvalue = x[1, (register - x[0, 1])];

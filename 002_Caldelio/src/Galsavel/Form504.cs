@@ -59,9 +59,9 @@ namespace Galsavel
                 {
                     if (array[0, 0] == Convert.ToInt64(adress))
                     {
-                        // The upper bound is inclusive: first + length is accepted. Index register
+                        // The block covers first to first + length - 1. Index register
                         // - first picks the column.
-                        if (array[0, 1] <= register & register <= (array[0, 2] + array[0, 1])) 
+                        if (array[0, 1] <= register & register < (array[0, 2] + array[0, 1])) 
                         {
                             this.longvalue = array[1, register - array[0, 1]];
                             this.stringvalue = Convert.ToString(array[2, register - array[0, 1]]);
@@ -86,7 +86,7 @@ namespace Galsavel
                 {
                     if (array[0, 0] == Convert.ToInt64(adress))
                     {
-                        if (array[0, 1] <= register & register <= (array[0, 2] + array[0, 1])) 
+                        if (array[0, 1] <= register & register < (array[0, 2] + array[0, 1])) 
                         {
                             this.longvalue = array[1, register - array[0, 1]];
                             this.stringvalue = Convert.ToString(array[2, register - array[0, 1]]);

@@ -567,7 +567,7 @@ namespace Galsavel
                     // adresa
                     if (s[0,0] == Convert.ToInt64(adress))
                     // register
-                    if ((s[0, 1] <= register) & (register <= (s[0, 2]+s[0, 1])))
+                    if ((s[0, 1] <= register) & (register < (s[0, 2]+s[0, 1])))
                         {
                             // Index into the block row is the offset from the block's first
                             // register.
@@ -592,7 +592,7 @@ namespace Galsavel
                     // adresa
                     if (s[0, 0] == Convert.ToInt64(adress))
                         // register
-                        if ((s[0, 1] <= register) & (register <= (s[0, 2] + s[0, 1])))
+                        if ((s[0, 1] <= register) & (register < (s[0, 2] + s[0, 1])))
                         {
                             longvalue = s[1, register - s[0, 1]];
                             stringvalue = Convert.ToString(s[2, register - s[0, 1]]);

@@ -1285,8 +1285,8 @@ namespace Galsavel
                 {
                     if (list[0, 0] == System.Convert.ToInt64(adress))
                     {
-                        // The upper bound is inclusive, so start + count itself is accepted.
-                        if (list[0, 1] <= register && register <= list[0, 1] + list[0, 2])
+                        // The block covers start to start + count - 1.
+                        if (list[0, 1] <= register && register < list[0, 1] + list[0, 2])
                         {
                             longvalue = list[1, (register - list[0, 1])];
                             stringvalue = Convert.ToString(list[2, (register - list[0, 1])]);
@@ -1308,7 +1308,7 @@ namespace Galsavel
                 {
                     if (list[0, 0] == System.Convert.ToInt64(adress))
                     {
-                        if (list[0, 1] <= register && register <= list[0, 1] + list[0, 2])
+                        if (list[0, 1] <= register && register < list[0, 1] + list[0, 2])
                         {
                             longvalue = list[1, (register - list[0, 1])];
                             stringvalue = Convert.ToString(list[2, (register - list[0, 1])]);

@@ -1236,7 +1236,7 @@ namespace Galsavel {
         /// <summary>
         /// Looks up one register for one station in the FormMain.Blocks cache. Row 0 of a block
         /// holds station, first register, length and error flag; row 1 holds values; row 2 holds
-        /// text. The upper bound check allows first + length, one past the last register.
+        /// text. A block covers first to first + length - 1.
         /// </summary>
         private class Register {
             private int channel;
@@ -1255,7 +1255,7 @@ namespace Galsavel {
                     if (array[0, 0] == Convert.ToInt64(adress)) {
                         // The first matching block wins, so overlapping blocks for the same
                         // station resolve in list order.
-                        if (array[0, 1] <= register && register <= (array[0, 2] + array[0, 1])) {
+                        if (array[0, 1] <= register && register < (array[0, 2] + array[0, 1])) {
                             this.longvalue = (array[1, (register - array[0, 1])]);
                             this.stringvalue = Convert.ToString(array[2, (register - array[0, 1])]);
                             this.errorvalue = Convert.ToInt32(array[0, 3]);
@@ -1272,7 +1272,7 @@ namespace Galsavel {
 
                 foreach (long[,] array in FormMain.Blocks[channel]) {
                     if (array[0, 0] == Convert.ToInt64(adress)) {
-                        if (array[0, 1] <= register && register <= (array[0, 2] + array[0, 1])) {
+                        if (array[0, 1] <= register && register < (array[0, 2] + array[0, 1])) {
                             this.longvalue = (array[1, (register - array[0, 1])]);
                             this.stringvalue = Convert.ToString(array[2, (register - array[0, 1])]);
                             this.errorvalue = Convert.ToInt32(array[0, 3]);

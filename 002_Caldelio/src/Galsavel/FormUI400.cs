@@ -2565,9 +2565,9 @@ namespace Galsavel
                     if (data[0, 0] == Convert.ToInt64(adress))
                     {
 
-                        // The upper bound includes first + count, so it takes one register past
-                        // the block. Example: a block from 5 with count 3 matches registers 5..8.
-                        if (data[0, 1] <= register & register <= (data[0, 2] + data[0, 1]))
+                        // The block covers first to first + count - 1. Example: a block from 5
+                        // with count 3 matches registers 5..7.
+                        if (data[0, 1] <= register & register < (data[0, 2] + data[0, 1]))
                         {
                             // If no block matches, the fields keep their values: zero from the
                             // constructor, or the previous register after Update.
@@ -2592,7 +2592,7 @@ namespace Galsavel
                     if (data[0, 0] == Convert.ToInt64(adress))
                     {
 
-                        if (data[0, 1] <= register & register <= (data[0, 2] + data[0, 1]))
+                        if (data[0, 1] <= register & register < (data[0, 2] + data[0, 1]))
                         {
                             longvalue = data[1, (register - data[0, 1])];
                             stringvalue = Convert.ToString(data[2, (register - data[0, 1])]);

@@ -603,7 +603,7 @@ namespace Galsavel
 				{
 					// The column is the register minus the block's first register: first register
 					// 8 and register 10 give column 2.
-					if (lst[0,1] <= register && register <= (lst[0,2] + lst[0,1]))
+					if (lst[0,1] <= register && register < (lst[0,2] + lst[0,1]))
 					{
 						this.longvalue = lst[1,(register-lst[0,1])];
 						// Row 2 is long too, so the text is the decimal form of that number.
@@ -636,7 +636,7 @@ namespace Galsavel
 
 				if (lst[0,0] == Convert.ToInt64(adress))
 				{
-					if (lst[0,1] <= register && register <= (lst[0,2] + lst[0,1]))
+					if (lst[0,1] <= register && register < (lst[0,2] + lst[0,1]))
 					{
 						this.longvalue = lst[1,(register-lst[0,1])];
 						this.stringvalue = System.Convert.ToString(lst[2,(register-lst[0,1])]);
