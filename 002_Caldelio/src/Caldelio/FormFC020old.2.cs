@@ -362,11 +362,11 @@ void readpresencemode()
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The test accepts -200 < v <= 199.99. For any v at or below 199.99 the left
+                    // The test accepts -199.99 <= v <= 199.99. For any v at or below 199.99 the left
                     // side is true, and the XOR then rejects v <= -200. Above 199.99 both sides
                     // are false, so that value is rejected too. Example: 25.5 passes, while 200
                     // and -200 both fail.
-                    if ((Convert.ToDouble(TbSetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetDayHeatingTemp.Text) <= -200))
+                    if ((Convert.ToDouble(TbSetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetDayHeatingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         try
@@ -410,7 +410,7 @@ void readpresencemode()
             {
                 // Leaving the box runs the same range check and write as pressing Return. Pressing
                 // Return and then leaving can therefore send the same value twice.
-                if ((Convert.ToDouble(TbSetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetDayHeatingTemp.Text) <= -200))
+                if ((Convert.ToDouble(TbSetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetDayHeatingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     value = Convert.ToInt64(Convert.ToDouble(TbSetDayHeatingTemp.Text) * 100);
@@ -450,7 +450,7 @@ void readpresencemode()
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(TbSetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetNightHeatingTemp.Text) <= -200))
+                    if ((Convert.ToDouble(TbSetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetNightHeatingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         value = Convert.ToInt64(Convert.ToDouble(TbSetNightHeatingTemp.Text) * 100);
@@ -483,7 +483,7 @@ void readpresencemode()
             DialogResult satz;
             try
             {
-                if ((Convert.ToDouble(TbSetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetNightHeatingTemp.Text) <= -200))
+                if ((Convert.ToDouble(TbSetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetNightHeatingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     value = Convert.ToInt64(Convert.ToDouble(TbSetNightHeatingTemp.Text) * 100);
@@ -521,7 +521,7 @@ void readpresencemode()
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= -200))
+                    if ((Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetDepressionHeatingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         value = Convert.ToInt64(Convert.ToDouble(TbSetDepressionHeatingTemp.Text) * 100);
@@ -554,7 +554,7 @@ void readpresencemode()
             DialogResult satz;
             try
             {
-                if ((Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= -200))
+                if ((Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbSetDepressionHeatingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     value = Convert.ToInt64(Convert.ToDouble(TbSetDepressionHeatingTemp.Text) * 100);
@@ -592,7 +592,7 @@ void readpresencemode()
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(SetDayCoolingTemp.Text) <= -200))
+                    if ((Convert.ToDouble(SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(SetDayCoolingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         value = Convert.ToInt64(Convert.ToDouble(SetDayCoolingTemp.Text) * 100);
@@ -625,7 +625,7 @@ void readpresencemode()
             DialogResult satz;
             try
             {
-                if ((Convert.ToDouble(SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(SetDayCoolingTemp.Text) <= -200))
+                if ((Convert.ToDouble(SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(SetDayCoolingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     value = Convert.ToInt64(Convert.ToDouble(SetDayCoolingTemp.Text) * 100);

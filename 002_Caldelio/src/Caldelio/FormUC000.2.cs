@@ -18,10 +18,10 @@ namespace Caldelio
 		{
 			try
 			{
-				// Passes only when -200 < value <= 199.99, because the XOR is true only when the
+				// Passes only when -199.99 <= value <= 199.99, because the XOR is true only when the
 				// first test holds and the second fails. Example: 50 passes, -200 fails (both
 				// tests true) and 250 fails (both tests false).
-				if ((Convert.ToDouble(TbMaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbMaxUserSettingsTemp.Text) <= -200)) //if pass then sets the value
+				if ((Convert.ToDouble(TbMaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbMaxUserSettingsTemp.Text) < -199.99)) //if pass then sets the value
 				{
 					// The form is held as the lock so that this write and the lastvalue update are
 					// not interleaved with other code that locks the form.
@@ -86,9 +86,9 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Return)
 				{
-					// This uses the same XOR window as the max temperature field: -200 < value <=
+					// This uses the same XOR window as the max temperature field: -199.99 <= value <=
 					// 199.99.
-					if ((Convert.ToDouble(TbTempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(TbTempSensCorr.Text) <= -200)) //if pass then sets the value
+					if ((Convert.ToDouble(TbTempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(TbTempSensCorr.Text) < -199.99)) //if pass then sets the value
 					{
 						Monitor.Enter(this);
 						// The correction is stored in hundredths. For example, -1.5 becomes -150
@@ -133,7 +133,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(TbTempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(TbTempSensCorr.Text) <= -200)) //if pass then sets the value
+				if ((Convert.ToDouble(TbTempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(TbTempSensCorr.Text) < -199.99)) //if pass then sets the value
 				{
 					Monitor.Enter(this);
 						Int64 value = Convert.ToInt64(Convert.ToDouble(TbTempSensCorr.Text)*100);
@@ -182,7 +182,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Return)
 				{
-					if ((Convert.ToDouble(TbOutTempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(TbOutTempSensCorr.Text) <= -200)) //if pass then sets the value
+					if ((Convert.ToDouble(TbOutTempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(TbOutTempSensCorr.Text) < -199.99)) //if pass then sets the value
 					{
 						Monitor.Enter(this);
 						Int64 value = Convert.ToInt64(Convert.ToDouble(TbOutTempSensCorr.Text)*100);
@@ -227,7 +227,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(TbOutTempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(TbOutTempSensCorr.Text) <= -200)) //if pass then sets the value
+				if ((Convert.ToDouble(TbOutTempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(TbOutTempSensCorr.Text) < -199.99)) //if pass then sets the value
 				{
 					Monitor.Enter(this);
 						Int64 value = Convert.ToInt64(Convert.ToDouble(TbOutTempSensCorr.Text)*100);

@@ -577,7 +577,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (System.Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200)
+                    if (System.Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         // The value is stored in hundredths as a signed 16-bit number. For
@@ -619,7 +619,7 @@ namespace Caldelio
         {
             try
             {
-                if (System.Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200)
+                if (System.Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     shortvalue = System.Convert.ToInt16(System.Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) * 100);

@@ -571,8 +571,8 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Enter)
                 {
 
-                    // (x <= 199.99) XOR (x <= -200) is true exactly when -200 < x <= 199.99.
-                    if ((Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200))
+                    // (x <= 199.99) XOR (x < -199.99) is true exactly when -199.99 <= x <= 199.99.
+                    if ((Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) < -199.99))
                     {
                         Monitor.Enter(this);
 
@@ -614,7 +614,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200))
+                if ((Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99) ^ (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) < -199.99))
                 {
                     Monitor.Enter(this);
 
@@ -856,8 +856,8 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Enter)
                 {
 
-                    // The check accepts -200 < x <= 199.99.
-                    if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200))
+                    // The check accepts -199.99 <= x <= 199.99.
+                    if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         // Convert.ToInt16 rounds. 199.99 * 100 is about 19999, which is within

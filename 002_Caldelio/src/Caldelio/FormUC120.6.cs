@@ -13,7 +13,7 @@ namespace Caldelio
                 // The bounds allow two decimals, which is the most the register's scale of 100 can
                 // hold. Text is parsed with the current culture, so the decimal separator follows
                 // the system settings; the warning text shows a comma.
-                if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) > -200))
+                if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) >= -199.99))
                 {
                     Monitor.Enter(this); try {
                     // Scaling by 100 turns °C into hundredths, e.g. 21.5 becomes 2150.
@@ -65,7 +65,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) > -200))
+                    if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) >= -199.99))
                     {
                         Monitor.Enter(this); try {
                         ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100));
@@ -102,7 +102,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) > -200))
+                if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) >= -199.99))
                 {
                     Monitor.Enter(this); try {
                     ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100));
@@ -139,7 +139,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) > -200))
+                    if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) >= -199.99))
                     {
                         Monitor.Enter(this); try {
                         ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
@@ -172,7 +172,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) > -200))
+                if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) >= -199.99))
                 {
                     Monitor.Enter(this); try {
                     ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
@@ -212,7 +212,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) > -200))
+                    if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) >= -199.99))
                     {
                         Monitor.Enter(this); try {
                         ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100));
@@ -247,7 +247,7 @@ namespace Caldelio
             {
                 // Same check, scale and write as the other Leave handlers, packed on one line;
                 // register 17.
-                if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) > -200)) { Monitor.Enter(this); try { ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100)); SetMaskValue(0xFFFF, ushortvalue, 17); lastvalue = Tb_Temperature_SetDayCoolingTemp.Text; } finally { Monitor.Exit(this); } }
+                if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) >= -199.99)) { Monitor.Enter(this); try { ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100)); SetMaskValue(0xFFFF, ushortvalue, 17); lastvalue = Tb_Temperature_SetDayCoolingTemp.Text; } finally { Monitor.Exit(this); } }
                 else
                 {
                     const string message = "Only number (-199,99 -> +199,99)";
@@ -274,7 +274,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) > -200))
+                    if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) >= -199.99))
                     {
                         Monitor.Enter(this); try {
                         ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100));
@@ -308,7 +308,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) > -200))
+                if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) >= -199.99))
                 {
                     Monitor.Enter(this); try {
                     ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100));
@@ -342,7 +342,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) > -200))
+                    if ((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) >= -199.99))
                     {
                         Monitor.Enter(this); try {
                         ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
@@ -375,7 +375,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) > -200))
+                if ((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) >= -199.99))
                 {
                     Monitor.Enter(this); try {
                     ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
@@ -413,8 +413,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The lower correction limit must be zero or below, down to just above -200.
-                    if ((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.00) && (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) > -200))
+                    // The lower correction limit must be zero or below, down to just from -199.99.
+                    if ((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.00) && (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) >= -199.99))
                     {
                         Monitor.Enter(this);
                         // The factor is -100 rather than 100, so the register gets the size of the
@@ -453,7 +453,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.00) && (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) > -200))
+                if ((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.00) && (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) >= -199.99))
                 {
                     Monitor.Enter(this);
                     // Same sign flip as the KeyDown path: -2.25 becomes 225.
@@ -568,7 +568,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) > -200))
+                    if ((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) >= -199.99))
                     {
                         Monitor.Enter(this); try {
                         // Scaled by 100 like the setpoints, e.g. 16 becomes 1600.
@@ -605,7 +605,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) > -200))
+                if ((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) >= -199.99))
                 {
                     Monitor.Enter(this); try {
                     ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100));
@@ -642,7 +642,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) > -200))
+                    if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) >= -199.99))
                     {
                         Monitor.Enter(this); try {
                         ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));

@@ -10,9 +10,9 @@ private void Tb_Temperature_MaxUserSettingsTemp_Leave(object sender, System.Even
 {
 try
 { 
-	// The XOR is true only when the value is above -200 and not above 199.99. For example, 25
+	// The XOR is true only when the value is from -199.99 and not above 199.99. For example, 25
 	// passes (true ^ false), -250 fails (true ^ true) and 300 fails (false ^ false).
-	if(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200 )
+	if(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99 )
 	{
 		System.Threading.Monitor.Enter(this);
 		// The value is stored in hundredths, so 21.5 becomes 2150. A negative result is stored
@@ -194,7 +194,7 @@ private void TbOutsideTemp_KeyDown(object sender, System.Windows.Forms.KeyEventA
 		if(e.KeyCode == System.Windows.Forms.Keys.Return)
 		{
 			if(System.Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ 
-				System.Convert.ToDouble(TbOutsideTemp.Text) <= -200 )
+				System.Convert.ToDouble(TbOutsideTemp.Text) < -199.99 )
 			{
 				System.Threading.Monitor.Enter(this);
 				// Hundredths again, signed: -12.34 goes out as -1234.
@@ -229,7 +229,7 @@ private void TbOutsideTemp_Leave(object sender, System.EventArgs e)
 	try 
 	{
 		if(System.Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ 
-			System.Convert.ToDouble(TbOutsideTemp.Text) <= -200 )
+			System.Convert.ToDouble(TbOutsideTemp.Text) < -199.99 )
 		{
 			System.Threading.Monitor.Enter(this);
 			ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(TbOutsideTemp.Text) * 100));

@@ -524,9 +524,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The range is -200 (excluded) up to 199.99, so the scaled value stays within
+                    // The range is -199.99 up to 199.99, so the scaled value stays within
                     // -19999..19999. That fits a signed 16-bit word.
-                    if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 && Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) > -200)
+                    if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 && Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) >= -199.99)
                     {
                         Monitor.Enter(this);
 
@@ -562,7 +562,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 && Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) > -200)
+                if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 && Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) >= -199.99)
                 {
                     Monitor.Enter(this);
 
@@ -778,8 +778,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The range check allows values down to just above -200.
-                    if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 && Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) > -200)
+                    // The range check allows values down to just from -199.99.
+                    if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 && Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) >= -199.99)
                     {
                         Monitor.Enter(this);
                         try

@@ -11,9 +11,9 @@ namespace Caldelio {
 
         private void Tb_Temperature_MaxUserSettingsTemp_Leave(object sender, EventArgs e) {
             try {
-                // The XOR accepts only values above -200 and up to 199.99. Both sides are true
+                // The XOR accepts only values from -199.99 and up to 199.99. Both sides are true
                 // below that range and both are false above it, so those values are rejected.
-                if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)) {
+                if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)) {
                         Monitor.Enter(this);
                         // The value is stored as hundredths in one 16-bit word, for example 21.5
                         // becomes 2150. A negative product is stored as its 16-bit two's
@@ -145,7 +145,7 @@ namespace Caldelio {
         private void TbOutsideTemp_KeyDown(object sender, KeyEventArgs e) {
             try {
                 if (e.KeyCode == Keys.Return) {
-                    if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) <= -200)) {
+                    if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) < -199.99)) {
                         Monitor.Enter(this);
                         // Register 21 takes the outside temperature in hundredths, for example
                         // -5.25 gives -525 before conversion.
@@ -166,7 +166,7 @@ namespace Caldelio {
 
         private void TbOutsideTemp_Leave(object sender, EventArgs e) {
             try {
-                if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) <= -200)) {
+                if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) < -199.99)) {
                         Monitor.Enter(this);
                         ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(TbOutsideTemp.Text) * 100));
                         SetMaskValue(65535, ushortvalue, 21);

@@ -410,7 +410,7 @@ namespace Caldelio
                 {
                     // The constants are compared as doubles, and the text is parsed with the
                     // current culture. The message uses a comma as the decimal separator.
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= -200))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         // For example, 21.5 becomes 2150 before it is written.
@@ -452,7 +452,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= -200))
+                if ((Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     Int64 Value = Convert.ToInt64((Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) * 100));
@@ -502,7 +502,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         Int64 Value = Convert.ToInt64((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100));
@@ -543,7 +543,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200))
+                if ((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     Int64 Value = Convert.ToInt64((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100));
@@ -593,7 +593,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         Int64 Value = Convert.ToInt64((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
@@ -634,7 +634,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200))
+                if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     Int64 Value = Convert.ToInt64((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
@@ -684,7 +684,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         Int64 Value = Convert.ToInt64((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100));
@@ -725,7 +725,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200))
+                if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     Int64 Value = Convert.ToInt64((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100));
@@ -775,7 +775,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         Int64 Value = Convert.ToInt64((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100));
@@ -816,7 +816,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200))
+                if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     Int64 Value = Convert.ToInt64((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100));
@@ -866,7 +866,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         Int64 Value = Convert.ToInt64((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));

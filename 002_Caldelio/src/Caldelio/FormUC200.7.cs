@@ -14,10 +14,10 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Accepts only values above -200 and at most 199.99. The XOR is true only when
+                    // Accepts only values from -199.99 and at most 199.99. The XOR is true only when
                     // the first test holds and the second fails. For example, 21.5 passes, while
                     // -250 makes both tests true and is rejected.
-                    if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) <= -200)
+                    if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) < -199.99)
                     {
 
                         //'//'//'//'//'//'Thread strocksection To avoid interferences
@@ -72,7 +72,7 @@ namespace Caldelio
             {
                 //'//'//'//'//'//'Testing value to avoid an uncorrec value
 
-                if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) <= -200)
+                if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) < -199.99)
                 {
 
                     //'//'//'//'//'//'Thread strocksection To avoid interferences

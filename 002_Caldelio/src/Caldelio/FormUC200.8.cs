@@ -290,11 +290,11 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
 
-                    // Range is above -200 up to 199.99, in hundredths, so 12.34 becomes 1234 and
+                    // Range is from -199.99 up to 199.99, in hundredths, so 12.34 becomes 1234 and
                     // -1.5 becomes -150. The result is kept as a long, sign included, and passed
                     // with the full 16-bit mask.
                     if ((Convert.ToDouble(this.Tb_ControllerSettings_TempSensCorr.Text) <= 199.99)
-                     && (Convert.ToDouble(this.Tb_ControllerSettings_TempSensCorr.Text) > -200))
+                     && (Convert.ToDouble(this.Tb_ControllerSettings_TempSensCorr.Text) >= -199.99))
                     {
 
                         Monitor.Enter(this);
@@ -354,7 +354,7 @@ namespace Caldelio
             {
 
                 if ((Convert.ToDouble(this.Tb_ControllerSettings_TempSensCorr.Text) <= 199.99)
-                     && (Convert.ToDouble(this.Tb_ControllerSettings_TempSensCorr.Text) > -200))
+                     && (Convert.ToDouble(this.Tb_ControllerSettings_TempSensCorr.Text) >= -199.99))
                 {
 
                     Monitor.Enter(this);

@@ -589,10 +589,10 @@ namespace Caldelio
 		 if (e.KeyCode == Keys.Return)
 			{
 			       
-			// The XOR is true only when -200 < x ≤ 199.99, so that is the accepted range. Text
+			// The XOR is true only when -199.99 <= x ≤ 199.99, so that is the accepted range. Text
 			// that does not parse throws and is handled below in the same way as an out-of-range
 			// value.
-			if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) <= -200))
+			if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) < -199.99))
 			{
 			System.Threading.Monitor.Enter(this);
 			 // Register 21 takes the temperature in hundredths, so 21.5 is sent as 2150.
@@ -631,7 +631,7 @@ namespace Caldelio
 		private void TbOutsideTemp_Leave(object sender, EventArgs e)
 		{
         try{
-         if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) <= -200))
+         if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) < -199.99))
 			{
 			System.Threading.Monitor.Enter(this);
 			long value = Convert.ToInt64(Convert.ToDouble(TbOutsideTemp.Text) * 100);

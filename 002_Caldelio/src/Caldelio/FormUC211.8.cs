@@ -122,8 +122,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The exclusive or accepts values above -200 and at most 199.99.
-                    if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200)
+                    // The exclusive or accepts values from -199.99 and at most 199.99.
+                    if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // This is scaled to hundredths, so 21.5 is written as 2150.
@@ -163,7 +163,7 @@ namespace Caldelio
             try
             {
                 // This uses the same range test as the Enter path.
-                if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100));
@@ -210,8 +210,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The exclusive or accepts values above -200 and at most 199.99.
-                    if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)
+                    // The exclusive or accepts values from -199.99 and at most 199.99.
+                    if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // This is scaled to hundredths, so 25 is written as 2500.
@@ -250,7 +250,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
@@ -839,8 +839,8 @@ namespace Caldelio
         {
             try
             {
-                // The exclusive or accepts values above -200 and at most 199.99.
-                if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(this.TbOutsideTemp.Text) <= -200)
+                // The exclusive or accepts values from -199.99 and at most 199.99.
+                if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(this.TbOutsideTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     // The value is written in hundredths to register 21, so 5.25 becomes 525.
@@ -894,7 +894,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(this.TbOutsideTemp.Text) <= -200)
+                    if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(this.TbOutsideTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // This is scaled to hundredths for register 21.

@@ -607,10 +607,10 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The XOR is true exactly when the value is greater than -200 and at most
-                    // 199.99. Values at or below -200 make both sides true, and values above
+                    // The XOR is true exactly when the value is from -199.99 and at most
+                    // 199.99. Values below -199.99 make both sides true, and values above
                     // 199.99 make both sides false, so both are rejected.
-                    if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200)
+                    if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // The value is stored signed, as hundredths. Example: -12.34 × 100 =
@@ -650,7 +650,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200)
+                if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     shortvalue = Convert.ToInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) * 100);
@@ -888,9 +888,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The XOR accepts values greater than -200 and at most 199.99, the same as for
+                    // The XOR accepts values from -199.99 and at most 199.99, the same as for
                     // the sensor correction.
-                    if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         //jen postupná maska maximální mùžou bejt 655350 a podle to je maska 0xFFFF.

@@ -15,11 +15,11 @@ namespace Caldelio
         {
             try
             {
-                // The XOR is true only when the value is above -200 and at most 199.99. A value of
-                // 199.99 or less also satisfies the second test only when it is -200 or below, so
+                // The XOR is true only when the value is from -199.99 and at most 199.99. A value of
+                // 199.99 or less also satisfies the second test only when it is below -199.99, so
                 // both tests are true and the XOR is false.
                 if ((System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) < -199.99))
                 {
                     // The lock on the form is held while the shared ushortvalue and lastvalue
                     // fields are written, because the same fields are used by every box on this
@@ -88,10 +88,10 @@ namespace Caldelio
                 // typing.
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
-                    // Accepts values above -200 up to 199.99, using the same rule as the day
+                    // Accepts values from -199.99 up to 199.99, using the same rule as the day
                     // setpoint.
                     if ((System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) < -199.99))
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -139,7 +139,7 @@ namespace Caldelio
             try
             {
                 if ((System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) < -199.99))
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -192,7 +192,7 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     if ((System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99))
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -237,7 +237,7 @@ namespace Caldelio
             try
             {
                 if ((System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99))
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -290,7 +290,7 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     if ((System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99))
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -334,7 +334,7 @@ namespace Caldelio
             try
             {
                 if ((System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99))
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -387,7 +387,7 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     if ((System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99))
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -431,7 +431,7 @@ namespace Caldelio
             try
             {
                 if ((System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99))
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -484,7 +484,7 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     if ((System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99))
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -528,7 +528,7 @@ namespace Caldelio
             try
             {
                 if ((System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99))
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -581,9 +581,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
-                    // True only for values above -200 and at most 0.00.
+                    // True only for values from -199.99 and at most 0.00.
                     if ((System.Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.00) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99))
                     {
                         System.Threading.Monitor.Enter(this);
                         // Multiplying by -100 turns the non-positive entry into a non-negative
@@ -630,7 +630,7 @@ namespace Caldelio
             try
             {
                 if ((System.Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.00) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99))
                 {
                     System.Threading.Monitor.Enter(this);
                     // For example, -0.25 is sent as 25.
@@ -782,7 +782,7 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     if ((System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99))
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -827,7 +827,7 @@ namespace Caldelio
             try
             {
                 if ((System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99))
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -880,7 +880,7 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     if ((System.Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^
-                    (System.Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) <= -200))
+                    (System.Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99))
                     {
                         System.Threading.Monitor.Enter(this);
 

@@ -11,11 +11,11 @@ namespace Caldelio
 		{
 			try
 			{
-				// This accepts values above -200 up to 199.99. The two comparisons are combined
+				// This accepts values from -199.99 up to 199.99. The two comparisons are combined
 				// with exclusive-or, so -200 itself is rejected because both sides are true, and
 				// anything above 199.99 makes both false. Text that does not parse throws and ends
 				// in the catch below.
-				if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)
+				if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)
 				{
 					Monitor.Enter((object)this);
 					// Stores hundredths as a signed 16-bit value, reinterpreted as ushort. For
@@ -212,7 +212,7 @@ namespace Caldelio
 				{
 					// Same range rule and hundredths scaling as the maximum user temperature,
 					// written to register 21.
-					if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) <= -200)
+					if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) < -199.99)
 					{
 						Monitor.Enter((object)this);
 						this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(TbOutsideTemp.Text) * 100));
@@ -244,7 +244,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) <= -200)
+				if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) < -199.99)
 				{
 					Monitor.Enter((object)this);
 					this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(TbOutsideTemp.Text) * 100));

@@ -18,9 +18,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The XOR is true only when the value is at most 199.99 and not at most -200,
-                    // so the accepted range is greater than -200 up to 199.99.
-                    if (((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200)))
+                    // The XOR is true only when the value is at most 199.99 and not below -199.99,
+                    // so the accepted range is from -199.99 up to 199.99.
+                    if (((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99)))
                     {
                         // The form instance is the lock object, so other sections that lock this
                         // form cannot interleave with the write and the saved-text update.
@@ -67,7 +67,7 @@ namespace Caldelio
         {
             try
             {
-                if (((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
                     long newvalue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
@@ -112,8 +112,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Accepts values greater than -200 up to and including 0.
-                    if (((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0) ^ (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= -200)))
+                    // Accepts values from -199.99 up to and including 0.
+                    if (((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0) ^ (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99)))
                     {
                         Monitor.Enter(this);
                         // The sign is flipped before writing, so -1.5 is written as 150 and 0 as
@@ -152,7 +152,7 @@ namespace Caldelio
         {
             try
             {
-                if (((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0) ^ (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0) ^ (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
                     long newvalue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) * -100);
@@ -276,7 +276,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)))
                     {
                         Monitor.Enter(this);
                         long newvalue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100);
@@ -309,7 +309,7 @@ namespace Caldelio
         {
             try
             {
-                if (((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
                     long newvalue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100);
@@ -351,7 +351,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)))
                     {
                         Monitor.Enter(this);
                         long newvalue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100);
@@ -384,7 +384,7 @@ namespace Caldelio
         {
             try
             {
-                if (((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
                     long newvalue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100);
@@ -425,7 +425,7 @@ namespace Caldelio
         }
         /// <summary>
         /// Maximum temperature difference, written to register 29. Negative values down to just
-        /// above -200 are accepted like the other absolute temperatures.
+        /// from -199.99 are accepted like the other absolute temperatures.
         /// </summary>
         private void Tb_Temperature_TempMaxDifference_KeyDown(object sender, KeyEventArgs e)
         {
@@ -433,7 +433,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (((Convert.ToDouble(Tb_Temperature_TempMaxDifference.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_TempMaxDifference.Text) <= -200)))
+                    if (((Convert.ToDouble(Tb_Temperature_TempMaxDifference.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_TempMaxDifference.Text) < -199.99)))
                     {
                         Monitor.Enter(this);
                         long newvalue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_TempMaxDifference.Text) * 100);
@@ -466,7 +466,7 @@ namespace Caldelio
         {
             try
             {
-                if (((Convert.ToDouble(Tb_Temperature_TempMaxDifference.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_TempMaxDifference.Text) <= -200)))
+                if (((Convert.ToDouble(Tb_Temperature_TempMaxDifference.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_TempMaxDifference.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
                     long newvalue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_TempMaxDifference.Text) * 100);

@@ -311,7 +311,7 @@ namespace Caldelio
                 // Only Enter commits. Other keys just edit the text.
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) <= -200)
+                    if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
 
@@ -354,7 +354,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) <= -200)
+                if (Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ Convert.ToDouble(TbOutsideTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
 

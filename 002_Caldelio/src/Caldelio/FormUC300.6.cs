@@ -12,7 +12,7 @@ namespace Caldelio
   {
     if (e.KeyCode == Keys.Return)
     {
-      if ((Convert.ToDouble (Tb_Temperature_MinRelativeTempCorrection.Text)<=0 ^ Convert.ToDouble (Tb_Temperature_MinRelativeTempCorrection.Text)<=-200))
+      if ((Convert.ToDouble (Tb_Temperature_MinRelativeTempCorrection.Text)<=0 ^ Convert.ToDouble (Tb_Temperature_MinRelativeTempCorrection.Text)<-199.99))
       {
         // The lock covers the shared ushortvalue field from conversion to register write, so
         // another handler cannot overwrite it in between.
@@ -65,7 +65,7 @@ namespace Caldelio
   {
   try
   {
-      if ((Convert.ToDouble (Tb_Temperature_MinRelativeTempCorrection.Text)<=0 ^ Convert.ToDouble (Tb_Temperature_MinRelativeTempCorrection.Text)<=-200))
+      if ((Convert.ToDouble (Tb_Temperature_MinRelativeTempCorrection.Text)<=0 ^ Convert.ToDouble (Tb_Temperature_MinRelativeTempCorrection.Text)<-199.99))
       {
         Monitor.Enter(this);
         ushortvalue = Convert.ToUInt16 (Convert.ToDouble (Tb_Temperature_MinRelativeTempCorrection.Text) * -100);
@@ -210,8 +210,8 @@ namespace Caldelio
     {
       if (e.KeyCode == Keys.Return)
       {
-        // The XOR accepts -200 < value <= 199.99.
-        if ((Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text)<=-200))
+        // The XOR accepts -199.99 <= value <= 199.99.
+        if ((Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text)<-199.99))
         {
           Monitor.Enter(this);
           // Scaled to hundredths before the write: 20 becomes 2000 in register 34.
@@ -255,7 +255,7 @@ namespace Caldelio
   {
   try
   {
-    if ((Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text)<=-200))
+    if ((Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text)<-199.99))
         {
           Monitor.Enter(this);
           ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MinUserSettingsTemp.Text) * 100));
@@ -301,8 +301,8 @@ namespace Caldelio
   {
     if (e.KeyCode == Keys.Return)
     {
-      // The same -200 < value <= 199.99 window applies to register 35.
-      if ((Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text)<=-200))
+      // The same -199.99 <= value <= 199.99 window applies to register 35.
+      if ((Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text)<-199.99))
       {
         Monitor.Enter(this);
         // For example, 45 * 100 = 4500 in register 35.
@@ -343,7 +343,7 @@ namespace Caldelio
   {
   try
   {
-      if ((Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text)<=-200))
+      if ((Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text)<-199.99))
       {
         Monitor.Enter(this);
         ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
@@ -389,8 +389,8 @@ namespace Caldelio
   {
     if (e.KeyCode == Keys.Return)
     {
-      // The upper bound here is 199, not 199.99, so the window is -200 < value <= 199.
-      if ((Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text)<=199 ^ Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text)<=-200))
+      // The upper bound here is 199, not 199.99, so the window is -199.99 <= value <= 199.
+      if ((Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text)<=199 ^ Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text)<-199.99))
       {
         Monitor.Enter(this);
         // For example, 150 * 100 = 15000 in register 30.
@@ -435,7 +435,7 @@ private void Tb_Temperature_MaxExternalTemp_Leave(object sender, EventArgs e)
   try
   
 {
-    if ((Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text)<=199 ^ Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text)<=-200))
+    if ((Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text)<=199 ^ Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text)<-199.99))
       {
         Monitor.Enter(this);
         ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MaxExternalTemp.Text) * 100));
@@ -482,9 +482,9 @@ private void Tb_Temperature_MaxExternalTemp_Leave(object sender, EventArgs e)
   {
     if (e.KeyCode == Keys.Return)
     {
-      // The upper bound is 199 here too, with the same -200 lower bound; the value goes to
+      // The upper bound is 199 here too, with the same -199.99 lower bound; the value goes to
       // register 31.
-      if ((Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text)<=199 ^ Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text)<=-200))
+      if ((Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text)<=199 ^ Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text)<-199.99))
       {
         Monitor.Enter(this);
         // Scaled to hundredths, as in the other temperature fields.
@@ -529,7 +529,7 @@ private void Tb_Temperature_MaxExternalTemp_Leave(object sender, EventArgs e)
   {
   try
   {
-    if ((Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text)<=199 ^ Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text)<=-200))
+    if ((Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text)<=199 ^ Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text)<-199.99))
       {
         Monitor.Enter(this);
         ushortvalue = unchecked((UInt16)Convert.ToInt16(Convert.ToDouble (Tb_Temperature_MaxTracingExternalTemp.Text) * 100));

@@ -1433,9 +1433,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Passes when -200 < value <= 199.99. At -200 or below both sides are true,
+                    // Passes when -199.99 <= value <= 199.99. At below -199.99 both sides are true,
                     // and the XOR rejects the value.
-                    if (Convert.ToDouble(Tb_sensor_corr.Text) <= 199.99 ^ Convert.ToDouble(Tb_sensor_corr.Text) <= -200)
+                    if (Convert.ToDouble(Tb_sensor_corr.Text) <= 199.99 ^ Convert.ToDouble(Tb_sensor_corr.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // Stored in hundredths. 12.34 is written as 1234, and -1.5 as -150.
@@ -1471,7 +1471,7 @@ namespace Caldelio
 
             try
             {
-                if (Convert.ToDouble(Tb_sensor_corr.Text) <= 199.99 ^ Convert.ToDouble(Tb_sensor_corr.Text) <= -200)
+                if (Convert.ToDouble(Tb_sensor_corr.Text) <= 199.99 ^ Convert.ToDouble(Tb_sensor_corr.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     Int64 pmv = Convert.ToInt64((Convert.ToDouble(Tb_sensor_corr.Text)) * 100);

@@ -497,7 +497,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(TbTempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(TbTempSensCorr.Text) <= -200)
+                    if (Convert.ToDouble(TbTempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(TbTempSensCorr.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -539,7 +539,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(TbTempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(TbTempSensCorr.Text) <= -200)
+                if (Convert.ToDouble(TbTempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(TbTempSensCorr.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -679,7 +679,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(TbOutTempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(TbOutTempSensCorr.Text) <= -200)
+                    if (Convert.ToDouble(TbOutTempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(TbOutTempSensCorr.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -720,7 +720,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(TbOutTempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(TbOutTempSensCorr.Text) <= -200)
+                if (Convert.ToDouble(TbOutTempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(TbOutTempSensCorr.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -863,7 +863,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(TbSetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(TbSetDayHeatingTemp.Text) <= -200)
+                    if (Convert.ToDouble(TbSetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(TbSetDayHeatingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -904,7 +904,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(TbSetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(TbSetDayHeatingTemp.Text) <= -200)
+                if (Convert.ToDouble(TbSetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(TbSetDayHeatingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -953,7 +953,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(TbSetNightHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(TbSetNightHeatingTemp.Text) <= -200)
+                    if (Convert.ToDouble(TbSetNightHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(TbSetNightHeatingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 

@@ -24,10 +24,10 @@ namespace Caldelio
 			DialogResult MessageResult;
 			try
 			{
-				// The XOR is true only when the value is above -200 and at most 199.99. Values at
-				// or below -200 make both sides true and fail, and values above 199.99 make both
+				// The XOR is true only when the value is from -199.99 and at most 199.99. Values at
+				// or below -199.99 make both sides true and fail, and values above 199.99 make both
 				// sides false and fail.
-				if ((Convert.ToDouble(TbSetNightHeatingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetNightHeatingTemp.Text) <= -200 ))
+				if ((Convert.ToDouble(TbSetNightHeatingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetNightHeatingTemp.Text) < -199.99 ))
 				{
 					// The write and the lastvalue update run under a lock on the form. This only
 					// serialises against other code that also locks this form.
@@ -87,8 +87,8 @@ namespace Caldelio
 				
 				if (e.KeyCode == Keys.Return)
 				{
-					// Same accepted range as the other setpoints: above -200, up to 199.99.
-					if ((Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetDepressionHeatingTemp.Text) <= -200 ))
+					// Same accepted range as the other setpoints: from -199.99, up to 199.99.
+					if ((Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetDepressionHeatingTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
 						// Hundredths again: 12.34 becomes 1234.
@@ -131,7 +131,7 @@ namespace Caldelio
 			DialogResult MessageResult;
 			try
 			{
-				if ((Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetDepressionHeatingTemp.Text) <= -200 ))
+				if ((Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetDepressionHeatingTemp.Text) < -199.99 ))
 				{
 					Monitor.Enter(this);
 					setdpr = Convert.ToInt64((Convert.ToDouble(TbSetDepressionHeatingTemp.Text))*100);
@@ -182,7 +182,7 @@ namespace Caldelio
 				
 				if (e.KeyCode == Keys.Return)
 				{
-					if ((Convert.ToDouble(SetDayCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( SetDayCoolingTemp.Text) <= -200 ))
+					if ((Convert.ToDouble(SetDayCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( SetDayCoolingTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
 						// For example, 26 becomes 2600.
@@ -224,7 +224,7 @@ namespace Caldelio
 			DialogResult MessageResult;
 			try
 			{
-				if ((Convert.ToDouble(SetDayCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( SetDayCoolingTemp.Text) <= -200 ))
+				if ((Convert.ToDouble(SetDayCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( SetDayCoolingTemp.Text) < -199.99 ))
 				{
 					Monitor.Enter(this);
 					setdcl = Convert.ToInt64((Convert.ToDouble(SetDayCoolingTemp.Text))*100);
@@ -275,7 +275,7 @@ namespace Caldelio
 				
 				if (e.KeyCode == Keys.Return)
 				{
-					if ((Convert.ToDouble(TbSetNightCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetNightCoolingTemp.Text) <= -200 ))
+					if ((Convert.ToDouble(TbSetNightCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetNightCoolingTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
 						setncl = Convert.ToInt64((Convert.ToDouble(TbSetNightCoolingTemp.Text))*100);
@@ -316,7 +316,7 @@ namespace Caldelio
 			DialogResult MessageResult;
 			try
 			{
-				if ((Convert.ToDouble(TbSetNightCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetNightCoolingTemp.Text) <= -200 ))
+				if ((Convert.ToDouble(TbSetNightCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetNightCoolingTemp.Text) < -199.99 ))
 				{
 					Monitor.Enter(this);
 					setncl = Convert.ToInt64((Convert.ToDouble(TbSetNightCoolingTemp.Text))*100);
@@ -367,7 +367,7 @@ namespace Caldelio
 				
 				if (e.KeyCode == Keys.Return)
 				{
-					if ((Convert.ToDouble(TbSetDepressionCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetDepressionCoolingTemp.Text) <= -200 ))
+					if ((Convert.ToDouble(TbSetDepressionCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetDepressionCoolingTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
 						setdpclg = Convert.ToInt64((Convert.ToDouble(TbSetDepressionCoolingTemp.Text))*100);
@@ -408,7 +408,7 @@ namespace Caldelio
 			DialogResult MessageResult;
 			try
 			{
-				if ((Convert.ToDouble(TbSetDepressionCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetDepressionCoolingTemp.Text) <= -200 ))
+				if ((Convert.ToDouble(TbSetDepressionCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetDepressionCoolingTemp.Text) < -199.99 ))
 				{
 					Monitor.Enter(this);
 					setdpclg = Convert.ToInt64((Convert.ToDouble(TbSetDepressionCoolingTemp.Text))*100);
@@ -458,9 +458,9 @@ namespace Caldelio
 				
 				if (e.KeyCode == Keys.Return)
 				{
-					// Accepts values above -200 up to and including 0. Any positive value makes
+					// Accepts values from -199.99 up to and including 0. Any positive value makes
 					// only the left side false and is rejected.
-					if ((Convert.ToDouble(TbMinRelativeTempCorrection.Text) <= 0) ^ ( Convert.ToDouble( TbMinRelativeTempCorrection.Text) <= -200 ))
+					if ((Convert.ToDouble(TbMinRelativeTempCorrection.Text) <= 0) ^ ( Convert.ToDouble( TbMinRelativeTempCorrection.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
 						// Multiplying by -100 stores the size of the negative limit as a positive
@@ -503,7 +503,7 @@ namespace Caldelio
 			DialogResult MessageResult;
 			try
 			{
-				if ((Convert.ToDouble(TbMinRelativeTempCorrection.Text) <= 0) ^ ( Convert.ToDouble( TbMinRelativeTempCorrection.Text) <= -200 ))
+				if ((Convert.ToDouble(TbMinRelativeTempCorrection.Text) <= 0) ^ ( Convert.ToDouble( TbMinRelativeTempCorrection.Text) < -199.99 ))
 				{
 					Monitor.Enter(this);
 					minrelt = Convert.ToInt64((Convert.ToDouble(TbMinRelativeTempCorrection.Text))*-100);
@@ -650,7 +650,7 @@ namespace Caldelio
 				
 				if (e.KeyCode == Keys.Return)
 				{
-					if ((Convert.ToDouble(TbMinUserSettingsTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbMinUserSettingsTemp.Text) <= -200 ))
+					if ((Convert.ToDouble(TbMinUserSettingsTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbMinUserSettingsTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
 						mustmin = Convert.ToInt64((Convert.ToDouble(TbMinUserSettingsTemp.Text))*100);
@@ -691,7 +691,7 @@ namespace Caldelio
 			DialogResult MessageResult;
 			try
 			{
-				if ((Convert.ToDouble(TbMinUserSettingsTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbMinUserSettingsTemp.Text) <= -200 ))
+				if ((Convert.ToDouble(TbMinUserSettingsTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbMinUserSettingsTemp.Text) < -199.99 ))
 				{
 					Monitor.Enter(this);
 					mustmin = Convert.ToInt64((Convert.ToDouble(TbMinUserSettingsTemp.Text))*100);
@@ -742,7 +742,7 @@ namespace Caldelio
 				
 				if (e.KeyCode == Keys.Return)
 				{
-					if ((Convert.ToDouble(TbMaxUserSettingsTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbMaxUserSettingsTemp.Text) <= -200 ))
+					if ((Convert.ToDouble(TbMaxUserSettingsTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbMaxUserSettingsTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
 						mustmax = Convert.ToInt64((Convert.ToDouble(TbMaxUserSettingsTemp.Text))*100);
@@ -783,7 +783,7 @@ namespace Caldelio
 			DialogResult MessageResult;
 			try
 			{
-				if ((Convert.ToDouble(TbMaxUserSettingsTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbMaxUserSettingsTemp.Text) <= -200 ))
+				if ((Convert.ToDouble(TbMaxUserSettingsTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbMaxUserSettingsTemp.Text) < -199.99 ))
 				{
 					Monitor.Enter(this);
 					mustmax = Convert.ToInt64((Convert.ToDouble(TbMaxUserSettingsTemp.Text))*100);

@@ -15,10 +15,10 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     // The XOR is true only when exactly one side holds, so the accepted range is
-                    // -200 < x <= 199.99. For example, 25 passes, 250 fails both sides and -250
+                    // -199.99 <= x <= 199.99. For example, 25 passes, 250 fails both sides and -250
                     // meets both, so both are rejected.
                     if (System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^
-                        System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= -200)
+                        System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) < -199.99)
                     {
                         // The scale-and-write and the update of lastvalue happen under a lock on
                         // the form.
@@ -67,9 +67,9 @@ namespace Caldelio
         {
             try
             {
-                // The range is -200 < x <= 199.99, as in the KeyDown check.
+                // The range is -199.99 <= x <= 199.99, as in the KeyDown check.
                 if (System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^
-                     System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) <= -200)
+                     System.Convert.ToDouble(this.Tb_Temperature_SetDayHeatingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     // The value is scaled by 100. For example, 19.75 gives 1975.
@@ -122,9 +122,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
-                    // The range is -200 < x <= 199.99.
+                    // The range is -199.99 <= x <= 199.99.
                     if (System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^
-                        System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200)
+                        System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100));
@@ -167,7 +167,7 @@ namespace Caldelio
             try
             {
                 if (System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^
-                     System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200)
+                     System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100));
@@ -220,7 +220,7 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     if (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99 ^
-                        System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200)
+                        System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
@@ -263,7 +263,7 @@ namespace Caldelio
             try
             {
                 if (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99 ^
-                     System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200)
+                     System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100));
@@ -316,7 +316,7 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     if (System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^
-                        System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200)
+                        System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100));
@@ -359,7 +359,7 @@ namespace Caldelio
             try
             {
                 if (System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^
-                     System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200)
+                     System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100));
@@ -412,7 +412,7 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     if (System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^
-                        System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200)
+                        System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100));
@@ -455,7 +455,7 @@ namespace Caldelio
             try
             {
                 if (System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^
-                     System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200)
+                     System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100));
@@ -508,7 +508,7 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
                     if (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^
-                        System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200)
+                        System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
@@ -551,7 +551,7 @@ namespace Caldelio
             try
             {
                 if (System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^
-                     System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200)
+                     System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100));
@@ -604,10 +604,10 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
-                    // With the XOR, the accepted range is -200 < x <= 0. For example, -1.5 passes
+                    // With the XOR, the accepted range is -199.99 <= x <= 0. For example, -1.5 passes
                     // and 0.5 fails.
                     if (System.Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0 ^
-                        System.Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= -200)
+                        System.Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         // Multiplying by -100 turns the non-positive entry into a non-negative
@@ -652,9 +652,9 @@ namespace Caldelio
         {
             try
             {
-                // The range is -200 < x <= 0.
+                // The range is -199.99 <= x <= 0.
                 if (System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0 ^
-                     System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= -200)
+                     System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) * -100);
@@ -808,9 +808,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
-                    // The range is -200 < x <= 199.99.
+                    // The range is -199.99 <= x <= 199.99.
                     if (System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^
-                        System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200)
+                        System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
                         ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100));
@@ -853,7 +853,7 @@ namespace Caldelio
             try
             {
                 if (System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^
-                     System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200)
+                     System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
                     ushortvalue = unchecked((ushort)System.Convert.ToInt16(System.Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100));
