@@ -532,9 +532,9 @@ namespace Caldelio
             DialogResult MyResult;
             try
             {
-                // The XOR accepts -200 < v <= 199.99; the value is stored in hundredths, so 12.5
+                // The XOR accepts -199.99 <= v <= 199.99; the value is stored in hundredths, so 12.5
                 // is sent as 1250.
-                if ((Convert.ToDouble(Tb_Rem2_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Max.Text) <= -200))
+                if ((Convert.ToDouble(Tb_Rem2_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem2_Max.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     h = Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Max.Text) * 100);
@@ -572,7 +572,7 @@ namespace Caldelio
             {
                 // Same range and hundredths scaling as the remote-2 maximum, but a rejected entry
                 // is not restored here.
-                if ((Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Min.Text) <= -200))
+                if ((Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Min.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     h = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text) * 100);
