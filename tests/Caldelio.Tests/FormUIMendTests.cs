@@ -84,10 +84,12 @@ namespace Caldelio.Tests
         {
             Rig.Device[60, 15] = 2;
             Rig.Device[60, 62] = 0x0A19;
+            Rig.Device[60, 64] = 0x0A19;
             FormUI w = Open(2);
             Enter(w, "Tb_Temperature_SetHeatingCurve", (0.3).ToString());
             Enter(w, "Tb_Settings_EditReturnTime", (0.01).ToString());
-            Assert.Equal(new[] { 2, 0x0119 }, new[] { Reg(15), Reg(62) });
+            Enter(w, "Tb_Settings_LongPushTime", (0.01).ToString());
+            Assert.Equal(new[] { 2, 0x0119, 0x0A01 }, new[] { Reg(15), Reg(62), Reg(64) });
             Assert.Equal(new[] { "Only number (1 -> 4)" }, Ui.Messages);
             Close(w);
         }
