@@ -143,14 +143,16 @@ namespace Caldelio
                 RbSymbolStateValveState.Checked = true;
             }
 
-            // Valve exercise and valve polarity are only ever checked here, never cleared, so a
-            // bit that has dropped keeps the control from an earlier read.
             if ((longvalue & 0x0010) > 0) {
                 Rb_ControllerSettings_ValveExcercise_ON.Checked = true;
+            } else {
+                ValveExcerciseOFFproUC.Checked = true;
             }
 
             if ((longvalue & 0x0020) > 0) {
                 Chb_ControllerSettings_Valvepolarity_NO.Checked = true;
+            } else {
+                Chb_ControllerSettings_NC.Checked = true;
             }
 
             if ((longvalue & 0x0040) > 0) {

@@ -394,8 +394,7 @@ namespace Caldelio
             RuntimeValueAttributes attributes;
             long int64 = this.m100Variables[0].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
             // Register 4 encodes parity in bits 0 and 1, and odd wins when both are set. "None" is
-            // chosen only when the whole low byte is zero, so another bit such as 4 with no parity
-            // bits leaves the earlier parity text unchanged.
+            // chosen when neither parity bit is set, whatever another bit such as 4 holds.
             if ((int64 & 1L) > 0L)
             {
                 this.CbSerialPortSettingsParity.Text = "Even";
@@ -404,7 +403,7 @@ namespace Caldelio
             {
                 this.CbSerialPortSettingsParity.Text = "Odd";
             }
-            if ((int64 & 0xffL) == 0L)
+            if ((int64 & 3L) == 0L)
             {
                 this.CbSerialPortSettingsParity.Text = "None";
             }

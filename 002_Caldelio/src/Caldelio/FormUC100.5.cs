@@ -18,7 +18,8 @@ namespace Caldelio
     {
 		/// <summary>
 		/// Blocks the button and periodic reading while the clock registers are written, so reads
-		/// do not interleave with the writes. Both are re-enabled only when every write returns.
+		/// do not interleave with the writes. Both are re-enabled at the end, also when a text box
+		/// does not convert.
 		/// </summary>
 		private void TimeSynchronize()
 		{
@@ -27,6 +28,8 @@ namespace Caldelio
 			ReadingTimer.Enabled=false;
 			// Repaints now so the disabled button shows during the blocking sleeps.
 			Refresh();
+			try
+			{
 			Int64 value;
 			if(Chb_RTC_SynchronizePCTime.Checked == true)
 			{
@@ -53,8 +56,7 @@ namespace Caldelio
 					SetMaskValue(65535, (UInt16)value, 49);
 					Thread.Sleep(300);
 					// Even in PC-time mode the year comes from the typed field, not the PC clock.
-					// Year 2000+47 gives (4<<4)+7 = 0x47. A non-numeric field throws before the
-					// button and the timer are re-enabled.
+					// Year 2000+47 gives (4<<4)+7 = 0x47.
 					value = (((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10 << 4) + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10));
 					SetMaskValue(1, 1, 2);
 					SetMaskValue(65535, (UInt16)value, 51);
@@ -100,8 +102,12 @@ namespace Caldelio
 					SetMaskValue(65535, (UInt16)value, 51);
 					Thread.Sleep(500);
 			}
-			BtSynchronize.Enabled = true;
-			ReadingTimer.Enabled = true;
+			}
+			finally
+			{
+				BtSynchronize.Enabled = true;
+				ReadingTimer.Enabled = true;
+			}
 		}
 
 		/// <summary>
@@ -362,7 +368,18 @@ namespace Caldelio
 
 		void BtSynchronize_Click(object sender, EventArgs e)
         {
-			TimeSynchronize();
+			try
+			{
+				TimeSynchronize();
+			}
+			catch (FormatException ex)
+			{
+				MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+			}
+			catch (OverflowException ex)
+			{
+				MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+			}
         }
 
         /// <summary>

@@ -286,7 +286,7 @@ namespace Caldelio
         {
             try
             {
-                if (System.Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535 ^ System.Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 0)
+                if (System.Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535 ^ System.Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) < 0)
                 {
                     System.Threading.Monitor.Enter(this);
                     ushortvalue = System.Convert.ToUInt16(System.Convert.ToDouble(Tb_ControllerSettings_Iconst.Text));
@@ -412,7 +412,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 & System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0.01)
+                    if (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 & System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0)
                     {
                         System.Threading.Monitor.Enter(this);
                         // The value is rounded to a whole number before shifting. For example, 30
@@ -450,7 +450,7 @@ namespace Caldelio
         {
             try
             {
-                if (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 & System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0.01)
+                if (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 & System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0)
                 {
                     System.Threading.Monitor.Enter(this);
                     ushort regvalue = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) << 8);

@@ -564,10 +564,18 @@ namespace Caldelio
         private void readfirmware()
         {
             // Register 1 holds the firmware version. Values below 100 are treated as old firmware,
-            // and the user is warned but reading continues.
+            // and the user is warned but reading continues. On a failed read no value is shown
+            // and no warning is raised.
             CreateAndRegisterVariables(1);
             mDriver.UpdateItem(mStatusItem);
             longvalue = (long)mStatus.GetInt64((ValueSelection)0, out attributes, ValueTransformation.Raw);
+            Boolean err = (attributes.Quality & ValueQuality.ValueError) == ValueQuality.ValueError;
+            if (err == true)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             if (longvalue < 100)
             {
                 string message = "Old version of firmware! Some functions may not be available.";
