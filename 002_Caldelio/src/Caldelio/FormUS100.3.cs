@@ -247,6 +247,14 @@ namespace Caldelio
             CreateAndRegisterVariables(1);
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(ValueSelection.Value, out attributes, ValueTransformation.LittleEndian);
+            // On a failed read no value is shown and no warning is raised.
+            bool isQualityBad = (attributes.Quality & ValueQuality.Bad) == ValueQuality.Bad;
+            if (isQualityBad)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             // Hlaska pro nizsi firmware
             if (longvalue < 100)
             {

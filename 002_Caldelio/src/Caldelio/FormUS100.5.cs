@@ -411,7 +411,8 @@ namespace Caldelio
             BtSynchronize.Enabled = false;
             ReadingTimer.Enabled = false;
             Refresh();
-           
+            try
+            {
 
             if (ChbSynchronizePCTime.Checked)
             {
@@ -469,9 +470,8 @@ namespace Caldelio
             {
 
                 // Typed values go through Convert.ToInt16. Empty or non-numeric text throws before
-                // the clock is written, and the timer and button then stay disabled. Values above
-                // 99 overflow their nibble, and the shifted tens digit can spill into the next
-                // field.
+                // the clock is written. Values above 99 overflow their nibble, and the shifted
+                // tens digit can spill into the next field.
                 var intval = (Convert.ToInt16(TbSynchronizeMinute.Text) / 10 << 12) | (Convert.ToInt16(TbSynchronizeMinute.Text) % 10 << 8) | (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10 << 4) | (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(1, 1, 2);              
                 SetMaskValue(0xffff, intval, 48);
@@ -517,9 +517,12 @@ namespace Caldelio
                 SetMaskValue(0xffff, intval4, 51);
                 System.Threading.Thread.Sleep(500);
             }
-
-            BtSynchronize.Enabled = true;
-            ReadingTimer.Enabled = true;
+            }
+            finally
+            {
+                BtSynchronize.Enabled = true;
+                ReadingTimer.Enabled = true;
+            }
         }
 
         private void writeAllToEepromToolStripMenuItem_Click(object sender, EventArgs e)

@@ -378,7 +378,18 @@ namespace Caldelio
 
         private void BtSynchronize_Click(object sender, EventArgs e)
         {
-            this.TimeSynchronize();
+            try
+            {
+                this.TimeSynchronize();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
+            catch (OverflowException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
         }
 
         private void Tb_Outside_Temp_Enter(object sender, EventArgs e)

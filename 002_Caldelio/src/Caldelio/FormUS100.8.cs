@@ -309,7 +309,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(TbEditReturnTime.Text) <= 255 ^ Convert.ToDouble(TbEditReturnTime.Text) <= 0)
+                    if (Convert.ToDouble(TbEditReturnTime.Text) <= 255 & Convert.ToDouble(TbEditReturnTime.Text) >= 0)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -350,7 +350,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(TbEditReturnTime.Text) <= 255 ^ Convert.ToDouble(TbEditReturnTime.Text) <= 0)
+                if (Convert.ToDouble(TbEditReturnTime.Text) <= 255 & Convert.ToDouble(TbEditReturnTime.Text) >= 0)
                 {
                     System.Threading.Monitor.Enter(this);
 
