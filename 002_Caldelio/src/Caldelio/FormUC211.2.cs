@@ -43,6 +43,13 @@ namespace Caldelio
             CreateAndRegisterVariables(1);
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(ValueSelection.ActualValue, out attributes, ValueTransformation.None);
+            // On a failed read no value is shown and no warning is raised.
+            if ((attributes.Quality & ValueQuality.CommLost) == ValueQuality.CommLost)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             // Firmware below 100 is flagged, but the remaining reads still run.
             if (longvalue < 100)
             {

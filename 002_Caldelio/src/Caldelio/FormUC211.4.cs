@@ -710,8 +710,7 @@ namespace Caldelio
             long x = m100Variables[0].GetInt64(ValueSelection.Actual, out _attributes, ValueTransformation.Raw);
 
             // If bits 0 and 4 are both set, Mark wins because it is assigned later. None is shown
-            // only when the whole low byte is zero. A low byte with neither bit 0 nor bit 4 set,
-            // but not zero, leaves the previous text.
+            // when neither bit 0 nor bit 4 is set, whatever the stop bit 0x2 holds.
             if ((x & 0x1) > 0)
             {
                 Cb_SerialPortSettings_Parity.Text = "Even";
@@ -722,7 +721,7 @@ namespace Caldelio
                 Cb_SerialPortSettings_Parity.Text = "Mark";
             }
 
-            if ((x & 0xff) == 0)
+            if ((x & 0x11) == 0)
             {
                 Cb_SerialPortSettings_Parity.Text = "None";
             }

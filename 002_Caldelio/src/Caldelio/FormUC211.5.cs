@@ -568,6 +568,8 @@ namespace Caldelio
             // Repaints now, because the Sleep calls below keep the UI thread from processing paint
             // messages.
             this.Refresh();
+            try
+            {
             //--odesílám den, čas
             long g;
             // Uses the PC's current date and time, except for the year, which always comes from
@@ -656,8 +658,12 @@ namespace Caldelio
                 SetMaskValue(0xFFFF, (ushort)(g), 51);
                 System.Threading.Thread.Sleep(500);
             }
-            BtSynchronize.Enabled = true;
-            ReadingTimer.Enabled = true;
+            }
+            finally
+            {
+                BtSynchronize.Enabled = true;
+                ReadingTimer.Enabled = true;
+            }
         }
 
         /// <summary>
@@ -801,7 +807,18 @@ namespace Caldelio
 
         private void BtSynchronize_Click(object sender, System.EventArgs e)
         {
-            TimeSynchronize();
+            try
+            {
+                TimeSynchronize();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
+            catch (OverflowException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
         }
         /// <summary>
         /// Register 45 holds the allowed presence modes as bits. This handler and the Day handler

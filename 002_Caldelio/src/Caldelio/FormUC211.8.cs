@@ -127,7 +127,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         // This is scaled to hundredths, so 21.5 is written as 2150.
-                        this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100));
                         // The whole of register 34 is replaced.
                         SetMaskValue(65535, ushortvalue, 34);
                         this.lastvalue = this.Tb_Temperature_MinUserSettingsTemp.Text;
@@ -166,7 +166,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 34);
                     this.lastvalue = this.Tb_Temperature_MinUserSettingsTemp.Text;
                     Monitor.Exit(this);
@@ -215,7 +215,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         // This is scaled to hundredths, so 25 is written as 2500.
-                        this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
                         // The whole of register 35 is replaced.
                         SetMaskValue(65535, ushortvalue, 35);
                         this.lastvalue = this.Tb_Temperature_MaxUserSettingsTemp.Text;
@@ -253,7 +253,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100));
                     SetMaskValue(65535, ushortvalue, 35);
                     this.lastvalue = this.Tb_Temperature_MaxUserSettingsTemp.Text;
                     Monitor.Exit(this);
