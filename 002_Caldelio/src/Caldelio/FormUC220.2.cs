@@ -198,18 +198,22 @@ namespace Caldelio
             }
 
 
-            // There is no else branch, so a cleared bit does not uncheck or select the opposite
-            // state here.
             if ((value1 & 0x010) > 0)
             {
                 Rb_ControllerSettings_ValveExcercise_ON.Checked = true;
             }
+            else
+            {
+                ValveExcerciseOFFproUC.Checked = true;
+            }
 
-            // There is no else branch, so the checkbox keeps whatever state it had before when the
-            // bit is clear.
             if ((value1 & 0x020) > 0)
             {
                 Chb_ControllerSettings_Valvepolarity_NO.Checked = true;
+            }
+            else
+            {
+                Chb_ControllerSettings_NC.Checked = true;
             }
 
 

@@ -12,12 +12,15 @@ namespace Caldelio
         private void TimeSynchronize()
         {
             // Polling is stopped while the clock registers are written, so reads do not interleave
-            // with the write sequence. It is only switched back on at the end of the method.
+            // with the write sequence. It is switched back on at the end of the method, also when
+            // a text box does not convert.
             BtSynchronize.Enabled = false;
             ReadingTimer.Enabled = false;
             // Forces a repaint so the disabled button shows before the UI thread blocks in the
             // sleeps below.
             this.Refresh();
+            try
+            {
 
             long DataToWrite;
 
@@ -136,9 +139,13 @@ namespace Caldelio
                 Thread.Sleep(500);
             }
 
-            // Re-enables the button and polling only after all four registers have been sent.
-            BtSynchronize.Enabled = true;
-            ReadingTimer.Enabled = true;
+            }
+            finally
+            {
+                // Re-enables the button and polling after all four registers have been sent.
+                BtSynchronize.Enabled = true;
+                ReadingTimer.Enabled = true;
+            }
 
         }
 
@@ -404,7 +411,18 @@ namespace Caldelio
 
         private void BtSynchronize_Click(object sender, EventArgs e)
         {
-            TimeSynchronize();
+            try
+            {
+                TimeSynchronize();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
+            catch (OverflowException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
         }
 
 
