@@ -143,6 +143,59 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void ZeroReturnTimeAndZeroIConstOnLeaveAreWritten()
+        {
+            this[41] = 0x1E00;
+            this[27] = 120;
+            Open(1);
+            Tab(2);
+            Type("Tb_ControllerSettings_EditReturnTime", "0");
+            C<TextBox>("Tb_ControllerSettings_Iconst").Text = "0";
+            Ui.Click(W, "Tb_ControllerSettings_Iconst_Leave");
+            Assert.Empty(Ui.Messages);
+            Assert.Equal(new[] { 0, 0 }, new[] { this[41], this[27] });
+        }
+
+        [Fact]
+        public void ClearedValveBitsAndNoParityWithTwoStopBitsAreShownOnReRead()
+        {
+            this[25] = 0x30;
+            this[4] = 2;
+            Open(1);
+            Tab(2);
+            Tab(5);
+            this[25] = 0;
+            this[4] = 4;
+            Tab(2);
+            Assert.True(C<RadioButton>("ValveExcerciseOFFproUC").Checked);
+            Assert.True(C<RadioButton>("Chb_ControllerSettings_NC").Checked);
+            Tab(5);
+            Assert.Equal("None", Text("CbSerialPortSettingsParity"));
+        }
+
+        [Fact]
+        public void ClockWithAnEmptyYearShowsTheErrorAndResumesReading()
+        {
+            Open(1);
+            Check("Chb_RTC_SynchronizePCTime", false);
+            C<TextBox>("TbSynchronizeYear").Text = "";
+            Click("BtSynchronize");
+            Assert.Single(Ui.Messages);
+            Assert.True(C<Button>("BtSynchronize").Enabled);
+            Assert.True(C<Timer>("ReadingTimer").Enabled);
+        }
+
+        [Fact]
+        public void AFailedFirmwareReadShowsAReadErrorAndNoWarning()
+        {
+            Open();
+            StopAnswering("realadresamoduluUC100");
+            Click("refreshToolStripMenuItem");
+            Assert.Equal("Read error!", Text("TbFirmwareHex"));
+            Assert.DoesNotContain("Old version of firmware! Some functions may not be available.", Ui.Messages);
+        }
+
+        [Fact]
         public void RelayManualHeatSerialFramingClockAndOutsideTemperatureAreWritten()
         {
             Open(1);

@@ -207,6 +207,21 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void NegativeSetpointAndUserLimitAreWritten()
+        {
+            With(St, w =>
+            {
+                Tab(w, 3);
+                Enter(w, "Tb_Temperature_SetDayHeatingTemp", "-2.5");
+                Enter(w, "Tb_Temperature_MinUserSettingsTemp", "-5");
+                Assert.Empty(Ui.Messages);
+                Assert.Equal(new[] { 0xFF06, 0xFE0C }, new int[] { Reg(14), Reg(34) });
+            });
+            Rig.Device[St, 14] = 2100;
+            Rig.Device[St, 34] = 1500;
+        }
+
+        [Fact]
         public void InputsOutputsSerialPortAndOutsideTemperature()
         {
             Rig.Device[St, 9] = 0;
