@@ -140,8 +140,11 @@ namespace Galsavel
                 setvalue |= mask;
             }
 
-            mStatus.SetInt64Value((ValueSelection)1, setvalue, attributes);
-            mDriver.WriteItem(mStatusItem);
+            if (((int)attributes.Quality & 2) != 2)
+            {
+                mStatus.SetInt64Value((ValueSelection)1, setvalue, attributes);
+                mDriver.WriteItem(mStatusItem);
+            }
 
 
             
@@ -376,6 +379,12 @@ namespace Galsavel
            
 
             long value = mStatus.GetInt64(0, out attributes);
+            if (((int)attributes.Quality & 2) == 2)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             LbFirmware.Text = "Firmware: ";
             TbFirmwareHex.Text = Convert.ToString(value) + " (" + String.Format("{0:X}", value) + ")";
 
