@@ -80,8 +80,11 @@ namespace Galsavel
                 runtime |= mask;
             }
 
-            mStatus.SetInt64Value(ValueSelection.WithTranslation, runtime, attributes);
-            mDriver.WriteItem(mStatusItem);
+            if (((int)attributes.Quality & 2) != 2)
+            {
+                mStatus.SetInt64Value(ValueSelection.WithTranslation, runtime, attributes);
+                mDriver.WriteItem(mStatusItem);
+            }
 
             Monitor.Exit(this);
         }
@@ -199,6 +202,12 @@ namespace Galsavel
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes attributes;
             long val = mStatus.GetInt64(ValueSelection.Raw, out attributes);
+            if (((int)attributes.Quality & 2) == 2)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             LbFirmware.Text = "Firmware: ";
             TbFirmwareHex.Text = Convert.ToString(val) + " (" + string.Format("{0:X}", val) + ")";
         }
