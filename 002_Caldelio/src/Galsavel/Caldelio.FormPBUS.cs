@@ -846,6 +846,11 @@ namespace Galsavel
 			mDriver.UpdateItem(mStatusItem);
             ESG.RcWare.SCADA.Runtime.Shared.Data.RuntimeValueAttributes attributes;
             long value=mStatus.GetInt64(ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection.ActualValue, out  attributes, ValueTransformation.UserValue);
+			if ((attributes.Quality & ValueQuality.Error) == ValueQuality.Error) {
+				LbFirmware.Text = "Firmware: ";
+				TbFirmwareHex.Text = "Read error!";
+				return;
+			}
 			if (value < 20) {
 				string strCaption = "Old version of firmware!";
 				string strMsg = "Old version of firmware! Some functions may not be available.";
@@ -1038,8 +1043,10 @@ namespace Galsavel
 			else {
 				value |= mask;
 			}
-			mStatus.SetInt64Value(ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection.RequestedValue, value, attributes, ValueTransformation.UserValue);
-			mDriver.WriteItem(mStatusItem);
+			if ((attributes.Quality & ValueQuality.Error) != ValueQuality.Error) {
+				mStatus.SetInt64Value(ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection.RequestedValue, value, attributes, ValueTransformation.UserValue);
+				mDriver.WriteItem(mStatusItem);
+			}
 			System.Threading.Monitor.Exit(this);
 		}
 
