@@ -280,6 +280,12 @@ namespace Galsavel
             mDriver.UpdateItem(mStatusItem); //pokus o vyřešení načítání chybného registru
             RuntimeValueAttributes attributes;
             long longvalue = mStatus.GetInt64(ValueSelection.FinalValue, out attributes, ValueTransformation.Expert);
+            if ((attributes.Quality & OpcQuality.ErrorMask) == OpcQuality.ErrorMask)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
 
             // Firmware values below 19 get a warning and a red field, but the form keeps working
             // with them.
