@@ -384,6 +384,12 @@ namespace Galsavel
 			
 			RuntimeValueAttributes readattributes;
 			long longvalue = mStatus.GetInt64(ValueSelection.PrimaryValue, out readattributes, ValueTransformation.Physical);
+			if (((int)readattributes.Quality & 2) == 2)
+			{
+				LbFirmware.Text = "Firmware: ";
+				TbFirmwareHex.Text = "Read error!";
+				return;
+			}
 			
 			//Info pokud je stary firmware
 			if (longvalue < 3)
