@@ -315,6 +315,12 @@ namespace Galsavel
             RuntimeValueAttributes attributes;
             
             long value = mStatus.GetInt64(ValueSelection.OriginalValue, out attributes, ValueTransformation.Formated);
+            if ((attributes.Quality & ESG.RcWare.SCADA.Runtime.Shared.Data.ReadQuality.ClientError) == ESG.RcWare.SCADA.Runtime.Shared.Data.ReadQuality.ClientError)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             
             // Firmware below 106 gets a warning box and a red field; the value is still shown in
             // decimal and hex. Example: 105 shows "105 (69)".
