@@ -373,6 +373,12 @@ namespace Galsavel
             this.mDriver.UpdateItem(this.mStatusItem);
             RuntimeValueAttributes attributes;
             long value = mStatus.GetInt64(ValueSelection.ValueAsRead, out attributes, ValueTransformation.None);
+            if ((attributes.Quality & DataQuality.Bad) == DataQuality.Bad)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             if (value < 106)
             {
                 // Stara verze STM
