@@ -249,6 +249,12 @@ namespace Galsavel
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes attributes;
             long longvalue = mStatus.GetInt64(ValueSelection.OutputValue, out attributes, ValueTransformation.Unchanged);
+            if ((attributes.Quality & Quality.BadCommLinkProblem) == Quality.BadCommLinkProblem)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
 
             // vypis
             LbFirmware.Text = "Firmware: ";
