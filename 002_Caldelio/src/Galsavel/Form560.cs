@@ -200,6 +200,12 @@ namespace Galsavel
             mDriver.UpdateItem(mStatusItem);
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(0, out attributes, ValueTransformation.FLExcRaw);
+            if (((int)attributes.Quality & 2) == 2)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             LbFirmware.Text = "Firmware: ";
             TbFirmwareHex.Text = System.Convert.ToString(longvalue) + " (" + $"{longvalue:X}" +")";
         }
