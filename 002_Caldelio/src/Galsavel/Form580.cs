@@ -204,6 +204,11 @@ namespace Galsavel {
             this.mDriver.UpdateItem(this.mStatusItem);
             RuntimeValueAttributes attributes;
             long value = this.mStatus.GetInt64(ValueSelection.Value, out attributes);
+            if (((int)attributes.Quality & (int)QualityCodes.Bad) == (int)QualityCodes.Bad) {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             LbFirmware.Text = "Firmware: ";
             TbFirmwareHex.Text = Convert.ToString(value) + " (" + String.Format("{0:X}", value) + ")";
         }
