@@ -229,6 +229,12 @@ namespace Galsavel
             CreateAndRegisterVariables(1);
             mDriver.UpdateItem(mStatusItem);
             value = mStatus.GetInt64(ValueSelection.Received, out attributes);
+            if ((attributes.Quality & ValueQuality.BadDeviceFailure) == ValueQuality.BadDeviceFailure)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
 
             LbFirmware.Text = "Firmware: ";
             TbFirmwareHex.Text = Convert.ToString(value) + " (" + String.Format("{0:X}", value) + ")";
