@@ -173,6 +173,12 @@ namespace Galsavel
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes readAttributes;
             long value = mStatus.GetInt64(0, out readAttributes);
+            if (((int)readAttributes.Quality & 0x02) == 0x02)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             // Zero or a negative value triggers the old-firmware warning. The value is still
             // shown, for example 258 as "258 (102)".
             if (value < 1)
