@@ -57,6 +57,24 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void AClickWhoseReadFailsWritesNothing()
+        {
+            Form w = MSeries.Open(80);
+            try
+            {
+                MSeries.Station(w, 99);
+                bool written = false;
+                Rig.Device.Log = line => written |= line.StartsWith("station 99 fc 16 addr 4");
+                Ui.Click(w, "BToc2_Click");
+                Assert.False(written);
+            }
+            finally
+            {
+                MSeries.Close(w);
+            }
+        }
+
+        [Fact]
         public void OfflineAndStartActionsWriteEnableAndStateBitsAndAreReadBack()
         {
             With(80, w =>

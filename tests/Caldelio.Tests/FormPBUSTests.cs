@@ -62,6 +62,23 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void AFailedFirmwareReadShowsAReadErrorAndNoOldFirmwareWarning()
+        {
+            Form window = MSeries.Open(Station);
+            try
+            {
+                MSeries.Station(window, 99);
+                Ui.Click(window, "refreshToolStripMenuItem_Click");
+                Assert.Equal("Read error!", Text(window, "TbFirmwareHex"));
+                Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("Old version of firmware!"));
+            }
+            finally
+            {
+                MSeries.Close(window);
+            }
+        }
+
+        [Fact]
         public void TheGraphDrawsTheRelayWordOfRegister5()
         {
             Rig.Device[Station, 4] = 5;
