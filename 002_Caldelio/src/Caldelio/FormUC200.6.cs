@@ -640,6 +640,8 @@ namespace Caldelio
             // Repaints the disabled button before the UI thread blocks in the sleeps below. The
             // blocking lasts about 1.2 s on the PC path and 1.8 s on the manual path.
             Refresh();
+            try
+            {
 
             long dd;
             // Only the PC path reads clock fields from DateTime.Now. Each field reads the clock
@@ -690,7 +692,7 @@ namespace Caldelio
             else
             {
                 // Every field on the manual path comes from text boxes. Convert.ToInt16 throws on
-                // invalid text, and that leaves the button and the timer disabled.
+                // invalid text; the button and the timer are turned back on all the same.
                 dd = ((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(0x0001, 0x0001, 2);
                 SetMaskValue(0xFFFF, dd, 48);
@@ -722,8 +724,12 @@ namespace Caldelio
 
             }
 
-            BtSynchronize.Enabled = true;
-            ReadingTimer.Enabled = true;
+            }
+            finally
+            {
+                BtSynchronize.Enabled = true;
+                ReadingTimer.Enabled = true;
+            }
 
 
         }

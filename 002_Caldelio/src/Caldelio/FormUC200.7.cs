@@ -103,7 +103,18 @@ namespace Caldelio
         private void BtSynchronize_Click(object sender, System.EventArgs e)
         {
             // Handled elsewhere in this class; the button only forwards the call.
-            this.TimeSynchronize();
+            try
+            {
+                this.TimeSynchronize();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
+            catch (OverflowException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
         }
 
         private void BtWriteAllToEeprom_Click(object sender, System.EventArgs e)

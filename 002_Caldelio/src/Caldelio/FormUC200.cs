@@ -562,6 +562,15 @@ namespace Caldelio {
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection.ProcessValue, out attributes, ESG.RcWare.SCADA.Runtime.Shared.Data.ValueTransformation.Default);
 
+            // On a failed read no value is shown and no warning is raised.
+            bool bad = (attributes.Quality & VariableQuality.BadCommunicationError) == VariableQuality.BadCommunicationError;
+            if (bad)
+            {
+                this.LbFirmware.Text = "Firmware: ";
+                this.TbFirmwareHex.Text = "Read error!";
+                return;
+            }
+
             // A value below 100 counts as old firmware. The user is warned once for each read, and
             // the field is marked red.
             if (longvalue < 100)
