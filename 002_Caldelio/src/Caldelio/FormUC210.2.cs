@@ -103,6 +103,15 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(ValueSelection.Read, out attributes, ValueTransformation.ScaleShortToInt64);
 
+            // On a failed read no value is shown and no warning is raised.
+            bool err = ((attributes.Quality & ESG.RcWare.SCADA.Runtime.Shared.VariableQuality.ClientDataAccessErrors) == ESG.RcWare.SCADA.Runtime.Shared.VariableQuality.ClientDataAccessErrors);
+            if (err)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
+
             // Firmware values below 100 are treated as old. The dialog blocks until confirmed, and
             // the hex field stays red.
             if (longvalue < 100)

@@ -290,6 +290,8 @@ namespace Caldelio
             BtSynchronize.Enabled = false;
             ReadingTimer.Enabled = false;
 			this.Refresh();
+			try
+			{
 			long value;
 			// If PC time is chosen, each register reads DateTime.Now again, so a minute or hour
 			// boundary crossed between writes can split the time. The year is taken from the text
@@ -345,7 +347,7 @@ namespace Caldelio
 			System.Threading.Thread.Sleep(300);
 
 			// Only two digits of the year are sent: the year minus 2000, split into tens and units
-			// nibbles. A year text that cannot be parsed throws here, and nothing catches it.
+			// nibbles. A year text that cannot be parsed throws here; the click handler shows the error.
 			value = (((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10);
 			SetMaskValue(0x0001, 0x0001, 2);
 			SetMaskValue(65535,value,51);
@@ -413,10 +415,12 @@ namespace Caldelio
 			System.Threading.Thread.Sleep(500);
 
 			}
-			
-			
+			}
+			finally
+			{
 		BtSynchronize.Enabled = true;
 		ReadingTimer.Enabled = true;
+			}
 		}
 
 		/// <summary>
@@ -689,7 +693,18 @@ namespace Caldelio
 
 		private void BtSynchronize_Click(object sender, System.EventArgs e)
 		{
+		try
+		{
 		TimeSynchronize();
+		}
+		catch (FormatException ex)
+		{
+		MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+		}
+		catch (OverflowException ex)
+		{
+		MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+		}
 		}
 		/// <summary>
 		/// Every checkbox and radio handler below writes only when allowwrite is true, so filling
