@@ -21,6 +21,8 @@ namespace Caldelio
             ReadingTimer.Enabled = false;
             // Repaints now so the disabled button shows before the blocking sleeps below.
             Refresh();
+            try
+            {
             if (ChbSynchronizePCTime.Checked)
             {
                 // Maps the weekday to 1 (Monday) through 7 (Sunday). If nothing matches, den keeps
@@ -74,7 +76,7 @@ namespace Caldelio
 
                 // Year as a two-digit BCD offset from 2000. 2024 gives 0x24 = 36. The year comes
                 // from the text box in both branches. A non-numeric text makes Convert.ToInt16
-                // throw here, and nothing in this method catches it.
+                // throw here; the click handler shows the error.
                 long timedata3 = ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10 << 4) + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10);
                 SetMaskValue(1, 1, 2);
                 SetMaskValue(65535, (ushort)timedata3, 51);
@@ -89,8 +91,8 @@ namespace Caldelio
             }
             else    //POUŽIVATEL MUSI ZADAT DATA
             {
-                // Every field is parsed from text, so empty or non-numeric input throws before
-                // anything is re-enabled.
+                // Every field is parsed from text, so empty or non-numeric input throws; the
+                // button and the timer are re-enabled all the same.
                 long timedata1 = (Convert.ToInt16(TbSynchronizeMinute.Text) / 10 << 12) + (Convert.ToInt16(TbSynchronizeMinute.Text) % 10 << 8) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10 << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(1, 1, 2);
                 SetMaskValue(65535, (ushort)timedata1, 48);
@@ -144,9 +146,12 @@ namespace Caldelio
                 SetMaskValue(65535, (ushort)timedata3, 51);
                 System.Threading.Thread.Sleep(500);
             }
-            // Re-enabled only when no exception occurred above.
-            BtSynchronize.Enabled = true;
-            ReadingTimer.Enabled = true;
+            }
+            finally
+            {
+                BtSynchronize.Enabled = true;
+                ReadingTimer.Enabled = true;
+            }
         }
 
         /// <summary>
@@ -387,7 +392,18 @@ namespace Caldelio
 
         private void BtSynchronize_Click(object sender, EventArgs e)       // "Time synchronize" button
         {
-            TimeSynchronize();
+            try
+            {
+                TimeSynchronize();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
+            catch (OverflowException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
         }
 
         private void BtWriteAllToEeprom_Click(object sender, EventArgs e)
