@@ -503,6 +503,8 @@ namespace Caldelio
             // below.
             ReadingTimer.Enabled = false;
             this.Refresh();
+            try
+            {
             Int64 data;
             if (ChbSynchronizePCTime.Checked)
             {
@@ -575,9 +577,8 @@ namespace Caldelio
             }
             else
             {
-                // Convert.ToInt16 throws on empty or non-numeric text. An exception anywhere in
-                // this method skips the two lines at the end, leaving BtSynchronize and
-                // ReadingTimer disabled.
+                // Convert.ToInt16 throws on empty or non-numeric text. BtSynchronize and
+                // ReadingTimer are turned back on all the same.
                 data = ((Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(0x0001, 0x0001, 0x02);
                 SetMaskValue(0xFFFF, (ushort)data, 48);
@@ -631,10 +632,14 @@ namespace Caldelio
                 SetMaskValue(0xFFFF, (ushort)data, 51);
                 System.Threading.Thread.Sleep(500);
             }
-            // This re-enables the button and resumes periodic reading once all four clock
-            // registers are written.
-            BtSynchronize.Enabled = true;
-            ReadingTimer.Enabled = true;
+            }
+            finally
+            {
+                // This re-enables the button and resumes periodic reading once all four clock
+                // registers are written or a text box does not convert.
+                BtSynchronize.Enabled = true;
+                ReadingTimer.Enabled = true;
+            }
 
         }
 

@@ -558,8 +558,14 @@ namespace Caldelio
       mDriver.UpdateItem(mStatusItem);
       longvalue = mStatus.GetInt64(ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection.RawValue, out attributes, ESG.RcWare.SCADA.Runtime.Shared.Data.ValueTransformation.NoTransformation);
       // Versions below 101 only trigger a warning and turn the field red; reading goes on either
-      // way. The quality of the read is not checked, so a failed read that returns 0 also gives
-      // this warning.
+      // way. On a failed read no value is shown and no warning is raised.
+      bool quality_bad = (attributes.Quality & ESG.RcWare.SCADA.Runtime.Shared.Data.QualityCode.Bad) == ESG.RcWare.SCADA.Runtime.Shared.Data.QualityCode.Bad;
+      if (quality_bad == true)
+      {
+        LbFirmware.Text = "Firmware: ";
+        TbFirmwareHex.Text = "Read error!";
+        return;
+      }
       if (longvalue < 101)
       {
         string message = "Old version of firmware! Some functions may not be available.";
