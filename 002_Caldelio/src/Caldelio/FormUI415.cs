@@ -331,6 +331,12 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64((ValueSelection)0, out attributes, (ValueTransformation)2);
             LbFirmware.Text = "Firmware: ";
+            // On a failed read no value is shown.
+            if ((attributes.Quality & (QualityCode)2) == (QualityCode)2)
+            {
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             TbFirmwareHex.Text = Convert.ToString(longvalue) + " (" + string.Format("{0:X}", longvalue) + ")";
         }
         private void readmodule()
@@ -1207,7 +1213,18 @@ namespace Caldelio
         }
         private void BtSynchronize_Click(object sender, EventArgs e)
         {
-            TimeSynchronize();
+            try
+            {
+                TimeSynchronize();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
+            catch (OverflowException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
         }
         /// <summary>
         /// Writes the clock as BCD into registers 21..24. Bit 0 of register 2 is set before each
@@ -1219,6 +1236,8 @@ namespace Caldelio
             BtSynchronize.Enabled = false;
             ReadingTimer.Enabled = false;
             this.Refresh();
+            try
+            {
 
             Int64 tim;
             if (ChbSynchronizePCTime.Checked)
@@ -1293,8 +1312,12 @@ namespace Caldelio
                 SetMaskValue(0xFFFF, tim, 24);
                 Thread.Sleep(500);
             }
-            BtSynchronize.Enabled = true;
-            ReadingTimer.Enabled = true;
+            }
+            finally
+            {
+                BtSynchronize.Enabled = true;
+                ReadingTimer.Enabled = true;
+            }
         }
 
         /// <summary>
