@@ -537,8 +537,14 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(ValueSelection.CommunicationValue, out attributes);
             // Register 1 holds the firmware number. Values below 100 trigger the old-firmware
-            // warning. The read quality is not checked, so a failed read with a value of 0 also
-            // shows this warning.
+            // warning. On a failed read no value is shown and no warning is raised.
+            bool isBadReadQuality = (attributes.Quality & ValueQualities.Bad) == ValueQualities.Bad;
+            if (isBadReadQuality)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             if (longvalue < 100)
             {
                 string sMessage = "Old version of firmware! Some functions may not be available.";
