@@ -221,6 +221,12 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(ValueSelection.ProcessValue, out attributes, ValueTransformation.Process);
             LbFirmware.Text = "Firmware: ";
+            // On a failed read no value is shown.
+            if ((attributes.Quality & ValueQuality.BadValue) == ValueQuality.BadValue)
+            {
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             TbFirmwareHex.Text = Convert.ToString(longvalue) + " (" + string.Format("{0:X}", longvalue) + ")";
         }
 
