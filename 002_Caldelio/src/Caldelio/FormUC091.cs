@@ -516,6 +516,11 @@ namespace Caldelio
 			this.mDriver.UpdateItem(this.mStatusItem);
 			ESG.RcWare.SCADA.Runtime.Shared.Data.RuntimeValueAttributes mAttr;
 			long Firm =  mStatus.GetInt64(((ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection)(0)), out mAttr, ((ESG.RcWare.SCADA.Runtime.Shared.Data.ValueTransformation)(2)));
+			// On a failed read no value is shown.
+			if ((mAttr.Quality & ESG.RcWare.SCADA.Runtime.Shared.Data.ValueQuality.Bad) == ESG.RcWare.SCADA.Runtime.Shared.Data.ValueQuality.Bad){
+				LbFirmware.Text = "Read error!";
+				return;
+			}
 			// Shows the firmware both in decimal and hex, for example 258 appears as "258 (102)".
 			LbFirmware.Text =  Convert.ToString(Firm) + " (" + string.Format("{0:X}", Firm) +")";
 		}
