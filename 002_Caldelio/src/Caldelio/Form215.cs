@@ -285,7 +285,13 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes runtimeValueAttributes;
             long read = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Processed, out runtimeValueAttributes);
-
+            // On a failed read no value is shown and no warning is raised.
+            if ((runtimeValueAttributes.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
 
             if (read < 3)
             {
