@@ -280,6 +280,12 @@ namespace Caldelio
             value1 = m100Variables[0].GetInt64(ValueSelection.CurrentValue, out attributes, ValueTransformation.EngineeringUnits);
 
             LbFirmware.Text = "Firmware: ";
+            // On a failed read no value is shown.
+            if (((attributes.Quality & ValueAttributeQuality.Bad) == ValueAttributeQuality.Bad) == true)
+            {
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             TbFirmwareHex.Text = Convert.ToString(value1) + " (" + String.Format("{0:X}", value1) + ")";
 
         }
