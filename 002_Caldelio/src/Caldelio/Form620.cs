@@ -192,6 +192,12 @@ namespace Caldelio
             RuntimeValueAttributes attributes;
             var longvalue = m100Variables[0].GetInt64(ValueSelection.Current, out attributes);
             LbFirmware.Text = "Firmware: ";
+            // On a failed read no value is shown.
+            if ((attributes.Quality & ValueQuality.Bad) == ValueQuality.Bad)
+            {
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             TbFirmwareHex.Text = Convert.ToString(longvalue) + " (" + $"{longvalue:X}" + ")";
         }
         
