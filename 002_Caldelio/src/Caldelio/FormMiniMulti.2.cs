@@ -254,7 +254,13 @@ namespace Caldelio
            // Register 1 holds the firmware number. Values below 4 trigger the warning and mark the
            // box red.
            firmware = Convert.ToInt16(mStatus.GetInt64(ValueSelection.RawValue, out attributes));
-
+            // On a failed read no value is shown and no warning is raised.
+            if ((attributes.Quality & QualityCodes.BadUnavailable) == QualityCodes.BadUnavailable)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
           if (firmware <4)
             {
                 string message = "Old version of firmware! Some functions may not be available.";
