@@ -190,6 +190,24 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void AFailedFirmwareReadShowsNoValueAndNoOldFirmwareWarning()
+        {
+            Form window = Open();
+            try
+            {
+                Io.Set(window, "realadresamodulu215", Io.Silent);
+                Ui.Call(window, "Form215_KeyDown", window, new KeyEventArgs(Keys.F5));
+                Assert.Equal("Read error!", Io.Text(window, "TbFirmwareHex"));
+                Assert.DoesNotContain(Ui.Messages, m => m.StartsWith("Old version of firmware!"));
+            }
+            finally
+            {
+                Io.Set(window, "realadresamodulu215", Station);
+                Rig.Close(window);
+            }
+        }
+
+        [Fact]
         public void RegisterFileIsExportedAndImported()
         {
             Form window = Open();
