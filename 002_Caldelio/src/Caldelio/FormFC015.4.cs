@@ -553,8 +553,8 @@ namespace Caldelio {
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // XOR gives 0 < value <= 199.99, so zero and negatives are refused here.
-                    if (Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 0)
+                    // The accepted range is 0 <= value <= 199.99; negatives are refused here.
+                    if (Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99 & Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) >= 0)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -592,8 +592,8 @@ namespace Caldelio {
         {
             try
             {
-                // The accepted range is 0 < value <= 199.99, the same as on Enter.
-                if (Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 0)
+                // The accepted range is 0 <= value <= 199.99, the same as on Enter.
+                if (Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99 & Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) >= 0)
                 {
                     System.Threading.Monitor.Enter(this);
 
