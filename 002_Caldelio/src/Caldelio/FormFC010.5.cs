@@ -194,11 +194,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The XOR passes only when exactly one comparison holds, so this box accepts
-                    // values above 0 up to 255. For 0 or a negative number both sides are true and
-                    // the value is rejected. Above 255 both sides are false and it is also
+                    // This box accepts 0 up to 255. A negative number or anything above 255 is
                     // rejected.
-                    if (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 ^ System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 0)
+                    if (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 & System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         UInt16 Tempdata = (UInt16)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) << 8);
@@ -233,9 +231,8 @@ namespace Caldelio
         {
             try
             {
-                // Same XOR rule as the Enter path: 0 is rejected, and so is anything above 255.
-                // Only values greater than 0 and at most 255 are written.
-                if (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 ^ System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 0)
+                // Same rule as the Enter path: only values from 0 to 255 are written.
+                if (System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255 & System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     UInt16 Tempdata = (UInt16)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) << 8);
