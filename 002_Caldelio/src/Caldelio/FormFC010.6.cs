@@ -396,9 +396,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The value is accepted only when it is above 0.0 and at most 199.99. An entry
-                    // of exactly 0 makes both tests true, so the XOR rejects it.
-                    if (Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) <= 0.0)
+                    // The value is accepted only when it is from 0.0 to 199.99.
+                    if (Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99 & Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) >= 0.0)
                     {
                         Monitor.Enter(this);
                         // The value is stored in hundredths, so 2.75 is written as 275 to register
@@ -432,7 +431,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) <= 0.0)
+                if (Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99 & Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) >= 0.0)
                 {
                     Monitor.Enter(this);
                     long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) * 100.0);
