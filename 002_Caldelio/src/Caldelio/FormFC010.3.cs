@@ -356,10 +356,9 @@ namespace Caldelio
 
         result = ((CommunicationVariable)(m100Variables[5])).GetInt64(ValueSelection.Value, out tva, ValueTransformation.Default);
         Int16 result9 = (Int16)result;
-        // The low byte is divided by 10 but formatted with no decimals, so 25 is shown as "3"
-        // after rounding.
+        // The low byte is in tenths: 25 is shown as 2.5.
         double result10 = System.Convert.ToDouble((result9 & 0xFF)) / 10;
-        Tb_ControllerSettings_ShowTime.Text = String.Format("{0:F0}", result10);
+        Tb_ControllerSettings_ShowTime.Text = String.Format("{0:F1}", result10);
 
         Int16 result11 = (Int16)result;
         double result12 = System.Convert.ToDouble((result11 & 0xFF00) >> 8);
