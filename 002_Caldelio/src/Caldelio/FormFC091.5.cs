@@ -588,10 +588,10 @@ namespace Caldelio
 			
 			ControllerSettings = ((ESG.RcWare.SCADA.Runtime.Shared.Data.CommunicationVariable)this.m100Variables[5]).GetInt64(ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection.AdjustedRuntimeValue, out runtimeValueAttributes, ESG.RcWare.SCADA.Runtime.Shared.Data.ValueTransformation.DeadBandSwitchOff);
 			long time1=ControllerSettings;
-			// Register 41: the low byte divided by 10 is shown with no decimals, so 25 displays as
-			// "3" (2.5 rounded). The high byte is shown as is.
+			// Register 41: the low byte is in tenths, so 25 displays as 2.5. The high byte is
+			// shown as is.
 			double time2=(Convert.ToDouble(time1 & 0x000000FF)/10);
-			Tb_ControllerSettings_ShowTime.Text = string.Format("{0:F0}", time2); 
+			Tb_ControllerSettings_ShowTime.Text = string.Format("{0:F1}", time2); 
 
 			long	backlight=ControllerSettings;
 			double ret=(Convert.ToDouble((backlight & 0x0000FF00)>>8));
