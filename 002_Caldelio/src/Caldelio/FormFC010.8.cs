@@ -742,6 +742,7 @@ namespace Caldelio
             //nacteni uctranpcomm
             long UCcomm = RTC.LongValue & 0xff00;
             UCcomm = UCcomm >> 8;
+            TbUCcommstate.Text = "";
             if (UCcomm == 0)
             {
                 TbUCcommstate.Text = "OK";
