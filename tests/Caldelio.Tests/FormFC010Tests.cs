@@ -264,6 +264,23 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void EditReturnTimeAndMaximumRelativeCorrectionTakeZero()
+        {
+            Win.Run(St, w =>
+            {
+                Rig.Device[St, 41] = 0x0519;
+                Rig.Device[St, 33] = 300;
+                Win.Tab(w, 2);
+                Win.Type(w, "Tb_ControllerSettings_EditReturnTime", "0");
+                Assert.Equal(0x0019, R(41));
+                Win.Tab(w, 3);
+                Win.Type(w, "Tb_Temperature_MaxRelativeTempCorrection", "0");
+                Assert.Equal(0, R(33));
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
         public void LayoutFollowsTheAccessLevel()
         {
             int border = SystemInformation.FrameBorderSize.Width;
