@@ -496,6 +496,35 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void AnUnknownCommunicationStateDoesNotGrowTheStateText()
+        {
+            // FC010 (station 41) shows the state alike.
+            foreach (int st in new[] { St, 41 })
+            {
+                Win.Run(st, w =>
+                {
+                    Rig.Device[st, 8] = 0x0400;
+                    Win.Poll(w);
+                    Win.Poll(w);
+                    Assert.Equal(",OK", Win.Text(w, "TbUCcommstate"));
+                });
+            }
+        }
+
+        [Fact]
+        public void MinimumRelativeCorrectionTakesZero()
+        {
+            Win.Run(St, w =>
+            {
+                Rig.Device[St, 32] = 300;
+                Win.Tab(w, 3);
+                Win.Type(w, "Tb_Temperature_MinRelativeTempCorrection", "0");
+                Assert.Equal(0, R(32));
+                Assert.Empty(Ui.Messages);
+            });
+        }
+
+        [Fact]
         public void LayoutFollowsTheAccessLevel()
         {
             int border = SystemInformation.FrameBorderSize.Width;
