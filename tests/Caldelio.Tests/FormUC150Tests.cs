@@ -200,6 +200,32 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void ShowTimeIsShownInTenths()
+        {
+            // FC010 (station 41) and FC091 (station 40) show it alike.
+            foreach (int st in new[] { St, 41, 40 })
+            {
+                Win.Run(st, w =>
+                {
+                    Rig.Device[st, 41] = 25;
+                    Win.Tab(w, 2);
+                    Assert.Equal("2.5", Win.Text(w, "Tb_ControllerSettings_ShowTime"));
+                });
+            }
+        }
+
+        [Fact]
+        public void AFailedEepromWriteIsNotReportedAsFinished()
+        {
+            Win.Run(St, w => Win.Silent(St, () =>
+            {
+                Win.Click(w, "BtWriteAllToEeprom");
+                Assert.Equal("Set error!", Ui.Messages.Single());
+                Assert.True(Win.C<Timer>(w, "ReadingTimer").Enabled);
+            }));
+        }
+
+        [Fact]
         public void LayoutFollowsTheAccessLevel()
         {
             Win.Run(St, w =>
