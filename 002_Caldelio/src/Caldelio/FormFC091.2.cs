@@ -355,6 +355,13 @@ namespace Caldelio
 
             // Sets bit 0 of register 2 to request the save to memory.
             SetMaskValue(0x0001, 0x0001, 2);
+            RuntimeValueAttributes attributes;
+            mStatus.GetInt64(ValueSelection.Value, out attributes);
+            if ((attributes.Quality & RuntimeValueQualities.CommunicationFailed) == RuntimeValueQualities.CommunicationFailed)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             // A zero mask rewrites register 3 with the value just read from it.
             SetMaskValue(0x0000, 0x0000, 3);
 
