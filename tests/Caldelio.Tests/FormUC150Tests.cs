@@ -217,12 +217,16 @@ namespace Caldelio.Tests
         [Fact]
         public void AFailedEepromWriteIsNotReportedAsFinished()
         {
-            Win.Run(St, w => Win.Silent(St, () =>
+            // FC010 (station 41) and FC091 (station 40) save alike.
+            foreach (int st in new[] { St, 41, 40 })
             {
-                Win.Click(w, "BtWriteAllToEeprom");
-                Assert.Equal("Set error!", Ui.Messages.Single());
-                Assert.True(Win.C<Timer>(w, "ReadingTimer").Enabled);
-            }));
+                Win.Run(st, w => Win.Silent(st, () =>
+                {
+                    Win.Click(w, "BtWriteAllToEeprom");
+                    Assert.Equal("Set error!", Ui.Messages.Single());
+                    Assert.True(Win.C<Timer>(w, "ReadingTimer").Enabled);
+                }));
+            }
         }
 
         [Fact]
