@@ -32,10 +32,9 @@ namespace Caldelio
 				{
 					if(s[0,0]== Convert.ToInt64(adress))
 					{
-						// The upper bound is inclusive, so a block starting at 10 with span 5
-						// accepts registers 10 through 15. Column index = register minus first
-						// register.
-						if (s[0,1]<=register && register <=(s[0,2]+s[0,1]))
+						// A block starting at 10 with span 5 accepts registers 10 through 14.
+						// Column index = register minus first register.
+						if (s[0,1]<=register && register <(s[0,2]+s[0,1]))
 						{
 							this.longvalue=s[1,register-s[0,1]];
 							this.stringvalue=Convert.ToString(s[2,register-s[0,1]]);
@@ -60,7 +59,7 @@ namespace Caldelio
 				{
 					if(s[0,0]== Convert.ToInt64(adress))
 					{
-						if (s[0,1]<=register && register <=(s[0,2]+s[0,1]))
+						if (s[0,1]<=register && register <(s[0,2]+s[0,1]))
 						{
 							this.longvalue=s[1,register-s[0,1]];
 							this.stringvalue=Convert.ToString(s[2,register-s[0,1]]);

@@ -34,7 +34,7 @@ namespace Caldelio
                 	{
                 		// A block holds the register only if it lies between its first register in
                 		// [0,1] and that first register plus [0,2], both ends included.
-                		if ((reg[0,1] <= register) && (register <= reg[0,2] + reg[0,1]))
+                		if ((reg[0,1] <= register) && (register < reg[0,2] + reg[0,1]))
                 		{
                             // The index is the offset from the first register; for example,
                             // register 105 in a block starting at 100 reads column 5.

@@ -86,9 +86,9 @@ namespace Caldelio
                 {
                     if (blok[0, 0] == System.Convert.ToInt64(adress))
                     {
-                        // The upper bound is inclusive. A block starting at 100 with count 10
-                        // accepts registers 100 to 110, which are indexes 0 to 10 in rows 1 and 2.
-                        if (blok[0, 1] <= register & register <= blok[0, 2] + blok[0, 1])
+                        // A block starting at 100 with count 10 accepts registers 100 to 109,
+                        // which are indexes 0 to 9 in rows 1 and 2.
+                        if (blok[0, 1] <= register & register < blok[0, 2] + blok[0, 1])
                         {
                             longvalue = blok[1, register - blok[0, 1]];
                             stringvalue = System.Convert.ToString(blok[2, register - blok[0, 1]]);
@@ -115,7 +115,7 @@ namespace Caldelio
                 {
                     if (blok[0, 0] == System.Convert.ToInt64(adress))
                     {
-                        if (blok[0, 1] <= register & register <= blok[0, 2] + blok[0, 1])
+                        if (blok[0, 1] <= register & register < blok[0, 2] + blok[0, 1])
                         {
                             longvalue = blok[1, register - blok[0, 1]];
                             stringvalue = System.Convert.ToString(blok[2, register - blok[0, 1]]);
