@@ -355,14 +355,13 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // Under this XOR the accepted range runs from just above -200 up to 199.99. At
+                    // Under this XOR the accepted range runs from -199.99 up to 199.99. At
                     // -200 itself both comparisons are true, so it is rejected.
-                    if (System.Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= -200)
+                    if (System.Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // Scaled by 100 and kept signed, so -12.34 becomes -1234. Accepted entries
-                        // scale into -20000..19999, inside the signed 16-bit range. An entry such
-                        // as -199.999 rounds to -20000.
+                        // scale into -19999..19999, inside the signed 16-bit range.
                         Int64 Tempdata = System.Convert.ToInt64((System.Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100));
                         // Passed as Int64 with no UInt16 cast, so a negative correction still
                         // carries its sign at this call. Mask 65535 covers all of register 36.
@@ -395,7 +394,7 @@ namespace Caldelio
         {
             try
             {
-                if (System.Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= -200)
+                if (System.Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     // Same scaling as the Enter path: 199.99 becomes 19999.
@@ -592,7 +591,7 @@ namespace Caldelio
             lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
         }
         /// <summary>
-        /// Day heating temperature: above -200 up to 199.99, scaled by 100 into register 14. For
+        /// Day heating temperature: from -199.99 up to 199.99, scaled by 100 into register 14. For
         /// example, 21.5 becomes 2150.
         /// </summary>
         private void Tb_Temperature_SetDayHeatingTemp_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
@@ -601,11 +600,11 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if (System.Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200)
+                    if (System.Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // As with the sensor correction, the scaled value stays within
-                        // -20000..19999.
+                        // -19999..19999.
                         Int64 Tempdata = System.Convert.ToInt64((System.Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100));
                         SetMaskValue((UInt16)65535, Tempdata, 14);
                         lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
@@ -636,7 +635,7 @@ namespace Caldelio
         {
             try
             {
-                if (System.Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200)
+                if (System.Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     Int64 Tempdata = System.Convert.ToInt64((System.Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100));
@@ -678,7 +677,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    if (System.Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200)
+                    if (System.Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // A negative setpoint is passed with its sign, just as on the day box.
@@ -712,7 +711,7 @@ namespace Caldelio
         {
             try
             {
-                if (System.Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200)
+                if (System.Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^ System.Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     Int64 Tempdata = System.Convert.ToInt64((System.Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100));

@@ -12,10 +12,10 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The XOR accepts a value only when it is at most 199.99 and above -200.0.
-                    // Above 199.99 both tests are false, and at -200.0 or below both are true, so
+                    // The XOR accepts a value only when it is at most 199.99 and from -199.99.0.
+                    // Above 199.99 both tests are false, and below -199.99 both are true, so
                     // either way the value is rejected. For example, 21.5 passes and -200 fails.
-                    if (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200.0)
+                    if (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // The value is stored in hundredths and rounded to the nearest integer.
@@ -58,9 +58,9 @@ namespace Caldelio
         {
             try
             {
-                // The range rule is the same as in the KeyDown handler: above -200.0 and at most
+                // The range rule is the same as in the KeyDown handler: from -199.99.0 and at most
                 // 199.99.
-                if (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200.0)
+                if (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100.0);
@@ -103,7 +103,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200.0)
+                    if (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0);
@@ -137,7 +137,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200.0)
+                if (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0);
@@ -175,7 +175,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200.0)
+                    if (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0);
@@ -208,7 +208,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200.0)
+                if (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0);
@@ -246,7 +246,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200.0)
+                    if (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0);
@@ -279,7 +279,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200.0)
+                if (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0);
@@ -321,9 +321,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The value is accepted only when it is at most 0.0 and above -200.0. The
-                    // range is therefore (-200, 0], and 0 itself passes.
-                    if (Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.0 ^ Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= -200.0)
+                    // The value is accepted only when it is at most 0.0 and from -199.99.0. The
+                    // range is therefore [-199.99, 0], and 0 itself passes.
+                    if (Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.0 ^ Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // The value is multiplied by -100, so the register receives a non-negative
@@ -358,7 +358,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.0 ^ Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= -200.0)
+                if (Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.0 ^ Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) * -100.0);
@@ -469,7 +469,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200.0)
+                    if (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0);
@@ -503,7 +503,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200.0)
+                if (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0);
@@ -541,7 +541,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if (Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) <= -200.0)
+                    if (Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) * 100.0);
@@ -575,7 +575,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) <= -200.0)
+                if (Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     long MyValue = (long)Math.Round(Convert.ToDouble(this.Tb_Temperature_MaxUserSettingsTemp.Text) * 100.0);

@@ -930,7 +930,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^
-                        Convert.ToDouble(TbOutsideTemp.Text) <= -200))
+                        Convert.ToDouble(TbOutsideTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         // The value is sent in hundredths. For example, 21.5 becomes 2150.
@@ -977,7 +977,7 @@ namespace Caldelio
             try
             {
                 if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^
-                    Convert.ToDouble(TbOutsideTemp.Text) <= -200))
+                    Convert.ToDouble(TbOutsideTemp.Text) < -199.99))
                 {
                     //pouze dve desetinna mista !!!!!!
                     Monitor.Enter(this);

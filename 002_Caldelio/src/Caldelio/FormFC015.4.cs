@@ -24,9 +24,9 @@ namespace Caldelio {
             {
                 if ( e.KeyCode == Keys.Enter)
                 {
-                    // XOR keeps only values where exactly one test is true. That means -200 <
+                    // XOR keeps only values where exactly one test is true. That means -199.99 <=
                     // value <= 199.99, so -200 itself is refused and 199.99 is accepted.
-                    if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) < -199.99)
                     {
                         // The write and the cache update happen while holding the form's monitor.
                         System.Threading.Monitor.Enter(this);
@@ -76,8 +76,8 @@ namespace Caldelio {
         {
             try
             {
-                // The accepted range is -200 < value <= 199.99, the same as on Enter.
-                if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200)
+                // The accepted range is -199.99 <= value <= 199.99, the same as on Enter.
+                if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -123,8 +123,8 @@ namespace Caldelio {
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The accepted range is -200 < value <= 199.99.
-                    if (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200)
+                    // The accepted range is -199.99 <= value <= 199.99.
+                    if (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -162,8 +162,8 @@ namespace Caldelio {
         {
             try
             {
-                // The accepted range is -200 < value <= 199.99, the same as on Enter.
-                if (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200)
+                // The accepted range is -199.99 <= value <= 199.99, the same as on Enter.
+                if (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -208,8 +208,8 @@ namespace Caldelio {
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The accepted range is -200 < value <= 199.99.
-                    if (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= -200)
+                    // The accepted range is -199.99 <= value <= 199.99.
+                    if (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -247,7 +247,7 @@ namespace Caldelio {
         {
             try
             {
-                if (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -292,8 +292,8 @@ namespace Caldelio {
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The accepted range is -200 < value <= 199.99.
-                    if (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= -200)
+                    // The accepted range is -199.99 <= value <= 199.99.
+                    if (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -331,7 +331,7 @@ namespace Caldelio {
         {
             try
             {
-                if (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -376,8 +376,8 @@ namespace Caldelio {
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The accepted range is -200 < value <= 199.99.
-                    if (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200)
+                    // The accepted range is -199.99 <= value <= 199.99.
+                    if (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -414,7 +414,7 @@ namespace Caldelio {
         {
             try
             {
-                if (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -464,9 +464,9 @@ namespace Caldelio {
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // XOR gives -200 < value <= 0. Positive entries fail the first test and are
+                    // XOR gives -199.99 <= value <= 0. Positive entries fail the first test and are
                     // refused.
-                    if (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0 ^ Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0 ^ Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -506,8 +506,8 @@ namespace Caldelio {
         {
             try
             {
-                // The accepted range is -200 < value <= 0, the same as on Enter.
-                if (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0 ^ Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= -200)
+                // The accepted range is -199.99 <= value <= 0, the same as on Enter.
+                if (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0 ^ Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -638,8 +638,8 @@ namespace Caldelio {
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The accepted range is -200 < value <= 199.99.
-                    if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= -200)
+                    // The accepted range is -199.99 <= value <= 199.99.
+                    if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -677,7 +677,7 @@ namespace Caldelio {
         {
             try
             {
-                if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 
@@ -722,8 +722,8 @@ namespace Caldelio {
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The accepted range is -200 < value <= 199.99.
-                    if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)
+                    // The accepted range is -199.99 <= value <= 199.99.
+                    if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)
                     {
                         System.Threading.Monitor.Enter(this);
 
@@ -761,7 +761,7 @@ namespace Caldelio {
         {
             try
             {
-                if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 

@@ -379,7 +379,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
                     if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^
-                        Convert.ToDouble(TbOutsideTemp.Text) <= -200))
+                        Convert.ToDouble(TbOutsideTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         try
@@ -432,7 +432,7 @@ namespace Caldelio
             try
             {
                 if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^
-                    Convert.ToDouble(TbOutsideTemp.Text) <= -200))
+                    Convert.ToDouble(TbOutsideTemp.Text) < -199.99))
                 {
                     //pouze dve desetinna mista !!!!!!
                     Monitor.Enter(this);

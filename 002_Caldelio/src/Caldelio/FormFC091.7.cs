@@ -489,7 +489,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Return)
 				{
-					if ((Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99) && (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) > -200))
+					if ((Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99) && (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) >= -199.99))
 					{
 						System.Threading.Monitor.Enter(this);
 						// Corrections are sent as signed hundredths and written to register 36
@@ -531,7 +531,7 @@ namespace Caldelio
 			System.Windows.Forms.DialogResult result;
 			try
 			{
-				if ((Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99) && (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) > -200))
+				if ((Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99) && (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) >= -199.99))
 				{
 					System.Threading.Monitor.Enter(this);
 					vii = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text)*100);  
@@ -658,7 +658,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Return)
 				{
-					if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) > -200))
+					if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) >= -199.99))
 					{
 						System.Threading.Monitor.Enter(this);
 						// Hundredths of the entered value. Example: 21.5 becomes 2150.
@@ -697,7 +697,7 @@ namespace Caldelio
 			System.Windows.Forms.DialogResult result;
 			try
 			{
-				if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) > -200))
+				if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) >= -199.99))
 				{
 					System.Threading.Monitor.Enter(this);
 					vii = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) *100);  
@@ -741,7 +741,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Return)
 				{
-					if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) > -200))
+					if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) >= -199.99))
 					{
 						System.Threading.Monitor.Enter(this);
 						// Hundredths, as for the day setpoint. Example: 18.25 becomes 1825.
@@ -781,7 +781,7 @@ namespace Caldelio
 			System.Windows.Forms.DialogResult result;
 			try
 			{
-				if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) > -200))
+				if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) >= -199.99))
 				{
 					System.Threading.Monitor.Enter(this);
 					vii = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) *100);  

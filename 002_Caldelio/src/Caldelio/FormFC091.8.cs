@@ -12,10 +12,10 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Enter)
 				{
-					// The XOR accepts a value only when it is above -200 and at most 199.99. For
+					// The XOR accepts a value only when it is from -199.99 and at most 199.99. For
 					// example, 25 gives true^false and is accepted, -250 gives true^true and is
 					// rejected, and 250 gives false^false and is rejected.
-					if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200))
+					if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99))
 					{
 						// The lock is held for the conversion, the write and the update of
 						// lastvalue, so these three steps run as one unit against other code
@@ -72,7 +72,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200))
+				if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99))
 				{
 					Monitor.Enter(this);
 					long Dayheat_set_p_value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
@@ -110,7 +110,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Enter)
 				{
-					if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200))
+					if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99))
 					{
 						Monitor.Enter(this);
 						// The day cooling setpoint uses the same hundredths scaling, into register
@@ -144,7 +144,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200))
+				if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99))
 				{
 					Monitor.Enter(this);
 					long Dayheat_set_p_value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100);
@@ -182,7 +182,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Enter)
 				{
-					if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200))
+					if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99))
 					{
 						Monitor.Enter(this);
 						// The night cooling setpoint is scaled by 100 into register 18. For
@@ -216,7 +216,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200))
+				if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99))
 				{
 					Monitor.Enter(this);
 					long Dayheat_set_p_value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100);
@@ -254,7 +254,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Enter)
 				{
-					if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200))
+					if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99))
 					{
 						Monitor.Enter(this);
 						// The depression cooling setpoint is scaled by 100 into register 19.
@@ -287,7 +287,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200))
+				if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99))
 				{
 					Monitor.Enter(this);
 					long Dayheat_set_p_value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
@@ -410,7 +410,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Enter)
 				{
-					if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200))
+					if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99))
 					{
 						Monitor.Enter(this);
 						// The minimum user temperature is scaled by 100 into register 34, with the
@@ -444,7 +444,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200))
+				if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99))
 				{
 					Monitor.Enter(this);
 					long Min_user_set_value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) * 100);

@@ -12,10 +12,10 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Accepts only -200 < x <= 199.99: the XOR is true when the first test passes
+                    // Accepts only -199.99 <= x <= 199.99: the XOR is true when the first test passes
                     // and the second fails. For example, -200.0 fails both tests and is rejected,
                     // while -199.99 is accepted.
-                    if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200.0))
+                    if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         // The temperature is sent in hundredths as a signed 16-bit value,
@@ -59,7 +59,7 @@ namespace Caldelio
             {
                 // This is the same range rule as the Return-key handler, so leaving the box
                 // commits the value just as Enter does.
-                if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200.0))
+                if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)) * 100));
@@ -248,7 +248,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) <= -200.0))
+                    if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(TbOutsideTemp.Text)) * 100));
@@ -284,9 +284,9 @@ namespace Caldelio
         {
             try
             {
-                // Values in the range -200 < x <= 199.99 are written. Anything else brings up the
+                // Values in the range -199.99 <= x <= 199.99 are written. Anything else brings up the
                 // message and restores lastvalue.
-                if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) <= -200.0))
+                if ((Convert.ToDouble(TbOutsideTemp.Text) <= 199.99) ^ (Convert.ToDouble(TbOutsideTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(TbOutsideTemp.Text)) * 100));

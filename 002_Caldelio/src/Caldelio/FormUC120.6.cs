@@ -413,7 +413,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The lower correction limit must be zero or below, down to just from -199.99.
+                    // The lower correction limit must be zero or below, down to -199.99.
                     if ((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0.00) && (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) >= -199.99))
                     {
                         Monitor.Enter(this);

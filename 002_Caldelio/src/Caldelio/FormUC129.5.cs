@@ -778,7 +778,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // The range check allows values down to just from -199.99.
+                    // The range check allows values down to -199.99.
                     if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 && Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) >= -199.99)
                     {
                         Monitor.Enter(this);

@@ -10,10 +10,10 @@ namespace Caldelio
         {
             try
             {
-                // Accepts only -200 < x <= 199.99. The XOR is true only when the first test holds
+                // Accepts only -199.99 <= x <= 199.99. The XOR is true only when the first test holds
                 // and the second fails, so -200 and anything below it are refused along with
                 // anything above 199.99.
-                if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200.0))
+                if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     try
@@ -78,8 +78,8 @@ namespace Caldelio
                     // box.
                     if (e.KeyCode == Keys.Return)
                     {
-                        // Same window as the other setpoints: -200 < x <= 199.99.
-                        if ((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200.0))
+                        // Same window as the other setpoints: -199.99 <= x <= 199.99.
+                        if ((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) < -199.99))
                         {
                             Monitor.Enter(this);
                             try
@@ -124,7 +124,7 @@ namespace Caldelio
             
                 try
                 {
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= -200.0))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         try
@@ -175,7 +175,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200.0))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100.0)));
@@ -208,7 +208,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= -200.0))
+                if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     try
@@ -256,7 +256,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200.0))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0)));
@@ -289,7 +289,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= -200.0))
+                if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0)));
@@ -328,7 +328,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200.0))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0)));
@@ -361,7 +361,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= -200.0))
+                if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0)));
@@ -400,7 +400,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200.0))
+                    if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0)));
@@ -433,7 +433,7 @@ namespace Caldelio
         {
             try
             {
-                if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200.0))
+                if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0)));
@@ -476,9 +476,9 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Accepts only -200 < x <= 0, so the minimum correction is entered as zero or
+                    // Accepts only -199.99 <= x <= 0, so the minimum correction is entered as zero or
                     // a negative number.
-                    if ((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0) ^ (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= -200.0))
+                    if ((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0) ^ (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         // The factor is -100, so the register stores the size of the negative
@@ -513,8 +513,8 @@ namespace Caldelio
         {
             try
             {
-                // Same window as on Enter: -200 < x <= 0.
-                if ((Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0) ^ (Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= -200.0))
+                // Same window as on Enter: -199.99 <= x <= 0.
+                if ((Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) <= 0) ^ (Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     // Must use the same sign and scale as the KeyDown handler, or the two paths
@@ -634,8 +634,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Same window as the setpoints: -200 < x <= 199.99.
-                    if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200.0))
+                    // Same window as the setpoints: -199.99 <= x <= 199.99.
+                    if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0)));
@@ -668,8 +668,8 @@ namespace Caldelio
         {
             try
             {
-                // Same window as on Enter: -200 < x <= 199.99.
-                if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= -200.0))
+                // Same window as on Enter: -199.99 <= x <= 199.99.
+                if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0)));
@@ -711,8 +711,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    // Same window as the setpoints: -200 < x <= 199.99.
-                    if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200.0))
+                    // Same window as the setpoints: -199.99 <= x <= 199.99.
+                    if ((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         // For example, 28 becomes 2800.

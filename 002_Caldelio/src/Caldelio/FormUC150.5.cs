@@ -844,10 +844,10 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // Accepts values above -200 and up to 199.99, which matches the message. The
+                    // Accepts values from -199.99 and up to 199.99, which matches the message. The
                     // write still goes through UInt16, so the limit of that conversion applies on
                     // top of this check.
-                    if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) > (-200)))
+                    if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) >= (-199.99)))
                     {
 
 
@@ -898,7 +898,7 @@ namespace Caldelio
 
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) > (-200)))
+                if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) >= (-199.99)))
                 {
                         lock (this)
                         {
@@ -951,7 +951,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Enter)
                 {
 
-                    if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) > (-200)))
+                    if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) >= (-199.99)))
                     {
                         
                             lock (this)
@@ -1001,7 +1001,7 @@ namespace Caldelio
 
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) > (-200)))
+                if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) >= (-199.99)))
                 {
                    
                         lock (this)
@@ -1056,7 +1056,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Enter)
                 {
 
-                    if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) > (-200)))
+                    if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) >= (-199.99)))
                     {
 
 
@@ -1107,7 +1107,7 @@ namespace Caldelio
 
             try
             {
-                if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) > (-200)))
+                if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= (200 - 0.01)) && (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) >= (-199.99)))
                 {
                     
 

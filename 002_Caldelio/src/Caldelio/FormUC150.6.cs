@@ -265,13 +265,13 @@ namespace Caldelio
 
             try
             {
-                // The check uses XOR. At or below -200 both comparisons are true, and XOR gives
+                // The check uses XOR. At or below -199.99 both comparisons are true, and XOR gives
                 // false. Above 199.99 both are false, and XOR also gives false. The accepted input
-                // is therefore above -200 and up to 199.99.
+                // is therefore from -199.99 and up to 199.99.
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
                     //check number (-200.00 -> 199.99)
-                    if (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) < -199.99)
                     {
 
                         Monitor.Enter(this);
@@ -323,7 +323,7 @@ namespace Caldelio
             try
             {
                 //check number (-200.00 -> 199.99)
-                if (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) < -199.99)
                 {
 
                     Monitor.Enter(this);
@@ -369,11 +369,11 @@ namespace Caldelio
 
             try
             {
-                // Night cooling uses the same XOR range test: above -200 and up to 199.99.
+                // Night cooling uses the same XOR range test: from -199.99 and up to 199.99.
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
                     //check number (-200.00 -> 199.99)
-                    if (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) < -199.99)
                     {
 
                         Monitor.Enter(this);
@@ -422,7 +422,7 @@ namespace Caldelio
             try
             {              
                    //check number (-200.00 -> 199.99)
-                if (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) < -199.99)
                 {
 
                     Monitor.Enter(this);
@@ -477,11 +477,11 @@ namespace Caldelio
 
             try
             {
-                // Depression cooling uses the same XOR range test: above -200 and up to 199.99.
+                // Depression cooling uses the same XOR range test: from -199.99 and up to 199.99.
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
                     //check number (-200.00 -> 199.99)
-                    if (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99)
                     {
 
                         Monitor.Enter(this);
@@ -530,7 +530,7 @@ namespace Caldelio
             try
             {
                 //check number (-200.00 -> 199.99)
-                if (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99)
                 {
 
                     Monitor.Enter(this);
@@ -585,13 +585,13 @@ namespace Caldelio
             //inverted value
             try
             {
-                // The XOR test accepts values above -200 and up to 0. At or below -200 both
+                // The XOR test accepts values from -199.99 and up to 0. At or below -199.99 both
                 // comparisons hold, so it fails. A positive value makes both comparisons false, so
                 // it also fails.
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
                     //chceck number between -200 -> 0
-                    if (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0 ^ Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0 ^ Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99)
                     {
 
                         Monitor.Enter(this);
@@ -652,7 +652,7 @@ namespace Caldelio
             {
 
                 //chceck number between -200 -> 0
-                if (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0 ^ Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) <= 0 ^ Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) < -199.99)
                 {
 
                     Monitor.Enter(this);
@@ -817,11 +817,11 @@ namespace Caldelio
 
             try
             {
-                // Minimum user setting uses the XOR range test: above -200 and up to 199.99.
+                // Minimum user setting uses the XOR range test: from -199.99 and up to 199.99.
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
                     //chceck number between -200.00 -> 199.99
-                    if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // Hundredths: 16 gives 1600.
@@ -872,7 +872,7 @@ namespace Caldelio
             try
             {
                 //chceck number between -200.00 -> 199.99
-                if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     // Same scaling: 15.5 gives 1550.
@@ -926,11 +926,11 @@ namespace Caldelio
 
             try
             {
-                // Maximum user setting uses the same XOR range test: above -200 and up to 199.99.
+                // Maximum user setting uses the same XOR range test: from -199.99 and up to 199.99.
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
                     //chceck number between -200.00 -> 199.99
-                    if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)
+                    if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
                         // Hundredths: 28 gives 2800.
@@ -979,7 +979,7 @@ namespace Caldelio
             try
             {
                 //chceck number between -200.00 -> 199.99
-                if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= -200)
+                if (Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
                     // Same scaling: 30.25 gives 3025.

@@ -763,16 +763,16 @@ namespace Caldelio
 			{
 				if  (e.KeyCode == Keys.Return)
 				{
-					// The XOR accepts values above -200 and up to 199.99. At -200 or below both
+					// The XOR accepts values from -199.99 and up to 199.99. At below -199.99 both
 					// sides are true, and above 199.99 both are false, so the result is false and
 					// the input is rejected.
-					if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200)
+					if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) < -199.99)
 					{
 						System.Threading.Monitor.Enter(this);
 					
 						// The value is stored in hundredths as a signed 16-bit word. For example,
-						// -1.25 becomes -125 and 199.99 becomes 19999. An entry just above -200,
-						// such as -199.996, rounds to -20000, which still fits in Int16.
+						// -1.25 becomes -125 and 199.99 becomes 19999.
+						// -199.99 becomes -19999.
 						shortvalue = Convert.ToInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text)*100);
 						// SetValue writes the whole register 36 with no mask, because the signed
 						// value fills all 16 bits.
@@ -812,7 +812,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= -200)
+                if (Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensCorr.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
 

@@ -266,7 +266,7 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
 
-                    if (System.Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ System.Convert.ToDouble(TbOutsideTemp.Text) <= -200.00)
+                    if (System.Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ System.Convert.ToDouble(TbOutsideTemp.Text) < -199.99)
                     {
 
                         System.Threading.Monitor.Enter(this);
@@ -310,7 +310,7 @@ namespace Caldelio
             try
             {
 
-                if (System.Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ System.Convert.ToDouble(TbOutsideTemp.Text) <= -200.00)
+                if (System.Convert.ToDouble(TbOutsideTemp.Text) <= 199.99 ^ System.Convert.ToDouble(TbOutsideTemp.Text) < -199.99)
                 {
 
                     System.Threading.Monitor.Enter(this);

@@ -19,7 +19,7 @@ namespace Caldelio
 				if(e.KeyCode==System.Windows.Forms.Keys.Return)
 				{
 
-					if(System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)<= 0^System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)<= (-200))
+					if(System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)<= 0^System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)< (-199.99))
 					{
 						Monitor.Enter(this);
 						// The correction is stored negated and in hundredths: -12.5 becomes 1250.
@@ -81,7 +81,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if(System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)<= 0^System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)<= (-200))
+				if(System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)<= 0^System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)< (-199.99))
 				{
 					Monitor.Enter(this);
 					Int64 i=System.Convert.ToInt64(System.Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text)*(-100));
@@ -243,9 +243,9 @@ namespace Caldelio
 				{
 
 
-					// The XOR accepts values above -200 and at most 199.99. Negative entries give
+					// The XOR accepts values from -199.99 and at most 199.99. Negative entries give
 					// a negative Int64 that is passed on with the 65535 mask.
-					if(System.Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text)<= 199.99^System.Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text)<= (-200))
+					if(System.Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text)<= 199.99^System.Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text)< (-199.99))
 					{
 						Monitor.Enter(this);
 						// -5.25 becomes -525 and 21.5 becomes 2150.
@@ -294,7 +294,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if(System.Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text)<= 199.99^System.Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text)<= (-200))
+				if(System.Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text)<= 199.99^System.Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text)< (-199.99))
 				{
 					Monitor.Enter(this);
 					Int64 i=System.Convert.ToInt64(System.Convert.ToDouble(Tb_Temperature_MinUserSettingsTemp.Text)*(100));
@@ -352,7 +352,7 @@ namespace Caldelio
 			{
 				if(e.KeyCode==System.Windows.Forms.Keys.Return)
 				{
-					if(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)<=199.99^System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)<= (-200))
+					if(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)<=199.99^System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)< (-199.99))
 					{
 						Monitor.Enter(this);
 						Int64 i=System.Convert.ToInt64(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)*(100));
@@ -398,7 +398,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)<=199.99^System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)<= (-200))
+				if(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)<=199.99^System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)< (-199.99))
 				{
 					Monitor.Enter(this);
 					Int64 i=System.Convert.ToInt64(System.Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text)*(100));

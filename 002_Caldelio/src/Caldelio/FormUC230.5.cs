@@ -387,11 +387,11 @@ namespace Caldelio
                 if (e.KeyCode == Keys.Return)
                 {
 
-                    // Accepts values above -200 up to 199.99. At or below -200 both sides are true
-                    // and the XOR fails; above 199.99 both sides are false. So -199.995 passes but
-                    // -200 does not. After scaling, the values sent run from -20000 (for -199.999)
+                    // Accepts values from -199.99 up to 199.99. Below -199.99 both sides are true
+                    // and the XOR fails; above 199.99 both sides are false. So -199.99 passes but
+                    // -199.995 does not. After scaling, the values sent run from -19999
                     // to 19999.
-                    if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(-200)))
+                    if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) < Convert.ToDouble(-199.99)))
                     {
                         Monitor.Enter(this);
                         // Rounded to hundredths as in the correction handler: 21.35 is sent as
@@ -433,7 +433,7 @@ namespace Caldelio
             try
             {
 
-                if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(-200)))
+                if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) < Convert.ToDouble(-199.99)))
                 {
                     Monitor.Enter(this);
                     value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
@@ -481,7 +481,7 @@ namespace Caldelio
                 //send on enter
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(-200)))
+                    if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) < Convert.ToDouble(-199.99)))
                     {
                         Monitor.Enter(this);
                         value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100);
@@ -523,7 +523,7 @@ namespace Caldelio
             try
             {
 
-                if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(-200)))
+                if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) < Convert.ToDouble(-199.99)))
                 {
                     Monitor.Enter(this);
                     value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100);
@@ -568,7 +568,7 @@ namespace Caldelio
                 //send on enter
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= Convert.ToDouble(-200)))
+                    if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) < Convert.ToDouble(-199.99)))
                     {
                         Monitor.Enter(this);
                         value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
@@ -608,7 +608,7 @@ namespace Caldelio
             try
             {
 
-                if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= Convert.ToDouble(-200)))
+                if ((Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) < Convert.ToDouble(-199.99)))
                 {
                     Monitor.Enter(this);
                     value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
@@ -653,7 +653,7 @@ namespace Caldelio
                 //send on enter
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= Convert.ToDouble(-200)))
+                    if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) < Convert.ToDouble(-199.99)))
                     
                     {
                         Monitor.Enter(this);
@@ -694,7 +694,7 @@ namespace Caldelio
             try
             {
 
-                if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= Convert.ToDouble(-200)))
+                if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) < Convert.ToDouble(-199.99)))
                 
                 {
                     Monitor.Enter(this);
@@ -741,7 +741,7 @@ namespace Caldelio
                 //send on enter
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= Convert.ToDouble(-200)))
+                    if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) < Convert.ToDouble(-199.99)))
                     {
                         Monitor.Enter(this);
                         value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100);
@@ -780,7 +780,7 @@ namespace Caldelio
             try
             {
 
-                if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= Convert.ToDouble(-200)))
+                if ((Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) <= Convert.ToDouble(199.99)) ^ (Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) < Convert.ToDouble(-199.99)))
                 {
                     Monitor.Enter(this);
                     value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100);

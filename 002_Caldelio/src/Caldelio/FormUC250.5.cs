@@ -565,7 +565,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Enter)
 				{
-					if (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= -200.00) 
+					if (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) < -199.99) 
 					{	
 						Monitor.Enter(this);
 							// Worked example: 1.25 becomes 125.
@@ -605,7 +605,7 @@ namespace Caldelio
 		{
 			try 
 			{
-				if (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= -200.00) 
+				if (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99 ^ Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) < -199.99) 
 				{	
 					Monitor.Enter(this);
 						this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100.0));
@@ -738,7 +738,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Enter)
 				{
-					if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200.00) 
+					if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) < -199.99) 
 					{	
 						Monitor.Enter(this);
 							// Worked example: 21.5 becomes 2150.
@@ -779,7 +779,7 @@ namespace Caldelio
 		{
 			try 
 			{
-				if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= -200.00) 
+				if (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) < -199.99) 
 				{	
 					Monitor.Enter(this);
 						this.ushortvalue = unchecked((ushort)Convert.ToInt16(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100.0));
@@ -825,7 +825,7 @@ namespace Caldelio
 			{
 				if (e.KeyCode == Keys.Enter)
 				{
-					if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= -200.00) 
+					if (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) < -199.99) 
 					{	
 						Monitor.Enter(this);
 							// Worked example: 18 becomes 1800.

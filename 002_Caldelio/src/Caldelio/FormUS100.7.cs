@@ -406,7 +406,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Return)
                 {
-                    if ((System.Convert.ToDouble(this.Tb_Outside_Temp.Text) <= 199.99) ^ (System.Convert.ToDouble(this.Tb_Outside_Temp.Text) <= -200.0))
+                    if ((System.Convert.ToDouble(this.Tb_Outside_Temp.Text) <= 199.99) ^ (System.Convert.ToDouble(this.Tb_Outside_Temp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
                         // The temperature is sent in hundredths of a degree through SetValue to
@@ -441,7 +441,7 @@ namespace Caldelio
         {
             try
             {
-                if ((System.Convert.ToDouble(this.Tb_Outside_Temp.Text) <= 199.99) ^ (System.Convert.ToDouble(this.Tb_Outside_Temp.Text) <= -200.0))
+                if ((System.Convert.ToDouble(this.Tb_Outside_Temp.Text) <= 199.99) ^ (System.Convert.ToDouble(this.Tb_Outside_Temp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
                     // Same encoding as the Return path, applied on Leave.
