@@ -491,10 +491,13 @@ namespace Caldelio
     private void TimeSynchronize() //synchronizuje cas
     {
         // The button and the reading timer are disabled so that polling and repeated clicks do not
-        // mix with the clock writes. Both are re-enabled only at the end of the method.
+        // mix with the clock writes. Both are re-enabled at the end of the method, also when a
+        // text box does not convert.
         BtSynchronize.Enabled = false;
         ReadingTimer.Enabled = false;
         this.Refresh();
+        try
+        {
         long result;
         if (ChbSynchronizePCTime.Checked == true)
         {
@@ -568,8 +571,12 @@ namespace Caldelio
             SetMaskValue(0xffff, result, 51);
             System.Threading.Thread.Sleep(500); // cakanie na preslanie            
         }
-        BtSynchronize.Enabled = true;
-        ReadingTimer.Enabled = true;
+        }
+        finally
+        {
+            BtSynchronize.Enabled = true;
+            ReadingTimer.Enabled = true;
+        }
     }
 
     //*******************************sortovanie programov*************************

@@ -190,6 +190,12 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             value = m100Variables[0].GetInt64(ValueSelection.Value, out attributes);
             LbFirmware.Text = "Firmware: ";
+            // On a failed read no value is shown.
+            if ((attributes.Quality & RuntimeValueQualities.CommunicationFailed) == RuntimeValueQualities.CommunicationFailed)
+            {
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             TbFirmwareHex.Text = (string)(Convert.ToString(value) + " (" + String.Format("{0:X}", value) + ")");
         }
 
@@ -904,7 +910,18 @@ namespace Caldelio
 
         private void BtSynchronize_Click(object sender, EventArgs e)
         {
-            TimeSynchronize();
+            try
+            {
+                TimeSynchronize();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
+            catch (OverflowException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
         }
 
         private void TbOutsideTemp_Enter(object sender, EventArgs e)
