@@ -188,6 +188,12 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             value = m100Variables[0].GetInt64(ValueSelection.Value, out attributes);
             LbFirmware.Text = "Firmware: ";
+            // On a failed read no value is shown.
+            if ((attributes.Quality & RuntimeValueQualities.CommunicationFailed) == RuntimeValueQualities.CommunicationFailed)
+            {
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             TbFirmwareHex.Text = (string)(Convert.ToString(value) + " (" + String.Format("{0:X}", value) + ")");
         }
 

@@ -818,9 +818,12 @@ namespace Caldelio
 		private void TimeSynchronize()
 		{
 			// The button and the polling timer are turned off while the clock registers are
-			// written, and turned back on only after all four writes complete.
+			// written, and turned back on after all four writes complete, also when a text box
+			// does not convert.
 			BtSynchronize.Enabled=false;
 			ReadingTimer.Enabled=false;
+			try
+			{
 			long synchronize;
 		 
 			if (ChbSynchronizePCTime.Checked)
@@ -861,7 +864,7 @@ namespace Caldelio
 			{	
 				// This is the same minute/second layout as the PC branch, built from the text
 				// boxes. The seconds also get +1 here. Empty or non-numeric text throws at this
-				// line, and ReadingTimer and BtSynchronize then stay disabled.
+				// line; ReadingTimer and BtSynchronize are turned back on all the same.
 				synchronize=((Convert.ToInt16(TbSynchronizeMinute.Text)/10)<<12)+((Convert.ToInt16(TbSynchronizeMinute.Text)%10)<<8)+((Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text)+1,59)/10)<<4)+(Math.Min(Convert.ToInt16(TbSynchronizeSeconds.Text)+1,59)%10);
 				SetMaskValue(0x0001, 0x0001, 2);
 				SetMaskValue(0xFFFF, synchronize, 48);
@@ -891,9 +894,12 @@ namespace Caldelio
 					SetMaskValue(0x0001, 0x0001, 2);
 					SetMaskValue(0xFFFF, synchronize, 51);
 			}
-			// These are reached only if no conversion above threw.
-			BtSynchronize.Enabled=true;
-			ReadingTimer.Enabled=true;
+			}
+			finally
+			{
+				BtSynchronize.Enabled=true;
+				ReadingTimer.Enabled=true;
+			}
 		}
 	}
 }
