@@ -247,6 +247,13 @@ namespace Caldelio
             CreateAndRegisterVariables(1);
             mDriver.UpdateItem(mStatusItem);
             value = mStatus.GetInt64(ValueSelection.RealTimeValue, out attributes, ValueTransformation.HardwareValue);
+            // On a failed read no value is shown and no warning is raised.
+            if ((attributes.Quality & ValueQualities.CommunicationFault) == ValueQualities.CommunicationFault)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             // Firmware values below 100 are treated as too old for some functions.
             if (value < 100)
             {

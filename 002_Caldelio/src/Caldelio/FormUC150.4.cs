@@ -601,7 +601,18 @@ namespace Caldelio
 		#region Time Synchronization
 		private void BtSynchronize_Click(object sender, EventArgs e)
 		{
-			TimeSynchronize();
+			try
+			{
+				TimeSynchronize();
+			}
+			catch (FormatException ex)
+			{
+				MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+			}
+			catch (OverflowException ex)
+			{
+				MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+			}
 		}
 		#endregion
 	}

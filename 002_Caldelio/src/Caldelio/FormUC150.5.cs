@@ -20,6 +20,8 @@ namespace Caldelio
             BtSynchronize.Enabled = false;
             ReadingTimer.Enabled = false;
             this.Refresh();
+            try
+            {
             long value;
 
             // In the PC branch, only the year still comes from TbSynchronizeYear, so that field
@@ -100,7 +102,7 @@ namespace Caldelio
             else
             {
                 // The typed fields are parsed with Convert.ToInt16. Empty or non-numeric text
-                // throws out of this method before the button and timer are turned back on.
+                // throws out of this method; the button and timer are turned back on all the same.
                 value = ((System.Convert.ToInt16(TbSynchronizeMinute.Text) / 10) << 12) + ((System.Convert.ToInt16(TbSynchronizeMinute.Text) % 10) << 8) + ((Math.Min(System.Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) / 10) << 4) + (Math.Min(System.Convert.ToInt16(TbSynchronizeSeconds.Text) + 1, 59) % 10);
                 SetMaskValue(1, 1, 2);
                 SetMaskValue(65535, (ushort)value, 48);
@@ -159,10 +161,13 @@ namespace Caldelio
                 System.Threading.Thread.Sleep(500);
             }
 
-            // Polling and the button are only turned back on when every write above has finished
-            // without an exception.
-            BtSynchronize.Enabled = true;
-            ReadingTimer.Enabled = true;
+            }
+            finally
+            {
+                // Polling and the button are turned back on also when a text box does not convert.
+                BtSynchronize.Enabled = true;
+                ReadingTimer.Enabled = true;
+            }
         }
 
         #region Program timer
