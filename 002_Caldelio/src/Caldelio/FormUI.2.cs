@@ -367,10 +367,12 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(0, out attributes, ValueTransformation.Hexa);
             LbFirmware.Text = "Firmware: ";
-            TbFirmwareHex.Text = Convert.ToString(longvalue) + " (" + longvalue.ToString("X") + ")";
+            // On a failed read no value is shown and no warning is raised.
+            bool bad = (attributes.Quality & ValueQuality.Bad) == ValueQuality.Bad;
+            TbFirmwareHex.Text = bad ? "Read error!" : Convert.ToString(longvalue) + " (" + longvalue.ToString("X") + ")";
             // Register 1 holds the firmware number. Values below 134 trigger the warning and
             // colour the box red; they are still shown.
-            if (longvalue < 134)
+            if (!bad && longvalue < 134)
             {
                 string message = "Old version of firmware! Some functions may not be available.";
                 string caption = "Old version of firmware!";

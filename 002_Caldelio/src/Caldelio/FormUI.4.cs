@@ -367,6 +367,8 @@ namespace Caldelio
             // space the successive writes.
             this.ReadingTimer.Enabled = false;
             this.Refresh();
+            try
+            {
 
             long seconds;
 
@@ -444,8 +446,13 @@ namespace Caldelio
                 SetMaskValue(65535, seconds, 79);
                 System.Threading.Thread.Sleep(500);
             }
-            this.BtSynchronize.Enabled = true;
-            this.ReadingTimer.Enabled = true;
+            }
+            finally
+            {
+                // Also when a text box does not convert.
+                this.BtSynchronize.Enabled = true;
+                this.ReadingTimer.Enabled = true;
+            }
         }
 
         /// <summary>

@@ -222,7 +222,18 @@ namespace Caldelio
         //  Synhronize button
         private void BtSynchronize_Click(object sender, EventArgs e)
         {
-            TimeSynchronize();
+            try
+            {
+                TimeSynchronize();
+            }
+            catch (FormatException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
+            catch (OverflowException ex)
+            {
+                MessageBox.Show(ex.Message, "Synchronize", MessageBoxButtons.OK);
+            }
         }
 
         //  Ovládaní relatek
