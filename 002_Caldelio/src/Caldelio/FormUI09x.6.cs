@@ -342,6 +342,13 @@ namespace Caldelio
             CreateAndRegisterVariables(1);
             mDriver.UpdateItem(mStatusItem);
             longvalue = mStatus.GetInt64(ValueSelection.FinishedValue, out attributes, ValueTransformation.None);
+            // On a failed read no value is shown and no warning is raised.
+            if ((attributes.Quality & AttributeQuality.ErrorQuality) == AttributeQuality.ErrorQuality)
+            {
+                LbFirmware.Text = "Firmware: ";
+                TbFirmwareHex.Text = "Read error!";
+                return;
+            }
             // Firmware values below 100 are flagged as old, and a warning is shown on every read,
             // including F5.
             if (longvalue < 100)
