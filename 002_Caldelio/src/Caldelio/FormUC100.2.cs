@@ -227,10 +227,9 @@ namespace Caldelio
 
 //-------------------------------------
             longvalue = m100Variables[ 5 ].GetInt64((ValueSelection)(0), out attributes, (ValueTransformation)(2));
-            // The low byte is divided by ten but printed with no decimals, so a raw 15 gives 1.5,
-            // which is rounded for display.
+            // The low byte is in tenths: a raw 15 is shown as 1.5.
             doublevalue = Convert.ToDouble(longvalue & 0x000000FF) / 10.0;
-            Tb_ControllerSettings_Showtime.Text = string.Format("{0:F0}", doublevalue );
+            Tb_ControllerSettings_Showtime.Text = string.Format("{0:F1}", doublevalue );
 
             doublevalue = Convert.ToDouble((longvalue & 0x0000FF00) >> 8);
             Tb_ControllerSettings_EditReturnTime.Text = string.Format("{0:F0}", doublevalue );
