@@ -477,10 +477,9 @@ namespace Caldelio
             }
             x1 = ((ESG.RcWare.SCADA.Runtime.Shared.Data.CommunicationVariable)(m100Variables[5])).GetInt64((ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection)(0), out rvaAttributes, (ESG.RcWare.SCADA.Runtime.Shared.Data.ValueTransformation)(2));
             long y5 = x1;
-            // The low byte is divided by 10 but formatted with no decimals, so 0x0F (1.5) is shown
-            // rounded to "2".
+            // The low byte is in tenths: 0x0F is shown as 1.5.
             double temp5 = Convert.ToDouble(y5 & 0xff) / 10.0;
-            TbShowTime.Text = String.Format("{0:F0}", temp5);
+            TbShowTime.Text = String.Format("{0:F1}", temp5);
             long y6 = x1;
             double temp6 = Convert.ToDouble((y6 & 0xff00) >> 8);
             TbEditReturnTime.Text = String.Format("{0:F0}", temp6);
