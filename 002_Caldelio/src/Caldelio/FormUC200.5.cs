@@ -154,10 +154,9 @@ namespace Caldelio
 
             value = ((CommunicationVariable)(m100Variables[5])).GetInt64(ValueSelection.Value, out valueAttributes, ValueTransformation.Raw);
             Int64 Tempvalue3 = value;
-            // The low byte is divided by 10 but shown with no decimals, so the shown value is
-            // rounded. For example, a low byte of 0x64 (100) shows 10.
+            // The low byte is in tenths. For example, a low byte of 0x64 (100) shows 10.0.
             Convert_value = Convert.ToDouble((Tempvalue3 & 0x00FF)) / 10;
-            this.Tb_ControllerSettings_Showtime.Text = String.Format("{0:F0}", Convert_value);
+            this.Tb_ControllerSettings_Showtime.Text = String.Format("{0:F1}", Convert_value);
 
             Int64 Tempvalue4 = value;
             // The high byte is shown unscaled. For 0x1E64 the edit return time is 30.
