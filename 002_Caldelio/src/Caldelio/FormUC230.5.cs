@@ -145,10 +145,9 @@ namespace Caldelio
             { Chb_ControllerSettings_Showmode_RegTemp.Checked = false; }
             //------- show mode a live view
             lValue = ((CommunicationVariable)m100Variables[5]).GetInt64(ValueSelection.LastSubmittedValue, out lAttributes);
-            // The low byte is in tenths but is formatted without decimals, so raw 30 shows "3" and
-            // any tenths are rounded off. The high byte is shown as stored.
+            // The low byte is in tenths, so raw 25 shows "2.5". The high byte is shown as stored.
             double moje_1 = Convert.ToDouble(lValue & 0xFF) / 10;
-            Tb_ControllerSettings_Showtime.Text = String.Format("{0:F0}", moje_1);
+            Tb_ControllerSettings_Showtime.Text = String.Format("{0:F1}", moje_1);
 
             double moje_2 = Convert.ToDouble((lValue & 0xFF00) >> 8);
             Tb_ControllerSettings_EditReturnTime.Text = String.Format("{0:F0}", moje_2);
