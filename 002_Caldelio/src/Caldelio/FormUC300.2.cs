@@ -185,10 +185,9 @@ namespace Caldelio
             //*******************************************************************************
             Int64 value9 = m100Variables[5].GetInt64(0, out attributes, ValueTransformation.High2Low);
             Int64 value91 = value9;
-            // The low byte is in tenths but is formatted with no decimals, so a raw 25 is shown
-            // rounded as 3 (2.5 rounds to even gives 2).
+            // The low byte is in tenths: a raw 25 is shown as 2.5.
             vysledek = System.Convert.ToDouble(value91 & 255) / 10;
-            Tb_ControllerSettings_ShowTime.Text = String.Format("{0:F0}", vysledek);
+            Tb_ControllerSettings_ShowTime.Text = String.Format("{0:F1}", vysledek);
             Int64 value92 = value9;
             vysledek = System.Convert.ToDouble((value92 & 65280) >> 8);
             Tb_ControllerSettings_EditReturnTime.Text = String.Format("{0:F0}", vysledek);
