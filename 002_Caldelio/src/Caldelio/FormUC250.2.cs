@@ -109,10 +109,9 @@ namespace Caldelio
             }
             longValue = this.m100Variables[5].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
             long num9 = longValue;
-            // The low byte of register 5 is divided by 10 but printed with F0, so a raw 25 gives
-            // 2.5 and is shown rounded to a whole number.
+            // The low byte of register 5 is in tenths: a raw 25 is shown as 2.5.
             double num10 = Convert.ToDouble((long) (num9 & ((long) 0xffL))) / 10.0;
-            this.Tb_ControllerSettings_ShowTime.Text = $"{num10:F0}";
+            this.Tb_ControllerSettings_ShowTime.Text = $"{num10:F1}";
             long num11 = longValue;
             double num12 = Convert.ToDouble((long) ((num11 & 0xff00L) >> 8));
             this.Tb_ControllerSettings_EditReturnTime.Text = $"{num12:F0}";
