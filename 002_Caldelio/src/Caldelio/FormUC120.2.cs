@@ -379,7 +379,7 @@ namespace Caldelio
             // Register 41 packs show time in tenths in the low byte and edit return time in the
             // high byte.
             value2 = Convert.ToDouble(value & 0x00FF) / 10;
-            Tb_ControllerSettings_Showtime.Text = string.Format("{0:F0}", value2);
+            Tb_ControllerSettings_Showtime.Text = string.Format("{0:F1}", value2);
             value2 = Convert.ToDouble((value & 0xFF00) >> 8);
             Tb_ControllerSettings_EditReturnTime.Text = string.Format("{0:F0}", value2);
             value = m100Variables[6].GetInt64(ValueSelection.RawValue, out attributes, ValueTransformation.UsingAppliedTransformation);
