@@ -286,10 +286,9 @@ namespace Caldelio
             }
 
             value2 = m100Variables[5].GetInt64(ValueSelection.OriginalValue, out valueAttributes1, ValueTransformation.NoTransform);
-            // The low byte is divided by ten but printed with no decimals, so the fractional part
-            // is rounded away in the display.
+            // The low byte is in tenths: 25 is shown as 2.5.
             Double value7 = Convert.ToDouble(value2 & 0xFF) / 10.0;
-            Tb_ControllerSettings_Showtime.Text = String.Format("{0:F0}", value7);
+            Tb_ControllerSettings_Showtime.Text = String.Format("{0:F1}", value7);
             Double value8 = Convert.ToDouble((value2 & 0xFF00) >> 0x8);
             Tb_ControllerSettings_EditReturnTime.Text = String.Format("{0:F0}", value8);
 
