@@ -386,7 +386,7 @@ namespace Caldelio
             // Display temperature - time
             long temp4_int_2 = value_int;
             double tem2 = (Convert.ToDouble(temp4_int_2 & 0xFF)) / 10;
-            Tb_ControllerSettings_ShowTime.Text = string.Format("{0:F0}", tem2);
+            Tb_ControllerSettings_ShowTime.Text = string.Format("{0:F1}", tem2);
 
             long tep = value_int;
             double tep2 = (Convert.ToDouble((tep & 0xFF00) >> 8));
