@@ -134,9 +134,9 @@ namespace Caldelio
 
 		long valueTemp4 = value;
 		// In register 41 the low byte is divided by ten and the high byte is shown as it is.
-		// Because of the F0 format, a low byte of 25 shows as 2, not 2.5.
+		// A low byte of 25 shows as 2.5.
 		double t7 = Convert.ToDouble(valueTemp4 & 0x00FF) / 10;
-		Tb_ControllerSettings_ShowTime.Text = string.Format("{0:F0}", t7);
+		Tb_ControllerSettings_ShowTime.Text = string.Format("{0:F1}", t7);
 		
 
 		long valueTemp5 = value;
