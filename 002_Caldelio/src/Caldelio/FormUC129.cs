@@ -543,10 +543,9 @@ namespace Caldelio
             }
             tempInt64 = m100Variables[5].GetInt64(ValueSelection.ConvertedValue, out attributes);
             valueInt64 = (tempInt64 & 0x00ff);
-            // The low byte is stored in tenths but formatted with no decimals, so 25 shows as "2"
-            // after rounding 2.5.
+            // The low byte is stored in tenths: 25 is shown as 2.5.
             doublevalue = System.Convert.ToDouble(valueInt64) /10;
-            Tb_ControllerSettings_Showtime.Text = string.Format("{0:F0}", doublevalue);
+            Tb_ControllerSettings_Showtime.Text = string.Format("{0:F1}", doublevalue);
             valueInt64 = (tempInt64 & 0xff00)>>8;
             doublevalue = System.Convert.ToDouble(valueInt64) ;
             Tb_ControllerSettings_EditReturnTime.Text = string.Format("{0:F0}", doublevalue);
