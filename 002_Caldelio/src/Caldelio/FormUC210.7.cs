@@ -136,9 +136,8 @@ namespace Caldelio
 				if(e.KeyCode==System.Windows.Forms.Keys.Return)
 				{
 
-					// The XOR accepts only values above 0 and at most 199.99, so 0 itself is
-					// rejected here.
-					if(System.Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text)<= 199.99^System.Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text)<= (0))
+					// Accepts values from 0 to 199.99.
+					if(System.Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text)<= 199.99&System.Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text)>= (0))
 					{
 						Monitor.Enter(this);
 						// Stored in hundredths: 12.5 becomes 1250.
@@ -186,7 +185,7 @@ namespace Caldelio
 		{
 			try
 			{
-				if(System.Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text)<= 199.99^System.Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text)<= (0))
+				if(System.Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text)<= 199.99&System.Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text)>= (0))
 				{
 					Monitor.Enter(this);
 					Int64 i=System.Convert.ToInt64(System.Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text)*(100));
