@@ -23,9 +23,8 @@ namespace Caldelio
             {
                 if (e.KeyCode == Keys.Enter)
                 {
-                    // The exclusive or is true only when the first test holds and the second
-                    // fails, so accepted values lie above 0 and at most 199.99.
-                    if ((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) <= 0.0)) 
+                    // Accepted values lie from 0 to 199.99.
+                    if ((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99) & (Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) >= 0.0)) 
                     {
                         // The lock covers the shared ushortvalue and lastvalue fields, which every
                         // box on this form reuses.
@@ -73,8 +72,8 @@ namespace Caldelio
             // user tabs away without pressing Enter.
             try
             {
-                // The accepted range is the same as on Enter, above 0 and at most 199.99.
-                if ((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) <= 0.0))
+                // The accepted range is the same as on Enter, from 0 to 199.99.
+                if ((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99) & (Convert.ToDouble(this.Tb_Temperature_MaxRelativeTempCorrection.Text) >= 0.0))
                 {
                     Monitor.Enter(this);
                     this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) * 100));
