@@ -471,9 +471,8 @@ namespace Caldelio
            {
                if (e.KeyCode == System.Windows.Forms.Keys.Return)
                {
-                   // Accepts only values greater than 0 and up to 199.99. An entry of exactly 0
-                   // makes both tests true, so the XOR rejects it.
-                   if ((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 0))
+                   // Accepts only values from 0 up to 199.99.
+                   if ((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99) & (Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) >= 0))
                    {
                        Monitor.Enter(this);
                        // Positive value in hundredths, for example 3.0 becomes 300.
@@ -510,8 +509,8 @@ namespace Caldelio
        {
            try
            {
-               // Same rule as on Return: greater than 0 and up to 199.99.
-               if ((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 0))
+               // Same rule as on Return: from 0 up to 199.99.
+               if ((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) <= 199.99) & (Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) >= 0))
                {
                    Monitor.Enter(this);
                    ushortvalue = Convert.ToUInt16(Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) * 100);
