@@ -114,9 +114,8 @@ namespace Caldelio
     {
       if (e.KeyCode == Keys.Return)
       {
-      // The XOR accepts only 0 < value <= 199.99, so 0 itself is rejected even though the message
-      // names it.
-      if ((Convert.ToDouble (Tb_Temperature_MaxRelativeTempCorrection.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MaxRelativeTempCorrection.Text)<=0))
+      // Accepts 0 <= value <= 199.99, the range the message names.
+      if ((Convert.ToDouble (Tb_Temperature_MaxRelativeTempCorrection.Text)<=199.99 & Convert.ToDouble (Tb_Temperature_MaxRelativeTempCorrection.Text)>=0))
       {
         Monitor.Enter(this);
         // For example, 25.5 * 100 = 2550 is written to register 33.
@@ -160,7 +159,7 @@ namespace Caldelio
   {
   try
   {
-      if ((Convert.ToDouble (Tb_Temperature_MaxRelativeTempCorrection.Text)<=199.99 ^ Convert.ToDouble (Tb_Temperature_MaxRelativeTempCorrection.Text)<=0))
+      if ((Convert.ToDouble (Tb_Temperature_MaxRelativeTempCorrection.Text)<=199.99 & Convert.ToDouble (Tb_Temperature_MaxRelativeTempCorrection.Text)>=0))
       {
         Monitor.Enter(this);
         ushortvalue = Convert.ToUInt16 (Convert.ToDouble (Tb_Temperature_MaxRelativeTempCorrection.Text) * 100);
