@@ -554,9 +554,8 @@ namespace Caldelio
 				
 				if (e.KeyCode == Keys.Return)
 				{
-					// Accepts values above 0 up to 199.99. Zero makes both sides true, so it fails
-					// the check.
-					if ((Convert.ToDouble(TbMaxRelativeTempCorrection.Text) <= 199.99) ^ ( Convert.ToDouble( TbMaxRelativeTempCorrection.Text) <= 0 ))
+					// Accepts values from 0 up to 199.99.
+					if ((Convert.ToDouble(TbMaxRelativeTempCorrection.Text) <= 199.99) & ( Convert.ToDouble( TbMaxRelativeTempCorrection.Text) >= 0 ))
 					{
 						Monitor.Enter(this);
 						// Positive hundredths: 2.5 becomes 250.
@@ -598,7 +597,7 @@ namespace Caldelio
 			DialogResult MessageResult;
 			try
 			{
-				if ((Convert.ToDouble(TbMaxRelativeTempCorrection.Text) <= 199.99) ^ ( Convert.ToDouble( TbMaxRelativeTempCorrection.Text) <= 0 ))
+				if ((Convert.ToDouble(TbMaxRelativeTempCorrection.Text) <= 199.99) & ( Convert.ToDouble( TbMaxRelativeTempCorrection.Text) >= 0 ))
 				{
 					Monitor.Enter(this);
 					mxrelt = Convert.ToInt64((Convert.ToDouble(TbMaxRelativeTempCorrection.Text))*100);
