@@ -838,6 +838,12 @@ namespace Caldelio
 
             // This sets bit 0 of register 2 and leaves the other bits unchanged.
             SetMaskValue(0x0001, 1, 2);
+            mStatus.GetInt64(ValueSelection.RawValue, out attributes);
+            if ((attributes.Quality & QualityCodes.BadUnavailable) == QualityCodes.BadUnavailable)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             // An empty mask with a value of 0 writes register 3 back unchanged, after a fresh
             // read.
             SetMaskValue(0x0000, 0, 3);
