@@ -444,6 +444,12 @@ namespace Caldelio
         {
             ReadingTimer.Enabled = false;
             SetMaskValue(1, 1, 2); // Save settingu do eeprom.
+            mStatus.GetInt64(ValueSelection.ProcessValue, out attributes, ValueTransformation.Process);
+            if ((attributes.Quality & ValueQuality.BadValue) == ValueQuality.BadValue)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             SetMaskValue(0, 0, 3); // Release pamet.
             string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
             string caption = "Writing to EEPROM finished";
