@@ -465,6 +465,12 @@ namespace Caldelio
 
             // Sets bit 0 of register 2 and keeps its other bits.
             SetMaskValue(0x0001, 1, 2);
+            mStatus.GetInt64(ValueSelection.CurrentValue, out attributes, ValueTransformation.EngineeringUnits);
+            if ((attributes.Quality & ValueAttributeQuality.Bad) == ValueAttributeQuality.Bad)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             // Mask 0 and value 0 write register 3 back as read, address and baud code unchanged.
             SetMaskValue(0x0000, 0, 3);
 
