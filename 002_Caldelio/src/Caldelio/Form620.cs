@@ -404,6 +404,12 @@ namespace Caldelio
         {
             ReadingTimer.Enabled = false;
             SetMaskValue(0x01, 1, 2);      //2
+            mStatus.GetInt64(ValueSelection.Current, out attributes);
+            if ((attributes.Quality & ValueQuality.Bad) == ValueQuality.Bad)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             SetMaskValue(0x00, 0, 3);      //3
             // caption and text are passed to MessageBox.Show in swapped order, so the longer
             // string is the message body.
