@@ -537,6 +537,12 @@ namespace Caldelio
         {
             ReadingTimer.Enabled = false;
             SetMaskValue(0x0001, 0x0001, 2);
+            ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Processed, out attributes);
+            if ((attributes.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             SetMaskValue(0x0000, 0x0000, 3);
             const string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
             const string caption = "Writing to EEPROM finished";
