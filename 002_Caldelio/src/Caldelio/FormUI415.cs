@@ -548,6 +548,12 @@ namespace Caldelio
         {
             ReadingTimer.Enabled = false;
             SetMaskValue(0x0001, 0x0001, 2);
+            mStatus.GetInt64((ValueSelection)0, out attributes, (ValueTransformation)2);
+            if ((attributes.Quality & (QualityCode)2) == (QualityCode)2)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             SetMaskValue(0, 0, 3);
             string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
             string caption = "Writing to EEPROM finished";
