@@ -452,6 +452,13 @@ namespace Caldelio
             ReadingTimer.Enabled = false;
             // Bit 0 of register 2 is set before the status item is written.
             SetMaskValue(1 << 0, 1 << 0, 2);
+            RuntimeValueAttributes attributes;
+            mStatus.GetInt64(ValueSelection.Value, out attributes);
+            if ((attributes.Quality & ESG.RcWare.SCADA.Runtime.Shared.Data.Quality.Bad) == ESG.RcWare.SCADA.Runtime.Shared.Data.Quality.Bad)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             
             Monitor.Enter(this);
             try
