@@ -444,6 +444,12 @@ namespace Galsavel
             // Sets bit 0 of register 2 and keeps its other bits, including bit 8, which
             // readaddress shows as INIT.
             SetMaskValue(0x01, 0x0001, 2);
+            mStatus.GetInt64(0, out attributes);
+            if (((int)attributes.Quality & 0x02) == 0x02)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             // Mask and value 0 write register 3 back with exactly the value just read.
             SetMaskValue(0x00, 0x0000, 3);
             String txt = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
