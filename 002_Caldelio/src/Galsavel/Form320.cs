@@ -1066,6 +1066,12 @@ namespace Galsavel
             // Sets bit 0 of register 2 while keeping its other bits; this is the step this form
             // uses as the EEPROM write request.
             SetMaskValue(1, 0x01, 2);   //write to eeprom
+            mStatus.GetInt64(0, out attributes);
+            if (((int)attributes.Quality & 2) == 2)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             // With mask 0 and value 0, the call reads register 3 and writes the same value back
             // unchanged.
             SetMaskValue(0, 0x00, 3);
