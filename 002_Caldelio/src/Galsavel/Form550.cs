@@ -415,6 +415,12 @@ namespace Galsavel
         {
             ReadingTimer.Enabled = false;
             SetMaskValue(0x1, 0x1, 2);  //nastaveni defaultniho rezimu
+            mStatus.GetInt64(ValueSelection.OutputValue, out attributes, ValueTransformation.Unchanged);
+            if ((attributes.Quality & Quality.BadCommLinkProblem) == Quality.BadCommLinkProblem)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             SetMaskValue(0x0, 0x0, 3);  //zalogovani nove addresy
 
             string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
