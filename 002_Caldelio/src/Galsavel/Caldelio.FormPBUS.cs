@@ -969,6 +969,11 @@ namespace Galsavel
 			ReadingTimer.Enabled = false;
 			// Sets bit 0 of register 2, which asks the module to store its settings.
 			SetMaskValue(1,1,2);
+			mStatus.GetInt64(ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection.ActualValue, out attributes, ValueTransformation.UserValue);
+			if ((attributes.Quality & ValueQuality.Error) == ValueQuality.Error) {
+				ReadingTimer.Enabled = true;
+				return;
+			}
 			// A zero mask with a zero value leaves the value unchanged, so this rewrites register
 			// 3 with its current contents.
 			SetMaskValue(0x0000,0,3);
