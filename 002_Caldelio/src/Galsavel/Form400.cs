@@ -585,6 +585,12 @@ namespace Galsavel
             ReadingTimer.Enabled = false;
             // Setting bit 0 of register 2 requests the EEPROM save.
             SetMaskValue(0x01, (ushort)(1 & 0xFFFF), 2);
+            mStatus.GetInt64(ValueSelection.FinalValue, out attributes, ValueTransformation.Expert);
+            if ((attributes.Quality & OpcQuality.ErrorMask) == OpcQuality.ErrorMask)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             // Mask 0 with value 0 writes register 3 back unchanged, resending the current address
             // and baud byte.
             SetMaskValue(0x00, (ushort)(0 & 0xFF00), 3);
