@@ -396,6 +396,12 @@ namespace Galsavel
             ReadingTimer.Enabled = false;
             // Sets bit 0 of register 2, leaving its other bits as they are.
             SetMaskValue(1, 1, 2);
+            mStatus.GetInt64(0, out attributes, ValueTransformation.FLExcRaw);
+            if (((int)attributes.Quality & 2) == 2)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             // With mask 0 the register is read and written back unchanged; this resends register 3
             // (address and baud code) as it stands in the module.
             SetMaskValue(0, 0, 3);
