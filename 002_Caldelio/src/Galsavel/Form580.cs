@@ -431,6 +431,11 @@ namespace Galsavel {
             // Setting bit 0 of register 2 is the store command. Register 3 is then written with
             // mask 0, which rewrites its current value unchanged.
             SetMaskValue(0x0001, 0x0001, 2);
+            this.mStatus.GetInt64(ValueSelection.Value, out attributes);
+            if (((int)attributes.Quality & (int)QualityCodes.Bad) == (int)QualityCodes.Bad) {
+                this.ReadingTimer.Enabled = true;
+                return;
+            }
             SetMaskValue(0x0000, 0x0000, 3);
             // The new address and baud rate take effect only after a reboot, so the form keeps
             // polling the old address until then.
