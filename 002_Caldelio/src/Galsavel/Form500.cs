@@ -585,6 +585,12 @@ namespace Galsavel
             {
             ReadingTimer.Enabled = false;
             SetMaskValue(0x0001, 0x0001, 2);
+            mStatus.GetInt64(ValueSelection.OriginalValue, out attributes, ValueTransformation.Formated);
+            if ((attributes.Quality & ESG.RcWare.SCADA.Runtime.Shared.Data.ReadQuality.ClientError) == ESG.RcWare.SCADA.Runtime.Shared.Data.ReadQuality.ClientError)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             SetMaskValue(0x0000, 0x0000, 3);
             MessageBox.Show("Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.", "Writing to EEPROM finished", MessageBoxButtons.OK);
             ReadingTimer.Enabled = true;
