@@ -771,6 +771,12 @@ namespace Galsavel
             // EEPROM CFG WRITE
             ReadingTimer.Enabled = false;
             SetMaskValue(0x1, 1, 2);
+            mStatus.GetInt64(ValueSelection.ValueAsRead, out attributes, ValueTransformation.None);
+            if ((attributes.Quality & DataQuality.Bad) == DataQuality.Bad)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             // Baudrate reset
             SetMaskValue(0, 0, 3);
             string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
