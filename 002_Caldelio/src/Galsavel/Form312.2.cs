@@ -669,6 +669,12 @@ namespace Galsavel
             ReadingTimer.Enabled = false;
 
             SetMaskValue(0x01, 1, 2);
+            mStatus.GetInt64(ValueSelection.Raw, out attributes);
+            if (((int)attributes.Quality & 2) == 2)
+            {
+                ReadingTimer.Enabled = true;
+                return;
+            }
             SetMaskValue(0x00, 0, 3);
 
             string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
