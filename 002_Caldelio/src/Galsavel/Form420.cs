@@ -615,6 +615,12 @@ namespace Galsavel
 			
 			//Save baudrate + man. mode
 			SetMaskValue(0x0001, 0x0001,2);
+			mStatus.GetInt64(ValueSelection.PrimaryValue, out attributes, ValueTransformation.Physical);
+			if (((int)attributes.Quality & 2) == 2)
+			{
+				ReadingTimer.Enabled = true;
+				return;
+			}
 			
 			//Save address
 			SetMaskValue(0x0000, 0x0000,3);
