@@ -124,6 +124,24 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void AFailedEepromWriteIsNotReportedAsFinished()
+        {
+            Form window = Open();
+            try
+            {
+                Io.Set(window, "realadresamodulu610", Io.Silent);
+                Ui.Click(window, "BtWritetoeeprom_Click");
+                Assert.Equal(new[] { "Set error!" }, Ui.Messages);
+                Assert.True(Ui.Get<Timer>(window, "ReadingTimer").Enabled);
+            }
+            finally
+            {
+                Io.Set(window, "realadresamodulu610", Station);
+                Rig.Close(window);
+            }
+        }
+
+        [Fact]
         public void NegativeAddressIsRefusedAndKeepsTheBaudCode()
         {
             Form window = Open();

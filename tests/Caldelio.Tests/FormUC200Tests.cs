@@ -215,6 +215,34 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void MaximumRelativeCorrectionTakes0()
+        {
+            // UC200, and alike US100, UC230, UC300, UC250, UC211, UC210: register 33.
+            var boxes = new[]
+            {
+                new { St = 12, Box = "Tb_Temperature_MaxRelativeTempCorrection" },
+                new { St = 11, Box = "TbMaxRelativeTempCorrection" },
+                new { St = 13, Box = "Tb_Temperature_MaxRelativeTempCorrection" },
+                new { St = 20, Box = "Tb_Temperature_MaxRelativeTempCorrection" },
+                new { St = 21, Box = "Tb_Temperature_MaxRelativeTempCorrection" },
+                new { St = 32, Box = "Tb_Temperature_MaxRelativeTempCorrection" },
+                new { St = 43, Box = "Tb_Temperature_MaxRelativeTempCorrection" },
+            };
+            string[] seen = boxes.Select(b =>
+            {
+                string s = null;
+                Win.Run(b.St, w =>
+                {
+                    Rig.Device[b.St, 33] = 500;
+                    Win.Type(w, b.Box, "0");
+                    s = b.St + ": " + string.Join(", ", Ui.Messages) + "; " + Rig.Device[b.St, 33];
+                });
+                return s;
+            }).ToArray();
+            Assert.Equal(boxes.Select(b => b.St + ": ; 0"), seen);
+        }
+
+        [Fact]
         public void ValvePolarityFollowsTheDeviceBothWays()
         {
             this[25] = 32;
