@@ -91,6 +91,7 @@ namespace Caldelio.Tests
                     Assert.Contains("Range: -10+10 V, Deviation: 0, Abs.mistake: 0.000381 V |OK|", log);
                     Assert.Contains("Calibration finish!", log);
                     Assert.Equal(new[] { "Disconnect calibrator!" }, Ui.Messages);
+                    Assert.True(Ui.Wait(() => calibrator.Heard.EndsWith("< LOC\n")));
                     Assert.Contains("< RANGE_OUT V50\n< OUT +0.0000e+0000\n< OUT 1.000e+0001\n< OUT +5.000e+0000\n", calibrator.Heard);
                     Assert.EndsWith("< LOC\n", calibrator.Heard);
                     Assert.Equal("A540 AAAA AAAA", Rig.Device[1, 2].ToString("X") + " " + Rig.Device[1, 4].ToString("X") + " " + Rig.Device[1, 5].ToString("X"));

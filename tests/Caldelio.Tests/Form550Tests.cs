@@ -77,6 +77,7 @@ namespace Caldelio.Tests
                     Assert.Contains("Range: 0-1600 Ohm, Deviation: 0, Abs.mistake: 0.012 Ohm |OK|", log);
                     Assert.Contains("Calibration finish!", log);
                     Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND", "Disconnect calibrator!" }, Ui.Messages);
+                    Assert.True(Ui.Wait(() => calibrator.Heard.EndsWith("< LOC\n")));
                     Assert.Contains("< RANGE_OUT OHM5000\n< OUT +0.0000e+0000\n< OUT +1.6000e+0003\n< OUT +8.0000e+0002\n", calibrator.Heard);
                     Assert.EndsWith("< LOC\n", calibrator.Heard);
                     Assert.Equal(0xA540, Rig.Device[1, 2]);

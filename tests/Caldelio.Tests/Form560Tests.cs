@@ -96,6 +96,7 @@ namespace Caldelio.Tests
                     Assert.Contains("AI1-AI8 (0-10 V)   \tDev. pieces: 0\t", log);
                     Assert.Contains("|OK|", log);
                     Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND" }, Ui.Messages);
+                    Assert.True(Ui.Wait(() => calibrator.Heard.EndsWith("< LOC\n")));
                     Assert.Contains("< SOUR:VOLT:RANG 20V\n< SOUR:VOLT 0.0V\n< SOUR:VOLT 10.0V\n< SOUR:VOLT 5.0V\n", calibrator.Heard);
                     Assert.EndsWith("< LOC\n", calibrator.Heard);
                     // Offset (bits 4-7 = 2) then span (4) went to register 2; the inputs end on 0-10 V.

@@ -190,6 +190,7 @@ namespace Caldelio.Tests
                 Assert.Contains("Calys 10 connected! (/dev/ttyUSB14)", info.Text);
                 Assert.Contains("Range: -50+50 A, Deviation: 1, Abs.mistake: " + string.Format("{0:F6}", 100.0 / 65535) + " A |OK|", info.Text);
                 Assert.Contains("Calibration finish!", info.Text);
+                Assert.True(Ui.Wait(() => calibrator.Commands.Contains("< LOC")));
                 Assert.Equal(new[] { "Disconnect calibrator!" }, Ui.Messages);
                 Assert.Equal(0xA540, Rig.Device[1, 2]);
                 Assert.Equal(0xAAAA, Rig.Device[1, 4]);

@@ -187,6 +187,7 @@ namespace Caldelio.Tests
                         Assert.Contains("Deviation is :0\r\nTemperature deviation :0°C", log);
                         Assert.Contains("Deviation is : OK", log);
                         Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND", "Disconnect calibrator!" }, Ui.Messages);
+                        Assert.True(Ui.Wait(() => calibrator.Heard.EndsWith("< LOC\n")));
                         Assert.Equal("< REM\n< RANGE_OUT OHM5000\n< OUT +0.0000e+0000\n< OUT +1.5000e+0003\n< OUT +1.0000e+0003\n< OUT +0.0000e+0000\n< LOC\n",
                             calibrator.Heard);
                         Assert.Equal(0xA540, Rig.Device[82, 2]);
