@@ -26,6 +26,8 @@ namespace Caldelio
             // thread that locks on this form and re-registers that item in between would swap the
             // value under us. The lock is held until the last read.
             System.Threading.Monitor.Enter(this);
+            try
+            {
             // Each read follows the same three steps: register the address, then UpdateItem, then
             // GetInt64. Skipping UpdateItem would return the value of the previously registered
             // address.
@@ -129,6 +131,8 @@ namespace Caldelio
             if ((t & 4096) > 0) Rb_Modes_DayNight_Off.Checked = true;
             else
             if ((t & 8192) > 0) Rb_Modes_DayNight_Automode.Checked = true;
+            else
+            if ((t & 16384) > 0) Rb_Modes_DayNight_Holiday.Checked = true;
 
             CreateAndRegisterVariables(setfanmode);
             mDriver.UpdateItem(mStatusItem);
@@ -180,7 +184,11 @@ namespace Caldelio
             if ((t & 8) > 0) RbModesUserPaternSet4.Checked = true;
             else
             if ((t & 16) > 0) RbModesUserPaternSet5.Checked = true;
-            System.Threading.Monitor.Exit(this);
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
         }
         /// <summary>
         /// Fills the two symbol previews. Addresses 70 to 72 are read as allow masks and addresses
