@@ -220,6 +220,7 @@ namespace Caldelio
                         i = 27;
                     }
                 }
+                _reader.Close();
                 String Text1;
                 String Text2;
                 MessageBoxButtons buttons;
