@@ -962,6 +962,7 @@ namespace Caldelio
                 toolStripStatusSTATUS.Text = "Creating register list...";
                 toolStripProgressBar1.Visible = true;
                 this.Refresh();
+                StreamWriter firstWrite = null;
                 try
                 {
                     // The comment file is <SAVEDATA[43]>\<module name>.ddf. Line 2 holds the
@@ -985,7 +986,7 @@ namespace Caldelio
                     }
 
                     Stream strm = saveFileDialog1.OpenFile();
-                    StreamWriter write = new StreamWriter(strm);
+                    StreamWriter write = firstWrite = new StreamWriter(strm);
 
                     while (!error)
                     {
@@ -1013,10 +1014,15 @@ namespace Caldelio
                 catch
                 {
                     // Fallback used when the comment file is missing or does not match. It writes
-                    // the same lines with an empty comment. i and error keep the values they had
-                    // when the first pass stopped.
+                    // the same lines with an empty comment. It starts again from address 0.
                     try
                     {
+                        if (firstWrite != null)
+                        {
+                            firstWrite.Close();
+                        }
+                        i = 0;
+                        error = false;
                         Stream strm = saveFileDialog1.OpenFile();
                         StreamWriter write = new StreamWriter(strm);
                         while (!error)
