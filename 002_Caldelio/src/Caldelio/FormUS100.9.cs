@@ -32,15 +32,21 @@ namespace Caldelio
 					// The write and the lastvalue update run under a lock on the form. This only
 					// serialises against other code that also locks this form.
 					Monitor.Enter(this);
-					// Setpoints go out in hundredths. For example, 21.5 becomes 2150, -5.25
-					// becomes -525 and 199.99 becomes 19999. Convert.ToInt64 rounds any leftover
-					// fraction to the nearest whole number.
-					sethnt = Convert.ToInt64((Convert.ToDouble(TbSetNightHeatingTemp.Text))*100);
-					this.SetValue((long)sethnt,15);
-					// Record the text only after the write, so a failed entry never becomes the
-					// restore value.
-					this.lastvalue = TbSetNightHeatingTemp.Text;
-					Monitor.Exit(this);
+					try
+					{
+						// Setpoints go out in hundredths. For example, 21.5 becomes 2150, -5.25
+						// becomes -525 and 199.99 becomes 19999. Convert.ToInt64 rounds any leftover
+						// fraction to the nearest whole number.
+						sethnt = Convert.ToInt64((Convert.ToDouble(TbSetNightHeatingTemp.Text))*100);
+						this.SetValue((long)sethnt,15);
+						// Record the text only after the write, so a failed entry never becomes the
+						// restore value.
+						this.lastvalue = TbSetNightHeatingTemp.Text;
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
@@ -91,11 +97,17 @@ namespace Caldelio
 					if ((Convert.ToDouble(TbSetDepressionHeatingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetDepressionHeatingTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
-						// Hundredths again: 12.34 becomes 1234.
-						setdpr = Convert.ToInt64((Convert.ToDouble(TbSetDepressionHeatingTemp.Text))*100);
-						this.SetValue((long)setdpr,16);
-						this.lastvalue = TbSetDepressionHeatingTemp.Text;
-						Monitor.Exit(this);
+						try
+						{
+							// Hundredths again: 12.34 becomes 1234.
+							setdpr = Convert.ToInt64((Convert.ToDouble(TbSetDepressionHeatingTemp.Text))*100);
+							this.SetValue((long)setdpr,16);
+							this.lastvalue = TbSetDepressionHeatingTemp.Text;
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -185,11 +197,17 @@ namespace Caldelio
 					if ((Convert.ToDouble(SetDayCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( SetDayCoolingTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
-						// For example, 26 becomes 2600.
-						setdcl = Convert.ToInt64((Convert.ToDouble(SetDayCoolingTemp.Text))*100);
-						this.SetValue((long)setdcl,17);
-						this.lastvalue = SetDayCoolingTemp.Text;
-						Monitor.Exit(this);
+						try
+						{
+							// For example, 26 becomes 2600.
+							setdcl = Convert.ToInt64((Convert.ToDouble(SetDayCoolingTemp.Text))*100);
+							this.SetValue((long)setdcl,17);
+							this.lastvalue = SetDayCoolingTemp.Text;
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -278,10 +296,16 @@ namespace Caldelio
 					if ((Convert.ToDouble(TbSetNightCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetNightCoolingTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
-						setncl = Convert.ToInt64((Convert.ToDouble(TbSetNightCoolingTemp.Text))*100);
-						this.SetValue((long)setncl,18);
-						this.lastvalue = TbSetNightCoolingTemp.Text;
-						Monitor.Exit(this);
+						try
+						{
+							setncl = Convert.ToInt64((Convert.ToDouble(TbSetNightCoolingTemp.Text))*100);
+							this.SetValue((long)setncl,18);
+							this.lastvalue = TbSetNightCoolingTemp.Text;
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -370,10 +394,16 @@ namespace Caldelio
 					if ((Convert.ToDouble(TbSetDepressionCoolingTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbSetDepressionCoolingTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
-						setdpclg = Convert.ToInt64((Convert.ToDouble(TbSetDepressionCoolingTemp.Text))*100);
-						this.SetValue((long)setdpclg,19);
-						this.lastvalue = TbSetDepressionCoolingTemp.Text;
-						Monitor.Exit(this);
+						try
+						{
+							setdpclg = Convert.ToInt64((Convert.ToDouble(TbSetDepressionCoolingTemp.Text))*100);
+							this.SetValue((long)setdpclg,19);
+							this.lastvalue = TbSetDepressionCoolingTemp.Text;
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -463,12 +493,18 @@ namespace Caldelio
 					if ((Convert.ToDouble(TbMinRelativeTempCorrection.Text) <= 0) ^ ( Convert.ToDouble( TbMinRelativeTempCorrection.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
-						// Multiplying by -100 stores the size of the negative limit as a positive
-						// number. For example, -1.5 becomes 150, and 0 stays 0.
-						minrelt = Convert.ToInt64((Convert.ToDouble(TbMinRelativeTempCorrection.Text))*-100);
-						this.SetValue((long)minrelt,32);
-						this.lastvalue = TbMinRelativeTempCorrection.Text;
-						Monitor.Exit(this);
+						try
+						{
+							// Multiplying by -100 stores the size of the negative limit as a positive
+							// number. For example, -1.5 becomes 150, and 0 stays 0.
+							minrelt = Convert.ToInt64((Convert.ToDouble(TbMinRelativeTempCorrection.Text))*-100);
+							this.SetValue((long)minrelt,32);
+							this.lastvalue = TbMinRelativeTempCorrection.Text;
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -558,11 +594,17 @@ namespace Caldelio
 					if ((Convert.ToDouble(TbMaxRelativeTempCorrection.Text) <= 199.99) & ( Convert.ToDouble( TbMaxRelativeTempCorrection.Text) >= 0 ))
 					{
 						Monitor.Enter(this);
-						// Positive hundredths: 2.5 becomes 250.
-						mxrelt = Convert.ToInt64((Convert.ToDouble(TbMaxRelativeTempCorrection.Text))*100);
-						this.SetValue((long)mxrelt,33);
-						this.lastvalue = TbMaxRelativeTempCorrection.Text;
-						Monitor.Exit(this);
+						try
+						{
+							// Positive hundredths: 2.5 becomes 250.
+							mxrelt = Convert.ToInt64((Convert.ToDouble(TbMaxRelativeTempCorrection.Text))*100);
+							this.SetValue((long)mxrelt,33);
+							this.lastvalue = TbMaxRelativeTempCorrection.Text;
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -652,10 +694,16 @@ namespace Caldelio
 					if ((Convert.ToDouble(TbMinUserSettingsTemp.Text) <= 199.99) ^ ( Convert.ToDouble( TbMinUserSettingsTemp.Text) < -199.99 ))
 					{
 						Monitor.Enter(this);
-						mustmin = Convert.ToInt64((Convert.ToDouble(TbMinUserSettingsTemp.Text))*100);
-						this.SetValue((long)mustmin,34);
-						this.lastvalue = TbMinUserSettingsTemp.Text;
-						Monitor.Exit(this);
+						try
+						{
+							mustmin = Convert.ToInt64((Convert.ToDouble(TbMinUserSettingsTemp.Text))*100);
+							this.SetValue((long)mustmin,34);
+							this.lastvalue = TbMinUserSettingsTemp.Text;
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -837,19 +885,25 @@ namespace Caldelio
 					if ((Convert.ToDouble(TbManualBlind.Text) <= 100) ^ ( Convert.ToDouble( TbManualBlind.Text) <= -0.1 ))
 					{
 						Monitor.Enter(this);
-						// Percent is sent unscaled and rounded to a whole number, with halves
-						// going to the even neighbour. For example, 2.5 becomes 2 and 3.5 becomes
-						// 4.
-						blind = Convert.ToInt64(Convert.ToDouble(this.TbManualBlind.Text));
-						// Moves the percent into bits 8 to 15 to match the 0xFF00 mask. For
-						// example, 50 becomes 12800 (0x3200), and 100 becomes 25600, which still
-						// fits the ushort cast.
-						blind = blind <<8;
-						// Register 10 is shared. The blind uses the upper byte and manual heat
-						// uses the lower byte, each with its own mask.
-						this.SetMaskValue(0xFF00,(ushort) blind,10);
-						this.lastvalue = TbManualBlind.Text;
-						Monitor.Exit(this);
+						try
+						{
+							// Percent is sent unscaled and rounded to a whole number, with halves
+							// going to the even neighbour. For example, 2.5 becomes 2 and 3.5 becomes
+							// 4.
+							blind = Convert.ToInt64(Convert.ToDouble(this.TbManualBlind.Text));
+							// Moves the percent into bits 8 to 15 to match the 0xFF00 mask. For
+							// example, 50 becomes 12800 (0x3200), and 100 becomes 25600, which still
+							// fits the ushort cast.
+							blind = blind <<8;
+							// Register 10 is shared. The blind uses the upper byte and manual heat
+							// uses the lower byte, each with its own mask.
+							this.SetMaskValue(0xFF00,(ushort) blind,10);
+							this.lastvalue = TbManualBlind.Text;
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -939,12 +993,18 @@ namespace Caldelio
 					if ((Convert.ToDouble(TbManualHeat.Text) <= 100) ^ ( Convert.ToDouble( TbManualHeat.Text) <= -0.1 ))
 					{
 						Monitor.Enter(this);
-						// No shift is applied, because heat sits in bits 0 to 7. Any accepted
-						// value, at most 100, fits in that byte.
-						heat = Convert.ToInt64(Convert.ToDouble(this.TbManualHeat.Text));
-						this.SetMaskValue(0xFF,(ushort) heat,10);
-						this.lastvalue = TbManualHeat.Text;
-						Monitor.Exit(this);
+						try
+						{
+							// No shift is applied, because heat sits in bits 0 to 7. Any accepted
+							// value, at most 100, fits in that byte.
+							heat = Convert.ToInt64(Convert.ToDouble(this.TbManualHeat.Text));
+							this.SetMaskValue(0xFF,(ushort) heat,10);
+							this.lastvalue = TbManualHeat.Text;
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
