@@ -418,9 +418,9 @@ namespace Caldelio
 				teplotacidla=-10;
 			else if ((doublevalue>480.45)&&(doublevalue<500))
 			{
-				// Both segments around 0 degrees are 19.5 ohms wide, and 692.55 - 673.55 gives the
+				// This segment is 500 - 480.45 ohms wide, and 692.55 - 673.55 gives the
 				// 19 used below.
-				double rozsah =19.5;
+				double rozsah =500-480.45;
 				double rozdil = 500-doublevalue;
 				teplotacidla=-1*(0+((10/rozsah)*rozdil));
 			}
@@ -746,6 +746,7 @@ namespace Caldelio
 			if ((longvalue&0x20)==0){comboxstart6.Text="None";}
 			if ((longvalue&0x40)==0){comboxstart7.Text="None";}
 			if ((longvalue&0x80)==0){comboxstart8.Text="None";}
+			Monitor.Exit(this);
 		}
 
 		/// <summary>
