@@ -150,8 +150,9 @@ namespace Caldelio
 			try
 			{
 				// Opening the reader is the existence test: a missing or unreadable file throws
-				// and lands in the catch, which writes defaults. A file that opens is accepted
-				// even if it is short or empty, since ReadLine just returns null there.
+				// and lands in the catch, which writes defaults only if the file does not exist.
+				// A file that opens is accepted even if it is short or empty, since ReadLine just
+				// returns null there.
 				StreamReader sr = new StreamReader(path);
 				sr.ReadLine(); //Check main update
 				String checkedLine = sr.ReadLine();  //Checked
@@ -168,7 +169,10 @@ namespace Caldelio
 				LbInfo.Text = "First start settings...";
 				this.Refresh();
 				System.Threading.Thread.Sleep (100);
-				SaveFirstSetting ();
+				if (!File.Exists(path))
+				{
+					SaveFirstSetting ();
+				}
 				System.Threading.Thread.Sleep (100);
 			}
 
