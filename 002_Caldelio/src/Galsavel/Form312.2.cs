@@ -66,7 +66,8 @@ namespace Galsavel
         private void SetNegativeValue(long mask)
         {
             Monitor.Enter(this);
-
+            try
+            {
             CreateAndRegisterVariables(4);
             mDriver.UpdateItem(mStatusItem);
             long runtime = mStatus.GetInt64(ValueSelection.Raw, out attributes);
@@ -85,8 +86,11 @@ namespace Galsavel
                 mStatus.SetInt64Value(ValueSelection.WithTranslation, runtime, attributes);
                 mDriver.WriteItem(mStatusItem);
             }
-
-            Monitor.Exit(this);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
         /// <summary>
         /// "TCP Gate" and "TCP" both use the TCP channel table. The telegram timeout comes from
@@ -337,7 +341,8 @@ namespace Galsavel
         private void readnastaveni()
         {
             Monitor.Enter(this);
-
+            try
+            {
             CreateAndRegisterVariables100(5, 12);
 
             mDriver.UpdateItem(mStatusItem);
@@ -658,6 +663,11 @@ namespace Galsavel
             val = m100Variables[11].GetInt64(ValueSelection.Raw, out attributes);
             dbl = (double)val;
             CbSSROnTime8.Text = string.Format("{0:F1}", dbl / 10);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
         /// <summary>
         /// Polling is stopped so the timer cannot re-register mStatus during the two writes. First
