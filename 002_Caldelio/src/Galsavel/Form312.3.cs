@@ -575,6 +575,7 @@ namespace Galsavel
                         {
                             double pwmtime = Convert.ToDouble(CbPWMTime.Text) * 10;
                             SetMaskValue(0xffff, Convert.ToUInt16(pwmtime), 8);
+                            lastvalue = CbPWMTime.Text;
                         }
                     }
                     catch (Exception)
