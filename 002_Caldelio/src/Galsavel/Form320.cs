@@ -1047,6 +1047,8 @@ namespace Galsavel
             // Offline time
             value1 = m100Variables[2].GetInt64(0, out attributes);
             CBofflineactiontime.Text = Convert.ToString(value1);
+
+            System.Threading.Monitor.Exit(this);
         }
 
 
