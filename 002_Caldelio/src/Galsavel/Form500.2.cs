@@ -464,10 +464,39 @@ namespace Galsavel
             }//try
             catch (Exception e)
             {
-                // On any exception, only the port is closed and ReadingTimer is re-enabled. The
-                // masks, range boxes and calibrator output stay as the failing step left them, and
-                // LOC is not sent.
+                // On an exception while the calibrator is connected, it is set to 0 V and returned
+                // to local mode with LOC and the default masks and range boxes are restored. In
+                // every case the port is closed and ReadingTimer is re-enabled.
                 TbInfo.AppendText(e.Message + "\r\n");
+                if (CalibratorSerialPort.IsOpen)
+                {
+                    try
+                    {
+                        CalibratorSerialPort.Write("OUT +0.0000e+0000\n");
+                        CalibratorSerialPort.Write("LOC\n"); //navrat kalibratoru do lokalniho rezimu
+                    }
+                    catch (Exception e2)
+                    {
+                        TbInfo.AppendText(e2.Message + "\r\n");
+                    }
+                    try
+                    {
+                        SetMaskValue(65535L, 43690, 4); //nastav masky
+                        SetMaskValue(65535L, 43690, 5);
+                    }
+                    catch (Exception e3)
+                    {
+                        TbInfo.AppendText(e3.Message + "\r\n");
+                    }
+                    CbRangeAI1.Text = "-10+10V";
+                    CbRangeAI2.Text = "-10+10V";
+                    CbRangeAI3.Text = "-10+10V";
+                    CbRangeAI4.Text = "-10+10V";
+                    CbRangeAI5.Text = "-10+10V";
+                    CbRangeAI6.Text = "-10+10V";
+                    CbRangeAI7.Text = "-10+10V";
+                    CbRangeAI8.Text = "-10+10V";
+                }
                 // The IsOpen check is needed because the exception can come before Open or after
                 // Close.
                 if (CalibratorSerialPort.IsOpen)
