@@ -408,7 +408,9 @@ namespace Galsavel
             catch (Exception e2)
             {
                 // Any failure, whether from the serial port, Modbus or parsing, is logged and
-                // shown. The calibrator port may still be open at that point.
+                // shown. The calibrator port is closed if it is still open at that point.
+                if (CalibratorSerialPort.IsOpen)
+                    CalibratorSerialPort.Close();
                 TbInfo.AppendText(e2.Message + "\r\n");
                 string message = e2.Message;
                 string title = "Exception!";
@@ -529,7 +531,7 @@ namespace Galsavel
         #region read only channel
         /// <summary>
         /// Reads the given register raw into vysledek and retries up to twice when the quality is
-        /// Bad. Callers convert vysledek to a number without checking the quality.
+        /// Bad. If the quality is still Bad after the retries, an exception is thrown.
         /// </summary>
         private void hodnotachannelu(int register)
         {
@@ -554,6 +556,7 @@ namespace Galsavel
             if (komError)
             {
                 TbInfo.AppendText("Com error 3... read once more!" + "(read half value)" + "\r\n");
+                throw new InvalidOperationException("Channel read failed (read half value)");
             }
         }
         #endregion
