@@ -336,6 +336,8 @@ namespace Galsavel
                         // keeps the assignment and the call together so that no other writer can
                         // change longvalue in between.
                         Monitor.Enter(this);
+                        try
+                        {
                         // Converts volts to a 0..4095 count. The divisor equals 10/4095 scaled by
                         // 1e-5, and the following division by 100000 removes that scale, so the
                         // result is volts * 409.5 truncated. For example, 10 gives 4095 and 5
@@ -348,7 +350,11 @@ namespace Galsavel
                         // The text is stored only after a successful write, so it stays the last
                         // good limit and is what gets restored on bad input.
                         this.limitaAO1 = this.comboBox14.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -383,10 +389,16 @@ namespace Galsavel
                 if (Convert.ToDouble(this.comboBox14.Text) <= 10.0)
                 {
                     Monitor.Enter(this);
-                    this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox14.Text) / 2.442002442002442E-08)) / 0x186a0L;
-                    this.rozsah(0x19);
-                    this.limitaAO1 = this.comboBox14.Text;
-                    Monitor.Exit(this);
+                    try
+                    {
+                        this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox14.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                        this.rozsah(0x19);
+                        this.limitaAO1 = this.comboBox14.Text;
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -524,10 +536,16 @@ namespace Galsavel
                 if (Convert.ToDouble(this.comboBox14.Text) <= 10.0)
                 {
                     Monitor.Enter(this);
-                    this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox14.Text) / 2.442002442002442E-08)) / 0x186a0L;
-                    this.rozsah(0x19);
-                    this.limitaAO1 = this.comboBox14.Text;
-                    Monitor.Exit(this);
+                    try
+                    {
+                        this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox14.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                        this.rozsah(0x19);
+                        this.limitaAO1 = this.comboBox14.Text;
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -590,12 +608,18 @@ namespace Galsavel
                 if (Convert.ToDouble(this.comboBox9.Text) <= 10.0)
                 {
                     Monitor.Enter(this);
-                    // Uses the same volts-to-count scaling as the limits: a 0..10 V entry becomes
-                    // a count of 0..4095, for example 2.5 V gives 1023.
-                    this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox9.Text) / 2.442002442002442E-08)) / 0x186a0L;
-                    this.rozsah(10);
-                    this.AO1 = this.comboBox9.Text;
-                    Monitor.Exit(this);
+                    try
+                    {
+                        // Uses the same volts-to-count scaling as the limits: a 0..10 V entry becomes
+                        // a count of 0..4095, for example 2.5 V gives 1023.
+                        this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox9.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                        this.rozsah(10);
+                        this.AO1 = this.comboBox9.Text;
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -728,10 +752,16 @@ namespace Galsavel
                 if (Convert.ToDouble(this.comboBox13.Text) <= 10.0)
                 {
                     Monitor.Enter(this);
-                    this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox13.Text) / 2.442002442002442E-08)) / 0x186a0L;
-                    this.rozsah(14);
-                    this.AO5 = this.comboBox13.Text;
-                    Monitor.Exit(this);
+                    try
+                    {
+                        this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox13.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                        this.rozsah(14);
+                        this.AO5 = this.comboBox13.Text;
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
