@@ -915,6 +915,7 @@ namespace Galsavel
                         {
                             double On1 = Convert.ToDouble(CbSSROnTime1.Text) * 10;
                             SetMaskValue(0xffff, Convert.ToUInt16(On1), 9);
+                            lastvalue = CbSSROnTime1.Text;
                         }
                     }
                     catch (Exception)
@@ -954,6 +955,7 @@ namespace Galsavel
                         {
                             double On2 = Convert.ToDouble(CbSSROnTime2.Text) * 10;
                             SetMaskValue(0xffff, Convert.ToUInt16(On2), 10);
+                            lastvalue = CbSSROnTime2.Text;
                         }
                     }
                     catch (Exception)
@@ -994,6 +996,7 @@ namespace Galsavel
                         {
                             double On3 = Convert.ToDouble(CbSSROnTime3.Text) * 10;
                             SetMaskValue(0xffff, Convert.ToUInt16(On3), 11);
+                            lastvalue = CbSSROnTime3.Text;
                         }
                     }
                     catch (Exception)
@@ -1033,6 +1036,7 @@ namespace Galsavel
                         {
                             double On4 = Convert.ToDouble(CbSSROnTime4.Text) * 10;
                             SetMaskValue(0xffff, Convert.ToUInt16(On4), 12);
+                            lastvalue = CbSSROnTime4.Text;
                         }
                     }
                     catch (Exception)
@@ -1072,6 +1076,7 @@ namespace Galsavel
                         {
                             double On5 = Convert.ToDouble(CbSSROnTime5.Text) * 10;
                             SetMaskValue(0xffff, Convert.ToUInt16(On5), 13);
+                            lastvalue = CbSSROnTime5.Text;
                         }
                     }
                     catch (Exception)
@@ -1111,6 +1116,7 @@ namespace Galsavel
                         {
                             double On6 = Convert.ToDouble(CbSSROnTime6.Text) * 10;
                             SetMaskValue(0xffff, Convert.ToUInt16(On6), 14);
+                            lastvalue = CbSSROnTime6.Text;
                         }
                     }
                     catch (Exception)

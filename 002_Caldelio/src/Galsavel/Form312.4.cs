@@ -168,8 +168,8 @@ namespace Galsavel
                             DialogResult result;
 
                             result = MessageBox.Show("Only number <0 - 100>", "Warning", buttons);
-                            // lastvalue is the text the box held when it got focus. Restoring it
-                            // puts back the value shown before editing started.
+                            // lastvalue is the text the box held when it got focus, or the last
+                            // one written with Enter. Restoring it puts back the module's value.
                             CbSSROnTime7.Text = lastvalue;
                         }
                         else
@@ -181,6 +181,7 @@ namespace Galsavel
                             // Outputs 1 to 8 use holding registers 9 to 16, and the full 16-bit
                             // mask replaces the whole register.
                             this.SetMaskValue(65535, Convert.ToUInt16(x), 15);
+                            lastvalue = CbSSROnTime7.Text;
                         }
                     }
                     catch (Exception)
@@ -221,6 +222,7 @@ namespace Galsavel
                         {
                             double x = Convert.ToDouble(CbSSROnTime8.Text) * 10;
                             this.SetMaskValue(65535, Convert.ToUInt16(x), 16);
+                            lastvalue = CbSSROnTime8.Text;
                         }
                     }
                     catch (Exception)
