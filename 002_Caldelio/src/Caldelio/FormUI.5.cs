@@ -1318,6 +1318,9 @@ namespace Caldelio
                 else
                 if ((solutionCounter & 0x2000) > 0)
                 { Rb_Modes_DayNight_Automode.Checked = true; }
+                else
+                if ((solutionCounter & 0x4000) > 0)
+                { Rb_Modes_DayNight_Holiday.Checked = true; }
 
 
                 // read preset Fan mode
