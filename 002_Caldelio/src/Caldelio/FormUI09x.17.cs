@@ -22,13 +22,19 @@ namespace Caldelio
 					// Writes are done under a lock on the form, so anything else that locks on
 					// this form cannot run in between.
 					Monitor.Enter(this);
+					try
+					{
 					// Convert.ToInt64 rounds the scaled double to the nearest whole number instead
 					// of truncating it, so 0.015 * 100 can land on either 1 or 2.
 					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Value.Text)*100);
 					SetValue(value64, remote4);
 					// Only a written value becomes the fallback text for the next rejected entry.
 					lastvalue = Tb_Rem4_Value.Text;
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
@@ -82,13 +88,19 @@ namespace Caldelio
 					if ((Convert.ToDouble(Tb_Rem4_Step.Text) <= 2.55) ^ (Convert.ToDouble(Tb_Rem4_Step.Text) <= 0))
 					{
 						Monitor.Enter(this);
+						try
+						{
 						// The step sits in the high byte of the register: 1.5 gives 150, shifted
 						// left by 8 gives 0x9600 = 38400, and the mask 0xff00 leaves the low byte
 						// untouched.
 						shortvalue = (ushort) (Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Step.Text)*100)<<8);
 						SetMaskValue(0xff00, shortvalue, step4);
 						lastvalue = Tb_Rem4_Step.Text;
-						Monitor.Exit(this);
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -122,13 +134,19 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_Rem4_Step.Text) <= 2.55) ^ (Convert.ToDouble(Tb_Rem4_Step.Text) <= 0))
 				{
 					Monitor.Enter(this);
+					try
+					{
 					// Same encoding as on Return, with the shift done in 64 bits before narrowing,
 					// e.g. 2.55 gives 255 << 8 = 0xFF00.
 					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Step.Text)*100)<<8;
 					ushort value16 = (ushort) value64;
 					SetMaskValue(0xff00, value16, step4);
 						lastvalue = Tb_Rem4_Step.Text;
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
@@ -173,11 +191,17 @@ namespace Caldelio
 					if ((Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Min.Text) < -199.99))
 					{
 						Monitor.Enter(this);
+						try
+						{
 						Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text)*100);
 						SetValue(value64, minremote4);
 						// This handler never updates lastvalue, and a rejected entry stays in the
 						// box instead of being put back.
-						Monitor.Exit(this);
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -212,10 +236,15 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Min.Text) < -199.99))
 				{
 					Monitor.Enter(this);
+					try
+					{
 					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text)*100);
 					SetValue(value64, minremote4);
-
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
@@ -258,9 +287,15 @@ namespace Caldelio
 					if ((Convert.ToDouble(Tb_Rem4_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Max.Text) < -199.99))
 					{
 						Monitor.Enter(this);
+						try
+						{
 						Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Max.Text)*100);
 						SetValue(value64, maxremote4);
-						Monitor.Exit(this);
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -295,10 +330,15 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_Rem4_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem4_Max.Text) < -199.99))
 				{
 					Monitor.Enter(this);
+					try
+					{
 					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Max.Text)*100);
 					SetValue(value64, maxremote4);
-
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
@@ -343,6 +383,8 @@ namespace Caldelio
 					if ((Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_ShowPlace.Text) >= 0))
 					{
 						Monitor.Enter(this);
+						try
+						{
 						// A fractional entry is rounded to a whole number of places before
 						// packing.
 						short shownumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_ShowPlace.Text));
@@ -354,7 +396,11 @@ namespace Caldelio
 						Int64 value64 = Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber);
 						SetValue(value64, decplaces7);
 						lastvalue = Tb_Rem4_ShowPlace.Text;
-						Monitor.Exit(this);
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -388,12 +434,18 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_ShowPlace.Text) >= 0))
 				{
 					Monitor.Enter(this);
+					try
+					{
 					short shownumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_ShowPlace.Text));
 					short settingnumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_SetPlace.Text));
 					Int64 value64 = Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber);
 					SetValue(value64, decplaces7);
 					lastvalue = Tb_Rem4_ShowPlace.Text;
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
@@ -438,12 +490,18 @@ namespace Caldelio
 					if ((Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_SetPlace.Text) >= 0))
 					{
 						Monitor.Enter(this);
+						try
+						{
 						short shownumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_ShowPlace.Text));
 						short settingnumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_SetPlace.Text));
 						Int64 value64 = Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber);
 						SetValue(value64, decplaces7);
 						lastvalue = Tb_Rem4_SetPlace.Text;
-						Monitor.Exit(this);
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -477,12 +535,18 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_SetPlace.Text) >= 0))
 				{
 					Monitor.Enter(this);
+					try
+					{
 					short shownumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_ShowPlace.Text));
 					short settingnumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_SetPlace.Text));
 					Int64 value64 = Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber);
 					SetValue(value64, decplaces7);
 					lastvalue = Tb_Rem4_SetPlace.Text;
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
@@ -565,12 +629,18 @@ namespace Caldelio
 					if ((Convert.ToDouble(Tb_CO2_100percentCO2.Text) <= 65535) ^ (Convert.ToDouble(Tb_CO2_100percentCO2.Text) < 0))
 					{
 						Monitor.Enter(this);
+						try
+						{
 						// The rounded value is cast to ushort, which fits because of the range
 						// test above.
 						ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_100percentCO2.Text));
 						SetMaskValue(0xFFFF, (ushort)datavalue, 201);
 						lastvalue = Tb_CO2_100percentCO2.Text;
-						Monitor.Exit(this);
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -604,10 +674,16 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_CO2_100percentCO2.Text) <= 65535) ^ (Convert.ToDouble(Tb_CO2_100percentCO2.Text) < 0))
 				{
 					Monitor.Enter(this);
+					try
+					{
 					ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_100percentCO2.Text));
 					SetMaskValue(0xFFFF, (ushort)datavalue, 201);
 					lastvalue = Tb_CO2_100percentCO2.Text;
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
@@ -653,10 +729,16 @@ namespace Caldelio
 					if ((Convert.ToDouble(Tb_CO2_0percentCO2.Text) <= 65535) ^ (Convert.ToDouble(Tb_CO2_0percentCO2.Text) < 0))
 					{
 						Monitor.Enter(this);
+						try
+						{
 						ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_0percentCO2.Text));
 						SetMaskValue(0xFFFF, (ushort)datavalue, 202);
 						lastvalue = Tb_CO2_0percentCO2.Text;
-						Monitor.Exit(this);
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -690,10 +772,16 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_CO2_0percentCO2.Text) <= 65535) ^ (Convert.ToDouble(Tb_CO2_0percentCO2.Text) < 0))
 				{
 					Monitor.Enter(this);
+					try
+					{
 					ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_0percentCO2.Text));
 					SetMaskValue(0xFFFF, (ushort)datavalue, 202);
 					lastvalue = Tb_CO2_0percentCO2.Text;
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
@@ -740,12 +828,18 @@ namespace Caldelio
 					if ((Convert.ToDouble(Tb_CO2_CO2corr.Text) <= 32767) ^ (Convert.ToDouble(Tb_CO2_CO2corr.Text) <= -32766))
 					{
 						Monitor.Enter(this);
+						try
+						{
 						// The signed 64-bit value is handed to SetMaskValue as it is, and
 						// SetMaskValue decides how a negative value ends up in the 16 bits.
 						Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2corr.Text));
 						SetMaskValue(0xFFFF, value64, 203);
 						lastvalue = Tb_CO2_CO2corr.Text;
-						Monitor.Exit(this);
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -779,10 +873,16 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_CO2_CO2corr.Text) <= 32767) ^ (Convert.ToDouble(Tb_CO2_CO2corr.Text) <= -32766))
 				{
 					Monitor.Enter(this);
+					try
+					{
 					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2corr.Text));
 					SetMaskValue(0xFFFF, value64, 203);
 					lastvalue = Tb_CO2_CO2corr.Text;
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
@@ -827,10 +927,16 @@ namespace Caldelio
 					if ((Convert.ToDouble(Tb_CO2_CO2set.Text) <= 65535) ^ (Convert.ToDouble(Tb_CO2_CO2set.Text) < 0))
 					{
 						Monitor.Enter(this);
+						try
+						{
 						ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2set.Text));
 						SetMaskValue(0xFFFF, (ushort)datavalue, 70);
 						lastvalue = Tb_CO2_CO2set.Text;
-						Monitor.Exit(this);
+						}
+						finally
+						{
+							Monitor.Exit(this);
+						}
 					}
 					else
 					{
@@ -864,10 +970,16 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_CO2_CO2set.Text) <= 65535) ^ (Convert.ToDouble(Tb_CO2_CO2set.Text) < 0))
 				{
 					Monitor.Enter(this);
+					try
+					{
 					ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2set.Text));
 					SetMaskValue(0xFFFF, (ushort)datavalue, 70);
 					lastvalue = Tb_CO2_CO2set.Text;
-					Monitor.Exit(this);
+					}
+					finally
+					{
+						Monitor.Exit(this);
+					}
 				}
 				else
 				{
