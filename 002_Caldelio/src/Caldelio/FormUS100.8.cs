@@ -26,6 +26,8 @@ namespace Caldelio
                         // Holds the form's lock across both the register write and the lastvalue
                         // update.
                         System.Threading.Monitor.Enter(this);
+                        try
+                        {
 
                         // Stored in tenths, so 12.3 becomes 123 and 6553.5 becomes 65535.
                         // Convert.ToInt64 rounds to nearest, with halves to even, so extra digits
@@ -35,8 +37,11 @@ namespace Caldelio
                         // Updated only after SetValue returns. A write that throws leaves the
                         // previous text as the rollback value.
                         lastvalue = TbPband.Text;
-
+                        }
+                        finally
+                        {
                         System.Threading.Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -74,12 +79,17 @@ namespace Caldelio
                 if (Convert.ToDouble(TbPband.Text) <= 6553.5 && Convert.ToDouble(TbPband.Text) >= 0)
                 {
                     System.Threading.Monitor.Enter(this);
+                    try
+                    {
 
                     Int64 val = Convert.ToInt64(Convert.ToDouble(TbPband.Text) * 10);
                     SetValue(val, 26);
                     lastvalue = TbPband.Text;
-
+                    }
+                    finally
+                    {
                     System.Threading.Monitor.Exit(this);
+                    }
                 }
                 else
                 {
