@@ -709,6 +709,16 @@ namespace Caldelio
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result;
                 result = MessageBox.Show(message, caption, buttons);
+                if (CalibratorSerialPort.IsOpen)
+                {
+                    try
+                    {
+                        CalibratorSerialPort.Write("OUT +0.0000e+0000\n");
+                        CalibratorSerialPort.Write("LOC\n");
+                    }
+                    catch { }
+                    CalibratorSerialPort.Close();
+                }
                 this.ReadingTimer.Enabled = true;
             }
         }
@@ -806,6 +816,15 @@ namespace Caldelio
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result;
                 result = MessageBox.Show(message, caption, buttons);
+                if (CalibratorSerialPort.IsOpen)
+                {
+                    try
+                    {
+                        CalibratorSerialPort.Write("FO\n");
+                    }
+                    catch { }
+                    CalibratorSerialPort.Close();
+                }
                 this.ReadingTimer.Enabled = true;
             }
         }
