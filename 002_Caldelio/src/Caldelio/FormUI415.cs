@@ -815,6 +815,8 @@ namespace Caldelio
             }
             catch (Exception ex)
             {
+                if (CalibratorSerialPort.IsOpen)
+                    CalibratorSerialPort.Close();
                 TbInitialization.AppendText(ex.Message + "\r\n");
                 string message = ex.Message;
                 string caption = "Exception!";

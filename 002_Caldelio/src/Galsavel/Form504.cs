@@ -1553,6 +1553,8 @@ namespace Galsavel
             }
             catch (Exception ex)
             {
+                if (CalibratorSerialPort.IsOpen)
+                    CalibratorSerialPort.Close();
                 TbInfo.AppendText(ex.Message + "\r\n");
                 string message = ex.Message;
                 string caption = "Exception!";

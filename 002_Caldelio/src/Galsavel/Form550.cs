@@ -1059,8 +1059,7 @@ namespace Galsavel
                     TbInfo.AppendText("Calibration break!" + "\r\n");
                 }
 
-                // The port closes and the timer restarts only on this path. In the catch, only the
-                // timer is restarted.
+                // The port closes and the timer restarts on this path, and in the catch as well.
                 this.Refresh();                 // dame oknu aktualni stav
                 CalibratorSerialPort.Close();   // zavreme spojeni s kalibratorovu
                 ReadingTimer.Enabled = true;    // zapnuto smycka na ctení
@@ -1068,6 +1067,8 @@ namespace Galsavel
             }
             catch (Exception i)
             {
+                if (CalibratorSerialPort.IsOpen)
+                    CalibratorSerialPort.Close();
                 TbInfo.AppendText(i.Message + "\r\n"); 
                 string message = i.Message;
                 string caption = "Exception!";
@@ -1210,6 +1211,8 @@ namespace Galsavel
             }
             catch (Exception i)
             {
+                if (CalibratorSerialPort.IsOpen)
+                    CalibratorSerialPort.Close();
                 TbInfo.AppendText(i.Message + "\r\n"); 
                 string message = i.Message;
                 string caption = "Exception!";

@@ -975,6 +975,8 @@ namespace Galsavel {
                 this.Refresh();
             }
             catch (System.Exception ex) {
+                if (this.CalibratorSerialPort.IsOpen)
+                    this.CalibratorSerialPort.Close();
                 const string caption = "Exception!";
                 TbInfo.AppendText(ex.Message + "\r\n");
                 var result = MessageBox.Show(ex.Message, caption, MessageBoxButtons.OK);
