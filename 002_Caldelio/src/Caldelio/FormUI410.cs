@@ -599,6 +599,7 @@ namespace Caldelio
             if ((attributes.Quality & ValueQuality.BadValue) == ValueQuality.BadValue)
             {
                 TbInitialization.AppendText("Com error 3... read once more!(read half value)\r\n");
+                throw new InvalidOperationException("Channel read failed (read half value)");
             }
         }
 

@@ -1684,6 +1684,7 @@ namespace Galsavel
             if (!OK)
             {
                 TbInfo.AppendText("Com error 3... read once more!(read half value)" + "\r\n");
+                throw new InvalidOperationException("Channel read failed (read half value)");
             }
         }
 

@@ -1335,7 +1335,7 @@ namespace Galsavel
             bool attributeerror = (attributes.Quality & Quality.BadCommLinkProblem) == Quality.BadCommLinkProblem;
             if (attributeerror) { TbInfo.AppendText("Com error 1... read once more!(read half value)" + "\r\n"); mDriver.UpdateItem(mStatusItem); vysledek = mStatus.GetInt64(ValueSelection.OutputValue, out attributes, ValueTransformation.Rounded).ToString(); attributeerror = (attributes.Quality & Quality.BadCommLinkProblem) == Quality.BadCommLinkProblem; }
             if (attributeerror) { TbInfo.AppendText("Com error 2... read once more!(read half value)" + "\r\n"); mDriver.UpdateItem(mStatusItem); vysledek = mStatus.GetInt64(ValueSelection.OutputValue, out attributes, ValueTransformation.Rounded).ToString(); attributeerror = (attributes.Quality & Quality.BadCommLinkProblem) == Quality.BadCommLinkProblem; }
-            if (attributeerror) { TbInfo.AppendText("Com error 3... read once more!(read half value)" + "\r\n"); }
+            if (attributeerror) { TbInfo.AppendText("Com error 3... read once more!(read half value)" + "\r\n"); throw new InvalidOperationException("Channel read failed (read half value)"); }
         }
 
         #endregion

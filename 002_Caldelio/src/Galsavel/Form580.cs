@@ -1092,6 +1092,7 @@ namespace Galsavel {
             }
             if (zaskrtnuto == true) {
                 TbInfo.AppendText("Com error 3... read once more!(read half value)\r\n");
+                throw new InvalidOperationException("Channel read failed (read half value)");
             }
         }
 

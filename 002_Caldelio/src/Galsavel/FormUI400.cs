@@ -805,6 +805,7 @@ namespace Galsavel
             if ((attributes.Quality & ValueQuality.BadDeviceFailure) == ValueQuality.BadDeviceFailure)
             {
                 TbInitialization.AppendText("Com error 3... read once more!(read half value)\r\n");
+                throw new InvalidOperationException("Channel read failed (read half value)");
             }
         }
 
