@@ -836,7 +836,7 @@ namespace Galsavel
             else if (doublevalue == 460.8) { teplotacidla = -20; }
             else if ((doublevalue > 460.8) & (doublevalue < 480.45)) { double koeficient = 19.649999999999977; double jednotka = 480.45 - doublevalue; teplotacidla = -1 * ((10.0) + 10.0 / koeficient * jednotka); }
             else if (doublevalue == 480.45) { teplotacidla = -10.0; }
-            else if ((doublevalue > 480.45) & (doublevalue < 500.00)) { double koeficient = 19.50000000000000; double jednotka = 500.0 - doublevalue; teplotacidla = -1 * ((0.0) + 10.0 / koeficient * jednotka); }
+            else if ((doublevalue > 480.45) & (doublevalue < 500.00)) { double koeficient = 19.55000000000001; double jednotka = 500.0 - doublevalue; teplotacidla = -1 * ((0.0) + 10.0 / koeficient * jednotka); }
             else if (doublevalue == 500.00) { teplotacidla = 0.0; }
             else if ((doublevalue > 500.00) & (doublevalue < 519.50)) { double koeficient = 19.50000000000000; double jednotka = 519.50 - doublevalue; teplotacidla = (10.0) - 10.0 / koeficient * jednotka; }
             else if (doublevalue == 519.50) { teplotacidla = 10.0; }
