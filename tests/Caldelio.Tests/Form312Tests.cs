@@ -112,6 +112,14 @@ namespace Caldelio.Tests
                 Assert.Equal("50", Text(window, "CbSSROnTime5"));
                 Assert.Equal(25, Rig.Device[Station, 8]);
                 Assert.Equal(500, Rig.Device[Station, 13]);
+                // A value written with Enter is the one a rejected entry puts back.
+                Ui.Click(window, "CbPWMTime_Enter");
+                Ui.Get<Control>(window, "CbPWMTime").Text = "3";
+                Ui.Call(window, "CbPWMTime_KeyDown", window, new KeyEventArgs(Keys.Enter));
+                Ui.Get<Control>(window, "CbPWMTime").Text = "0";
+                Ui.Call(window, "CbPWMTime_KeyDown", window, new KeyEventArgs(Keys.Enter));
+                Assert.Equal("3", Text(window, "CbPWMTime"));
+                Assert.Equal(30, Rig.Device[Station, 8]);
 
                 MSeries.Type(window, "CbNewAddress", "-1");
                 Assert.Equal(0x0D5E, Rig.Device[Station, 3]);

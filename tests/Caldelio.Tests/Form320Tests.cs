@@ -42,6 +42,10 @@ namespace Caldelio.Tests
                 Assert.Equal(Color.LightGreen, Colour(w, "BToc1"));
                 Assert.NotEqual(Color.LightGreen, Colour(w, "BToc2"));
                 Assert.Equal("1 0 1", string.Join(" ", MSeriesTests.Summary(80)[2, 0], MSeriesTests.Summary(80)[2, 1], MSeriesTests.Summary(80)[2, 2]));
+                // The init flag is bit 8 of the cache's register 3 (Modbus address 2).
+                Rig.Device[80, 2] = 0x100;
+                Assert.True(Ui.Wait(() => Ui.Get<ToolStripStatusLabel>(w, "toolStripStatusINIT").Visible));
+                Rig.Device[80, 2] = 0;
                 Ui.Click(w, "BToc2_Click");
                 Assert.Equal(0x0007, Rig.Device[80, 4]);
             });

@@ -99,5 +99,41 @@ namespace Caldelio.Tests
                 });
             }
         }
+        /// <summary>
+        /// The module goes silent after the span step: the check gives no verdict, and the
+        /// calibrator is set back to 0 V and handed back with LOC.
+        /// </summary>
+        [Fact]
+        public void ACalibrationWhoseCheckReadFailsGivesNoVerdictAndHandsTheCalibratorBack()
+        {
+            using (var calibrator = new Calibrator("/dev/ttyUSB13", "AOIP,CALYS10,0,1.0"))
+            {
+                MSeriesTests.AtStation1(0x50, w =>
+                {
+                    MSeriesTests.Only(w, "ChBRange10_10V");
+                    MSeriesTests.Answer(1, 0x10, 0x410);
+                    // Three reads after the span step go unanswered; then the module answers again.
+                    System.Reflection.FieldInfo station = typeof(Form500).GetField("realadresamodulu500", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    Action<string> answer = Rig.Device.Log;
+                    int silent = 0;
+                    Rig.Device.Log = line =>
+                    {
+                        answer(line);
+                        if (line == "station 1 fc 16 addr 2 count 1 write 42304")
+                        {
+                            station.SetValue(w, 99);
+                        }
+                        if (line.StartsWith("station 99 ") && ++silent == 3)
+                        {
+                            station.SetValue(w, 1);
+                        }
+                    };
+                    Ui.Click(w, "BtInitialization_Click");
+                    Assert.DoesNotContain(" V |", Text(w, "TbInfo"));
+                    Assert.Equal(new[] { "Channel read failed (read half value)" }, Ui.Messages);
+                    Assert.True(Ui.Wait(() => calibrator.Heard.EndsWith("< OUT +0.0000e+0000\n< LOC\n")));
+                });
+            }
+        }
     }
 }

@@ -261,7 +261,9 @@ namespace Caldelio.Tests
             Rig.Device[St, 65] = 1024;
             Rig.Device[St, 67] = 0x0100;
             Rig.Device[St, 68] = 2;
+            Rig.Device[St, 19] = 0x4000;
             Tab("TPModes");
+            Assert.True(C<RadioButton>("Rb_Modes_DayNight_Holiday").Checked);
             Assert.Equal("Enabled", C<ComboBox>("CbModesHeatCool").Text);
             Assert.True(C<CheckBox>("ChbModesHeatCoolOff").Checked);
             Assert.True(C<RadioButton>("RbModesHeatCoolSetOff").Enabled);
@@ -280,7 +282,7 @@ namespace Caldelio.Tests
             Assert.Equal(8, Reg(21));
             Ui.Click(f, "BtModesHeatCoolWriteToEeprom_Click");
             Assert.Equal(1, Reg(2) & 1);
-            foreach (int r in new[] { 20, 21, 65, 67, 68 })
+            foreach (int r in new[] { 19, 20, 21, 65, 67, 68 })
             {
                 Rig.Device[St, r] = 0;
             }

@@ -127,39 +127,69 @@ namespace Caldelio.Tests
         }
 
         /// <summary>
-        /// The calibrator stand-in on a pty pair (its end put in the window's port list, which
-        /// GetPortNames fills); the test answers the memory initialization as the module would.
+        /// Runs the calibration on the calibrator stand-in on a pty pair (its end put in the
+        /// window's port list, which GetPortNames fills); the test answers the memory
+        /// initialization as the module would, and from the span step on the window asks
+        /// station <paramref name="afterSpan"/>.
         /// </summary>
+        void Calibrate(Calibrator calibrator, int afterSpan)
+        {
+            string programs = FormMain.calibratorport.PortName;
+            System.Reflection.FieldInfo station = typeof(FormUI410).GetField("realadresamoduluUI410", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+            typeof(FormUI410).GetField("ports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, new[] { calibrator.Link });
+            Rig.Device.Log = line =>
+            {
+                if (line == "station 72 fc 16 addr 2 count 1 write 16")
+                {
+                    Rig.Device[St, 2] = 0x0410;
+                }
+                if (line == "station 72 fc 16 addr 2 count 1 write 42304")
+                {
+                    station.SetValue(f, afterSpan);
+                }
+            };
+            C<CheckBox>("checkBox1").Checked = true;
+            try
+            {
+                Ui.Click(f, "BtCalibration_Click");
+            }
+            finally
+            {
+                Rig.Device.Log = null;
+                FormMain.calibratorport.PortName = programs;
+                station.SetValue(f, St);
+            }
+        }
+
         [Fact]
         public void CalibrationRunsThePt1000StepsOnTheCalibrator()
         {
-            string programs = FormMain.calibratorport.PortName;
             using (Calibrator calibrator = new Calibrator("/tmp/ui410.pty", "AOIP,CALYS10,0,1.0"))
             {
-                typeof(FormUI410).GetField("ports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, new[] { calibrator.Link });
                 Rig.Device[St, 11] = 5030;
-                Rig.Device.Log = line =>
-                {
-                    if (line == "station 72 fc 16 addr 2 count 1 write 16")
-                    {
-                        Rig.Device[St, 2] = 0x0410;
-                    }
-                };
-                C<CheckBox>("checkBox1").Checked = true;
-                try
-                {
-                    Ui.Click(f, "BtCalibration_Click");
-                }
-                finally
-                {
-                    Rig.Device.Log = null;
-                    FormMain.calibratorport.PortName = programs;
-                }
+                Calibrate(calibrator, St);
                 string log = C<TextBox>("TbInitialization").Text;
                 Assert.Contains("Calys 10 connected! (" + calibrator.Link + ")", log);
                 Assert.Contains("Deviation: 30, Abs.mistake: 0.3 °C |OK|", log);
                 Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND", "Disconnect calibrator!" }, Ui.Messages);
                 Assert.Equal(0xA540, Reg(2));
+            }
+        }
+
+        /// <summary>
+        /// The module goes silent after the span step: the check gives no verdict, and the
+        /// calibrator is set back to 0 Ω, handed back with LOC and its port closed.
+        /// </summary>
+        [Fact]
+        public void ACalibrationWhoseCheckReadFailsGivesNoVerdictAndHandsTheCalibratorBack()
+        {
+            using (Calibrator calibrator = new Calibrator("/tmp/ui410.pty", "AOIP,CALYS10,0,1.0"))
+            {
+                Calibrate(calibrator, 99);
+                Assert.DoesNotContain("°C |", C<TextBox>("TbInitialization").Text);
+                Assert.Equal(new[] { "Connect calibrator on clips AI1 - AGND", "Channel read failed (read half value)" }, Ui.Messages);
+                Assert.True(Ui.Wait(() => calibrator.Heard.EndsWith("< OUT +0.0000e+0000\n< LOC\n")));
+                Assert.False(Ui.Get<System.IO.Ports.SerialPort>(f, "CalibratorSerialPort").IsOpen);
             }
         }
     }

@@ -376,10 +376,11 @@ namespace Caldelio.Tests
         [Fact]
         public void ModeResetsLeaveTheSelectionCleared()
         {
-            Rig.Device[60, 19] = 0;
+            Rig.Device[60, 19] = 0x4000;
             Rig.Device[60, 20] = 0;
             FormUI w = Open(60, 2);
             Tab(w, 4);
+            Assert.True(Get<RadioButton>(w, "Rb_Modes_DayNight_Holiday").Checked);
             Get<RadioButton>(w, "RbModesHeatCoolSetAuto").Checked = true;
             Get<RadioButton>(w, "RbModesFanSetMan1").Checked = true;
             Get<RadioButton>(w, "Rb_Modes_DayNight_Off").Checked = true;
