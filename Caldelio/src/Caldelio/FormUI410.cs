@@ -900,8 +900,8 @@ namespace Caldelio
                 reg0.Update(channel, realadresamoduluUI410, 12);
                 // The cast to Int16 keeps the sign of the 16-bit register. Example: 0xFFF6 becomes
                 // -10, not 65526.
-                long mygenlong = (Int16)reg0.LongValue;
-                double doubleM_T = Convert.ToDouble(mygenlong);
+                long rawExtTemp = (Int16)reg0.LongValue;
+                double doubleM_T = Convert.ToDouble(rawExtTemp);
                 // External temperature is in hundredths of a degree with an offset of 50 °C.
                 // Example: a raw value of 7500 shows as 25.00 °C. The raw value, not the degrees,
                 // goes to the resume.
@@ -909,8 +909,8 @@ namespace Caldelio
                 popis.Update(channel, realadresamoduluUI410, String.Format("{0:F2}", doubleM_T), 4);
 
                 reg0.Update(channel, realadresamoduluUI410, 13);
-                long mygenlong1 = (Int16)reg0.LongValue;
-                double doubleM_T1 = Convert.ToDouble(mygenlong1);
+                long rawActualTemp = (Int16)reg0.LongValue;
+                double doubleM_T1 = Convert.ToDouble(rawActualTemp);
                 // Actual temperature is in tenths of a degree, e.g. 235 shows as 23.50 °C.
                 TbActualTemp.Text = String.Format("{0:F2}", doubleM_T1 / 10) + "°C";
                 popis.Update(channel, realadresamoduluUI410, String.Format("{0:F2}", doubleM_T1), 3);

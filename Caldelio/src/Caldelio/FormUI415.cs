@@ -1470,8 +1470,8 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         // Stored in hundredths. 12.34 is written as 1234, and -1.5 as -150.
-                        Int64 pmv = Convert.ToInt64((Convert.ToDouble(Tb_sensor_corr.Text)) * 100);
-                        SetMaskValue(0xFFFF, pmv, 27);
+                        Int64 correction = Convert.ToInt64((Convert.ToDouble(Tb_sensor_corr.Text)) * 100);
+                        SetMaskValue(0xFFFF, correction, 27);
                         lastvalue = Tb_sensor_corr.Text;
                         Monitor.Exit(this);
                     }
@@ -1505,8 +1505,8 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_sensor_corr.Text) <= 199.99 ^ Convert.ToDouble(Tb_sensor_corr.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    Int64 pmv = Convert.ToInt64((Convert.ToDouble(Tb_sensor_corr.Text)) * 100);
-                    SetMaskValue(0xFFFF, pmv, 27);
+                    Int64 correction = Convert.ToInt64((Convert.ToDouble(Tb_sensor_corr.Text)) * 100);
+                    SetMaskValue(0xFFFF, correction, 27);
                     lastvalue = Tb_sensor_corr.Text;
                     Monitor.Exit(this);
                 }

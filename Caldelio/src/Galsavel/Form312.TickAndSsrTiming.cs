@@ -206,10 +206,10 @@ namespace Galsavel
             // module's current state after the command.
             CreateAndRegisterVariables(2);
             mDriver.UpdateItem(mStatusItem);
-            string S1 = mStatus.GetInt64(ValueSelection.Value, out attributes, ValueTransformation.NoConversion).ToString();
+            string statusText = mStatus.GetInt64(ValueSelection.Value, out attributes, ValueTransformation.NoConversion).ToString();
             // Bit 10 (0x0400) of the returned status reports whether initialisation succeeded.
-            Int32 Z = (Convert.ToInt32(S1) & 0x0400);
-            if (Z > 0)
+            Int32 initDone = (Convert.ToInt32(statusText) & 0x0400);
+            if (initDone > 0)
             {
                 // Settings are reloaded only on success so the controls show the freshly
                 // initialised values.

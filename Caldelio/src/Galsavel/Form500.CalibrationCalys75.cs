@@ -16,8 +16,8 @@ namespace Galsavel
         /// </summary>
         private void kalibrujCalys75()
         {
-            int jak = 3000;
-            int jakKal = 3000;
+            int settleWait = 3000;
+            int calWait = 3000;
           
             try
             {
@@ -60,39 +60,39 @@ namespace Galsavel
                         // Offset is always calibrated at 0 before span, so the span point is
                         // measured against a corrected zero.
                         CalibratorSerialPort.Write("SOUR:VOLT 0.0" + "\n");
-                        // jak (3000 ms) lets the calibrator output settle before the module
+                        // settleWait (3000 ms) lets the calibrator output settle before the module
                         // samples it. Shortening it risks calibrating on a transient.
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         // Correction must be re-enabled before every offsetkalib() and spankalib()
                         // call, because each one is preceded by its own povolenikal().
                         povolenikal();
                         offsetkalib();
-                        // jakKal gives the module time to compute and store the correction before
+                        // calWait gives the module time to compute and store the correction before
                         // the next source value is applied.
-                        System.Threading.Thread.Sleep(jakKal);
+                        System.Threading.Thread.Sleep(calWait);
                         CalibratorSerialPort.Write("SOUR:VOLT 10.0" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         povolenikal();
                         spankalib();
-                        System.Threading.Thread.Sleep(jakKal);
+                        System.Threading.Thread.Sleep(calWait);
                         // The check point sits at 3/4 of the span: 5 V in a -10..+10 V range is
                         // (5+10)/20 = 0.75 of full scale.
                         CalibratorSerialPort.Write("SOUR:VOLT 5.0" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         // Register 6 is read raw as the check sample. The result arrives as a
                         // string in vysledek.
                         hodnotachannelu(6);
-                        double rei = Convert.ToDouble(vysledek);
+                        double reading = Convert.ToDouble(vysledek);
                         double r = 20.0; //range1
                         double d = 15.0;
                         // Absolute error in volts is the expected offset value minus the scaled
-                        // reading. Example: rei = 49155 gives 15 - 20/65535*49155 ≈ 15 - 15.0015 =
+                        // reading. Example: reading = 49155 gives 15 - 20/65535*49155 ≈ 15 - 15.0015 =
                         // -0.0015 V.
-                        double chyba = d - r / 65535 * rei;
+                        double chyba = d - r / 65535 * reading;
                         string r2str = String.Format("{0:F6}", chyba);
                         // 49150 is the expected raw count at 3/4 scale, close to 0.75 * 65535 =
                         // 49151.25. The deviation is the absolute distance from it in counts.
-                        double odchylka = rei - 49150;//3/4 rozsahu
+                        double odchylka = reading - 49150;//3/4 rozsahu
                         odchylka = Math.Abs(odchylka);
                         // A deviation of under 10 counts marks the range OK. The reading is logged
                         // either way, and calibration continues to the next range regardless.
@@ -109,27 +109,27 @@ namespace Galsavel
                         SetMaskValue(0xFFFF, 0xBBBB, 5);
                         CalibratorSerialPort.Write("SOUR:VOLT:RANG 20V" + "\n");
                         CalibratorSerialPort.Write("SOUR:VOLT 0.0" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         povolenikal();
                         offsetkalib();
-                        System.Threading.Thread.Sleep(jakKal);
+                        System.Threading.Thread.Sleep(calWait);
                         // The span point equals the positive full scale of the range, 5 V here.
                         CalibratorSerialPort.Write("SOUR:VOLT 5.0" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         povolenikal();
                         spankalib();
-                        System.Threading.Thread.Sleep(jakKal);
+                        System.Threading.Thread.Sleep(calWait);
                         // 2.5 V is 3/4 of the -5..+5 V span, (2.5+5)/10 = 0.75, so the same 49150
                         // target applies.
                         CalibratorSerialPort.Write("SOUR:VOLT 2.5" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         hodnotachannelu(6);
-                        double rei = Convert.ToDouble(vysledek);
+                        double reading = Convert.ToDouble(vysledek);
                         double r = 10.0; //range1
                         double d = 7.5;
-                        double chyba = d - r / 65535 * rei;
+                        double chyba = d - r / 65535 * reading;
                         string r2str = String.Format("{0:F6}", chyba);
-                        double odchylka = rei - 49150;//3/4 rozsahu
+                        double odchylka = reading - 49150;//3/4 rozsahu
                         odchylka = Math.Abs(odchylka);
                         if (odchylka < 10)
                             TbInfo.AppendText("Range: -5+5 V, Deviation: " + odchylka + ", Abs.mistake: " + r2str + " V |OK|" + "\r\n");
@@ -144,24 +144,24 @@ namespace Galsavel
                         SetMaskValue(0xFFFF, 0xCCCC, 5);
                         CalibratorSerialPort.Write("SOUR:VOLT:RANG 2V" + "\n");
                         CalibratorSerialPort.Write("SOUR:VOLT 0.0" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         povolenikal();
                         offsetkalib();
-                        System.Threading.Thread.Sleep(jakKal);
+                        System.Threading.Thread.Sleep(calWait);
                         CalibratorSerialPort.Write("SOUR:VOLT 1.0" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         povolenikal();
                         spankalib();
-                        System.Threading.Thread.Sleep(jakKal);
+                        System.Threading.Thread.Sleep(calWait);
                         CalibratorSerialPort.Write("SOUR:VOLT 0.5" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         hodnotachannelu(6);
-                        double rei = Convert.ToDouble(vysledek);
+                        double reading = Convert.ToDouble(vysledek);
                         double r = 2.0; //range1
                         double d = 1.5;
-                        double chyba = d - r / 65535 * rei;
+                        double chyba = d - r / 65535 * reading;
                         string r2str = String.Format("{0:F6}", chyba);
-                        double odchylka = rei - 49150;//3/4 rozsahu
+                        double odchylka = reading - 49150;//3/4 rozsahu
                         odchylka = Math.Abs(odchylka);
                         if (odchylka < 10)
                             TbInfo.AppendText("Range: -1+1 V, Deviation: " + odchylka + ", Abs.mistake: " + r2str + " V |OK|" + "\r\n");
@@ -176,24 +176,24 @@ namespace Galsavel
                         SetMaskValue(0xFFFF, 0xDDDD, 5);
                         CalibratorSerialPort.Write("SOUR:VOLT:RANG 2V" + "\n");
                         CalibratorSerialPort.Write("SOUR:VOLT 0.0" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         povolenikal();
                         offsetkalib();
-                        System.Threading.Thread.Sleep(jakKal);
+                        System.Threading.Thread.Sleep(calWait);
                         CalibratorSerialPort.Write("SOUR:VOLT 0.5" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         povolenikal();
                         spankalib();
-                        System.Threading.Thread.Sleep(jakKal);
+                        System.Threading.Thread.Sleep(calWait);
                         CalibratorSerialPort.Write("SOUR:VOLT 0.25" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         hodnotachannelu(6);
-                        double rei = Convert.ToDouble(vysledek);
+                        double reading = Convert.ToDouble(vysledek);
                         double r = 1.0; //range1
                         double d = 0.75;
-                        double chyba = d - r / 65535 * rei;
+                        double chyba = d - r / 65535 * reading;
                         string r2str = String.Format("{0:F6}", chyba);
-                        double odchylka = rei - 49150;//3/4 rozsahu
+                        double odchylka = reading - 49150;//3/4 rozsahu
                         odchylka = Math.Abs(odchylka);
                         if (odchylka < 10)
                             TbInfo.AppendText("Range: -0.5+0.5 V, Deviation: " + odchylka + ", Abs.mistake: " + r2str + " V |OK|" + "\r\n");
@@ -208,27 +208,27 @@ namespace Galsavel
                         SetMaskValue(0xFFFF, 0xEEEE, 5);
                         CalibratorSerialPort.Write("SOUR:VOLT:RANG 2V" + "\n");
                         CalibratorSerialPort.Write("SOUR:VOLT 0.0" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         povolenikal();
                         offsetkalib();
-                        System.Threading.Thread.Sleep(jakKal);
+                        System.Threading.Thread.Sleep(calWait);
                         CalibratorSerialPort.Write("SOUR:VOLT 0.15" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         povolenikal();
                         spankalib();
-                        System.Threading.Thread.Sleep(jakKal);
+                        System.Threading.Thread.Sleep(calWait);
                         // The check point 0.075 V is sourced on the 100mV range. Offset and span
                         // were taken on the 2V range.
                         CalibratorSerialPort.Write("SOUR:VOLT:RANG 100mV" + "\n");
                         CalibratorSerialPort.Write("SOUR:VOLT 0.075" + "\n");
-                        System.Threading.Thread.Sleep(jak);
+                        System.Threading.Thread.Sleep(settleWait);
                         hodnotachannelu(6);
-                        double rei = Convert.ToDouble(vysledek);
+                        double reading = Convert.ToDouble(vysledek);
                         double r = 0.3; //range1
                         double d = 0.225;
-                        double chyba = d - r / 65535 * rei;
+                        double chyba = d - r / 65535 * reading;
                         string r2str = String.Format("{0:F6}", chyba);
-                        double odchylka = rei - 49150;//3/4 rozsahu
+                        double odchylka = reading - 49150;//3/4 rozsahu
                         odchylka = Math.Abs(odchylka);
                         // This range gets a wider tolerance of 150 counts. One count here is about
                         // 0.3/65535 ≈ 4.6 µV.
@@ -255,27 +255,27 @@ namespace Galsavel
                             SetMaskValue(0xFFFF, 0xFFFF, 5);
                             CalibratorSerialPort.Write("SOUR:VOLT:RANG 20V" + "\n");
                             CalibratorSerialPort.Write("SOUR:VOLT 0.0" + "\n");
-                            System.Threading.Thread.Sleep(jak);
+                            System.Threading.Thread.Sleep(settleWait);
                             povolenikal();
                             offsetkalib();
-                            System.Threading.Thread.Sleep(jakKal);
+                            System.Threading.Thread.Sleep(calWait);
                             CalibratorSerialPort.Write("SOUR:VOLT 2.5" + "\n");
-                            System.Threading.Thread.Sleep(jak);
+                            System.Threading.Thread.Sleep(settleWait);
                             povolenikal();
                             spankalib();
-                            System.Threading.Thread.Sleep(jakKal);
+                            System.Threading.Thread.Sleep(calWait);
                             CalibratorSerialPort.Write("SOUR:VOLT:RANG 2V" + "\n");
                             CalibratorSerialPort.Write("SOUR:VOLT 1.25" + "\n");
-                            System.Threading.Thread.Sleep(jak);
+                            System.Threading.Thread.Sleep(settleWait);
                             hodnotachannelu(6);
-                            double rei = Convert.ToDouble(vysledek);
+                            double reading = Convert.ToDouble(vysledek);
                             double r = 40.0; //range1
                             // 30 mA is the 3/4 point of the 40 mA span, (10+20)/40 = 0.75. It
                             // matches the 1.25 V check value as half of the 2.5 V span point.
                             double d = 30;
-                            double chyba = d - r / 65535 * rei;
+                            double chyba = d - r / 65535 * reading;
                             string r2str = String.Format("{0:F6}", chyba);
-                            double odchylka = rei - 49150;//3/4 rozsahu
+                            double odchylka = reading - 49150;//3/4 rozsahu
                             odchylka = Math.Abs(odchylka);
                             if (odchylka < 10)
                                 TbInfo.AppendText("Range: -20+20 mA, Deviation: " + odchylka + ", Abs.mistake: " + r2str + " mA |OK|" + "\r\n");
@@ -303,24 +303,24 @@ namespace Galsavel
                             // Current is given in amperes: 0.0, then 0.02 (20 mA span) and 0.01
                             // (10 mA check, 3/4 of -20..+20 mA).
                             CalibratorSerialPort.Write("SOUR:CURR 0.0" + "\n");
-                            System.Threading.Thread.Sleep(jak);
+                            System.Threading.Thread.Sleep(settleWait);
                             povolenikal();
                             offsetkalib();
-                            System.Threading.Thread.Sleep(jakKal);
+                            System.Threading.Thread.Sleep(calWait);
                             CalibratorSerialPort.Write("SOUR:CURR 0.02" + "\n");
-                            System.Threading.Thread.Sleep(jak);
+                            System.Threading.Thread.Sleep(settleWait);
                             povolenikal();
                             spankalib();
-                            System.Threading.Thread.Sleep(jakKal);
+                            System.Threading.Thread.Sleep(calWait);
                             CalibratorSerialPort.Write("SOUR:CURR 0.01" + "\n");
-                            System.Threading.Thread.Sleep(jak);
+                            System.Threading.Thread.Sleep(settleWait);
                             hodnotachannelu(6);
-                            double rei = Convert.ToDouble(vysledek);
+                            double reading = Convert.ToDouble(vysledek);
                             double r = 40.0; //range1
                             double d = 30;
-                            double chyba = d - r / 65535 * rei;
+                            double chyba = d - r / 65535 * reading;
                             string r2str = String.Format("{0:F6}", chyba);
-                            double odchylka = rei - 49150;//3/4 rozsahu
+                            double odchylka = reading - 49150;//3/4 rozsahu
                             odchylka = Math.Abs(odchylka);
                             // Current readings allow a tolerance of 50 counts.
                             if (odchylka < 50)
@@ -358,7 +358,7 @@ namespace Galsavel
                     CalibratorSerialPort.Write("SOUR:VOLT:RANG 20V" + "\n");
                     CalibratorSerialPort.Write("SOUR:VOLT 0.0" + "\n");
                     this.Refresh();
-                    System.Threading.Thread.Sleep(jak);
+                    System.Threading.Thread.Sleep(settleWait);
                     CalibratorSerialPort.Write("DISP:LIGH OFF" + "\n");
                     CalibratorSerialPort.Write("LOC" + "\n");
                     CalibratorSerialPort.Close();

@@ -925,14 +925,14 @@ namespace Galsavel {
                     // vysledek holds the last value read by hodnotachannelu as text. If every read
                     // failed it still holds the value from an earlier read.
                     double vys1 = Convert.ToDouble(vysledek);
-                    double rrr1 = 100;
+                    double rangeWidth = 100;
                     // The deviation is the raw distance from the expected count. For example, a
                     // read of 49155 gives 6, which is under the limit of 10 and passes.
                     double nul1 = vys1 - 49149;
                     nul1 = Math.Abs(nul1);
                     // One raw step equals 100 / 65535 A over the 100 A span, so a deviation of 6
                     // steps is about 0.009155 A.
-                    double chyba1 = rrr1 / 65535;
+                    double chyba1 = rangeWidth / 65535;
                     double vypocet1 = nul1 * chyba1;
                     string vypoctis1 = String.Format("{0:F6}", vypocet1);
                     if (nul1 < 10)

@@ -541,9 +541,9 @@ namespace Galsavel
                     this.Refresh();
 
                     //výpočet teploty
-                    double ypoctot1;
+                    double reading;
                     double odchylka;
-                    double celsiasooo;
+                    double deviationCelsius;
 
                     #region kalibrace_1
 
@@ -592,19 +592,19 @@ namespace Galsavel
                         hodnotachannelu(); // cteni hodnoty prevodniku
 
                         System.Threading.Thread.Sleep(1000);
-                        ypoctot1 = Convert.ToDouble(vysledek);
+                        reading = Convert.ToDouble(vysledek);
 
                         // The reading is compared with 5000, and 100 counts are counted as 1 °C.
                         // Example: a reading of 5080 gives deviation 80 and 0.8 °C, which passes
                         // the below-1 check.
-                        odchylka = ypoctot1 - 5000;
-                        celsiasooo = Math.Abs(ypoctot1 - 5000) / 100;
+                        odchylka = reading - 5000;
+                        deviationCelsius = Math.Abs(reading - 5000) / 100;
                         TbInitialization.AppendText("Deviation is :" + odchylka + "\r\n");
-                        TbInitialization.AppendText("Temperature deviation :" + celsiasooo + "°C " + "\r\n");
+                        TbInitialization.AppendText("Temperature deviation :" + deviationCelsius + "°C " + "\r\n");
                         TbInitialization.AppendText("Range 0-1500" + "\r\n");
 
 
-                        if (celsiasooo < 1)
+                        if (deviationCelsius < 1)
                         {
                             TbInitialization.AppendText("Deviation is : OK" + "\r\n");
                         }
