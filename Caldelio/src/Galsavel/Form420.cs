@@ -403,7 +403,7 @@ namespace Galsavel
 			}
 			
 			LbFirmware.Text = "Firmware: ";
-			TbFirmwareHex.Text = Convert.ToString(longvalue) + " (" + string.Format("{0:X}", (long)longvalue) + ")";
+			TbFirmwareHex.Text = Convert.ToString(longvalue) + " (" + string.Format("{0:X}", longvalue) + ")";
 		}
 		
 		void readmodule()
@@ -420,12 +420,12 @@ namespace Galsavel
 			if (longvalue == 66)
 			{
 				LbModul.Text = "M420";
-				TbModulHexa.Text = Convert.ToString(longvalue) + " (" + string.Format("{0:X}", (long)longvalue) + ")";
+				TbModulHexa.Text = Convert.ToString(longvalue) + " (" + string.Format("{0:X}", longvalue) + ")";
 				TbModulHexa.BackColor = SystemColors.Control;
 			}
 			else
 			{
-				TbModulHexa.Text = Convert.ToString(longvalue) + " (" + string.Format("{0:X}", (long)longvalue) + ")";
+				TbModulHexa.Text = Convert.ToString(longvalue) + " (" + string.Format("{0:X}", longvalue) + ")";
 				TbModulHexa.BackColor = Color.Red;
 			}
 		}

@@ -21,19 +21,19 @@ namespace Galsavel
                 {
                     // "None" clears only the enable bit and leaves the previous state bit as it
                     // was. That state bit is ignored only while enable is clear.
-                    this.SetMaskValue((long) 16L, 0, 8);
+                    this.SetMaskValue(16L, 0, 8);
                 }
                 if (this.comboxstart5.Text == "Relay On")
                 {
                     // The enable bit is written before the state bit. Both are single-bit masks,
                     // so neither write disturbs the other relays' bits in word 8.
-                    this.SetMaskValue((long) 16L, 0x10, 8);
-                    this.SetMaskValue((long) 0x1000L, 0x1000, 8);
+                    this.SetMaskValue(16L, 0x10, 8);
+                    this.SetMaskValue(0x1000L, 0x1000, 8);
                 }
                 if (this.comboxstart5.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 16L, 0x10, 8);
-                    this.SetMaskValue((long) 0x1000L, 0, 8);
+                    this.SetMaskValue(16L, 0x10, 8);
+                    this.SetMaskValue(0x1000L, 0, 8);
                 }
             }
         }
@@ -44,17 +44,17 @@ namespace Galsavel
             {
                 if (this.comboxstart6.Text == "None")
                 {
-                    this.SetMaskValue((long) 0x20L, 0, 8);
+                    this.SetMaskValue(0x20L, 0, 8);
                 }
                 if (this.comboxstart6.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x20L, 0x20, 8);
-                    this.SetMaskValue((long) 0x2000L, 0x2000, 8);
+                    this.SetMaskValue(0x20L, 0x20, 8);
+                    this.SetMaskValue(0x2000L, 0x2000, 8);
                 }
                 if (this.comboxstart6.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x20L, 0x20, 8);
-                    this.SetMaskValue((long) 0x2000L, 0, 8);
+                    this.SetMaskValue(0x20L, 0x20, 8);
+                    this.SetMaskValue(0x2000L, 0, 8);
                 }
             }
         }
@@ -65,17 +65,17 @@ namespace Galsavel
             {
                 if (this.comboxstart7.Text == "None")
                 {
-                    this.SetMaskValue((long) 0x40L, 0, 8);
+                    this.SetMaskValue(0x40L, 0, 8);
                 }
                 if (this.comboxstart7.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x40L, 0x40, 8);
-                    this.SetMaskValue((long) 0x4000L, 0x4000, 8);
+                    this.SetMaskValue(0x40L, 0x40, 8);
+                    this.SetMaskValue(0x4000L, 0x4000, 8);
                 }
                 if (this.comboxstart7.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x40L, 0x40, 8);
-                    this.SetMaskValue((long) 0x4000L, 0, 8);
+                    this.SetMaskValue(0x40L, 0x40, 8);
+                    this.SetMaskValue(0x4000L, 0, 8);
                 }
             }
         }
@@ -86,17 +86,17 @@ namespace Galsavel
             {
                 if (this.comboxstart8.Text == "None")
                 {
-                    this.SetMaskValue((long) 0x80L, 0, 8);
+                    this.SetMaskValue(0x80L, 0, 8);
                 }
                 if (this.comboxstart8.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x80L, 0x80, 8);
-                    this.SetMaskValue((long) 0x8000L, 0x8000, 8);
+                    this.SetMaskValue(0x80L, 0x80, 8);
+                    this.SetMaskValue(0x8000L, 0x8000, 8);
                 }
                 if (this.comboxstart8.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x80L, 0x80, 8);
-                    this.SetMaskValue((long) 0x8000L, 0, 8);
+                    this.SetMaskValue(0x80L, 0x80, 8);
+                    this.SetMaskValue(0x8000L, 0, 8);
                 }
             }
         }
@@ -114,19 +114,19 @@ namespace Galsavel
                 {
                     // As with the start-up settings, "None" clears only the enable bit in word 6
                     // and does not touch the state bit in word 7.
-                    this.SetMaskValue((long) 0x100L, 0, 6);
+                    this.SetMaskValue(0x100L, 0, 6);
                 }
                 if (this.comboxoffline1.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x100L, 0x100, 6);
+                    this.SetMaskValue(0x100L, 0x100, 6);
                     // The state mask is restricted to a single low bit so that the device value in
                     // the high byte of word 7 is kept.
-                    this.SetMaskValue((long) 1L, 1, 7);
+                    this.SetMaskValue(1L, 1, 7);
                 }
                 if (this.comboxoffline1.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x100L, 0x100, 6);
-                    this.SetMaskValue((long) 1L, 0, 7);
+                    this.SetMaskValue(0x100L, 0x100, 6);
+                    this.SetMaskValue(1L, 0, 7);
                 }
             }
         }
@@ -137,17 +137,17 @@ namespace Galsavel
             {
                 if (this.comboxoffline2.Text == "None")
                 {
-                    this.SetMaskValue((long) 0x200L, 0, 6);
+                    this.SetMaskValue(0x200L, 0, 6);
                 }
                 if (this.comboxoffline2.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x200L, 0x200, 6);
-                    this.SetMaskValue((long) 2L, 2, 7);
+                    this.SetMaskValue(0x200L, 0x200, 6);
+                    this.SetMaskValue(2L, 2, 7);
                 }
                 if (this.comboxoffline2.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x200L, 0x200, 6);
-                    this.SetMaskValue((long) 2L, 0, 7);
+                    this.SetMaskValue(0x200L, 0x200, 6);
+                    this.SetMaskValue(2L, 0, 7);
                 }
             }
         }
@@ -158,17 +158,17 @@ namespace Galsavel
             {
                 if (this.comboxoffline3.Text == "None")
                 {
-                    this.SetMaskValue((long) 0x400L, 0, 6);
+                    this.SetMaskValue(0x400L, 0, 6);
                 }
                 if (this.comboxoffline3.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x400L, 0x400, 6);
-                    this.SetMaskValue((long) 4L, 4, 7);
+                    this.SetMaskValue(0x400L, 0x400, 6);
+                    this.SetMaskValue(4L, 4, 7);
                 }
                 if (this.comboxoffline3.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x400L, 0x400, 6);
-                    this.SetMaskValue((long) 4L, 0, 7);
+                    this.SetMaskValue(0x400L, 0x400, 6);
+                    this.SetMaskValue(4L, 0, 7);
                 }
             }
         }
@@ -179,17 +179,17 @@ namespace Galsavel
             {
                 if (this.comboxoffline4.Text == "None")
                 {
-                    this.SetMaskValue((long) 0x800L, 0, 6);
+                    this.SetMaskValue(0x800L, 0, 6);
                 }
                 if (this.comboxoffline4.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x800L, 0x800, 6);
-                    this.SetMaskValue((long) 8L, 8, 7);
+                    this.SetMaskValue(0x800L, 0x800, 6);
+                    this.SetMaskValue(8L, 8, 7);
                 }
                 if (this.comboxoffline4.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x800L, 0x800, 6);
-                    this.SetMaskValue((long) 8L, 0, 7);
+                    this.SetMaskValue(0x800L, 0x800, 6);
+                    this.SetMaskValue(8L, 0, 7);
                 }
             }
         }
@@ -200,17 +200,17 @@ namespace Galsavel
             {
                 if (this.comboxoffline5.Text == "None")
                 {
-                    this.SetMaskValue((long) 0x1000L, 0, 6);
+                    this.SetMaskValue(0x1000L, 0, 6);
                 }
                 if (this.comboxoffline5.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x1000L, 0x1000, 6);
-                    this.SetMaskValue((long) 0x10L, 0x10, 7);
+                    this.SetMaskValue(0x1000L, 0x1000, 6);
+                    this.SetMaskValue(0x10L, 0x10, 7);
                 }
                 if (this.comboxoffline5.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x1000L, 0x1000, 6);
-                    this.SetMaskValue((long) 0x10L, 0, 7);
+                    this.SetMaskValue(0x1000L, 0x1000, 6);
+                    this.SetMaskValue(0x10L, 0, 7);
                 }
             }
         }
@@ -221,17 +221,17 @@ namespace Galsavel
             {
                 if (this.comboxoffline6.Text == "None")
                 {
-                    this.SetMaskValue((long) 0x2000L, 0, 6);
+                    this.SetMaskValue(0x2000L, 0, 6);
                 }
                 if (this.comboxoffline6.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x2000L, 0x2000, 6);
-                    this.SetMaskValue((long) 0x20L, 0x20, 7);
+                    this.SetMaskValue(0x2000L, 0x2000, 6);
+                    this.SetMaskValue(0x20L, 0x20, 7);
                 }
                 if (this.comboxoffline6.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x2000L, 0x2000, 6);
-                    this.SetMaskValue((long) 0x20L, 0, 7);
+                    this.SetMaskValue(0x2000L, 0x2000, 6);
+                    this.SetMaskValue(0x20L, 0, 7);
                 }
             }
         }
@@ -242,17 +242,17 @@ namespace Galsavel
             {
                 if (this.comboxoffline7.Text == "None")
                 {
-                    this.SetMaskValue((long) 0x4000L, 0, 6);
+                    this.SetMaskValue(0x4000L, 0, 6);
                 }
                 if (this.comboxoffline7.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x4000L, 0x4000, 6);
-                    this.SetMaskValue((long) 0x40L, 0x40, 7);
+                    this.SetMaskValue(0x4000L, 0x4000, 6);
+                    this.SetMaskValue(0x40L, 0x40, 7);
                 }
                 if (this.comboxoffline7.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x4000L, 0x4000, 6);
-                    this.SetMaskValue((long) 0x40L, 0, 7);
+                    this.SetMaskValue(0x4000L, 0x4000, 6);
+                    this.SetMaskValue(0x40L, 0, 7);
                 }
             }
         }
@@ -263,17 +263,17 @@ namespace Galsavel
             {
                 if (this.comboxoffline8.Text == "None")
                 {
-                    this.SetMaskValue((long) 0x8000L, 0, 6);
+                    this.SetMaskValue(0x8000L, 0, 6);
                 }
                 if (this.comboxoffline8.Text == "Relay On")
                 {
-                    this.SetMaskValue((long) 0x8000L, 0x8000, 6);
-                    this.SetMaskValue((long) 0x80L, 0x80, 7);
+                    this.SetMaskValue(0x8000L, 0x8000, 6);
+                    this.SetMaskValue(0x80L, 0x80, 7);
                 }
                 if (this.comboxoffline8.Text == "Relay Off")
                 {
-                    this.SetMaskValue((long) 0x8000L, 0x8000, 6);
-                    this.SetMaskValue((long) 0x80L, 0, 7);
+                    this.SetMaskValue(0x8000L, 0x8000, 6);
+                    this.SetMaskValue(0x80L, 0, 7);
                 }
             }
         }
@@ -299,7 +299,7 @@ namespace Galsavel
                         // "2.5" passes the range check but makes Convert.ToUInt64 throw, so it
                         // ends in the catch and is reverted.
                         ushort num = (ushort) (Convert.ToUInt64(this.comboBox18.Text) << 8);
-                        this.SetMaskValue((long) 0xff00L, num, 7);
+                        this.SetMaskValue(0xff00L, num, 7);
                     }
                     else
                     {
@@ -343,7 +343,7 @@ namespace Galsavel
                         // result is volts * 409.5 truncated. For example, 10 gives 4095 and 5
                         // gives 2047. Convert.ToInt64 rounds the quotient first, and the integer
                         // division then truncates.
-                        this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox14.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                        this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox14.Text) / 2.442002442002442E-08) / 0x186a0L;
                         // Index 0x19 (25) is used for limit 1 and 0x1a (26) for limit 2. The level
                         // boxes use indices 10 to 14 for outputs 1 to 5.
                         this.rozsah(0x19);
@@ -391,7 +391,7 @@ namespace Galsavel
                     Monitor.Enter(this);
                     try
                     {
-                        this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox14.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                        this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox14.Text) / 2.442002442002442E-08) / 0x186a0L;
                         this.rozsah(0x19);
                         this.limitaAO1 = this.comboBox14.Text;
                     }
@@ -436,7 +436,7 @@ namespace Galsavel
                     if (Convert.ToDouble(this.comboBox15.Text) <= 10.0)
                     {
                         Monitor.Enter(this);
-                        this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox15.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                        this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox15.Text) / 2.442002442002442E-08) / 0x186a0L;
                         this.rozsah(0x1a);
                         this.limitaAO2 = this.comboBox15.Text;
                         Monitor.Exit(this);
@@ -468,7 +468,7 @@ namespace Galsavel
                 if (Convert.ToDouble(this.comboBox15.Text) <= 10.0)
                 {
                     Monitor.Enter(this);
-                    this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox15.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                    this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox15.Text) / 2.442002442002442E-08) / 0x186a0L;
                     this.rozsah(0x1a);
                     this.limitaAO2 = this.comboBox15.Text;
                     Monitor.Exit(this);
@@ -505,11 +505,11 @@ namespace Galsavel
         {
             if (this.checkBox7.Checked)
             {
-                this.SetMaskValue((long) 1L, 1, 0x18);
+                this.SetMaskValue(1L, 1, 0x18);
             }
             else
             {
-                this.SetMaskValue((long) 1L, 0, 0x18);
+                this.SetMaskValue(1L, 0, 0x18);
             }
         }
 
@@ -517,11 +517,11 @@ namespace Galsavel
         {
             if (this.checkBox8.Checked)
             {
-                this.SetMaskValue((long) 2L, 2, 0x18);
+                this.SetMaskValue(2L, 2, 0x18);
             }
             else
             {
-                this.SetMaskValue((long) 2L, 0, 0x18);
+                this.SetMaskValue(2L, 0, 0x18);
             }
         }
 
@@ -538,7 +538,7 @@ namespace Galsavel
                     Monitor.Enter(this);
                     try
                     {
-                        this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox14.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                        this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox14.Text) / 2.442002442002442E-08) / 0x186a0L;
                         this.rozsah(0x19);
                         this.limitaAO1 = this.comboBox14.Text;
                     }
@@ -573,7 +573,7 @@ namespace Galsavel
                 if (Convert.ToDouble(this.comboBox15.Text) <= 10.0)
                 {
                     Monitor.Enter(this);
-                    this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox15.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                    this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox15.Text) / 2.442002442002442E-08) / 0x186a0L;
                     this.rozsah(0x1a);
                     this.limitaAO2 = this.comboBox15.Text;
                     Monitor.Exit(this);
@@ -612,7 +612,7 @@ namespace Galsavel
                     {
                         // Uses the same volts-to-count scaling as the limits: a 0..10 V entry becomes
                         // a count of 0..4095, for example 2.5 V gives 1023.
-                        this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox9.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                        this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox9.Text) / 2.442002442002442E-08) / 0x186a0L;
                         this.rozsah(10);
                         this.AO1 = this.comboBox9.Text;
                     }
@@ -650,7 +650,7 @@ namespace Galsavel
                 if (Convert.ToDouble(this.comboBox10.Text) <= 10.0)
                 {
                     Monitor.Enter(this);
-                    this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox10.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                    this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox10.Text) / 2.442002442002442E-08) / 0x186a0L;
                     this.rozsah(11);
                     this.AO2 = this.comboBox10.Text;
                     Monitor.Exit(this);
@@ -684,7 +684,7 @@ namespace Galsavel
                 if (Convert.ToDouble(this.comboBox11.Text) <= 10.0)
                 {
                     Monitor.Enter(this);
-                    this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox11.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                    this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox11.Text) / 2.442002442002442E-08) / 0x186a0L;
                     this.rozsah(12);
                     this.AO3 = this.comboBox11.Text;
                     Monitor.Exit(this);
@@ -718,7 +718,7 @@ namespace Galsavel
                 if (Convert.ToDouble(this.comboBox12.Text) <= 10.0)
                 {
                     Monitor.Enter(this);
-                    this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox12.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                    this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox12.Text) / 2.442002442002442E-08) / 0x186a0L;
                     this.rozsah(13);
                     this.AO4 = this.comboBox12.Text;
                     Monitor.Exit(this);
@@ -754,7 +754,7 @@ namespace Galsavel
                     Monitor.Enter(this);
                     try
                     {
-                        this.longvalue = Convert.ToInt64((double) (Convert.ToDouble(this.comboBox13.Text) / 2.442002442002442E-08)) / 0x186a0L;
+                        this.longvalue = Convert.ToInt64(Convert.ToDouble(this.comboBox13.Text) / 2.442002442002442E-08) / 0x186a0L;
                         this.rozsah(14);
                         this.AO5 = this.comboBox13.Text;
                     }
