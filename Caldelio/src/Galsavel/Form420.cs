@@ -909,8 +909,7 @@ namespace Galsavel
 			
 				// Example: 115200 maps to 0x11, shifted to 0x1100 and written with mask 0xFF00 so
 				// the address byte stays.
-				var tmpbr = (ushort) (br<<8);
-				SetMaskValue(0xff00, tmpbr,3);
+				SetMaskValue(0xff00, (ushort) (br<<8),3);
 				CbBaudrate.BackColor = SystemColors.Window;
 			}
 		}
@@ -973,8 +972,7 @@ namespace Galsavel
   				{
 					// Example: "12" writes 0x000C into the low byte of register 3 with mask
 					// 0x00FF, keeping the baud code.
-					var tmpa = (ushort) Convert.ToInt16(CbNewAddress.Text);
-					SetMaskValue(0x00ff, tmpa, 3);
+					SetMaskValue(0x00ff, (ushort) Convert.ToInt16(CbNewAddress.Text), 3);
 					lastvalue = CbNewAddress.Text;
   				}
 			}
@@ -1004,8 +1002,7 @@ namespace Galsavel
   					}
   					else
   					{
-						var tmpa = (ushort) Convert.ToInt16(CbNewAddress.Text);
-						SetMaskValue(0x00ff, tmpa, 3);
+						SetMaskValue(0x00ff, (ushort) Convert.ToInt16(CbNewAddress.Text), 3);
 						lastvalue = CbNewAddress.Text;
   					}
 				}
@@ -1026,8 +1023,7 @@ namespace Galsavel
   				}
   				else
   				{
-					var tmpa = (ushort) Convert.ToInt16(CbNewAddress.Text);
-					SetMaskValue(0x00ff, tmpa, 3);
+					SetMaskValue(0x00ff, (ushort) Convert.ToInt16(CbNewAddress.Text), 3);
 					lastvalue = CbNewAddress.Text;
   				}
 			}

@@ -783,8 +783,7 @@ namespace Galsavel {
                 }
                 // The code is shifted into the high byte and written with mask 0xFF00, so the
                 // address in the low byte is kept.
-                ushort svbr = (ushort)(br << 8);
-                SetMaskValue(0xFF00, svbr, 3);
+                SetMaskValue(0xFF00, (ushort)(br << 8), 3);
                 CbBaudrate.BackColor = System.Drawing.SystemColors.Window;
             }
         }
