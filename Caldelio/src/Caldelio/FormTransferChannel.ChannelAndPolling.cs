@@ -35,7 +35,7 @@ namespace Caldelio
         private int startaddress;
         private int endaddress;
         private int scanadres;
-        private string description;
+        private string lastaddress;
         private string lastvalue;
         private int celly;
         private Int64CommunicationVariable mStatus;

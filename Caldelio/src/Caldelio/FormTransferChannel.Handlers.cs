@@ -75,7 +75,7 @@ namespace Caldelio {
         }
 
         private void LoadDescFromFileAutoload(int adresa, String filename) {
-            int demoadd = 0;
+            int registerlines = 0;
             // Autoload runs only while SAVEDATA[41] holds the exact text "Checked".
             if (Galsavel.FormMain.SAVEDATA[41] == "Checked") {//automatic loading of *.ddf files
                 try {
@@ -115,7 +115,7 @@ namespace Caldelio {
                         // Empty lines and any line containing "//" are skipped, so a register name
                         // with "//" in it is treated as a comment too.
                         if (line != null && line != "" && line.Contains("//") == false) {//coment line
-                            demoadd++;
+                            registerlines++;
                             substring = line.Split(delimit);
                             // The first field is the register number and is used as the row index,
                             // so two lines with the same number leave only the last one.
@@ -300,7 +300,7 @@ namespace Caldelio {
         private void OpenBlockList(System.IO.Stream myStream) {
             int treg = 0;
             int num = 1;
-            int max_ident = 10;
+            int maxblocklength = 10;
             // The grid is cleared before parsing, so a failed or empty file leaves no blocks.
             DgUserBlocks.Rows.Clear();
             System.IO.StreamReader SR = new System.IO.StreamReader(myStream);
@@ -334,19 +334,19 @@ namespace Caldelio {
 
             //sorting
             for (regsline = 0; regsline < treg; regsline++) {
-                int kapacita;
+                int startregister;
                 // Looks one row ahead while that row is one of this file's lines; the run of
-                // consecutive register numbers of one station is cut at max_ident registers, so
+                // consecutive register numbers of one station is cut at maxblocklength registers, so
                 // one block holds at most 10.
-                if (regsline + 1 < treg && Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline, 2]) == Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline + 1, 2]) - 1 && Galsavel.FormMain.USERBLOCK[regsline, 1] == Galsavel.FormMain.USERBLOCK[regsline + 1, 1] && num < max_ident) {//consinuity check
+                if (regsline + 1 < treg && Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline, 2]) == Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline + 1, 2]) - 1 && Galsavel.FormMain.USERBLOCK[regsline, 1] == Galsavel.FormMain.USERBLOCK[regsline + 1, 1] && num < maxblocklength) {//consinuity check
                     num++;//founded continuous registers
                 } else {
                     // The start register is the last register of the run minus its length plus
                     // one, e.g. run 5,6,7 gives num 3 and start 7 - 3 + 1 = 5.
-                    kapacita = Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline, 2]) - num + 1;
+                    startregister = Convert.ToInt16(Galsavel.FormMain.USERBLOCK[regsline, 2]) - num + 1;
                     // Columns are address, start register and count; these are the same three
                     // cells the save routine reads back.
-                    DgUserBlocks.Rows.Add(new object[] { Galsavel.FormMain.USERBLOCK[regsline, 1], kapacita.ToString(), num.ToString() });
+                    DgUserBlocks.Rows.Add(new object[] { Galsavel.FormMain.USERBLOCK[regsline, 1], startregister.ToString(), num.ToString() });
                     num = 1;
                 }
             }
@@ -552,10 +552,10 @@ namespace Caldelio {
                 lastvalue = CbInterval.Text;
             }
         } catch (Exception) {
-                String input = Convert.ToString("Bad format of value!");
-                String description = Convert.ToString("Bad format of value!");
+                String message = Convert.ToString("Bad format of value!");
+                String caption = Convert.ToString("Bad format of value!");
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(input, description, buttons);
+                DialogResult result = MessageBox.Show(message, caption, buttons);
                 CbInterval.Text = lastvalue;
             }
         }
@@ -580,10 +580,10 @@ namespace Caldelio {
 
                 lastvalue = CbInterval.Text;
             } catch (Exception) {
-                String input = Convert.ToString("Bad format of value!");
-                String description = Convert.ToString("Bad format of value!");
+                String message = Convert.ToString("Bad format of value!");
+                String caption = Convert.ToString("Bad format of value!");
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(input, description, buttons);
+                DialogResult result = MessageBox.Show(message, caption, buttons);
                 CbInterval.Text = lastvalue;
             }
         }
@@ -598,10 +598,10 @@ namespace Caldelio {
                 lastvalue = TbTimeout.Text;
                 }
             } catch (Exception) {
-                String input = Convert.ToString("Bad format of value!");
-                String description = Convert.ToString("Bad format of value!");
+                String message = Convert.ToString("Bad format of value!");
+                String caption = Convert.ToString("Bad format of value!");
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(input, description, buttons);
+                DialogResult result = MessageBox.Show(message, caption, buttons);
                 (this.mDriver.DriverParameters as ModbusDriverParameters).MaxTelegramDuration = TimeSpan.FromMilliseconds(timeout);//sets telegram timeout
                 TbTimeout.Text = lastvalue;
             }
@@ -614,10 +614,10 @@ namespace Caldelio {
                 Galsavel.FormMain.COMCHANNEL[channel, 8] = timeout.ToString();//sets telegram timeout in Solution
                 lastvalue = TbTimeout.Text;
             } catch (Exception) {
-                String input = Convert.ToString("Bad format of value!");
-                String description = Convert.ToString("Bad format of value!");
+                String message = Convert.ToString("Bad format of value!");
+                String caption = Convert.ToString("Bad format of value!");
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(input, description, buttons);
+                DialogResult result = MessageBox.Show(message, caption, buttons);
                 (this.mDriver.DriverParameters as ModbusDriverParameters).MaxTelegramDuration = TimeSpan.FromMilliseconds(timeout);//sets telegram timeout
                 TbTimeout.Text = lastvalue;
             }

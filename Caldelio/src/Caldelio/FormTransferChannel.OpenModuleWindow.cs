@@ -31,7 +31,7 @@ namespace Caldelio
                     // every grid row below use the same station number.
                     adress = adresa;
                     //проверка работы связи с контроллером, получим байт статуса
-                    long status1;
+                    long typecode;
                     Monitor.Enter(this);
                     try
                     {
@@ -63,10 +63,10 @@ namespace Caldelio
                     // value the variable already held.
                     mDriver.RegisterData(list);
                     mDriver.UpdateItem(mStatusItem);
-                    RuntimeValueAttributes status;
+                    RuntimeValueAttributes attributes;
                     // The switch uses only the returned value; it does not look at the status
-                    // attributes written to status.
-                    status1 = mStatus.GetInt64(ValueSelection.Value, out status, ValueTransformation.FormatCorrection);
+                    // attributes.
+                    typecode = mStatus.GetInt64(ValueSelection.Value, out attributes, ValueTransformation.FormatCorrection);
                     }
                     finally
                     {
@@ -76,7 +76,7 @@ namespace Caldelio
                     }
 
                     //если все ок (связь устновлена) подгружаем нужную форму в зависимости от типа контроллера
-                    switch (status1)
+                    switch (typecode)
                     {
                         // Every type follows the same order: add this type's block rows to
                         // DgFormBlocks, call BtConnect_Click, show the window, then enable

@@ -42,7 +42,7 @@ namespace Caldelio
 						result = MessageBox.Show(message, caption, buttons);
 						// This restores the text saved when the box got focus, so a range error
 						// brings back the last entered value.
-						TbStartAddress.Text = description;
+						TbStartAddress.Text = lastaddress;
 					}
 				}
 			}
@@ -82,7 +82,7 @@ namespace Caldelio
 					MessageBoxButtons buttons = MessageBoxButtons.OK;
 					DialogResult result;
 					result = MessageBox.Show(message, caption, buttons);
-					TbStartAddress.Text = description;
+					TbStartAddress.Text = lastaddress;
 				}
 			}
 			catch (System.Exception)
@@ -101,7 +101,7 @@ namespace Caldelio
 		/// </summary>
 		void TbStartAddress_Enter(object sender, System.EventArgs e)
 		{
-			description = TbStartAddress.Text;
+			lastaddress = TbStartAddress.Text;
 		}
 		
 		//end address
@@ -130,7 +130,7 @@ namespace Caldelio
 						MessageBoxButtons buttons = MessageBoxButtons.OK;
 						DialogResult result;
 						result = MessageBox.Show(message, caption, buttons);
-						TbEndAddress.Text = description;
+						TbEndAddress.Text = lastaddress;
 					}
 				}
 			}
@@ -165,7 +165,7 @@ namespace Caldelio
 					MessageBoxButtons buttons = MessageBoxButtons.OK;
 					DialogResult result;
 					result = MessageBox.Show(message, caption, buttons);
-					TbEndAddress.Text = description;
+					TbEndAddress.Text = lastaddress;
 				}
 			}
 			catch (System.Exception)
@@ -180,12 +180,12 @@ namespace Caldelio
 		}//TextBox Event
 
 		/// <summary>
-		/// Both address boxes share description, so it only holds the text of the box that was
+		/// Both address boxes share lastaddress, so it only holds the text of the box that was
 		/// entered last.
 		/// </summary>
 		void TbEndAddress_Enter(object sender, System.EventArgs e)
 		{
-			description = TbEndAddress.Text;
+			lastaddress = TbEndAddress.Text;
 		}
 		
 		
