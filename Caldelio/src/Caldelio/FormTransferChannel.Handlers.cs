@@ -173,8 +173,8 @@ namespace Caldelio {
                 Galsavel.FormMain.ModulDesc.Add(Description);
                 sr.Close();
             } catch {
-                string message = Convert.ToString("Bad description file format! ( " + filepath + " )");
-                string caption = Convert.ToString("Bad description file format!");
+                string message = "Bad description file format! ( " + filepath + " )";
+                string caption = "Bad description file format!";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = MessageBox.Show(message, caption, buttons);
             }
@@ -552,8 +552,8 @@ namespace Caldelio {
                 lastvalue = CbInterval.Text;
             }
         } catch (Exception) {
-                String message = Convert.ToString("Bad format of value!");
-                String caption = Convert.ToString("Bad format of value!");
+                String message = "Bad format of value!";
+                String caption = "Bad format of value!";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = MessageBox.Show(message, caption, buttons);
                 CbInterval.Text = lastvalue;
@@ -580,8 +580,8 @@ namespace Caldelio {
 
                 lastvalue = CbInterval.Text;
             } catch (Exception) {
-                String message = Convert.ToString("Bad format of value!");
-                String caption = Convert.ToString("Bad format of value!");
+                String message = "Bad format of value!";
+                String caption = "Bad format of value!";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = MessageBox.Show(message, caption, buttons);
                 CbInterval.Text = lastvalue;
@@ -598,8 +598,8 @@ namespace Caldelio {
                 lastvalue = TbTimeout.Text;
                 }
             } catch (Exception) {
-                String message = Convert.ToString("Bad format of value!");
-                String caption = Convert.ToString("Bad format of value!");
+                String message = "Bad format of value!";
+                String caption = "Bad format of value!";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = MessageBox.Show(message, caption, buttons);
                 (this.mDriver.DriverParameters as ModbusDriverParameters).MaxTelegramDuration = TimeSpan.FromMilliseconds(timeout);//sets telegram timeout
@@ -614,8 +614,8 @@ namespace Caldelio {
                 Galsavel.FormMain.COMCHANNEL[channel, 8] = timeout.ToString();//sets telegram timeout in Solution
                 lastvalue = TbTimeout.Text;
             } catch (Exception) {
-                String message = Convert.ToString("Bad format of value!");
-                String caption = Convert.ToString("Bad format of value!");
+                String message = "Bad format of value!";
+                String caption = "Bad format of value!";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result = MessageBox.Show(message, caption, buttons);
                 (this.mDriver.DriverParameters as ModbusDriverParameters).MaxTelegramDuration = TimeSpan.FromMilliseconds(timeout);//sets telegram timeout

@@ -70,7 +70,7 @@ namespace Caldelio
 
                 // The raw value is used with no transformation, so the case labels below are the
                 // plain register contents.
-                long val = (long)mStatus.GetInt64(ValueSelection.Value, out attributes, ValueTransformation.None);
+                long val = mStatus.GetInt64(ValueSelection.Value, out attributes, ValueTransformation.None);
                 // Each known id adds a list entry with an image index and loads the matching .ddf
                 // file for that station. The index is 0 or 1 for most families, 5 for some, and 2
                 // for unknown.
