@@ -358,8 +358,7 @@ namespace Caldelio {
             DialogResult result = saveFileDialog1.ShowDialog();
             if (result == DialogResult.OK) {
                 System.Threading.Monitor.Enter(this);
-                System.IO.Stream myStream = saveFileDialog1.OpenFile();
-                System.IO.StreamWriter SW = new System.IO.StreamWriter(myStream);
+                System.IO.StreamWriter SW = new System.IO.StreamWriter(saveFileDialog1.OpenFile());
                 for (int c = 0; c < DgUserBlocks.Rows.Count - 1; c++) {
 
                     String AddressString = DgUserBlocks.Rows[c].Cells[0].Value.ToString();
@@ -447,8 +446,7 @@ namespace Caldelio {
             openFileDialog1.Filter = "Register list (*.drl)|*.drl|Text files (*.txt)|*.txt|All files (*.*)|*.*";
             DialogResult result = openFileDialog1.ShowDialog();
             if (result == DialogResult.OK) {
-                System.IO.Stream myStream = openFileDialog1.OpenFile();
-                System.IO.StreamReader FR = new System.IO.StreamReader(myStream);
+                System.IO.StreamReader FR = new System.IO.StreamReader(openFileDialog1.OpenFile());
 
                 //pocet registru v souboru
                 int treg = 0;
@@ -467,8 +465,7 @@ namespace Caldelio {
 
                 // The file is opened a second time, since the first reader was closed after
                 // counting.
-                System.IO.Stream myStream2 = openFileDialog1.OpenFile();
-                System.IO.StreamReader FR2 = new System.IO.StreamReader(myStream2);
+                System.IO.StreamReader FR2 = new System.IO.StreamReader(openFileDialog1.OpenFile());
 
                 char[] delimit = { ';' };
                 string[] substring;
