@@ -374,60 +374,60 @@ namespace Caldelio
 
             // Each index in m100Variables is relative to the start register of the block just
             // loaded, so index 0 here is register 11 and index 3 is register 14.
-            long valueaa = (Int16)((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
-            double actualvalueaa = Convert.ToDouble(valueaa) / 100;
-            Tb_Temperature_SetTempCorrection.Text = String.Format("{0:F2}", actualvalueaa);
+            long rawTempCorrection = (Int16)((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            double tempCorrection = Convert.ToDouble(rawTempCorrection) / 100;
+            Tb_Temperature_SetTempCorrection.Text = String.Format("{0:F2}", tempCorrection);
 
-            long valuess = (Int16)((CommunicationVariable)m100Variables[3]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
-            double actualvaluess = Convert.ToDouble(valuess) / 100;
-            Tb_Temperature_SetDayHeatingTemp.Text = String.Format("{0:F2}", actualvaluess);
+            long rawDayHeating = (Int16)((CommunicationVariable)m100Variables[3]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            double dayHeating = Convert.ToDouble(rawDayHeating) / 100;
+            Tb_Temperature_SetDayHeatingTemp.Text = String.Format("{0:F2}", dayHeating);
 
-            long valuesf = (Int16)((CommunicationVariable)m100Variables[4]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
-            double actualvaluesf = Convert.ToDouble(valuesf) / 100;
-            Tb_Temperature_SetNightHeatingTemp.Text = String.Format("{0:F2}", actualvaluesf);
+            long rawNightHeating = (Int16)((CommunicationVariable)m100Variables[4]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            double nightHeating = Convert.ToDouble(rawNightHeating) / 100;
+            Tb_Temperature_SetNightHeatingTemp.Text = String.Format("{0:F2}", nightHeating);
 
-            long valuesg = (Int16)((CommunicationVariable)m100Variables[5]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
-            double actualvaluesg = Convert.ToDouble(valuesg) / 100;
-            Tb_Temperature_SetDepressionHeatingTemp.Text = String.Format("{0:F2}", actualvaluesg);
+            long rawDepressionHeating = (Int16)((CommunicationVariable)m100Variables[5]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            double depressionHeating = Convert.ToDouble(rawDepressionHeating) / 100;
+            Tb_Temperature_SetDepressionHeatingTemp.Text = String.Format("{0:F2}", depressionHeating);
 
-            long valuesh = (Int16)((CommunicationVariable)m100Variables[6]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
-            double actualvaluesh = Convert.ToDouble(valuesh) / 100;
-            Tb_Temperature_SetDayCoolingTemp.Text = String.Format("{0:F2}", actualvaluesh);
+            long rawDayCooling = (Int16)((CommunicationVariable)m100Variables[6]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            double dayCooling = Convert.ToDouble(rawDayCooling) / 100;
+            Tb_Temperature_SetDayCoolingTemp.Text = String.Format("{0:F2}", dayCooling);
 
-            long valuesj = (Int16)((CommunicationVariable)m100Variables[7]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
-            double actualvaluesj = Convert.ToDouble(valuesj) / 100;
-            Tb_Temperature_SetNightCoolingTemp.Text = String.Format("{0:F2}", actualvaluesj);
+            long rawNightCooling = (Int16)((CommunicationVariable)m100Variables[7]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            double nightCooling = Convert.ToDouble(rawNightCooling) / 100;
+            Tb_Temperature_SetNightCoolingTemp.Text = String.Format("{0:F2}", nightCooling);
 
-            long valuesk = (Int16)((CommunicationVariable)m100Variables[8]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
-            double actualvaluesk = Convert.ToDouble(valuesk) / 100;
-            Tb_Temperature_SetDepressionCoolingTemp.Text = String.Format("{0:F2}", actualvaluesk);
+            long rawDepressionCooling = (Int16)((CommunicationVariable)m100Variables[8]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            double depressionCooling = Convert.ToDouble(rawDepressionCooling) / 100;
+            Tb_Temperature_SetDepressionCoolingTemp.Text = String.Format("{0:F2}", depressionCooling);
 
             //--------------------------------------------------------
 
             CreateAndRegisterVariables100(32, 7);
             mDriver.UpdateItem(mStatusItem);
 
-            long valueaaa = (Int16)((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            long rawMinCorrection = (Int16)((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
             // This minimum correction is divided by -100 rather than 100, so a stored positive
             // value is shown as a negative limit.
-            double actualvalueaaa = Convert.ToDouble(valueaaa) / -100;
-            Tb_Temperature_MinRelativeTempCorrection.Text = String.Format("{0:F2}", actualvalueaaa);
+            double minCorrection = Convert.ToDouble(rawMinCorrection) / -100;
+            Tb_Temperature_MinRelativeTempCorrection.Text = String.Format("{0:F2}", minCorrection);
             // The shown text of both correction limits is stored in fields for later use elsewhere
             // in the form.
             valueminreltempcorr = Tb_Temperature_MinRelativeTempCorrection.Text;
 
-            long valueaab = (Int16)((CommunicationVariable)m100Variables[1]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
-            double actualvalueaab = Convert.ToDouble(valueaab) / 100;
-            Tb_Temperature_MaxRelativeTempCorrection.Text = String.Format("{0:F2}", actualvalueaab);
+            long rawMaxCorrection = (Int16)((CommunicationVariable)m100Variables[1]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            double maxCorrection = Convert.ToDouble(rawMaxCorrection) / 100;
+            Tb_Temperature_MaxRelativeTempCorrection.Text = String.Format("{0:F2}", maxCorrection);
             valuemaxreltempcorr = Tb_Temperature_MaxRelativeTempCorrection.Text;
 
-            long valuesaa = (Int16)((CommunicationVariable)m100Variables[2]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
-            double actualvaluesaa = Convert.ToDouble(valuesaa) / 100;
-            Tb_Temperature_MinUserSettingsTemp.Text = String.Format("{0:F2}", actualvaluesaa);
+            long rawMinUserTemp = (Int16)((CommunicationVariable)m100Variables[2]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            double minUserTemp = Convert.ToDouble(rawMinUserTemp) / 100;
+            Tb_Temperature_MinUserSettingsTemp.Text = String.Format("{0:F2}", minUserTemp);
 
-            long valuesab = (Int16)((CommunicationVariable)m100Variables[3]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
-            double actualvaluesab = Convert.ToDouble(valuesab) / 100;
-            Tb_Temperature_MaxUserSettingsTemp.Text = String.Format("{0:F2}", actualvaluesab);
+            long rawMaxUserTemp = (Int16)((CommunicationVariable)m100Variables[3]).GetInt64(ValueSelection.Actual, out Attributes, ValueTransformation.NoTransformation);
+            double maxUserTemp = Convert.ToDouble(rawMaxUserTemp) / 100;
+            Tb_Temperature_MaxUserSettingsTemp.Text = String.Format("{0:F2}", maxUserTemp);
         }
 
         private void outputs()

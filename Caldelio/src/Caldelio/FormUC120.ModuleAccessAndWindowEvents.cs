@@ -38,8 +38,8 @@ namespace Caldelio
             long value = mStatus.GetInt64(ValueSelection.RawValue, out attributes, ValueTransformation.UsingAppliedTransformation);
 
             // Bad quality means the read failed, and nothing is written then.
-            bool nekolik = (attributes.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad;
-            if (nekolik) { System.Windows.Forms.MessageBox.Show("Set error!", "Set error!", MessageBoxButtons.OK); }
+            bool isQualityBad = (attributes.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad;
+            if (isQualityBad) { System.Windows.Forms.MessageBox.Show("Set error!", "Set error!", MessageBoxButtons.OK); }
             else
             {
                 // Toggles the masked bits: if any of them is set, all are cleared, otherwise all
@@ -62,8 +62,8 @@ namespace Caldelio
             RuntimeValueAttributes attributes;
             longvalue = mStatus.GetInt64(ValueSelection.RawValue, out attributes, ValueTransformation.UsingAppliedTransformation);
 
-            bool nekolik = (attributes.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad;
-            if (nekolik) { System.Windows.Forms.MessageBox.Show("Set error!", "Set error!", MessageBoxButtons.OK); }
+            bool isQualityBad = (attributes.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad;
+            if (isQualityBad) { System.Windows.Forms.MessageBox.Show("Set error!", "Set error!", MessageBoxButtons.OK); }
             else
             {
                 // Clears the masked bits, then ORs in setvalue. setvalue must not have bits
@@ -84,8 +84,8 @@ namespace Caldelio
             RuntimeValueAttributes attributes;
             longvalue = mStatus.GetInt64(ValueSelection.RawValue, out attributes, ValueTransformation.UsingAppliedTransformation);
 
-            bool nekolik = (attributes.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad;
-            if (nekolik) { System.Windows.Forms.MessageBox.Show("Set error!", "Set error!", MessageBoxButtons.OK); }
+            bool isQualityBad = (attributes.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad;
+            if (isQualityBad) { System.Windows.Forms.MessageBox.Show("Set error!", "Set error!", MessageBoxButtons.OK); }
             else
             {
                 // Writes setvalue as a whole register, ignoring the value read.
