@@ -193,32 +193,32 @@ namespace Caldelio
             // The low byte of register 8 is the heating output and the high byte the cooling
             // output. Casting to sbyte reads each byte as signed, so 0xFF shows as -1% and not
             // 255%.
-            sbyte num13 = (sbyte) (((short) register.LongValue) & 0xff);
-            this.TbPIDHeat.Text = Convert.ToString(num13) + "%";
-            popis.Update(this.channel, this.realadresamoduluUC100, Convert.ToString(num13), 7);
+            sbyte pidHeat = (sbyte) (((short) register.LongValue) & 0xff);
+            this.TbPIDHeat.Text = Convert.ToString(pidHeat) + "%";
+            popis.Update(this.channel, this.realadresamoduluUC100, Convert.ToString(pidHeat), 7);
             // Register 8 is read a second time before the cooling byte is extracted, so the
             // heating and cooling values can come from two separate polls.
             register.Update(this.channel, this.realadresamoduluUC100, 8);
-            long num14 = ((short) register.LongValue) & 0xff00L;
-            num14 = num14 >> 8;
-            sbyte num15 = (sbyte) num14;
-            this.TbPIDCool.Text = Convert.ToString(num15) + "%";
-            popis.Update(this.channel, this.realadresamoduluUC100, Convert.ToString(num15), 8);
+            long rawPidCool = ((short) register.LongValue) & 0xff00L;
+            rawPidCool = rawPidCool >> 8;
+            sbyte pidCool = (sbyte) rawPidCool;
+            this.TbPIDCool.Text = Convert.ToString(pidCool) + "%";
+            popis.Update(this.channel, this.realadresamoduluUC100, Convert.ToString(pidCool), 8);
             register.Update(this.channel, this.realadresamoduluUC100, 0x15);
-            short num16 = (short) register.LongValue;
+            short rawActTemp = (short) register.LongValue;
             // ~x + 1 is the two's-complement negation of the signed 16-bit reading, and dividing
             // by -100 negates it back. The result is the raw value in hundredths of a degree:
             // 0x0898 (2200) gives 22.00 and 0xFF38 (-200) gives -2.00.
-            double num17 = Convert.ToDouble((long) ((~num16 + 1)) / -100.0);
-            this.TbActTemp.Text = string.Format("{0:F2}", num17) + "°C";
-            popis.Update(this.channel, this.realadresamoduluUC100, string.Format("{0:F2}", num17), 11);
+            double actTemp = Convert.ToDouble((long) ((~rawActTemp + 1)) / -100.0);
+            this.TbActTemp.Text = string.Format("{0:F2}", actTemp) + "°C";
+            popis.Update(this.channel, this.realadresamoduluUC100, string.Format("{0:F2}", actTemp), 11);
             register.Update(this.channel, this.realadresamoduluUC100, 0x16);
-            short num18 = (short) register.LongValue;
-            double num19 = Convert.ToDouble((long) ((~num18 + 1)) / -100.0);
+            short rawOutsideTemp = (short) register.LongValue;
+            double outsideTemp = Convert.ToDouble((long) ((~rawOutsideTemp + 1)) / -100.0);
             // The outside temperature is shown without the °C suffix that the room temperature and
             // setpoints get.
-            this.TbOutsideTemp.Text = string.Format("{0:F2}", num19);
-            popis.Update(this.channel, this.realadresamoduluUC100, string.Format("{0:F2}", num19), 12);
+            this.TbOutsideTemp.Text = string.Format("{0:F2}", outsideTemp);
+            popis.Update(this.channel, this.realadresamoduluUC100, string.Format("{0:F2}", outsideTemp), 12);
             register.Update(this.channel, this.realadresamoduluUC100, 0x19);
             // Only the lowest set bit among 1, 2 and 4 is shown. If none of them is set, the
             // previous mode text stays on screen.
@@ -235,27 +235,27 @@ namespace Caldelio
                 this.TbActMode.Text = "Economy/Depress";
             }
             register.Update(this.channel, this.realadresamoduluUC100, 13);
-            short num20 = (short) register.LongValue;
-            double num21 = Convert.ToDouble((long) ((~num20 + 1)) / -100.0);
-            this.TbSetptHeat.Text = string.Format("{0:F2}", num21) + "°C";
+            short rawHeatSetpoint = (short) register.LongValue;
+            double heatSetpoint = Convert.ToDouble((long) ((~rawHeatSetpoint + 1)) / -100.0);
+            this.TbSetptHeat.Text = string.Format("{0:F2}", heatSetpoint) + "°C";
             register.Update(this.channel, this.realadresamoduluUC100, 14);
-            short num22 = (short) register.LongValue;
-            double num23 = Convert.ToDouble((long) ((~num22 + 1)) / -100.0);
-            this.TbSetptCool.Text = string.Format("{0:F2}", num23) + "°C";
+            short rawCoolSetpoint = (short) register.LongValue;
+            double coolSetpoint = Convert.ToDouble((long) ((~rawCoolSetpoint + 1)) / -100.0);
+            this.TbSetptCool.Text = string.Format("{0:F2}", coolSetpoint) + "°C";
             register.Update(this.channel, this.realadresamoduluUC100, 12);
-            short num24 = (short) register.LongValue;
-            double num25 = Convert.ToDouble((long) ((~num24 + 1)) / -100.0);
-            this.TbSetTempCorr.Text = string.Format("{0:F2}", num25) + "°C";
+            short rawTempCorrection = (short) register.LongValue;
+            double tempCorrection = Convert.ToDouble((long) ((~rawTempCorrection + 1)) / -100.0);
+            this.TbSetTempCorr.Text = string.Format("{0:F2}", tempCorrection) + "°C";
             register.Update(this.channel, this.realadresamoduluUC100, 0x3e8);
             // Uptime is split across two 16-bit registers, low word at 0x3e8 and high word at
             // 0x3e9. A high word of 1 and low word of 5 give 65541. The two reads are not atomic,
             // so a carry between them can skew the value.
-            long longValue = register.LongValue;
+            long uptimeLow = register.LongValue;
             register.Update(this.channel, this.realadresamoduluUC100, 0x3e9);
             // The high word is shifted by 16 before adding, which assumes LongValue holds the
             // register unsigned.
-            long num28 = register.LongValue << 0x10;
-            this.toolStripStatusUPTIME.Text = Convert.ToString((long) (longValue + num28));
+            long uptimeHigh = register.LongValue << 0x10;
+            this.toolStripStatusUPTIME.Text = Convert.ToString((long) (uptimeLow + uptimeHigh));
         }
 
         private void CbBaudrate_SelectedIndexChanged(object sender, EventArgs e)
@@ -324,47 +324,47 @@ namespace Caldelio
             RuntimeValueAttributes attributes;
             // Each value is cast to short before scaling, so 0xFF9C reads as -100 and shows as
             // -1.00 instead of 655.32.
-            long int64 = (short) this.m100Variables[0].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            double num2 = Convert.ToDouble(int64) / 100.0;
-            this.Tb_Temperature_SetTempCorrection.Text = string.Format("{0:F2}", num2);
-            long num3 = (short) this.m100Variables[3].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            double num4 = Convert.ToDouble(num3) / 100.0;
-            this.Tb_Temperature_SetDayHeatingTemp.Text = string.Format("{0:F2}", num4);
-            long num5 = (short) this.m100Variables[4].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            double num6 = Convert.ToDouble(num5) / 100.0;
-            this.Tb_Temperature_SetNightHeatingTemp.Text = string.Format("{0:F2}", num6);
-            long num7 = (short) this.m100Variables[5].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            double num8 = Convert.ToDouble(num7) / 100.0;
-            this.Tb_Temperature_SetDepressionHeatingTemp.Text = string.Format("{0:F2}", num8);
-            long num9 = (short) this.m100Variables[6].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            double num10 = Convert.ToDouble(num9) / 100.0;
-            this.Tb_Temperature_SetDayCoolingTemp.Text = string.Format("{0:F2}", num10);
-            long num11 = (short) this.m100Variables[7].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            double num12 = Convert.ToDouble(num11) / 100.0;
-            this.Tb_Temperature_SetNightCoolingTemp.Text = string.Format("{0:F2}", num12);
-            long num13 = (short) this.m100Variables[8].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            double num14 = Convert.ToDouble(num13) / 100.0;
-            this.Tb_Temperature_SetDepressionCoolingTemp.Text = string.Format("{0:F2}", num14);
+            long rawTempCorrection = (short) this.m100Variables[0].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            double tempCorrection = Convert.ToDouble(rawTempCorrection) / 100.0;
+            this.Tb_Temperature_SetTempCorrection.Text = string.Format("{0:F2}", tempCorrection);
+            long rawDayHeating = (short) this.m100Variables[3].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            double dayHeating = Convert.ToDouble(rawDayHeating) / 100.0;
+            this.Tb_Temperature_SetDayHeatingTemp.Text = string.Format("{0:F2}", dayHeating);
+            long rawNightHeating = (short) this.m100Variables[4].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            double nightHeating = Convert.ToDouble(rawNightHeating) / 100.0;
+            this.Tb_Temperature_SetNightHeatingTemp.Text = string.Format("{0:F2}", nightHeating);
+            long rawDepressionHeating = (short) this.m100Variables[5].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            double depressionHeating = Convert.ToDouble(rawDepressionHeating) / 100.0;
+            this.Tb_Temperature_SetDepressionHeatingTemp.Text = string.Format("{0:F2}", depressionHeating);
+            long rawDayCooling = (short) this.m100Variables[6].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            double dayCooling = Convert.ToDouble(rawDayCooling) / 100.0;
+            this.Tb_Temperature_SetDayCoolingTemp.Text = string.Format("{0:F2}", dayCooling);
+            long rawNightCooling = (short) this.m100Variables[7].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            double nightCooling = Convert.ToDouble(rawNightCooling) / 100.0;
+            this.Tb_Temperature_SetNightCoolingTemp.Text = string.Format("{0:F2}", nightCooling);
+            long rawDepressionCooling = (short) this.m100Variables[8].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            double depressionCooling = Convert.ToDouble(rawDepressionCooling) / 100.0;
+            this.Tb_Temperature_SetDepressionCoolingTemp.Text = string.Format("{0:F2}", depressionCooling);
             // The second block reads 7 registers from 0x20, but only the first four are shown.
             this.CreateAndRegisterVariables100(0x20, 7);
             this.mDriver.UpdateItem(this.mStatusItem);
-            long num15 = (short) this.m100Variables[0].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            long rawMinCorrection = (short) this.m100Variables[0].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
             // The minimum relative correction is divided by -100, so the device value is displayed
             // with its sign flipped. A raw 300 shows as -3.00.
-            double num16 = Convert.ToDouble(num15) / -100.0;
-            this.Tb_Temperature_MinRelativeTempCorrection.Text = string.Format("{0:F2}", num16);
+            double minCorrection = Convert.ToDouble(rawMinCorrection) / -100.0;
+            this.Tb_Temperature_MinRelativeTempCorrection.Text = string.Format("{0:F2}", minCorrection);
             // The displayed text is kept so that later edits can be compared with what was read.
             this.valueminreltempcorr = this.Tb_Temperature_MinRelativeTempCorrection.Text;
-            long num17 = (short) this.m100Variables[1].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            double num18 = Convert.ToDouble(num17) / 100.0;
-            this.Tb_Temperature_MaxRelativeTempCorrection.Text = string.Format("{0:F2}", num18);
+            long rawMaxCorrection = (short) this.m100Variables[1].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            double maxCorrection = Convert.ToDouble(rawMaxCorrection) / 100.0;
+            this.Tb_Temperature_MaxRelativeTempCorrection.Text = string.Format("{0:F2}", maxCorrection);
             this.valuemaxreltempcorr = this.Tb_Temperature_MaxRelativeTempCorrection.Text;
-            long num19 = (short) this.m100Variables[2].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            double num20 = Convert.ToDouble(num19) / 100.0;
-            this.Tb_Temperature_MinUserSettingsTemp.Text = string.Format("{0:F2}", num20);
-            long num21 = (short) this.m100Variables[3].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            double num22 = Convert.ToDouble(num21) / 100.0;
-            this.Tb_Temperature_MaxUserSettingsTemp.Text = string.Format("{0:F2}", num22);
+            long rawMinUserTemp = (short) this.m100Variables[2].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            double minUserTemp = Convert.ToDouble(rawMinUserTemp) / 100.0;
+            this.Tb_Temperature_MinUserSettingsTemp.Text = string.Format("{0:F2}", minUserTemp);
+            long rawMaxUserTemp = (short) this.m100Variables[3].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
+            double maxUserTemp = Convert.ToDouble(rawMaxUserTemp) / 100.0;
+            this.Tb_Temperature_MaxUserSettingsTemp.Text = string.Format("{0:F2}", maxUserTemp);
         }
 
         private void outputs()
