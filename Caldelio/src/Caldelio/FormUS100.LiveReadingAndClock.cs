@@ -203,18 +203,18 @@ namespace Caldelio
             }
 
             r.Update(channel, realadresamoduluUS100, 8);
-            // Each humidity byte is cast to sbyte, so raw values 128..255 show as negative
+            // Each PID output byte is cast to sbyte, so raw values 128..255 show as negative
             // percentages.
-            long hum = r.LongValue & (0xff);
-            sbyte Hum = (sbyte)hum;
-            textBox4.Text = Convert.ToString(Hum) + "%";
+            long rawPidHeat = r.LongValue & (0xff);
+            sbyte pidHeat = (sbyte)rawPidHeat;
+            textBox4.Text = Convert.ToString(pidHeat) + "%";
  
 
             r.Update(channel, realadresamoduluUS100, 8);
-            long hum2 = (r.LongValue & (0xff00)) >> 8;
+            long rawPidCool = (r.LongValue & (0xff00)) >> 8;
 
-            sbyte Hum2 = (sbyte)hum2;
-            textBox5.Text = Convert.ToString(Hum2) + "%";
+            sbyte pidCool = (sbyte)rawPidCool;
+            textBox5.Text = Convert.ToString(pidCool) + "%";
 
             
             r.Update(channel, realadresamoduluUS100, 9);
@@ -270,20 +270,20 @@ namespace Caldelio
 
             r.Update(channel, realadresamoduluUS100, 13);
             long tp3 = (short)r.LongValue;
-            double TairTargetPoint = Convert.ToDouble(~tp3 + 0x000001) * (-1) / 100;
-            textBox19.Text = String.Format("{0:F2}", TairTargetPoint) + "°C";
+            double heatSetpoint = Convert.ToDouble(~tp3 + 0x000001) * (-1) / 100;
+            textBox19.Text = String.Format("{0:F2}", heatSetpoint) + "°C";
 
             
             r.Update(channel, realadresamoduluUS100, 14);
             long tp4 = (short)r.LongValue;
-            double TSupplyMaxPoint = Convert.ToDouble(~tp4 + 0x000001) * (-1) / 100;
-            textBox20.Text = String.Format("{0:F2}", TSupplyMaxPoint) + "°C";
+            double coolSetpoint = Convert.ToDouble(~tp4 + 0x000001) * (-1) / 100;
+            textBox20.Text = String.Format("{0:F2}", coolSetpoint) + "°C";
 
             
             r.Update(channel, realadresamoduluUS100, 12);
             long tp5 = (short)r.LongValue;
-            double TSupplyMinPoint = Convert.ToDouble(~tp5 + 0x000001) * (-1) / 100;
-            textBox36.Text = String.Format("{0:F2}", TSupplyMinPoint) + "°C";
+            double setTempCorrection = Convert.ToDouble(~tp5 + 0x000001) * (-1) / 100;
+            textBox36.Text = String.Format("{0:F2}", setTempCorrection) + "°C";
    
         }
 
