@@ -796,13 +796,13 @@ namespace Caldelio
           RR1A.Update(channel, realadresamoduluUC300, 0x0008);
             // Only the low byte of register 8 is kept and then read as a signed byte. For example,
             // 0x00FF shows as -1% and 0x0032 as 50%.
-            Int64 tycentprobiha = (Int16)(RR1A.LongValue) & 0x00FF;
+            Int64 rawPidHeat = (Int16)(RR1A.LongValue) & 0x00FF;
 
-            SByte tycentprobiha1 = (SByte)tycentprobiha;
+            SByte pidHeat = (SByte)rawPidHeat;
 
-            TbPIDHeat.Text = Convert.ToString(tycentprobiha1) + "%";
+            TbPIDHeat.Text = Convert.ToString(pidHeat) + "%";
             
-            pop.Update(channel, realadresamoduluUC300, Convert.ToString(tycentprobiha1), 0x0003);
+            pop.Update(channel, realadresamoduluUC300, Convert.ToString(pidHeat), 0x0003);
 
             RR1A.Update(channel, realadresamoduluUC300, 0x0015);
             
