@@ -143,25 +143,25 @@ namespace Caldelio {
       // The cast to Int16 keeps the low 16 bits as a signed value, so setpoints below zero
       // survive. For example, 65526 becomes -10 and then -0.10 after the division by 100. Without
       // the cast it would read 655.26.
-      Int64 m = (Int16)(m100Variables[3].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
+      Int64 dayHeating = (Int16)(m100Variables[3].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
       // Raw values are in hundredths of a degree. For example, 2150 gives 21.50.
-      FormTimeprogram.daycomfortheatingtemp = Convert.ToDouble( m ) / 100;
+      FormTimeprogram.daycomfortheatingtemp = Convert.ToDouble( dayHeating ) / 100;
 
       // The same Int16 cast and division by 100 apply to each of the remaining five setpoints.
-      Int64 n = (Int16)(m100Variables[4].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
-      FormTimeprogram.nightprecomfortheatingtemp = Convert.ToDouble( n ) / 100;
+      Int64 nightHeating = (Int16)(m100Variables[4].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
+      FormTimeprogram.nightprecomfortheatingtemp = Convert.ToDouble( nightHeating ) / 100;
 
-      Int64 p = (Int16)(m100Variables[5].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
-      FormTimeprogram.depressioneconomyheatingtemp = Convert.ToDouble( p ) / 100;
+      Int64 depressionHeating = (Int16)(m100Variables[5].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
+      FormTimeprogram.depressioneconomyheatingtemp = Convert.ToDouble( depressionHeating ) / 100;
 
-      Int64 s = (Int16)(m100Variables[6].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
-      FormTimeprogram.daycomfortcoolingtemp = Convert.ToDouble( s ) / 100;
+      Int64 dayCooling = (Int16)(m100Variables[6].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
+      FormTimeprogram.daycomfortcoolingtemp = Convert.ToDouble( dayCooling ) / 100;
 
-      Int64 v = (Int16)(m100Variables[7].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
-      FormTimeprogram.nightprecomfortcoolingtemp = Convert.ToDouble( v ) / 100;
+      Int64 nightCooling = (Int16)(m100Variables[7].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
+      FormTimeprogram.nightprecomfortcoolingtemp = Convert.ToDouble( nightCooling ) / 100;
 
-      Int64 x = (Int16)(m100Variables[8].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
-      FormTimeprogram.depressioneconomycoolingtemp = Convert.ToDouble( x ) / 100;
+      Int64 depressionCooling = (Int16)(m100Variables[8].GetInt64( ValueSelection.WriteStatus, out r, ValueTransformation.AutoNoDate ));
+      FormTimeprogram.depressioneconomycoolingtemp = Convert.ToDouble( depressionCooling ) / 100;
       } finally {
         Monitor.Exit( this );
       }
