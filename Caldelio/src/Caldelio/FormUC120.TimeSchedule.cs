@@ -155,33 +155,33 @@ RuntimeValueAttributes attrs12;
 // The Int16 cast keeps only the low 16 bits and reads them as signed, so a register below zero
 // keeps its sign. Dividing by 100 then gives the setpoint, for example raw 2150 becomes 21.50 and
 // raw 65036 becomes -500, then -5.00. The same scaling applies to the five reads below.
-long reg12=(System.Int16)m100Variables[3].GetInt64(ValueSelection.Value_0, out attrs12, ValueTransformation.Default);
-Grafy.FormTimeprogram.daycomfortheatingtemp=(Convert.ToDouble(reg12)/100);
+long dayHeating=(System.Int16)m100Variables[3].GetInt64(ValueSelection.Value_0, out attrs12, ValueTransformation.Default);
+Grafy.FormTimeprogram.daycomfortheatingtemp=(Convert.ToDouble(dayHeating)/100);
 
        
 RuntimeValueAttributes attrs13;
-long reg13=(System.Int16)m100Variables[4].GetInt64(ValueSelection.Value_0, out attrs13, ValueTransformation.Default);
-Grafy.FormTimeprogram.nightprecomfortheatingtemp=(Convert.ToDouble(reg13)/100);
+long nightHeating=(System.Int16)m100Variables[4].GetInt64(ValueSelection.Value_0, out attrs13, ValueTransformation.Default);
+Grafy.FormTimeprogram.nightprecomfortheatingtemp=(Convert.ToDouble(nightHeating)/100);
 
        
 RuntimeValueAttributes attrs14;
-long reg14=(System.Int16)m100Variables[5].GetInt64(ValueSelection.Value_0, out attrs14, ValueTransformation.Default);
-Grafy.FormTimeprogram.depressioneconomyheatingtemp=(Convert.ToDouble(reg14)/100);
+long depressionHeating=(System.Int16)m100Variables[5].GetInt64(ValueSelection.Value_0, out attrs14, ValueTransformation.Default);
+Grafy.FormTimeprogram.depressioneconomyheatingtemp=(Convert.ToDouble(depressionHeating)/100);
 
        
 RuntimeValueAttributes attrs15;
-long reg15=(System.Int16)m100Variables[6].GetInt64(ValueSelection.Value_0, out attrs15, ValueTransformation.Default);
-Grafy.FormTimeprogram.daycomfortcoolingtemp=(Convert.ToDouble(reg15)/100);
+long dayCooling=(System.Int16)m100Variables[6].GetInt64(ValueSelection.Value_0, out attrs15, ValueTransformation.Default);
+Grafy.FormTimeprogram.daycomfortcoolingtemp=(Convert.ToDouble(dayCooling)/100);
 
        
 RuntimeValueAttributes attrs16;
-long reg16=(System.Int16)m100Variables[7].GetInt64(ValueSelection.Value_0, out attrs16, ValueTransformation.Default);
-Grafy.FormTimeprogram.nightprecomfortcoolingtemp=(Convert.ToDouble(reg16)/100);
+long nightCooling=(System.Int16)m100Variables[7].GetInt64(ValueSelection.Value_0, out attrs16, ValueTransformation.Default);
+Grafy.FormTimeprogram.nightprecomfortcoolingtemp=(Convert.ToDouble(nightCooling)/100);
 
        
 RuntimeValueAttributes attrs17;
-long reg17=(System.Int16)m100Variables[8].GetInt64(ValueSelection.Value_0, out attrs17, ValueTransformation.Default);
-Grafy.FormTimeprogram.depressioneconomycoolingtemp=(Convert.ToDouble(reg17)/100);
+long depressionCooling=(System.Int16)m100Variables[8].GetInt64(ValueSelection.Value_0, out attrs17, ValueTransformation.Default);
+Grafy.FormTimeprogram.depressioneconomycoolingtemp=(Convert.ToDouble(depressionCooling)/100);
 
         
 // These members are set through the type name, so they belong to the class rather than to one
