@@ -94,7 +94,7 @@ namespace Caldelio
             // Bit 0 of register 7 reflects the heating relay. Its state is published as "1" or "0"
             // on description slot 2.
             register.Update(this.channel, this.realadresamoduluUC100, 7);
-            if ((register.LongValue & ((long) 1L)) > 0L)
+            if ((register.LongValue & 1L) > 0L)
             {
                 this.BtDOHeat.BackColor = Color.LightGreen;
                 // The popis slot numbers (2, 7, 8, 11, 12) pair each value with a fixed
@@ -110,7 +110,7 @@ namespace Caldelio
             // Register 0x31 holds seconds in its low byte and minutes in its high byte, each as
             // two BCD digits, so 0x4537 gives 37 seconds and 45 minutes. Each nibble is masked and
             // shifted separately, then the tens nibble is multiplied by ten.
-            double num = (register.LongValue & ((long) 15L)) + (((register.LongValue & ((long) 240L)) >> 4) * 10L);
+            double num = (register.LongValue & 15L) + (((register.LongValue & 240L) >> 4) * 10L);
             // Seconds and minutes are padded to two characters so the clock shows 12:05:09 rather
             // than 12:5:9. The hour on register 50 is never padded.
             if (num < 10.0)
@@ -133,16 +133,16 @@ namespace Caldelio
             register.Update(this.channel, this.realadresamoduluUC100, 50);
             // Register 50 packs the hour in its low BCD byte and the weekday in its high BCD byte,
             // so 0x0314 reads as hour 14 on day 3.
-            double num3 = (register.LongValue & ((long) 15L)) + (((register.LongValue & ((long) 240L)) >> 4) * 10L);
+            double num3 = (register.LongValue & 15L) + (((register.LongValue & 240L) >> 4) * 10L);
             this.Tb_RTC_Time.Text = Convert.ToString(num3) + ":" + this.casmin + ":" + this.cassec;
             double num5 = ((register.LongValue & ((long) 0xf00L)) >> 8) + (((register.LongValue & ((long) 0xf000L)) >> 12) * 10L);
             register.Update(this.channel, this.realadresamoduluUC100, 0x33);
             // Register 0x33 holds the day of month in its low BCD byte and the month in its high
             // byte, and register 0x34 holds a two-digit BCD year in its low byte.
-            double num9 = (register.LongValue & ((long) 15L)) + (((register.LongValue & ((long) 240L)) >> 4) * 10L);
+            double num9 = (register.LongValue & 15L) + (((register.LongValue & 240L) >> 4) * 10L);
             double num10 = ((register.LongValue & ((long) 0xf00L)) >> 8) + (((register.LongValue & ((long) 0xf000L)) >> 12) * 10L);
             register.Update(this.channel, this.realadresamoduluUC100, 0x34);
-            double num12 = (register.LongValue & ((long) 15L)) + (((register.LongValue & ((long) 240L)) >> 4) * 10L);
+            double num12 = (register.LongValue & 15L) + (((register.LongValue & 240L) >> 4) * 10L);
             // Weekday 1 maps to Monday and 7 to Sunday. Any other value, including 0, leaves the
             // previous day text on screen unchanged.
             if (num5 == 1.0)
@@ -222,15 +222,15 @@ namespace Caldelio
             register.Update(this.channel, this.realadresamoduluUC100, 0x19);
             // Only the lowest set bit among 1, 2 and 4 is shown. If none of them is set, the
             // previous mode text stays on screen.
-            if ((register.LongValue & ((long) 1L)) > 0L)
+            if ((register.LongValue & 1L) > 0L)
             {
                 this.TbActMode.Text = "Comfort/Day";
             }
-            else if ((register.LongValue & ((long) 2L)) > 0L)
+            else if ((register.LongValue & 2L) > 0L)
             {
                 this.TbActMode.Text = "Precomfort/Night";
             }
-            else if ((register.LongValue & ((long) 4L)) > 0L)
+            else if ((register.LongValue & 4L) > 0L)
             {
                 this.TbActMode.Text = "Economy/Depress";
             }
@@ -255,7 +255,7 @@ namespace Caldelio
             // The high word is shifted by 16 before adding, which assumes LongValue holds the
             // register unsigned.
             long uptimeHigh = register.LongValue << 0x10;
-            this.toolStripStatusUPTIME.Text = Convert.ToString((long) (uptimeLow + uptimeHigh));
+            this.toolStripStatusUPTIME.Text = Convert.ToString(uptimeLow + uptimeHigh);
         }
 
         private void CbBaudrate_SelectedIndexChanged(object sender, EventArgs e)
@@ -384,7 +384,7 @@ namespace Caldelio
                 this.Tb_Outputs_ManualOverheat.Checked = false;
             }
             long num2 = this.m100Variables[1].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.Full);
-            this.Tb_Outputs_ManualOverheat_Value.Text = Convert.ToString((long) (num2 & 0xffL));
+            this.Tb_Outputs_ManualOverheat_Value.Text = Convert.ToString(num2 & 0xffL);
         }
 
         private void serialport()

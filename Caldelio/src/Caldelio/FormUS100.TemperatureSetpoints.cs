@@ -38,7 +38,7 @@ namespace Caldelio
 						// becomes -525 and 199.99 becomes 19999. Convert.ToInt64 rounds any leftover
 						// fraction to the nearest whole number.
 						sethnt = Convert.ToInt64((Convert.ToDouble(TbSetNightHeatingTemp.Text))*100);
-						this.SetValue((long)sethnt,15);
+						this.SetValue(sethnt,15);
 						// Record the text only after the write, so a failed entry never becomes the
 						// restore value.
 						this.lastvalue = TbSetNightHeatingTemp.Text;
@@ -101,7 +101,7 @@ namespace Caldelio
 						{
 							// Hundredths again: 12.34 becomes 1234.
 							setdpr = Convert.ToInt64((Convert.ToDouble(TbSetDepressionHeatingTemp.Text))*100);
-							this.SetValue((long)setdpr,16);
+							this.SetValue(setdpr,16);
 							this.lastvalue = TbSetDepressionHeatingTemp.Text;
 						}
 						finally
@@ -147,7 +147,7 @@ namespace Caldelio
 				{
 					Monitor.Enter(this);
 					setdpr = Convert.ToInt64((Convert.ToDouble(TbSetDepressionHeatingTemp.Text))*100);
-					this.SetValue((long)setdpr,16);
+					this.SetValue(setdpr,16);
 					this.lastvalue = TbSetDepressionHeatingTemp.Text;
 					Monitor.Exit(this);
 				}
@@ -201,7 +201,7 @@ namespace Caldelio
 						{
 							// For example, 26 becomes 2600.
 							setdcl = Convert.ToInt64((Convert.ToDouble(SetDayCoolingTemp.Text))*100);
-							this.SetValue((long)setdcl,17);
+							this.SetValue(setdcl,17);
 							this.lastvalue = SetDayCoolingTemp.Text;
 						}
 						finally
@@ -246,7 +246,7 @@ namespace Caldelio
 				{
 					Monitor.Enter(this);
 					setdcl = Convert.ToInt64((Convert.ToDouble(SetDayCoolingTemp.Text))*100);
-					this.SetValue((long)setdcl,17);
+					this.SetValue(setdcl,17);
 					this.lastvalue = SetDayCoolingTemp.Text;
 					Monitor.Exit(this);
 				}
@@ -299,7 +299,7 @@ namespace Caldelio
 						try
 						{
 							setncl = Convert.ToInt64((Convert.ToDouble(TbSetNightCoolingTemp.Text))*100);
-							this.SetValue((long)setncl,18);
+							this.SetValue(setncl,18);
 							this.lastvalue = TbSetNightCoolingTemp.Text;
 						}
 						finally
@@ -344,7 +344,7 @@ namespace Caldelio
 				{
 					Monitor.Enter(this);
 					setncl = Convert.ToInt64((Convert.ToDouble(TbSetNightCoolingTemp.Text))*100);
-					this.SetValue((long)setncl,18);
+					this.SetValue(setncl,18);
 					this.lastvalue = TbSetNightCoolingTemp.Text;
 					Monitor.Exit(this);
 				}
@@ -397,7 +397,7 @@ namespace Caldelio
 						try
 						{
 							setdpclg = Convert.ToInt64((Convert.ToDouble(TbSetDepressionCoolingTemp.Text))*100);
-							this.SetValue((long)setdpclg,19);
+							this.SetValue(setdpclg,19);
 							this.lastvalue = TbSetDepressionCoolingTemp.Text;
 						}
 						finally
@@ -442,7 +442,7 @@ namespace Caldelio
 				{
 					Monitor.Enter(this);
 					setdpclg = Convert.ToInt64((Convert.ToDouble(TbSetDepressionCoolingTemp.Text))*100);
-					this.SetValue((long)setdpclg,19);
+					this.SetValue(setdpclg,19);
 					this.lastvalue = TbSetDepressionCoolingTemp.Text;
 					Monitor.Exit(this);
 				}
@@ -498,7 +498,7 @@ namespace Caldelio
 							// Multiplying by -100 stores the size of the negative limit as a positive
 							// number. For example, -1.5 becomes 150, and 0 stays 0.
 							minrelt = Convert.ToInt64((Convert.ToDouble(TbMinRelativeTempCorrection.Text))*-100);
-							this.SetValue((long)minrelt,32);
+							this.SetValue(minrelt,32);
 							this.lastvalue = TbMinRelativeTempCorrection.Text;
 						}
 						finally
@@ -543,7 +543,7 @@ namespace Caldelio
 				{
 					Monitor.Enter(this);
 					minrelt = Convert.ToInt64((Convert.ToDouble(TbMinRelativeTempCorrection.Text))*-100);
-					this.SetValue((long)minrelt,32);
+					this.SetValue(minrelt,32);
 					this.lastvalue = TbMinRelativeTempCorrection.Text;
 					Monitor.Exit(this);
 				}
@@ -598,7 +598,7 @@ namespace Caldelio
 						{
 							// Positive hundredths: 2.5 becomes 250.
 							mxrelt = Convert.ToInt64((Convert.ToDouble(TbMaxRelativeTempCorrection.Text))*100);
-							this.SetValue((long)mxrelt,33);
+							this.SetValue(mxrelt,33);
 							this.lastvalue = TbMaxRelativeTempCorrection.Text;
 						}
 						finally
@@ -643,7 +643,7 @@ namespace Caldelio
 				{
 					Monitor.Enter(this);
 					mxrelt = Convert.ToInt64((Convert.ToDouble(TbMaxRelativeTempCorrection.Text))*100);
-					this.SetValue((long)mxrelt,33);
+					this.SetValue(mxrelt,33);
 					this.lastvalue = TbMaxRelativeTempCorrection.Text;
 					Monitor.Exit(this);
 				}
@@ -697,7 +697,7 @@ namespace Caldelio
 						try
 						{
 							mustmin = Convert.ToInt64((Convert.ToDouble(TbMinUserSettingsTemp.Text))*100);
-							this.SetValue((long)mustmin,34);
+							this.SetValue(mustmin,34);
 							this.lastvalue = TbMinUserSettingsTemp.Text;
 						}
 						finally
@@ -742,7 +742,7 @@ namespace Caldelio
 				{
 					Monitor.Enter(this);
 					mustmin = Convert.ToInt64((Convert.ToDouble(TbMinUserSettingsTemp.Text))*100);
-					this.SetValue((long)mustmin,34);
+					this.SetValue(mustmin,34);
 					this.lastvalue = TbMinUserSettingsTemp.Text;
 					Monitor.Exit(this);
 				}
@@ -793,7 +793,7 @@ namespace Caldelio
 					{
 						Monitor.Enter(this);
 						mustmax = Convert.ToInt64((Convert.ToDouble(TbMaxUserSettingsTemp.Text))*100);
-						this.SetValue((long)mustmax,35);
+						this.SetValue(mustmax,35);
 						this.lastvalue = TbMaxUserSettingsTemp.Text;
 						Monitor.Exit(this);
 					}
@@ -834,7 +834,7 @@ namespace Caldelio
 				{
 					Monitor.Enter(this);
 					mustmax = Convert.ToInt64((Convert.ToDouble(TbMaxUserSettingsTemp.Text))*100);
-					this.SetValue((long)mustmax,35);
+					this.SetValue(mustmax,35);
 					this.lastvalue = TbMaxUserSettingsTemp.Text;
 					Monitor.Exit(this);
 				}
