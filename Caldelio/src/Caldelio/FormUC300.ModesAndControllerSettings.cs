@@ -95,7 +95,7 @@ namespace Caldelio
 
                 // The 0xFF00 mask changes only the high byte of register 3, so the low byte keeps
                 // its current value.
-                SetMaskValue(0xFF00, (UInt16)value, 3);
+                SetMaskValue(0xFF00, value, 3);
                 // Resetting the back colour clears any highlight on the combo box once the new
                 // value has been sent.
                 CbBaudrate.BackColor = SystemColors.Window;
