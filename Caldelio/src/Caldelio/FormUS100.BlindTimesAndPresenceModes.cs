@@ -23,7 +23,7 @@ namespace Caldelio
                         // Stored in tenths of a second in the high byte of register 0x1c. For
                         // example, 2.5 becomes 25, shifted left by 8 gives 0x1900, and the maximum
                         // 25.5 gives 0xFF00, so the value always fits under the 0xff00 mask.
-                        ushort value = (ushort)(System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbBlindRotationTime.Text) * 10)) << 8);
+                        ushort value = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(this.TbBlindRotationTime.Text) * 10) << 8);
                         // The 0xff00 mask writes only the high byte, so whatever sits in the low
                         // byte of 0x1c is kept.
                         this.SetMaskValue(0xff00L, value, 0x1c);
@@ -60,7 +60,7 @@ namespace Caldelio
                 if ((System.Convert.ToDouble(this.TbBlindRotationTime.Text) <= 25.5) & (System.Convert.ToDouble(this.TbBlindRotationTime.Text) >= 0))
                 {
                     Monitor.Enter(this);
-                    ushort value = (ushort)(System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbBlindRotationTime.Text) * 10)) << 8);
+                    ushort value = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(this.TbBlindRotationTime.Text) * 10) << 8);
                     this.SetMaskValue(0xff00L, value, 0x1c);
                     this.lastvalue = this.TbBlindRotationTime.Text;
                     Monitor.Exit(this);
@@ -160,7 +160,7 @@ namespace Caldelio
                         // Tenths of a second in the high byte of register 0x1d. For example, 1.2
                         // becomes 12, then 0x0C00. The low byte, the whole position time, is kept
                         // by the 0xff00 mask.
-                        ushort value = (ushort)(System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbBlindSwitchShortTime.Text) * 10)) << 8);
+                        ushort value = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(this.TbBlindSwitchShortTime.Text) * 10) << 8);
                         this.SetMaskValue(0xff00L, value, 0x1d);
                         this.lastvalue = this.TbBlindSwitchShortTime.Text;
                         Monitor.Exit(this);
@@ -191,7 +191,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     // Same encoding as the Return path, applied on Leave.
-                    ushort value = (ushort)(System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbBlindSwitchShortTime.Text) * 10)) << 8);
+                    ushort value = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(this.TbBlindSwitchShortTime.Text) * 10) << 8);
                     this.SetMaskValue(0xff00L, value, 0x1d);
                     this.lastvalue = this.TbBlindSwitchShortTime.Text;
                     Monitor.Exit(this);
@@ -224,7 +224,7 @@ namespace Caldelio
                         Monitor.Enter(this);
                         // Input is scaled by ten before the 0xff mask is applied to register 30.
                         // For example, 12 becomes 120.
-                        ushort value = (ushort)System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) * 10));
+                        ushort value = (ushort)System.Convert.ToInt64(System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) * 10);
                         // Only the low byte of register 30 is written. The high byte holds the
                         // blind waiting time.
                         this.SetMaskValue(0xffL, value, 30);
@@ -256,7 +256,7 @@ namespace Caldelio
                 if ((System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) <= 25.5) & (System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) >= 0))
                 {
                     Monitor.Enter(this);
-                    ushort value = (ushort)System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) * 10));
+                    ushort value = (ushort)System.Convert.ToInt64(System.Convert.ToDouble(this.TbBlindMoveShortTime.Text) * 10);
                     this.SetMaskValue(0xffL, value, 30);
                     this.lastvalue = this.TbBlindMoveShortTime.Text;
                     Monitor.Exit(this);
@@ -291,7 +291,7 @@ namespace Caldelio
                         // For example, 0.6 becomes 6, then 0x0600, and 3.0 becomes 30, then
                         // 0x1E00. Both go in the high byte of register 30, next to the move short
                         // time in the low byte.
-                        ushort value = (ushort)(System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbBlindWaitingTime.Text) * 10)) << 8);
+                        ushort value = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(this.TbBlindWaitingTime.Text) * 10) << 8);
                         this.SetMaskValue(0xff00L, value, 30);
                         this.lastvalue = this.TbBlindWaitingTime.Text;
                         Monitor.Exit(this);
@@ -322,7 +322,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     // Same encoding as the Return path, applied on Leave.
-                    ushort value = (ushort)(System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbBlindWaitingTime.Text) * 10)) << 8);
+                    ushort value = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(this.TbBlindWaitingTime.Text) * 10) << 8);
                     this.SetMaskValue(0xff00L, value, 30);
                     this.lastvalue = this.TbBlindWaitingTime.Text;
                     Monitor.Exit(this);
@@ -412,7 +412,7 @@ namespace Caldelio
                         // The temperature is sent in hundredths of a degree through SetValue to
                         // register 0x15. For example, 21.5 becomes 2150 and -5.25 becomes -525,
                         // using the same nearest-integer rounding as the other fields.
-                        long value = (long)System.Convert.ToInt64((double)(System.Convert.ToDouble(this.Tb_Outside_Temp.Text) * 100.0));
+                        long value = System.Convert.ToInt64(System.Convert.ToDouble(this.Tb_Outside_Temp.Text) * 100.0);
                         // SetValue takes the full long, with no byte mask, unlike the timing
                         // fields.
                         this.SetValue(value, 0x15);
@@ -445,7 +445,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     // Same encoding as the Return path, applied on Leave.
-                    long value = (long)System.Convert.ToInt64((double)(System.Convert.ToDouble(this.Tb_Outside_Temp.Text) * 100.0));
+                    long value = System.Convert.ToInt64(System.Convert.ToDouble(this.Tb_Outside_Temp.Text) * 100.0);
                     this.SetValue(value, 0x15);
                     this.lastvalue = this.Tb_Outside_Temp.Text;
                     Monitor.Exit(this);
@@ -661,7 +661,7 @@ namespace Caldelio
                         Monitor.Enter(this);
                         // Scaled by ten before the 0xff mask is applied to register 0x29. For
                         // example, 12 becomes 120.
-                        ushort value = (ushort)System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbShowTime.Text) * 10));
+                        ushort value = (ushort)System.Convert.ToInt64(System.Convert.ToDouble(this.TbShowTime.Text) * 10);
                         this.SetMaskValue(0xffL, value, 0x29);
                         this.lastvalue = this.TbShowTime.Text;
                         Monitor.Exit(this);
@@ -692,7 +692,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     // Same encoding as the Return path, applied on Leave.
-                    ushort value = (ushort)System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbShowTime.Text) * 10));
+                    ushort value = (ushort)System.Convert.ToInt64(System.Convert.ToDouble(this.TbShowTime.Text) * 10);
                     this.SetMaskValue(0xffL, value, 0x29);
                     this.lastvalue = this.TbShowTime.Text;
                     Monitor.Exit(this);
@@ -732,7 +732,7 @@ namespace Caldelio
                         // Tenths of a second in the low byte of register 0x2b. For example, 0.8
                         // becomes 8. The 0xff mask keeps the super long push time in the high
                         // byte.
-                        ushort value = (ushort)System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbLongPushTime.Text) * 10));
+                        ushort value = (ushort)System.Convert.ToInt64(System.Convert.ToDouble(this.TbLongPushTime.Text) * 10);
                         this.SetMaskValue(0xffL, value, 0x2b);
                         this.lastvalue = this.TbLongPushTime.Text;
                         Monitor.Exit(this);
@@ -763,7 +763,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     // Same encoding as the Return path, applied on Leave.
-                    ushort value = (ushort)System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbLongPushTime.Text) * 10));
+                    ushort value = (ushort)System.Convert.ToInt64(System.Convert.ToDouble(this.TbLongPushTime.Text) * 10);
                     this.SetMaskValue(0xffL, value, 0x2b);
                     this.lastvalue = this.TbLongPushTime.Text;
                     Monitor.Exit(this);
@@ -802,7 +802,7 @@ namespace Caldelio
                         Monitor.Enter(this);
                         // Tenths of a second in the high byte of register 0x2b. For example, 5.0
                         // becomes 50, then 0x3200, leaving the long push time in the low byte.
-                        ushort value = (ushort)(System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbSuperLongPushTime.Text) * 10)) << 8);
+                        ushort value = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(this.TbSuperLongPushTime.Text) * 10) << 8);
                         this.SetMaskValue(0xff00L, value, 0x2b);
                         this.lastvalue = this.TbSuperLongPushTime.Text;
                         Monitor.Exit(this);
@@ -833,7 +833,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     // Same encoding as the Return path, applied on Leave.
-                    ushort value = (ushort)(System.Convert.ToInt64((double)(System.Convert.ToDouble(this.TbSuperLongPushTime.Text) * 10)) << 8);
+                    ushort value = (ushort)(System.Convert.ToInt64(System.Convert.ToDouble(this.TbSuperLongPushTime.Text) * 10) << 8);
                     this.SetMaskValue(0xff00L, value, 0x2b);
                     this.lastvalue = this.TbSuperLongPushTime.Text;
                     Monitor.Exit(this);
