@@ -315,7 +315,7 @@ namespace Caldelio
 
             RuntimeValueAttributes valueAttributes;
             long register;
-            register = (long)mStatus.GetInt64((ValueSelection)0, out valueAttributes, ValueTransformation.Raw);
+            register = mStatus.GetInt64((ValueSelection)0, out valueAttributes, ValueTransformation.Raw);
 
             // When the read fails the register is not written, because toggling a value that was
             // never read would write garbage over the other bits.
@@ -364,7 +364,7 @@ namespace Caldelio
             RuntimeValueAttributes valueAttributes;
             // The result goes into the shared field longvalue, so the method is not reentrant with
             // the other readers that use that field.
-            longvalue = (long)mStatus.GetInt64((ValueSelection)0, out valueAttributes, ValueTransformation.Raw);
+            longvalue = mStatus.GetInt64((ValueSelection)0, out valueAttributes, ValueTransformation.Raw);
                
             Boolean err = (valueAttributes.Quality & ValueQuality.ValueError) == ValueQuality.ValueError;
             
@@ -400,7 +400,7 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
      
             RuntimeValueAttributes valueAttributes;
-            longvalue = (long)mStatus.GetInt64((ValueSelection)0, out valueAttributes, ValueTransformation.Raw);
+            longvalue = mStatus.GetInt64((ValueSelection)0, out valueAttributes, ValueTransformation.Raw);
 
             Boolean err = (valueAttributes.Quality & ValueQuality.ValueError) == ValueQuality.ValueError;
 
@@ -568,7 +568,7 @@ namespace Caldelio
             // and no warning is raised.
             CreateAndRegisterVariables(1);
             mDriver.UpdateItem(mStatusItem);
-            longvalue = (long)mStatus.GetInt64((ValueSelection)0, out attributes, ValueTransformation.Raw);
+            longvalue = mStatus.GetInt64((ValueSelection)0, out attributes, ValueTransformation.Raw);
             Boolean err = (attributes.Quality & ValueQuality.ValueError) == ValueQuality.ValueError;
             if (err == true)
             {
@@ -600,7 +600,7 @@ namespace Caldelio
             // m100Variables[0], which points at the same register.
             mDriver.UpdateItem(mStatusItem);
 
-            long moduleValue = (long)m100Variables[0].GetInt64((ValueSelection)0, out attributes, ValueTransformation.Raw);
+            long moduleValue = m100Variables[0].GetInt64((ValueSelection)0, out attributes, ValueTransformation.Raw);
             if (moduleValue == 768)
             {
                 LbModul.Text = "UC100";
