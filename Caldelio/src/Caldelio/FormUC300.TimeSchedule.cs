@@ -159,7 +159,7 @@ namespace Caldelio
             // teraz by mali byt v premennych spravne hodnoty
 
             // nastavenie teploty - vykurovanie
-            Int64 T_Komfort = (Int64)m100Variables[3].GetInt64(ValueSelection.ActualValue, out qA);
+            Int64 T_Komfort = m100Variables[3].GetInt64(ValueSelection.ActualValue, out qA);
             // The setpoint registers are signed 16-bit values, so only the low 16 bits are kept
             // and read as signed; a raw 65036 becomes -500, which the next line turns into -5.00
             // degrees.
@@ -168,27 +168,27 @@ namespace Caldelio
             Grafy.FormTimeprogram.daycomfortheatingtemp = (double)(T_Komfort) / 100;
 
             // nastavenie teploty - vykurovanie
-            Int64 T_Predkomfort = (Int64)m100Variables[4].GetInt64(ValueSelection.ActualValue, out qA);
+            Int64 T_Predkomfort = m100Variables[4].GetInt64(ValueSelection.ActualValue, out qA);
             T_Predkomfort = (Int16)T_Predkomfort;
             Grafy.FormTimeprogram.nightprecomfortheatingtemp = (double)(T_Predkomfort) / 100;
 
             // nastavenie teploty - vykurovanie
-            Int64 T_UtlmKomfort = (Int64)m100Variables[5].GetInt64(ValueSelection.ActualValue, out qA);
+            Int64 T_UtlmKomfort = m100Variables[5].GetInt64(ValueSelection.ActualValue, out qA);
             T_UtlmKomfort = (Int16)T_UtlmKomfort;
             Grafy.FormTimeprogram.depressioneconomyheatingtemp = (double)(T_UtlmKomfort) / 100;
 
             // nastavenie teploty - chladenie
-            Int64 T_Komfort_2 = (Int64)m100Variables[6].GetInt64(ValueSelection.ActualValue, out qA);
+            Int64 T_Komfort_2 = m100Variables[6].GetInt64(ValueSelection.ActualValue, out qA);
             T_Komfort_2 = (Int16)T_Komfort_2;
             Grafy.FormTimeprogram.daycomfortcoolingtemp = (double)(T_Komfort_2) / 100;
 
             // nastavenie teploty - chladenie
-            Int64 T_Predkomfort_2 = (Int64)m100Variables[7].GetInt64(ValueSelection.ActualValue, out qA);
+            Int64 T_Predkomfort_2 = m100Variables[7].GetInt64(ValueSelection.ActualValue, out qA);
             T_Predkomfort_2 = (Int16)T_Predkomfort_2;
             Grafy.FormTimeprogram.nightprecomfortcoolingtemp = (double)(T_Predkomfort_2) / 100;
 
             // nastavenie teploty - chladenie
-            Int64 T_UtlmKomfort_2 = (Int64)m100Variables[8].GetInt64(ValueSelection.ActualValue, out qA);
+            Int64 T_UtlmKomfort_2 = m100Variables[8].GetInt64(ValueSelection.ActualValue, out qA);
             T_UtlmKomfort_2 = (Int16)T_UtlmKomfort_2;
             Grafy.FormTimeprogram.depressioneconomycoolingtemp = (double)(T_UtlmKomfort_2) / 100;
 
