@@ -313,7 +313,7 @@ namespace Caldelio
         }
 
 
-        void FormFC010_Load(object sender, EventArgs e)
+        void FormUC100_Load(object sender, EventArgs e)
         {
             realadresamoduluUC100 = Caldelio.FormTransferChannel.adress;
             readusermode();
@@ -329,7 +329,7 @@ namespace Caldelio
 
         }
 
-        void FormFC010_FormClosed(object sender, FormClosedEventArgs e)
+        void FormUC100_FormClosed(object sender, FormClosedEventArgs e)
         {
             // On close the module's address is released from the transfer channel and its entry
             // removed, so another window can open the same module.
@@ -340,7 +340,7 @@ namespace Caldelio
         }
 
 
-        void FormFC010_Activated(object sender, EventArgs e)
+        void FormUC100_Activated(object sender, EventArgs e)
         {
         
             if (WindowState == FormWindowState.Minimized)
@@ -350,7 +350,7 @@ namespace Caldelio
             }
         }
 
-        void FormFC010_KeyDown(object sender, KeyEventArgs e)
+        void FormUC100_KeyDown(object sender, KeyEventArgs e)
         {
             // F5 rereads everything and refreshes both tab controls; F8 starts the same EEPROM
             // save as the menu item.

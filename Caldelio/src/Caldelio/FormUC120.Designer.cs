@@ -3211,10 +3211,10 @@ namespace Caldelio
             this.MinimumSize = new System.Drawing.Size(320, 490);
             this.Name = "FormUC120";
             this.Text = "UC 120";
-            this.Activated += new System.EventHandler(this.FormFC010_Activated);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormFC010_FormClosed);
-            this.Load += new System.EventHandler(this.FormFC010_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormFC010_KeyDown);
+            this.Activated += new System.EventHandler(this.FormUC120_Activated);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormUC120_FormClosed);
+            this.Load += new System.EventHandler(this.FormUC120_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormUC120_KeyDown);
             this.GbSettings.ResumeLayout(false);
             this.GbSettings.PerformLayout();
             this.tabControl1.ResumeLayout(false);

@@ -430,7 +430,7 @@ namespace Caldelio
         }
 
 
-        private void FormFC010_Load(object sender, EventArgs e)
+        private void FormUC120_Load(object sender, EventArgs e)
         {
             // The address must be set before any read, because every request uses it as the
             // station number.
@@ -447,7 +447,7 @@ namespace Caldelio
             ReadingTimer.Enabled = true;
         }
 
-        private void FormFC010_FormClosed(object sender, FormClosedEventArgs e)
+        private void FormUC120_FormClosed(object sender, FormClosedEventArgs e)
         {
             // On close, the module's block and its description entry on this channel are released.
             frmTransfer.BlockRemove(realadresamoduluUC120);
@@ -457,7 +457,7 @@ namespace Caldelio
         }
 
 
-        private void FormFC010_Activated(object sender, EventArgs e)
+        private void FormUC120_Activated(object sender, EventArgs e)
         {
             if (this.WindowState == FormWindowState.Minimized)
             {
@@ -465,7 +465,7 @@ namespace Caldelio
             }
         }
 
-        private void FormFC010_KeyDown(object sender, KeyEventArgs e)
+        private void FormUC120_KeyDown(object sender, KeyEventArgs e)
         {
             // F5 reads everything again and refreshes both tabs. F8 stores the settings in EEPROM.
             if (e.KeyCode == Keys.F5) { readsettings(); tabControl1_SelectedIndexChanged(sender, e); tabControl2_SelectedIndexChanged(sender, e); }

@@ -248,7 +248,7 @@ namespace Caldelio
             ReadingTimer.Enabled = true;
         }
 
-        private void FormFC010_Load(object sender, EventArgs e)
+        private void FormUC300_Load(object sender, EventArgs e)
         {
             // The border width must be known before readusermode, which adds it to every form
             // size.
@@ -265,7 +265,7 @@ namespace Caldelio
             ReadingTimer.Enabled = true;
         }
 
-        private void FormFC010_Activated(object sender, EventArgs e)
+        private void FormUC300_Activated(object sender, EventArgs e)
         {
             // Pumps pending messages when the form is activated while minimized.
             if (WindowState == FormWindowState.Minimized) { Application.DoEvents(); }
@@ -287,7 +287,7 @@ namespace Caldelio
             }
         }
 
-        private void FormFC010_FormClosed(object sender, FormClosedEventArgs e)
+        private void FormUC300_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Releases this module's address in the transfer form and removes its description, so
             // the address can be opened again.

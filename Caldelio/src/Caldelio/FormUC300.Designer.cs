@@ -2933,9 +2933,9 @@ namespace Caldelio
             this.KeyPreview = true;
             this.MinimumSize = new Size(320, 490);
             this.Name = "FormUC300";
-            this.Activated += new EventHandler(this.FormFC010_Activated);
-            this.FormClosed += new FormClosedEventHandler(this.FormFC010_FormClosed);
-            this.Load += new EventHandler(this.FormFC010_Load);
+            this.Activated += new EventHandler(this.FormUC300_Activated);
+            this.FormClosed += new FormClosedEventHandler(this.FormUC300_FormClosed);
+            this.Load += new EventHandler(this.FormUC300_Load);
             this.KeyDown += new KeyEventHandler(this.FormUC300_KeyDown);
             this.groupBox17.ResumeLayout(false);
             this.groupBox17.PerformLayout();
