@@ -103,7 +103,7 @@ namespace Caldelio
         }
         #endregion
 
-        private void FormFC010_Load(object sender, EventArgs e)
+        private void FormFC020old_Load(object sender, EventArgs e)
         {
             adresamoduluFC020 = FormTransferChannel.adress;
             readusermode();
@@ -257,7 +257,7 @@ namespace Caldelio
             mDriver.RegisterData(itemsList);
         }
 
-        private void FormFC010_FormClosed(object sender, FormClosedEventArgs e)
+        private void FormFC020old_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Each call takes a start register and a count, and these pairs match the register
             // ranges this form polls. If a read range is added, its block has to be removed here

@@ -3731,10 +3731,10 @@ namespace Caldelio
 			this.MainMenuStrip = this.menuStrip1;
 			this.Name = "FormFC091";
 			this.Text = "FC091";
-			this.Load += new EventHandler(this.FormFC010_Load);
-			this.FormClosed += new FormClosedEventHandler(this.FormFC010_FormClosed);
-			this.KeyDown += new KeyEventHandler(this.FormFC010_KeyDown);
-			this.Activated += new EventHandler(this.FormFC010_Activated);
+			this.Load += new EventHandler(this.FormFC091_Load);
+			this.FormClosed += new FormClosedEventHandler(this.FormFC091_FormClosed);
+			this.KeyDown += new KeyEventHandler(this.FormFC091_KeyDown);
+			this.Activated += new EventHandler(this.FormFC091_Activated);
 			this.tabPage14.ResumeLayout(false);
 			this.tabPage14.PerformLayout();
 			this.GbControllerSettingsPresenceModeType.ResumeLayout(false);

@@ -379,7 +379,7 @@ namespace Caldelio
             ReadingTimer.Enabled = true;
         }
 
-        private void FormFC010_Load(object sender, EventArgs e)
+        private void FormFC091_Load(object sender, EventArgs e)
         {
             // The border size must be known before readusermode, because the window sizes for the
             // higher levels add it.
@@ -401,14 +401,14 @@ namespace Caldelio
         /// Releases this address's block and its description entry, so the address can be opened
         /// again.
         /// </summary>
-        private void FormFC010_FormClosed(object sender, FormClosedEventArgs e)
+        private void FormFC091_FormClosed(object sender, FormClosedEventArgs e)
         {
             frmTransfer.BlockRemove(realadresamoduluFC091);
             Popis fry = new Popis();
             fry.Remove(channel, realadresamoduluFC091);
         }
 
-        private void FormFC010_KeyDown(object sender, KeyEventArgs e)
+        private void FormFC091_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F5) // F5 refresh
             {
@@ -425,7 +425,7 @@ namespace Caldelio
             }
         }
 
-        private void FormFC010_Activated(object sender, EventArgs e)
+        private void FormFC091_Activated(object sender, EventArgs e)
         {
             // Lets pending messages run while the window is minimized.
             if (this.WindowState == FormWindowState.Minimized)
