@@ -107,15 +107,15 @@ namespace Caldelio
             {
                 CreateAndRegisterVariables(address);
                 mDriver.UpdateItem(mStatusItem);
-                long test = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Processed, out attributes);
+                long registerValue = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Processed, out attributes);
                 if ((attributes.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad) return;
                 // A mask with several bits counts as set if any of them is set, and then all of
                 // them are cleared.
-                if ((test & mask) > 0)
-                    test &= ~mask;
+                if ((registerValue & mask) > 0)
+                    registerValue &= ~mask;
                 else
-                    test |= mask;
-                ((CommunicationVariable)mStatus).SetInt64Value(ValueSelection.EngineeringValue, test, attributes);     //zapis
+                    registerValue |= mask;
+                ((CommunicationVariable)mStatus).SetInt64Value(ValueSelection.EngineeringValue, registerValue, attributes);     //zapis
                 mDriver.WriteItem(mStatusItem);
             }
         }
@@ -798,10 +798,10 @@ namespace Caldelio
             TbInitialization.AppendText(@"Initializating eeprom..." + "\r\n");
             long a = 0x10;
             CreateAndRegisterVariables(2);
-            long test = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Processed, out attributes);
+            long registerValue = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Processed, out attributes);
             // The value just read is discarded; register 2 is overwritten whole with 0x10.
-            test = a;
-            ((CommunicationVariable)mStatus).SetInt64Value(ValueSelection.EngineeringValue, test, attributes);
+            registerValue = a;
+            ((CommunicationVariable)mStatus).SetInt64Value(ValueSelection.EngineeringValue, registerValue, attributes);
             mDriver.WriteItem(mStatusItem);
             CreateAndRegisterVariables(2);
             mDriver.UpdateItem(mStatusItem);

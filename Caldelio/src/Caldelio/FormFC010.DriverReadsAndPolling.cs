@@ -47,9 +47,9 @@ namespace Caldelio
             if ((setattributes.Quality & RuntimeValueQualities.CommunicationFailed) == RuntimeValueQualities.CommunicationFailed)
             {
                 string errormessage = "Set error!";
-                string shortend = "Set error!";
+                string caption = "Set error!";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(errormessage, shortend, buttons);
+                DialogResult result = MessageBox.Show(errormessage, caption, buttons);
             }
             else
             {
@@ -374,9 +374,9 @@ namespace Caldelio
             SetMaskValue(0x0000, 0x0000, 3);
 
             string errormessage = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
-            string shortend = "Writing to EEPROM finished";
+            string caption = "Writing to EEPROM finished";
             MessageBoxButtons buttons = MessageBoxButtons.OK;
-            DialogResult result = MessageBox.Show(errormessage, shortend, buttons);
+            DialogResult result = MessageBox.Show(errormessage, caption, buttons);
 
             ReadingTimer.Enabled = true;
         }
@@ -864,8 +864,8 @@ namespace Caldelio
                 if (CbBaudrate.Text == "115200") { br = 17; }
                 // The baud code goes into the high byte of register 3. For example, 9600 gives
                 // code 13, which is 0x0D00. Text that matches no entry reuses the previous br.
-                ushort xxx = (ushort)(br << 8);
-                SetMaskValue(0xff00, xxx, 3);
+                ushort baudHighByte = (ushort)(br << 8);
+                SetMaskValue(0xff00, baudHighByte, 3);
                 CbBaudrate.BackColor = SystemColors.Window;
             }
         }
@@ -891,11 +891,11 @@ namespace Caldelio
             CreateAndRegisterVariables100(2, 1);
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes aa;
-            long dd = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Value, out aa,
+            long initStatus = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Value, out aa,
                 ValueTransformation.Raw);
 
             // Bit 0x0400 of the status word reports success. Settings are reloaded only then.
-            if ((dd & 0x0400) > 0)
+            if ((initStatus & 0x0400) > 0)
             {
                 readsettings();
                 TbInitialization.AppendText("Initialization eeprom: OK!" + "\r\n");
@@ -935,7 +935,7 @@ namespace Caldelio
         {
 
             ReadingTimer.Enabled = false;
-            long tt;
+            long outsideTempHundredths;
             string messageBoxText;
             string caption2;
             MessageBoxButtons button2;
@@ -952,8 +952,8 @@ namespace Caldelio
                         Monitor.Enter(this);
                         // The value is sent in hundredths. For example, 21.5 becomes 2150.
                         // Convert.ToInt64 rounds, so a third decimal place is rounded away.
-                        tt = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
-                        SetMaskValue(0xffff, tt, 21);
+                        outsideTempHundredths = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
+                        SetMaskValue(0xffff, outsideTempHundredths, 21);
                         // lastvalue is restored after a rejected entry. Until the first accepted
                         // write, it holds whatever it was initialised with.
                         lastvalue = TbOutsideTemp.Text;
@@ -986,7 +986,7 @@ namespace Caldelio
 
         private void TbOutsideTemp_Leave(object sender, EventArgs e)
         {
-            long tt;
+            long outsideTempHundredths;
             string messageBoxText;
             string caption2;
             MessageBoxButtons button2;
@@ -999,8 +999,8 @@ namespace Caldelio
                     //pouze dve desetinna mista !!!!!!
                     Monitor.Enter(this);
                     // As with Return, the value is written in hundredths to register 21.
-                    tt = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
-                    SetMaskValue(0xffff, tt, 21);
+                    outsideTempHundredths = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
+                    SetMaskValue(0xffff, outsideTempHundredths, 21);
                     lastvalue = TbOutsideTemp.Text;
                     Monitor.Exit(this);
                 }

@@ -12,7 +12,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_ControllerSettings_SuperLongPushTime_Leave(object sender, System.EventArgs e)
 		{
-			ushort vii;
+			ushort registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -26,9 +26,9 @@ namespace Caldelio
 					// The 0..25.5 range is sent in tenths and shifted into the high byte of
 					// register 43. Example: 12.3 becomes 123, then 0x7B00. The low byte lies
 					// outside the mask.
-					vii = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_SuperLongPushTime.Text) *10) <<8);  
+					registerValue = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_SuperLongPushTime.Text) *10) <<8);  
 					
-					SetMaskValue (0xFF00, vii, 43);
+					SetMaskValue (0xFF00, registerValue, 43);
 					// Updated only after a write, so a later rejection restores the last accepted
 					// text rather than the rejected one.
 					lastvalue = Tb_ControllerSettings_SuperLongPushTime.Text;
@@ -67,7 +67,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_ControllerSettings_PBand_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -80,8 +80,8 @@ namespace Caldelio
 						System.Threading.Monitor.Enter(this);
 						// P band is sent in tenths across the full 16 bits of register 26. The
 						// range 0..6553.5 maps to 0..65535; example: 12.5 becomes 125.
-						vii = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_PBand.Text)*10);  
-						SetMaskValue (0xFFFF, vii, 26);
+						registerValue = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_PBand.Text)*10);  
+						SetMaskValue (0xFFFF, registerValue, 26);
 						lastvalue = Tb_ControllerSettings_PBand.Text;
 						System.Threading.Monitor.Exit(this);
 					}
@@ -112,7 +112,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_ControllerSettings_PBand_Leave(object sender, System.EventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -121,8 +121,8 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_ControllerSettings_PBand.Text) <= 6553.5) && (Convert.ToDouble(Tb_ControllerSettings_PBand.Text)>=0))
 				{
 					System.Threading.Monitor.Enter(this);
-					vii = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_PBand.Text) *10);  
-					SetMaskValue (0xFFFF, vii, 26);
+					registerValue = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_PBand.Text) *10);  
+					SetMaskValue (0xFFFF, registerValue, 26);
 					lastvalue = Tb_ControllerSettings_PBand.Text;
 					System.Threading.Monitor.Exit(this);
 				}
@@ -150,7 +150,7 @@ namespace Caldelio
 		}
 		private void Tb_ControllerSettings_Iconst_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -161,8 +161,8 @@ namespace Caldelio
 					if ((Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535) && (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text)>=0))
 					{
 						System.Threading.Monitor.Enter(this);
-						vii = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text));  
-						SetMaskValue (0xFFFF, vii, 27);
+						registerValue = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text));  
+						SetMaskValue (0xFFFF, registerValue, 27);
 						lastvalue = Tb_ControllerSettings_Iconst.Text;
 						System.Threading.Monitor.Exit(this);
 					}
@@ -187,7 +187,7 @@ namespace Caldelio
 		}
 		private void Tb_ControllerSettings_Iconst_Leave(object sender, System.EventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -196,8 +196,8 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_ControllerSettings_Iconst.Text) <= 65535) && (Convert.ToDouble(Tb_ControllerSettings_Iconst.Text)>=0))
 				{
 					System.Threading.Monitor.Enter(this);
-					vii = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text));  
-					SetMaskValue (0xFFFF, vii, 27);
+					registerValue = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_Iconst.Text));  
+					SetMaskValue (0xFFFF, registerValue, 27);
 					lastvalue = Tb_ControllerSettings_Iconst.Text;
 					System.Threading.Monitor.Exit(this);
 				}
@@ -228,7 +228,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_ControllerSettings_TimeSchedStep_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			ushort vii;
+			ushort registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -242,8 +242,8 @@ namespace Caldelio
 						// Shifted into the high byte to line up with mask 0xFF00. 255 << 8 is
 						// 65280, the largest possible result, so the ushort cast keeps every bit.
 						// Example: 12 becomes 0x0C00.
-						vii = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text)) <<8);  
-						SetMaskValue (0xFF00, vii, 38);
+						registerValue = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text)) <<8);  
+						SetMaskValue (0xFF00, registerValue, 38);
 						lastvalue = Tb_ControllerSettings_TimeSchedStep.Text;
 						System.Threading.Monitor.Exit(this);
 					}
@@ -272,7 +272,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_ControllerSettings_TimeSchedStep_Leave(object sender, System.EventArgs e)
 		{
-			ushort vii;
+			ushort registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -281,8 +281,8 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text) <= 255) && (Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text)>=0))
 				{
 					System.Threading.Monitor.Enter(this);
-					vii = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text)) <<8);  
-					SetMaskValue (0xFF00, vii, 38);
+					registerValue = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text)) <<8);  
+					SetMaskValue (0xFF00, registerValue, 38);
 					lastvalue = Tb_ControllerSettings_TimeSchedStep.Text;
 					System.Threading.Monitor.Exit(this);
 				}
@@ -313,7 +313,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_ControllerSettings_EditReturnTime_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			ushort vii;
+			ushort registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -326,8 +326,8 @@ namespace Caldelio
 						System.Threading.Monitor.Enter(this);
 						// Both handlers test for a value above 0, so an entry of 0 is rejected and
 						// the high byte receives 1..255.
-						vii = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) <<8);  
-						SetMaskValue (0xFF00, vii, 41);
+						registerValue = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) <<8);  
+						SetMaskValue (0xFF00, registerValue, 41);
 						lastvalue = Tb_ControllerSettings_EditReturnTime.Text;
 						System.Threading.Monitor.Exit(this);
 					}
@@ -355,7 +355,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_ControllerSettings_EditReturnTime_Leave(object sender, System.EventArgs e)
 		{
-			ushort vii;
+			ushort registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -364,8 +364,8 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text) <= 255) && (Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)>0))
 				{
 					System.Threading.Monitor.Enter(this);
-					vii = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) <<8);  
-					SetMaskValue (0xFF00, vii, 41);
+					registerValue = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) <<8);  
+					SetMaskValue (0xFF00, registerValue, 41);
 					lastvalue = Tb_ControllerSettings_EditReturnTime.Text;
 					System.Threading.Monitor.Exit(this);
 				}
@@ -396,7 +396,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_ControllerSettings_TemperatureStep_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			ushort vii;
+			ushort registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -410,11 +410,11 @@ namespace Caldelio
 						// Multiplying by 100 can leave a double just under the whole number (2.55
 						// * 100 is 254.99999999999997). Convert.ToInt64 rounds to the nearest
 						// integer, so this still gives 255; a plain cast would give 254.
-						vii = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TemperatureStep.Text) *100));  
+						registerValue = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TemperatureStep.Text) *100));  
 						// Register 38 holds two fields. This value goes in the low byte under mask
 						// 0x00FF, and the time schedule step goes in the high byte under 0xFF00,
 						// so the two masks must stay disjoint.
-						SetMaskValue (0x00FF, vii, 38);
+						SetMaskValue (0x00FF, registerValue, 38);
 						lastvalue = Tb_ControllerSettings_TemperatureStep.Text;
 						System.Threading.Monitor.Exit(this);
 					}
@@ -443,7 +443,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_ControllerSettings_TemperatureStep_Leave(object sender, System.EventArgs e)
 		{
-			ushort vii;
+			ushort registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -452,8 +452,8 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_ControllerSettings_TemperatureStep.Text) <= 2.55) && (Convert.ToDouble(Tb_ControllerSettings_TemperatureStep.Text)>=0))
 				{
 					System.Threading.Monitor.Enter(this);
-					vii = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TemperatureStep.Text) *100));  
-					SetMaskValue (0x00FF, vii, 38);
+					registerValue = (ushort)(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TemperatureStep.Text) *100));  
+					SetMaskValue (0x00FF, registerValue, 38);
 					lastvalue = Tb_ControllerSettings_TemperatureStep.Text;
 					System.Threading.Monitor.Exit(this);
 				}
@@ -481,7 +481,7 @@ namespace Caldelio
 		}
 		private void Tb_ControllerSettings_TempSensorCorr_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -495,8 +495,8 @@ namespace Caldelio
 						// Corrections are sent as signed hundredths and written to register 36
 						// under a full 16-bit mask. Example: -1.25 becomes -125, and 199.99
 						// becomes 19999.
-						vii = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text)*100);  
-						SetMaskValue (0xFFFF, vii, 36);
+						registerValue = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text)*100);  
+						SetMaskValue (0xFFFF, registerValue, 36);
 						lastvalue = Tb_ControllerSettings_TempSensorCorr.Text;
 						System.Threading.Monitor.Exit(this);
 					}
@@ -525,7 +525,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_ControllerSettings_TempSensorCorr_Leave(object sender, System.EventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -534,8 +534,8 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) <= 199.99) && (Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) >= -199.99))
 				{
 					System.Threading.Monitor.Enter(this);
-					vii = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text)*100);  
-					SetMaskValue (0xFFFF, vii, 36);
+					registerValue = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text)*100);  
+					SetMaskValue (0xFFFF, registerValue, 36);
 					lastvalue = Tb_ControllerSettings_TempSensorCorr.Text;
 					System.Threading.Monitor.Exit(this);
 				}
@@ -566,7 +566,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_Temperature_SetTempCorrection_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -579,8 +579,8 @@ namespace Caldelio
 						System.Threading.Monitor.Enter(this);
 						// Signed hundredths: the accepted -20.00..20.00 becomes -2000..2000.
 						// Example: -0.5 becomes -50.
-						vii = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) *100);  
-						SetMaskValue (0xFFFF, vii, 11);
+						registerValue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) *100);  
+						SetMaskValue (0xFFFF, registerValue, 11);
 						lastvalue = Tb_Temperature_SetTempCorrection.Text;
 						System.Threading.Monitor.Exit(this);
 					}
@@ -609,7 +609,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_Temperature_SetTempCorrection_Leave(object sender, System.EventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -618,8 +618,8 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) <= 20.00) && (Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) >= -20.00))
 				{
 					System.Threading.Monitor.Enter(this);
-					vii = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text)*100);  
-					SetMaskValue (0xFFFF, vii, 11);
+					registerValue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text)*100);  
+					SetMaskValue (0xFFFF, registerValue, 11);
 					lastvalue = Tb_Temperature_SetTempCorrection.Text;
 					System.Threading.Monitor.Exit(this);
 				}
@@ -650,7 +650,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_Temperature_SetDayHeatingTemp_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -662,8 +662,8 @@ namespace Caldelio
 					{
 						System.Threading.Monitor.Enter(this);
 						// Hundredths of the entered value. Example: 21.5 becomes 2150.
-						vii = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) *100);  
-						SetMaskValue (0xFFFF, vii, 14);
+						registerValue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) *100);  
+						SetMaskValue (0xFFFF, registerValue, 14);
 						lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
 						System.Threading.Monitor.Exit(this);
 					}
@@ -691,7 +691,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_Temperature_SetDayHeatingTemp_Leave(object sender, System.EventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -700,8 +700,8 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) >= -199.99))
 				{
 					System.Threading.Monitor.Enter(this);
-					vii = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) *100);  
-					SetMaskValue (0xFFFF, vii, 14);
+					registerValue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) *100);  
+					SetMaskValue (0xFFFF, registerValue, 14);
 					lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
 					System.Threading.Monitor.Exit(this);
 				}
@@ -733,7 +733,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_Temperature_SetNightHeatingTemp_KeyDown(object sender, System.Windows.Forms.KeyEventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -745,8 +745,8 @@ namespace Caldelio
 					{
 						System.Threading.Monitor.Enter(this);
 						// Hundredths, as for the day setpoint. Example: 18.25 becomes 1825.
-						vii = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) *100);  
-						SetMaskValue (0xFFFF, vii, 15);
+						registerValue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) *100);  
+						SetMaskValue (0xFFFF, registerValue, 15);
 						lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
 						System.Threading.Monitor.Exit(this);
 					}
@@ -775,7 +775,7 @@ namespace Caldelio
 		/// </summary>
 		private void Tb_Temperature_SetNightHeatingTemp_Leave(object sender, System.EventArgs e)
 		{
-			Int64 vii;
+			Int64 registerValue;
 			string messagevalid,messagetitle;
 			System.Windows.Forms.MessageBoxButtons buttons;
 			System.Windows.Forms.DialogResult result;
@@ -784,8 +784,8 @@ namespace Caldelio
 				if ((Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) <= 199.99) && (Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) >= -199.99))
 				{
 					System.Threading.Monitor.Enter(this);
-					vii = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) *100);  
-					SetMaskValue (0xFFFF, vii, 15);
+					registerValue = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) *100);  
+					SetMaskValue (0xFFFF, registerValue, 15);
 					lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
 					System.Threading.Monitor.Exit(this);
 				}

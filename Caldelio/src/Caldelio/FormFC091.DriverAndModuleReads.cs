@@ -45,9 +45,9 @@ namespace Caldelio
             if ((setattributes.Quality & RuntimeValueQualities.CommunicationFailed) == RuntimeValueQualities.CommunicationFailed)
             {
                 string errormessage = "Set error!";
-                string shortend = "Set error!";
+                string caption = "Set error!";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
-                DialogResult result = MessageBox.Show(errormessage, shortend, buttons);
+                DialogResult result = MessageBox.Show(errormessage, caption, buttons);
             }
             else
             {
@@ -372,9 +372,9 @@ namespace Caldelio
             SetMaskValue(0x0000, 0x0000, 3);
 
             string errormessage = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
-            string shortend = "Writing to EEPROM finished";
+            string caption = "Writing to EEPROM finished";
             MessageBoxButtons buttons = MessageBoxButtons.OK;
-            DialogResult result = MessageBox.Show(errormessage, shortend, buttons);
+            DialogResult result = MessageBox.Show(errormessage, caption, buttons);
 
             ReadingTimer.Enabled = true;
         }

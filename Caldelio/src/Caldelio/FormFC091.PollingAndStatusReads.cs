@@ -307,8 +307,8 @@ namespace Caldelio
                 if (CbBaudrate.Text == "115200") { br = 17; }
                 // The baud code goes into the high byte of register 3. For example, 9600 gives
                 // code 13, which is 0x0D00. Text that matches no entry reuses the previous br.
-                ushort xxx = (ushort)(br << 8);
-                SetMaskValue(0xff00, xxx, 3);
+                ushort baudHighByte = (ushort)(br << 8);
+                SetMaskValue(0xff00, baudHighByte, 3);
                 CbBaudrate.BackColor = SystemColors.Window;
             }
         }
@@ -334,11 +334,11 @@ namespace Caldelio
             CreateAndRegisterVariables100(2, 1);
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes aa;
-            long dd = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Value, out aa,
+            long initStatus = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Value, out aa,
                 ValueTransformation.Raw);
 
             // Bit 0x0400 of the status word reports success. Settings are reloaded only then.
-            if ((dd & 0x0400) > 0)
+            if ((initStatus & 0x0400) > 0)
             {
                 readsettings();
                 TbInitialization.AppendText("Initialization eeprom: OK!" + "\r\n");
@@ -378,7 +378,7 @@ namespace Caldelio
         {
 
             ReadingTimer.Enabled = false;
-            long tt;
+            long outsideTempHundredths;
             string messageBoxText;
             string caption2;
             MessageBoxButtons button2;
@@ -397,8 +397,8 @@ namespace Caldelio
                         {
                             // The value is sent in hundredths. For example, 21.5 becomes 2150.
                             // Convert.ToInt64 rounds, so a third decimal place is rounded away.
-                            tt = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
-                            SetMaskValue(0xffff, tt, 21);
+                            outsideTempHundredths = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
+                            SetMaskValue(0xffff, outsideTempHundredths, 21);
                             // lastvalue is restored after a rejected entry. Until the first accepted
                             // write, it holds whatever it was initialised with.
                             lastvalue = TbOutsideTemp.Text;
@@ -435,7 +435,7 @@ namespace Caldelio
 
         private void TbOutsideTemp_Leave(object sender, EventArgs e)
         {
-            long tt;
+            long outsideTempHundredths;
             string messageBoxText;
             string caption2;
             MessageBoxButtons button2;
@@ -450,8 +450,8 @@ namespace Caldelio
                     try
                     {
                         // As with Return, the value is written in hundredths to register 21.
-                        tt = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
-                        SetMaskValue(0xffff, tt, 21);
+                        outsideTempHundredths = Convert.ToInt64((Convert.ToDouble(TbOutsideTemp.Text) * 100));
+                        SetMaskValue(0xffff, outsideTempHundredths, 21);
                         lastvalue = TbOutsideTemp.Text;
                     }
                     finally

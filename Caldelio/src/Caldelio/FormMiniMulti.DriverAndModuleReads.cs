@@ -280,21 +280,21 @@ namespace Caldelio
             CreateAndRegisterVariables100(0, 1);
             mDriver.UpdateItem(mStatusItem);
 
-            long test = m100Variables[0].GetInt64(ValueSelection.RawValue, out attributes);
+            long moduleType = m100Variables[0].GetInt64(ValueSelection.RawValue, out attributes);
 
     
 
             // Register 0 must read 0x0102 (258) for an MMIO module. Any other value is still
             // shown, but highlighted red.
-            if (test == 0x0102)
+            if (moduleType == 0x0102)
             {
                 LbModul.Text = "MMIO";
-                TbModulHex.Text = Convert.ToString(test) + " (" + String.Format("{0:X}", test) + ")";
+                TbModulHex.Text = Convert.ToString(moduleType) + " (" + String.Format("{0:X}", moduleType) + ")";
                 TbModulHex.BackColor = SystemColors.Control;
             }
             else
             {
-                TbModulHex.Text = Convert.ToString(test) + " (" + String.Format("{0:X}", test) + ")";
+                TbModulHex.Text = Convert.ToString(moduleType) + " (" + String.Format("{0:X}", moduleType) + ")";
                 TbModulHex.BackColor = Color.Red;
             }
         }
@@ -307,12 +307,12 @@ namespace Caldelio
 
             // Register 2, bit 0x0100, marks init mode. Register 3, low byte, is the stored
             // address, so 0x0A05 gives 5.
-            long test1 = m100Variables[0].GetInt64(ValueSelection.RawValue, out attributes);
-            long test2 = m100Variables[1].GetInt64(ValueSelection.RawValue, out attributes);
+            long statusRegister = m100Variables[0].GetInt64(ValueSelection.RawValue, out attributes);
+            long addressRegister = m100Variables[1].GetInt64(ValueSelection.RawValue, out attributes);
 
-            readadresamoduluMiniIO =  Convert.ToInt32(test2 & 0x00FF);
+            readadresamoduluMiniIO =  Convert.ToInt32(addressRegister & 0x00FF);
 
-            if ((test1 & 0x0100) > 0)
+            if ((statusRegister & 0x0100) > 0)
             {
                 TbAddress.Text = Convert.ToString(readadresamoduluMiniIO) + " (INIT)";
                 TbAddress.BackColor = Color.Yellow;

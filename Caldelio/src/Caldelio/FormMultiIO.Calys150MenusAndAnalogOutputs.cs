@@ -737,18 +737,18 @@ namespace Caldelio
         {
             if (allowwrite)
             {
-                double azdopracovat;
+                double volts;
                 try
                 {
                     // Dots and commas are turned into the culture's decimal separator, so "2.5" and
                     // "2,5" both read as 2.5.
-                    azdopracovat = Convert.ToDouble(combobox.Text.Replace(".", sign).Replace(",", sign));
-                    if (azdopracovat >= 0 && azdopracovat <= 10)
+                    volts = Convert.ToDouble(combobox.Text.Replace(".", sign).Replace(",", sign));
+                    if (volts >= 0 && volts <= 10)
                     {
                         Monitor.Enter(this);
                         // 0-10 V is scaled to 12 bits, for example 5 → 0.5*4095 = 2047.5, which
                         // Convert.ToInt64 rounds to even, giving 2048. A value of 10 gives 4095.
-                        uShortValue = (ushort)Convert.ToInt64((Convert.ToDouble(azdopracovat / 10)) * 4095);
+                        uShortValue = (ushort)Convert.ToInt64((Convert.ToDouble(volts / 10)) * 4095);
                         SetMaskValue(65535, uShortValue, adresa);
                         lastvalue = combobox.Text;
                         Monitor.Exit(this);

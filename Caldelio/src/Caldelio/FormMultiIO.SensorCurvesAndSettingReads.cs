@@ -760,7 +760,7 @@ namespace Caldelio
 			mDriver.UpdateItem(mStatusItem);
 			RuntimeValueAttributes va1 = null;
 			teplota =mStatus.GetInt64(ValueSelection.SingleValue,out va1,ValueTransformation.Raw);
-			bool ok = (va1.Quality & VariableQuality.ForCalculation)==VariableQuality.ForCalculation;
+			bool readFailed = (va1.Quality & VariableQuality.ForCalculation)==VariableQuality.ForCalculation;
 		}
 
 
