@@ -123,7 +123,7 @@ namespace Caldelio
                         // Mask 65280 confines the write to the high byte of register 38. The low
                         // byte of the same register belongs to the temperature step box, which
                         // writes with mask 255.
-                        SetMaskValue((UInt16)65280, (UInt16)Tempdata, 38);
+                        SetMaskValue((UInt16)65280, Tempdata, 38);
                         lastvalue = Tb_ControllerSettings_TimeSchedStep.Text;
                         Monitor.Exit(this);
                     }
@@ -157,7 +157,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     // Same high-byte placement as the Enter path: 255 becomes 65280.
                     UInt16 Tempdata = (UInt16)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text)) << 8);
-                    SetMaskValue((UInt16)65280, (UInt16)Tempdata, 38);
+                    SetMaskValue((UInt16)65280, Tempdata, 38);
                     lastvalue = Tb_ControllerSettings_TimeSchedStep.Text;
                     Monitor.Exit(this);
                 }
@@ -202,7 +202,7 @@ namespace Caldelio
                         UInt16 Tempdata = (UInt16)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) << 8);
                         // Mask 65280 limits the write to the high byte of register 41. The low
                         // byte is not touched.
-                        SetMaskValue((UInt16)65280, (UInt16)Tempdata, 41);
+                        SetMaskValue((UInt16)65280, Tempdata, 41);
                         lastvalue = Tb_ControllerSettings_EditReturnTime.Text;
                         Monitor.Exit(this);
                     }
@@ -236,7 +236,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     UInt16 Tempdata = (UInt16)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text)) << 8);
-                    SetMaskValue((UInt16)65280, (UInt16)Tempdata, 41);
+                    SetMaskValue((UInt16)65280, Tempdata, 41);
                     lastvalue = Tb_ControllerSettings_EditReturnTime.Text;
                     Monitor.Exit(this);
                 }
@@ -283,7 +283,7 @@ namespace Caldelio
                         UInt16 Tempdata = (UInt16)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_TemperatureStep.Text) * 100));
                         // Mask 255 confines the write to the low byte of register 38, so the time
                         // schedule step held in the high byte is left as it is.
-                        SetMaskValue((UInt16)255, (UInt16)Tempdata, 38);
+                        SetMaskValue((UInt16)255, Tempdata, 38);
                         lastvalue = Tb_ControllerSettings_TemperatureStep.Text;
                         Monitor.Exit(this);
                     }
@@ -317,7 +317,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     // 2.55 rounds to 255 here as well, the largest value the low byte holds.
                     UInt16 Tempdata = (UInt16)(System.Convert.ToInt64(System.Convert.ToDouble(Tb_ControllerSettings_TemperatureStep.Text) * 100));
-                    SetMaskValue((UInt16)255, (UInt16)Tempdata, 38);
+                    SetMaskValue((UInt16)255, Tempdata, 38);
                     lastvalue = Tb_ControllerSettings_TemperatureStep.Text;
                     Monitor.Exit(this);
                 }
@@ -446,7 +446,7 @@ namespace Caldelio
                         UInt16 Tempdata = (UInt16)(System.Convert.ToInt64(Tb_ControllerSettings_NumberOfSlave.Text) << 8);
                         // Mask 65280 keeps the low byte of register 28 unchanged. For example, 5
                         // becomes 1280.
-                        SetMaskValue((UInt16)65280, (UInt16)Tempdata, 28);
+                        SetMaskValue((UInt16)65280, Tempdata, 28);
                         lastvalue = Tb_ControllerSettings_NumberOfSlave.Text;
                         Monitor.Exit(this);
                     }
@@ -481,7 +481,7 @@ namespace Caldelio
                     // As on the Enter path, fractional text passes the double check and then
                     // throws here as an integer parse.
                     UInt16 Tempdata = (UInt16)(System.Convert.ToInt64(Tb_ControllerSettings_NumberOfSlave.Text) << 8);
-                    SetMaskValue((UInt16)65280, (UInt16)Tempdata, 28);
+                    SetMaskValue((UInt16)65280, Tempdata, 28);
                     lastvalue = Tb_ControllerSettings_NumberOfSlave.Text;
                     Monitor.Exit(this);
                 }

@@ -196,7 +196,7 @@ namespace Caldelio
                 TbFirmwareHex.Text = "Read error!";
                 return;
             }
-            TbFirmwareHex.Text = (string)(Convert.ToString(value) + " (" + String.Format("{0:X}", value) + ")");
+            TbFirmwareHex.Text = Convert.ToString(value) + " (" + String.Format("{0:X}", value) + ")";
         }
 
         private void readmodule()  //Čtení modulu
@@ -210,12 +210,12 @@ namespace Caldelio
             if (status == 0x0500) // FC010
             {
                 LbModul.Text = "FC010";
-                TbModulHexa.Text = (string)(Convert.ToString(status) + " (" + String.Format("{0:X}", status) + ")");
+                TbModulHexa.Text = Convert.ToString(status) + " (" + String.Format("{0:X}", status) + ")";
                 TbModulHexa.BackColor = System.Drawing.SystemColors.Control;
             }
             else
             {
-                TbModulHexa.Text = (string)(Convert.ToString(status) + " (" + String.Format("{0:X}", status) + ")");
+                TbModulHexa.Text = Convert.ToString(status) + " (" + String.Format("{0:X}", status) + ")";
                 TbModulHexa.BackColor = System.Drawing.Color.Red;
             }
         }
@@ -234,7 +234,7 @@ namespace Caldelio
             // yellow, and the address check below is skipped.
             if ((status & 0x100) > 0)
             {
-                TbAddress.Text = (string)(Convert.ToString(readadresamoduluFC010) + " (INIT)");
+                TbAddress.Text = Convert.ToString(readadresamoduluFC010) + " (INIT)";
                 TbAddress.BackColor = System.Drawing.Color.Yellow;
             }
             else
@@ -250,7 +250,7 @@ namespace Caldelio
                 }
             }
 
-            this.Text = (string)("FC010 (" + Convert.ToString(realadresamoduluFC010) + ")");
+            this.Text = "FC010 (" + Convert.ToString(realadresamoduluFC010) + ")";
             CbNewAddress.Text = Convert.ToString(readadresamoduluFC010);
         }
 

@@ -194,7 +194,7 @@ namespace Caldelio
                 TbFirmwareHex.Text = "Read error!";
                 return;
             }
-            TbFirmwareHex.Text = (string)(Convert.ToString(value) + " (" + String.Format("{0:X}", value) + ")");
+            TbFirmwareHex.Text = Convert.ToString(value) + " (" + String.Format("{0:X}", value) + ")";
         }
 
         private void readmodule()  //Čtení modulu
@@ -208,12 +208,12 @@ namespace Caldelio
             if (status == 0x0502) // FC091
             {
                 LbModul.Text = "FC091";
-                TbModulHexa.Text = (string)(Convert.ToString(status) + " (" + String.Format("{0:X}", status) + ")");
+                TbModulHexa.Text = Convert.ToString(status) + " (" + String.Format("{0:X}", status) + ")";
                 TbModulHexa.BackColor = System.Drawing.SystemColors.Control;
             }
             else
             {
-                TbModulHexa.Text = (string)(Convert.ToString(status) + " (" + String.Format("{0:X}", status) + ")");
+                TbModulHexa.Text = Convert.ToString(status) + " (" + String.Format("{0:X}", status) + ")";
                 TbModulHexa.BackColor = System.Drawing.Color.Red;
             }
         }
@@ -232,7 +232,7 @@ namespace Caldelio
             // yellow, and the address check below is skipped.
             if ((status & 0x100) > 0)
             {
-                TbAddress.Text = (string)(Convert.ToString(readadresamoduluFC091) + " (INIT)");
+                TbAddress.Text = Convert.ToString(readadresamoduluFC091) + " (INIT)";
                 TbAddress.BackColor = System.Drawing.Color.Yellow;
             }
             else
@@ -248,7 +248,7 @@ namespace Caldelio
                 }
             }
 
-            this.Text = (string)("FC091 (" + Convert.ToString(realadresamoduluFC091) + ")");
+            this.Text = "FC091 (" + Convert.ToString(realadresamoduluFC091) + ")";
             CbNewAddress.Text = Convert.ToString(readadresamoduluFC091);
         }
 
