@@ -242,13 +242,13 @@ namespace Caldelio
            // value never gets toggled.
            if (error)
            {
-               string cituj = "Set error!";
-               string citul = "Set error!";
+               string errorText = "Set error!";
+               string errorCaption = "Set error!";
                MessageBoxButtons button = MessageBoxButtons.OK;
                DialogResult result;
 
                // Show a MessageBox. 
-               result = MessageBox.Show(cituj, citul, button);
+               result = MessageBox.Show(errorText, errorCaption, button);
            }
            else
            {
@@ -280,13 +280,13 @@ namespace Caldelio
            bool error = (AValueTransformation.Quality & RuntimeValueQuality.Bad) == RuntimeValueQuality.Bad;
            if (error)
            {
-               string cituje = "Set error!";
-               string citule = "Set error!";
+               string errorText = "Set error!";
+               string errorCaption = "Set error!";
                MessageBoxButtons button = MessageBoxButtons.OK;
                DialogResult result;
 
                // Show a MessageBox. 
-               result = MessageBox.Show(cituje, citule, button);
+               result = MessageBox.Show(errorText, errorCaption, button);
            }
            else
            {
@@ -522,11 +522,11 @@ namespace Caldelio
         TbFanspeed.Text = Convert.ToString(speed2); 
         Write.Update(this.kanal, adresamoduluFC010, TbFanspeed.Text, 9);
 
-       long kom = Read.LongValue & 0xFF00;
+       long commStateBits = Read.LongValue & 0xFF00;
         TbUCcommstate.Text = "";
         // Only codes 0 to 3 in the high byte of register 9 set the text. Any other code leaves the
         // text empty, and a suffix is appended to it later.
-        if ((kom >> 8) == 0)
+        if ((commStateBits >> 8) == 0)
         {
             TbUCcommstate.Text = "OK";
             Write.Update(this.kanal, adresamoduluFC010, "0", 10);
@@ -614,10 +614,10 @@ namespace Caldelio
 
         // Uptime is shown as the sum of registers 1000 and 1001.
         Read.Update(this.kanal, adresamoduluFC010, 1000);
-        long vytvor1 = Read.LongValue;
+        long uptimeLow = Read.LongValue;
         Read.Update(this.kanal, adresamoduluFC010, 1001);
-        long vytvor2 = Read.LongValue;
-        toolStripStatusUPTIME.Text = "Uptime: " + Convert.ToString(vytvor1 + vytvor2);
+        long uptimeHigh = Read.LongValue;
+        toolStripStatusUPTIME.Text = "Uptime: " + Convert.ToString(uptimeLow + uptimeHigh);
     }
     private void temperature()
     {

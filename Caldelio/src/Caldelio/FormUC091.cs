@@ -561,18 +561,18 @@ namespace Caldelio
 		{
 			Register register10 = new Register(channel,adresamoduluUC091, 21);
 			// Casting to short sign-extends the 16-bit register, so 65436 becomes -100.
-			long ahoj =  (short)(register10.LongValue);
+			long rawTemp =  (short)(register10.LongValue);
 			
 			// ~x + 1 equals -x, so dividing by -100 gives x / 100; for example -100 gives -1.00
 			// °C.
-			double pomocna1 =  Convert.ToDouble(~(ahoj) + 1 ) / -100.0;
-			LbTemp.Text = String.Format("{0:F2}", pomocna1) + "°C";
+			double temperature =  Convert.ToDouble(~(rawTemp) + 1 ) / -100.0;
+			LbTemp.Text = String.Format("{0:F2}", temperature) + "°C";
 			
 			register10.Update(channel, adresamoduluUC091, 31);
-			long ahoj2 =  (short)(register10.LongValue);
+			long rawCo2 =  (short)(register10.LongValue);
 			// Same scaling as temperature, then shown with no decimals.
-			double pomocna2 =  Convert.ToDouble(~(ahoj2) + 1 ) / -100.0;
-			LbCO2.Text = String.Format("{0:F0}", pomocna2) + "%";
+			double co2 =  Convert.ToDouble(~(rawCo2) + 1 ) / -100.0;
+			LbCO2.Text = String.Format("{0:F0}", co2) + "%";
 		}
 		
 		#region "refreshToolStripMenuItem"

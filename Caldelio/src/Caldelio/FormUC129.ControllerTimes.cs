@@ -23,10 +23,10 @@ namespace Caldelio
                         // Scale to tenths, then shift into the high byte. For example, 2.5 becomes
                         // 25, then 0x1900. Convert.ToInt64 rounds to the nearest whole number,
                         // with halves going to the even neighbour.
-                        ushort lloo = (ushort)(Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_SuperLongPushTime.Text) * 10)) << 8);
+                        ushort writeValue = (ushort)(Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_SuperLongPushTime.Text) * 10)) << 8);
                         // Only the bits under the 0xFF00 mask are meant to change. The low byte of
                         // 0x2B holds a separate setting.
-                        SetMaskValue(0xFF00, lloo, 0x2B);
+                        SetMaskValue(0xFF00, writeValue, 0x2B);
                         // lastvalue is set only after the write, so later invalid input falls back
                         // to the value that was last accepted.
                         lastvalue = Tb_ControllerSettings_SuperLongPushTime.Text;
@@ -66,8 +66,8 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
 
-                    ushort lloo = (ushort)(Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_SuperLongPushTime.Text) * 10)) << 8);
-                    SetMaskValue(0xFF00, lloo, 0x2B);
+                    ushort writeValue = (ushort)(Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_SuperLongPushTime.Text) * 10)) << 8);
+                    SetMaskValue(0xFF00, writeValue, 0x2B);
                     lastvalue = Tb_ControllerSettings_SuperLongPushTime.Text;
                     Monitor.Exit(this);
                 }
@@ -281,9 +281,9 @@ namespace Caldelio
 
                         // Rounded to a whole number, then shifted into the high byte. For example,
                         // 10 becomes 0x0A00.
-                        ushort lloo = (ushort)((Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text))) << 8);
+                        ushort writeValue = (ushort)((Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text))) << 8);
                         // The mask keeps the temperature step held in the low byte of 0x26.
-                        SetMaskValue(0xFF00, lloo, 0x26);
+                        SetMaskValue(0xFF00, writeValue, 0x26);
                         lastvalue = Tb_ControllerSettings_TimeSchedStep.Text;
                         Monitor.Exit(this);
                     }
@@ -315,8 +315,8 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
 
-                    ushort lloo = (ushort)((Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text))) << 8);
-                    SetMaskValue(0xFF00, lloo, 0x26);
+                    ushort writeValue = (ushort)((Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TimeSchedStep.Text))) << 8);
+                    SetMaskValue(0xFF00, writeValue, 0x26);
                     lastvalue = Tb_ControllerSettings_TimeSchedStep.Text;
                     Monitor.Exit(this);
                 }
@@ -364,8 +364,8 @@ namespace Caldelio
                         Monitor.Enter(this);
 
                         // Example: 30 becomes 0x1E00. 30.6 rounds to 31 and becomes 0x1F00.
-                        ushort lloo = (ushort)((Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text))) << 8));
-                        SetMaskValue(0xFF00, lloo, 0x29);
+                        ushort writeValue = (ushort)((Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text))) << 8));
+                        SetMaskValue(0xFF00, writeValue, 0x29);
                         lastvalue = Tb_ControllerSettings_EditReturnTime.Text;
                         Monitor.Exit(this);
                     }
@@ -397,8 +397,8 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
 
-                    ushort lloo = (ushort)((Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text))) << 8));
-                    SetMaskValue(0xFF00, lloo, 0x29);
+                    ushort writeValue = (ushort)((Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_EditReturnTime.Text))) << 8));
+                    SetMaskValue(0xFF00, writeValue, 0x29);
                     lastvalue = Tb_ControllerSettings_EditReturnTime.Text;
                     Monitor.Exit(this);
                 }
@@ -447,10 +447,10 @@ namespace Caldelio
                         // 2.55 * 100 is not exact in double, about 254.99999999999997.
                         // Convert.ToInt64 rounds it to 255. A plain cast would truncate it to 254.
                         // No shift is applied because this value lives in the low byte.
-                        ushort lloo = (ushort)(Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_TempStep.Text) * 100)));
+                        ushort writeValue = (ushort)(Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_TempStep.Text) * 100)));
                         // The 0xFF mask changes only the low byte, keeping the time schedule step
                         // in the high byte.
-                        SetMaskValue(0xFF, lloo, 0x26);
+                        SetMaskValue(0xFF, writeValue, 0x26);
                         lastvalue = Tb_ControllerSettings_TempStep.Text;
                         Monitor.Exit(this);
                     }
@@ -482,8 +482,8 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
 
-                    ushort lloo = (ushort)(Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_TempStep.Text) * 100)));
-                    SetMaskValue(0xFF, lloo, 0x26);
+                    ushort writeValue = (ushort)(Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_TempStep.Text) * 100)));
+                    SetMaskValue(0xFF, writeValue, 0x26);
                     lastvalue = Tb_ControllerSettings_TempStep.Text;
                     Monitor.Exit(this);
                 }
@@ -615,8 +615,8 @@ namespace Caldelio
 
                         // Example: 5 becomes 0x0500. The low byte of 0x2A is masked off and left
                         // unchanged.
-                        ushort lloo = (ushort)((Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_ChangeOverPeriod.Text))) << 8));
-                        SetMaskValue(0xFF00, lloo, 0x2A);
+                        ushort writeValue = (ushort)((Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_ChangeOverPeriod.Text))) << 8));
+                        SetMaskValue(0xFF00, writeValue, 0x2A);
                         lastvalue = Tb_ControllerSettings_ChangeOverPeriod.Text;
                         Monitor.Exit(this);
                     }
@@ -648,8 +648,8 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
 
-                    ushort lloo = (ushort)((Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_ChangeOverPeriod.Text))) << 8));
-                    SetMaskValue(0xFF00, lloo, 0x2A);
+                    ushort writeValue = (ushort)((Convert.ToInt64((Convert.ToDouble(Tb_ControllerSettings_ChangeOverPeriod.Text))) << 8));
+                    SetMaskValue(0xFF00, writeValue, 0x2A);
                     lastvalue = Tb_ControllerSettings_ChangeOverPeriod.Text;
                     Monitor.Exit(this);
                 }

@@ -382,15 +382,15 @@ namespace Caldelio
                 status.Update(this.channel, this.realadresamoduluUC210, 1000);
                 // Uptime is a 32-bit count split over two 16-bit registers. Register 1000 is the
                 // low word and register 1001 is the high word.
-                Int64 raz1;
-                raz1 = status.LongValue;
+                Int64 uptimeLow;
+                uptimeLow = status.LongValue;
                 status.Update(this.channel, this.realadresamoduluUC210, 1001);
-                Int64 raz2;
+                Int64 uptimeHigh;
                 // This shifts the high word by 16 bits. For example, low 0x0010 and high 0x0001
                 // give 65536 + 16 = 65552.
-                raz2 = status.LongValue << (2 * 8);
+                uptimeHigh = status.LongValue << (2 * 8);
 
-                this.toolStripStatusUPTIME.Text = "Uptime: " + System.Convert.ToString(raz1 + raz2);
+                this.toolStripStatusUPTIME.Text = "Uptime: " + System.Convert.ToString(uptimeLow + uptimeHigh);
         }
 
         #endregion

@@ -57,8 +57,8 @@ namespace Caldelio
             //----------- setvalue
             lValue = ((CommunicationVariable)m100Variables[1]).GetInt64(ValueSelection.LastSubmittedValue, out lAttributes);
             // Stored in tenths, so raw 25 shows as "2.5".
-            double moje = Convert.ToDouble(lValue) / 10;
-            Tb_ControllerSettings_Pband.Text = String.Format("{0:F1}", moje);
+            double pband = Convert.ToDouble(lValue) / 10;
+            Tb_ControllerSettings_Pband.Text = String.Format("{0:F1}", pband);
 
             lValue = ((CommunicationVariable)m100Variables[2]).GetInt64(ValueSelection.LastSubmittedValue, out lAttributes);
             // Stored as a whole number and shown without decimals.
@@ -99,24 +99,24 @@ namespace Caldelio
             // shows as "-0.50". Without the cast a negative correction would show as a large
             // positive number.
             Int16 sensorcorr = (Int16)(lValue);
-            double moje_sensorcorr = Convert.ToDouble(sensorcorr) / 100;
-            Tb_ControllerSettings_TempSensCorr.Text = String.Format("{0:F2}", moje_sensorcorr);
+            double sensorCorr = Convert.ToDouble(sensorcorr) / 100;
+            Tb_ControllerSettings_TempSensCorr.Text = String.Format("{0:F2}", sensorCorr);
 
             lValue = ((CommunicationVariable)m100Variables[1]).GetInt64(ValueSelection.LastSubmittedValue, out lAttributes);
             Int16 sensorcorr2 = (Int16)(lValue);
-            double moje_sensorcorr2 = Convert.ToDouble(sensorcorr2) / 100;
-            Tb_ControllerSettings_ExtSensCorr.Text = String.Format("{0:F2}", moje_sensorcorr2);
+            double extSensorCorr = Convert.ToDouble(sensorcorr2) / 100;
+            Tb_ControllerSettings_ExtSensCorr.Text = String.Format("{0:F2}", extSensorCorr);
 
             //-------------step
 
             lValue = ((CommunicationVariable)m100Variables[2]).GetInt64(ValueSelection.LastSubmittedValue, out lAttributes);
             // Two fields share one word: the low byte is in hundredths and the high byte is a
             // whole number. Raw 0x0A32 gives low 50, shown as "0.50", and high 10, shown as "10".
-            double moje_step = Convert.ToDouble(lValue & 0xFF) / 100;
-            Tb_ControllerSettings_TempStep.Text = String.Format("{0:F2}", moje_step);
+            double tempStep = Convert.ToDouble(lValue & 0xFF) / 100;
+            Tb_ControllerSettings_TempStep.Text = String.Format("{0:F2}", tempStep);
 
-            double moje_step2 = Convert.ToDouble((lValue & 0xFF00) >> 8);
-            Tb_ControllerSettings_TimeSchedStep.Text = String.Format("{0:F0}", moje_step2);
+            double timeSchedStep = Convert.ToDouble((lValue & 0xFF00) >> 8);
+            Tb_ControllerSettings_TimeSchedStep.Text = String.Format("{0:F0}", timeSchedStep);
 
             //------- show mode
 
@@ -146,11 +146,11 @@ namespace Caldelio
             //------- show mode a live view
             lValue = ((CommunicationVariable)m100Variables[5]).GetInt64(ValueSelection.LastSubmittedValue, out lAttributes);
             // The low byte is in tenths, so raw 25 shows "2.5". The high byte is shown as stored.
-            double moje_1 = Convert.ToDouble(lValue & 0xFF) / 10;
-            Tb_ControllerSettings_Showtime.Text = String.Format("{0:F1}", moje_1);
+            double showTime = Convert.ToDouble(lValue & 0xFF) / 10;
+            Tb_ControllerSettings_Showtime.Text = String.Format("{0:F1}", showTime);
 
-            double moje_2 = Convert.ToDouble((lValue & 0xFF00) >> 8);
-            Tb_ControllerSettings_EditReturnTime.Text = String.Format("{0:F0}", moje_2);
+            double editReturnTime = Convert.ToDouble((lValue & 0xFF00) >> 8);
+            Tb_ControllerSettings_EditReturnTime.Text = String.Format("{0:F0}", editReturnTime);
 
             //-----quick mode
 
@@ -170,11 +170,11 @@ namespace Caldelio
             lValue = ((CommunicationVariable)m100Variables[7]).GetInt64(ValueSelection.LastSubmittedValue, out lAttributes);
             // Both bytes are in tenths: a low byte of 15 shows "1.5" and a high byte of 40 shows
             // "4.0".
-            double moje_Time1 = Convert.ToDouble(lValue & 0xFF) / 10;
-            Tb_ControllerSettings_TbLongPushTime.Text = String.Format("{0:F1}", moje_Time1);
+            double longPushTime = Convert.ToDouble(lValue & 0xFF) / 10;
+            Tb_ControllerSettings_TbLongPushTime.Text = String.Format("{0:F1}", longPushTime);
 
-            double moje_Time2 = Convert.ToDouble((lValue & 0xFF00) >> 8) / 10;
-            Tb_ControllerSettings_SuperLongPushTime.Text = String.Format("{0:F1}", moje_Time2);
+            double superLongPushTime = Convert.ToDouble((lValue & 0xFF00) >> 8) / 10;
+            Tb_ControllerSettings_SuperLongPushTime.Text = String.Format("{0:F1}", superLongPushTime);
 
         }
 

@@ -162,8 +162,8 @@ namespace Caldelio
         /// </summary>
         private void sortprogram()
         {
-            long maly;
-            long stare;
+            long laterKey;
+            long laterValue;
             // j advances by 2 (the loop step plus the j++ at the end), so it takes 1, 3, 5, 7 and
             // 9. That gives five passes, which is enough to bubble-sort six pairs.
             for (int j = 1; j < 11; j++)    //bubble sort for program
@@ -178,12 +178,12 @@ namespace Caldelio
                     {
                         // Saves the later pair so the earlier one can move forward. Key and value
                         // are swapped together.
-                        maly = SCHEDULE[i + 2];
-                        stare = SCHEDULE[i + 3];
+                        laterKey = SCHEDULE[i + 2];
+                        laterValue = SCHEDULE[i + 3];
                         SCHEDULE[i + 2] = SCHEDULE[i];
-                        SCHEDULE[i] = maly;
+                        SCHEDULE[i] = laterKey;
                         SCHEDULE[i + 3] = SCHEDULE[i + 1];
-                        SCHEDULE[i + 1] = stare;
+                        SCHEDULE[i + 1] = laterValue;
                     }
                     i++;
                 }
@@ -196,12 +196,12 @@ namespace Caldelio
                 {
                     if (SCHEDULE[i] > SCHEDULE[i + 2])
                     {
-                        maly = SCHEDULE[i + 2];
-                        stare = SCHEDULE[i + 3];
+                        laterKey = SCHEDULE[i + 2];
+                        laterValue = SCHEDULE[i + 3];
                         SCHEDULE[i + 2] = SCHEDULE[i];
-                        SCHEDULE[i] = maly;
+                        SCHEDULE[i] = laterKey;
                         SCHEDULE[i + 3] = SCHEDULE[i + 1];
-                        SCHEDULE[i + 1] = stare;
+                        SCHEDULE[i + 1] = laterValue;
                     }
                     i++;
                 }
@@ -214,12 +214,12 @@ namespace Caldelio
                 {
                     if (SCHEDULE[i] > SCHEDULE[i + 2])
                     {
-                        maly = SCHEDULE[i + 2];
-                        stare = SCHEDULE[i + 3];
+                        laterKey = SCHEDULE[i + 2];
+                        laterValue = SCHEDULE[i + 3];
                         SCHEDULE[i + 2] = SCHEDULE[i];
-                        SCHEDULE[i] = maly;
+                        SCHEDULE[i] = laterKey;
                         SCHEDULE[i + 3] = SCHEDULE[i + 1];
-                        SCHEDULE[i + 1] = stare;
+                        SCHEDULE[i + 1] = laterValue;
                     }
                     i++;
                 }
@@ -232,12 +232,12 @@ namespace Caldelio
                 {
                     if (SCHEDULE[i] > SCHEDULE[i + 2])
                     {
-                        maly = SCHEDULE[i + 2];
-                        stare = SCHEDULE[i + 3];
+                        laterKey = SCHEDULE[i + 2];
+                        laterValue = SCHEDULE[i + 3];
                         SCHEDULE[i + 2] = SCHEDULE[i];
-                        SCHEDULE[i] = maly;
+                        SCHEDULE[i] = laterKey;
                         SCHEDULE[i + 3] = SCHEDULE[i + 1];
-                        SCHEDULE[i + 1] = stare;
+                        SCHEDULE[i + 1] = laterValue;
                     }
                     i++;
                 }
@@ -250,12 +250,12 @@ namespace Caldelio
                 {
                     if (SCHEDULE[i] > SCHEDULE[i + 2])
                     {
-                        maly = SCHEDULE[i + 2];
-                        stare = SCHEDULE[i + 3];
+                        laterKey = SCHEDULE[i + 2];
+                        laterValue = SCHEDULE[i + 3];
                         SCHEDULE[i + 2] = SCHEDULE[i];
-                        SCHEDULE[i] = maly;
+                        SCHEDULE[i] = laterKey;
                         SCHEDULE[i + 3] = SCHEDULE[i + 1];
-                        SCHEDULE[i + 1] = stare;
+                        SCHEDULE[i + 1] = laterValue;
                     }
                     i++;
                 }
@@ -268,12 +268,12 @@ namespace Caldelio
                 {
                     if (SCHEDULE[i] > SCHEDULE[i + 2])
                     {
-                        maly = SCHEDULE[i + 2];
-                        stare = SCHEDULE[i + 3];
+                        laterKey = SCHEDULE[i + 2];
+                        laterValue = SCHEDULE[i + 3];
                         SCHEDULE[i + 2] = SCHEDULE[i];
-                        SCHEDULE[i] = maly;
+                        SCHEDULE[i] = laterKey;
                         SCHEDULE[i + 3] = SCHEDULE[i + 1];
-                        SCHEDULE[i + 1] = stare;
+                        SCHEDULE[i + 1] = laterValue;
                     }
                     i++;
                 }
@@ -286,12 +286,12 @@ namespace Caldelio
                 {
                     if (SCHEDULE[i] > SCHEDULE[i + 2])
                     {
-                        maly = SCHEDULE[i + 2];
-                        stare = SCHEDULE[i + 3];
+                        laterKey = SCHEDULE[i + 2];
+                        laterValue = SCHEDULE[i + 3];
                         SCHEDULE[i + 2] = SCHEDULE[i];
-                        SCHEDULE[i] = maly;
+                        SCHEDULE[i] = laterKey;
                         SCHEDULE[i + 3] = SCHEDULE[i + 1];
-                        SCHEDULE[i + 1] = stare;
+                        SCHEDULE[i + 1] = laterValue;
                     }
                     i++;
                 }
