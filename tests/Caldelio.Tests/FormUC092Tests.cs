@@ -93,7 +93,7 @@ namespace Caldelio.Tests
                 Assert.Equal(new[] { "Cannot write to EEPROM!" }, Ui.Messages);
                 // The module confirms the write with bit 9.
                 Io.OnWrite(Station, 2, 1, 0x201);
-                Ui.Call(window, "FormFC010_KeyDown", window, new KeyEventArgs(Keys.F8));
+                Ui.Call(window, "FormUC092_KeyDown", window, new KeyEventArgs(Keys.F8));
                 Assert.Equal("Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.", Ui.Messages[1]);
             }
             finally
@@ -115,7 +115,7 @@ namespace Caldelio.Tests
             {
                 Assert.False(Ui.Get<Control>(window, "GbInitialization").Visible);
                 FormMain.heslo = 1;
-                Ui.Call(window, "FormFC010_KeyDown", window, new KeyEventArgs(Keys.F5));
+                Ui.Call(window, "FormUC092_KeyDown", window, new KeyEventArgs(Keys.F5));
                 Assert.True(Ui.Get<Control>(window, "GbInitialization").Visible);
                 Assert.False(Ui.Get<Control>(window, "GbInitialization").Enabled);
 

@@ -209,7 +209,7 @@ namespace Caldelio
         mDriver.RegisterData(updaterList);
     }
 
-       private void FormFC010_FormClosed(object sender, FormClosedEventArgs e)
+       private void FormUC000_FormClosed(object sender, FormClosedEventArgs e)
        {
            // Each block pair (start, length) matches a block polled for this unit, and all of them
            // are released on close. The Popis entry for this channel and unit is removed too.

@@ -611,10 +611,10 @@ namespace Caldelio
 			this.MaximumSize = new Size(725, 630);
 			this.Name = "FormUC092";
 			this.Text = "UC 092";
-			this.Activated += new EventHandler(this.FormFC010_Activated);
-			this.FormClosed += new FormClosedEventHandler(this.FormFC010_FormClosed);
-			this.Load += new EventHandler(this.FormFC010_Load);
-			this.KeyDown += new KeyEventHandler(this.FormFC010_KeyDown);
+			this.Activated += new EventHandler(this.FormUC092_Activated);
+			this.FormClosed += new FormClosedEventHandler(this.FormUC092_FormClosed);
+			this.Load += new EventHandler(this.FormUC092_Load);
+			this.KeyDown += new KeyEventHandler(this.FormUC092_KeyDown);
 			this.GbSettings.ResumeLayout(false);
 			this.GbSettings.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)(this.PbMinSize)).EndInit();
@@ -1093,7 +1093,7 @@ namespace Caldelio
 			SetMaskValue((long)0x0001, 1, 2);
 		}
 
-		private void FormFC010_Load(object sender, EventArgs e)
+		private void FormUC092_Load(object sender, EventArgs e)
 		{	// Loading form	
 			// The station address must be known before readsettings, since every variable made
 			// there is addressed to it.
@@ -1107,7 +1107,7 @@ namespace Caldelio
 			ReadingTimer.Enabled = true;
 		}
 
-		private void FormFC010_FormClosed(object sender, FormClosedEventArgs e)
+		private void FormUC092_FormClosed(object sender, FormClosedEventArgs e)
 		{	// Unload form
 			// Closing releases this station's block and its resume entry, which createresumedata
 			// added on load.
@@ -1116,7 +1116,7 @@ namespace Caldelio
 			nahrad.Remove(channel, realadresamoduluUC092);
 		}
 
-		private void FormFC010_Activated(object sender, EventArgs e)
+		private void FormUC092_Activated(object sender, EventArgs e)
 		{	// Form activated
 			if (WindowState == FormWindowState.Minimized)
 			{
@@ -1125,7 +1125,7 @@ namespace Caldelio
 		}
 
 
-		private void FormFC010_KeyDown(object sender, KeyEventArgs e)
+		private void FormUC092_KeyDown(object sender, KeyEventArgs e)
 		{	// KeyDown:
 			if (e.KeyCode == Keys.F5)
 			{

@@ -638,7 +638,7 @@ namespace Caldelio
 
 
 
-        private void FormFC010_Load(object sender, EventArgs e)
+        private void FormUC129_Load(object sender, EventArgs e)
         {
             // The address must be set before any read, since every request uses it as the Modbus
             // station number.
@@ -655,7 +655,7 @@ namespace Caldelio
 
         }
 
-        private void FormFC010_FormClosed(object sender, FormClosedEventArgs e)
+        private void FormUC129_FormClosed(object sender, FormClosedEventArgs e)
         {
             // Releases this module's address with the transfer form and removes its entry for this
             // channel so the module can be opened again.
@@ -665,7 +665,7 @@ namespace Caldelio
                 pp.Remove(channel,realadresamoduluUC129);
             }
 
-        private void FormFC010_Activated(object sender, EventArgs e)
+        private void FormUC129_Activated(object sender, EventArgs e)
         {
             if (WindowState == FormWindowState.Minimized)
             {
@@ -673,7 +673,7 @@ namespace Caldelio
             }
         }
 
-        private void FormFC010_KeyDown(object sender, KeyEventArgs e)
+        private void FormUC129_KeyDown(object sender, KeyEventArgs e)
         {
             
 

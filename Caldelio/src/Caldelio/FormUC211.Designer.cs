@@ -3639,7 +3639,7 @@ namespace Caldelio
             this.Text = "UC 211";
             this.Activated += new EventHandler(this.FormUC211_Activated);
             this.FormClosed += new FormClosedEventHandler(this.FormUC211_FormClosed);
-            this.Load += new EventHandler(this.FormUC210_Load);
+            this.Load += new EventHandler(this.FormUC211_Load);
             this.KeyDown += new KeyEventHandler(this.FormUC211_KeyDown);
 
             this.groupBox17.ResumeLayout(false);

@@ -243,7 +243,7 @@ namespace Caldelio
         } 
 
         #region Form_events
-        private void FormUC210_Load(object sender, EventArgs e)
+        private void FormUC211_Load(object sender, EventArgs e)
         {
             // The address must be taken before any read, because readaddress compares against it
             // and puts it in the title.

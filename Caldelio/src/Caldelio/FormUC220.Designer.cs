@@ -3393,10 +3393,10 @@ namespace Caldelio
             this.MinimumSize = new System.Drawing.Size(320, 490);
             this.Name = "FormUC220";
             this.Text = "UC 220";
-            this.Activated += new System.EventHandler(this.FormFC010_Activated);
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormFC010_FormClosed);
-            this.Load += new System.EventHandler(this.FormFC010_Load);
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormFC010_KeyDown);
+            this.Activated += new System.EventHandler(this.FormUC220_Activated);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FormUC220_FormClosed);
+            this.Load += new System.EventHandler(this.FormUC220_Load);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.FormUC220_KeyDown);
             this.GbSettings.ResumeLayout(false);
             this.GbSettings.PerformLayout();
             this.tabControl1.ResumeLayout(false);

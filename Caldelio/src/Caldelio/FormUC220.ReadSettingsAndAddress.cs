@@ -364,7 +364,7 @@ namespace Caldelio
 
         #region Events
 
-        private void FormFC010_Load(object sender, EventArgs e)
+        private void FormUC220_Load(object sender, EventArgs e)
         {
             // The address the form was opened for is kept separately from the address read back
             // from the module.
@@ -381,7 +381,7 @@ namespace Caldelio
             this.ReadingTimer.Enabled = true;
         }
 
-        private void FormFC010_FormClosed(object sender, FormClosedEventArgs e)
+        private void FormUC220_FormClosed(object sender, FormClosedEventArgs e)
         {
             // The block and the list entry are both keyed by this address. Releasing them lets the
             // module be opened again.
@@ -391,7 +391,7 @@ namespace Caldelio
             
         }
 
-        private void FormFC010_Activated(object sender, EventArgs e)
+        private void FormUC220_Activated(object sender, EventArgs e)
         {
             if (this.WindowState == FormWindowState.Minimized)
             {
@@ -400,7 +400,7 @@ namespace Caldelio
             }
         }
 
-        private void FormFC010_KeyDown(object sender, KeyEventArgs e)
+        private void FormUC220_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.F5)
             {
