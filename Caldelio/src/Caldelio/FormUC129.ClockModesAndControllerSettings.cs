@@ -791,7 +791,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= (double)25.5 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
+                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         // The value is sent in tenths, for example 1.5 becomes 15. It goes into
@@ -834,7 +834,7 @@ namespace Caldelio
         {
             try
             {
-                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= (double)25.5 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
+                    if (Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         ushort showTime = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_Showtime.Text) * (double)10));
@@ -882,7 +882,7 @@ namespace Caldelio
             {
                 if (e.KeyCode == System.Windows.Forms.Keys.Enter)
                 {
-                    if (Convert.ToDouble(Tb_ControllerSettings_TbLongPushTime.Text) <= (double)25.5 & Convert.ToDouble(Tb_ControllerSettings_TbLongPushTime.Text) >= 0)
+                    if (Convert.ToDouble(Tb_ControllerSettings_TbLongPushTime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_TbLongPushTime.Text) >= 0)
                     {
                         Monitor.Enter(this);
                         ushort longPushTime = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TbLongPushTime.Text) * (double)10));
@@ -922,7 +922,7 @@ namespace Caldelio
         {
             try
             {
-                if (Convert.ToDouble(Tb_ControllerSettings_TbLongPushTime.Text) <= (double)25.5 & Convert.ToDouble(Tb_ControllerSettings_TbLongPushTime.Text) >= 0)
+                if (Convert.ToDouble(Tb_ControllerSettings_TbLongPushTime.Text) <= 25.5 & Convert.ToDouble(Tb_ControllerSettings_TbLongPushTime.Text) >= 0)
                 {
                     Monitor.Enter(this);
                     ushort longPushTime = Convert.ToUInt16(Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TbLongPushTime.Text) * (double)10));

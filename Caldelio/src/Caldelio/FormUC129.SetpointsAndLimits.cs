@@ -21,7 +21,7 @@ namespace Caldelio
                     // The register holds hundredths of a degree. For example, 21.5 becomes 2150.
                     // Convert.ToInt16 rounds to the nearest whole number, so digits past the
                     // second decimal are dropped.
-                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100.0)));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100.0)));
                     // The 0xffff mask covers all 16 bits of the scaled value, and 14 selects the
                     // register for the day heating setpoint.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 14);
@@ -84,7 +84,7 @@ namespace Caldelio
                             Monitor.Enter(this);
                             try
                             {
-                            this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100.0)));
+                            this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100.0)));
                             // Register 15 holds the night heating setpoint in hundredths.
                             this.SetMaskValue(0xffffL, (long)this.ushortvalue, 15);
                             this.lastvalue = this.Tb_Temperature_SetNightHeatingTemp.Text;
@@ -129,7 +129,7 @@ namespace Caldelio
                         Monitor.Enter(this);
                         try
                         {
-                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100.0)));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_SetNightHeatingTemp.Text) * 100.0)));
                         // Register 15 is the same target as the Enter path and must stay in step
                         // with it.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 15);
@@ -178,7 +178,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100.0)));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100.0)));
                         // Register 16 holds the setback heating setpoint in hundredths.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 16);
                         this.lastvalue = this.Tb_Temperature_SetDepressionHeatingTemp.Text;
@@ -213,7 +213,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     try
                     {
-                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100.0)));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_SetDepressionHeatingTemp.Text) * 100.0)));
                     // Must match the register used by the KeyDown handler for this box.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 16);
                     this.lastvalue = this.Tb_Temperature_SetDepressionHeatingTemp.Text;
@@ -259,7 +259,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0)));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0)));
                         // Register 17 holds the day cooling setpoint.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 17);
                         this.lastvalue = this.Tb_Temperature_SetDayCoolingTemp.Text;
@@ -292,7 +292,7 @@ namespace Caldelio
                 if ((Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0)));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_SetDayCoolingTemp.Text) * 100.0)));
                     // Must match the register used by the KeyDown handler for this box.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 17);
                     this.lastvalue = this.Tb_Temperature_SetDayCoolingTemp.Text;
@@ -331,7 +331,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0)));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0)));
                         // Register 18 holds the night cooling setpoint.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 18);
                         this.lastvalue = this.Tb_Temperature_SetNightCoolingTemp.Text;
@@ -364,7 +364,7 @@ namespace Caldelio
                 if ((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0)));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_SetNightCoolingTemp.Text) * 100.0)));
                     // Must match the register used by the KeyDown handler for this box.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 18);
                     this.lastvalue = this.Tb_Temperature_SetNightCoolingTemp.Text;
@@ -403,7 +403,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0)));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0)));
                         // Register 19 holds the setback cooling setpoint.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 19);
                         this.lastvalue = this.Tb_Temperature_SetDepressionCoolingTemp.Text;
@@ -436,7 +436,7 @@ namespace Caldelio
                 if ((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0)));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_SetDepressionCoolingTemp.Text) * 100.0)));
                     // Must match the register used by the KeyDown handler for this box.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 19);
                     this.lastvalue = this.Tb_Temperature_SetDepressionCoolingTemp.Text;
@@ -483,7 +483,7 @@ namespace Caldelio
                         Monitor.Enter(this);
                         // The factor is -100, so the register stores the size of the negative
                         // correction. For example, -1.5 is written as 150, and 0 is written as 0.
-                        this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) * -100.0));
+                        this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(Tb_Temperature_MinRelativeTempCorrection.Text) * -100.0));
                         // Register 32 holds the minimum relative correction.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 32);
                         this.valueminreltempcorr = this.Tb_Temperature_MinRelativeTempCorrection.Text;
@@ -519,7 +519,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     // Must use the same sign and scale as the KeyDown handler, or the two paths
                     // would write different values.
-                    this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) * -100.0));
+                    this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(this.Tb_Temperature_MinRelativeTempCorrection.Text) * -100.0));
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 32);
                     this.valueminreltempcorr = this.Tb_Temperature_MinRelativeTempCorrection.Text;
                     Monitor.Exit(this);
@@ -562,7 +562,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         // Positive hundredths. For example, 3.25 is written as 325.
-                        this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) * 100.0));
+                        this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) * 100.0));
                         // Register 33 holds the maximum relative correction.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 33);
                         this.valuemaxreltempcorr = this.Tb_Temperature_MaxRelativeTempCorrection.Text;
@@ -596,7 +596,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     // Must match the register and scale used by the KeyDown handler.
-                    this.ushortvalue = Convert.ToUInt16((double)(Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) * 100.0));
+                    this.ushortvalue = Convert.ToUInt16((Convert.ToDouble(Tb_Temperature_MaxRelativeTempCorrection.Text) * 100.0));
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 33);
                     this.valuemaxreltempcorr = this.Tb_Temperature_MaxRelativeTempCorrection.Text;
                     Monitor.Exit(this);
@@ -638,7 +638,7 @@ namespace Caldelio
                     if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99))
                     {
                         Monitor.Enter(this);
-                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0)));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0)));
                         // Register 34 holds the lower user setpoint limit in hundredths.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 34);
                         this.lastvalue = this.Tb_Temperature_MinUserSettingsTemp.Text;
@@ -672,7 +672,7 @@ namespace Caldelio
                 if ((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) <= 199.99) ^ (Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) < -199.99))
                 {
                     Monitor.Enter(this);
-                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0)));
+                    this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(this.Tb_Temperature_MinUserSettingsTemp.Text) * 100.0)));
                     // Must match the register used by the KeyDown handler.
                     this.SetMaskValue(0xffffL, (long)this.ushortvalue, 34);
                     this.lastvalue = this.Tb_Temperature_MinUserSettingsTemp.Text;
@@ -716,7 +716,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         // For example, 28 becomes 2800.
-                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((double)(Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100.0)));
+                        this.ushortvalue = unchecked((ushort)Convert.ToInt16((Convert.ToDouble(Tb_Temperature_MaxUserSettingsTemp.Text) * 100.0)));
                         // Register 35 holds the upper user setpoint limit in hundredths.
                         this.SetMaskValue(0xffffL, (long)this.ushortvalue, 35);
                         this.lastvalue = Tb_Temperature_MaxUserSettingsTemp.Text;

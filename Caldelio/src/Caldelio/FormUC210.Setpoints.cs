@@ -43,7 +43,7 @@ namespace Caldelio
                         // dropped.
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100);
                         // The full 0xFFFF mask passes all 16 bits of the scaled value.
-                        SetMaskValue(0xFFFF, (long)Value_Temp, 36);
+                        SetMaskValue(0xFFFF, Value_Temp, 36);
                         // lastvalue is updated only after SetMaskValue returns. If the write
                         // throws, the catch restores the previously committed text.
                         lastvalue = Tb_ControllerSettings_TempSensorCorr.Text;
@@ -95,7 +95,7 @@ namespace Caldelio
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_ControllerSettings_TempSensorCorr.Text) * 100);
                     // Same register argument 36 and scaling as the Return path, so both ways of
                     // committing send identical values.
-                    SetMaskValue(0xFFFF, (long)Value_Temp, 36);
+                    SetMaskValue(0xFFFF, Value_Temp, 36);
                     lastvalue = Tb_ControllerSettings_TempSensorCorr.Text;
                     }
                 }
@@ -260,7 +260,7 @@ namespace Caldelio
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
                         // Scaled to hundredths like the other temperatures and sent with register
                         // argument 11.
-                        SetMaskValue(0xFFFF, (long)Value_Temp, 11);
+                        SetMaskValue(0xFFFF, Value_Temp, 11);
                         lastvalue = Tb_Temperature_SetTempCorrection.Text;
                         }
                     }
@@ -309,7 +309,7 @@ namespace Caldelio
                 {
                     lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTempCorrection.Text) * 100);
-                    SetMaskValue(0xFFFF, (long)Value_Temp, 11);
+                    SetMaskValue(0xFFFF, Value_Temp, 11);
                     lastvalue = Tb_Temperature_SetTempCorrection.Text;
                     }
                 }
@@ -362,7 +362,7 @@ namespace Caldelio
                     {
                         lock (this) {
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
-                        SetMaskValue(0xFFFF, (long)Value_Temp, 14);
+                        SetMaskValue(0xFFFF, Value_Temp, 14);
                         lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
                         }
                     }
@@ -403,7 +403,7 @@ namespace Caldelio
                 {
                     lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayHeatingTemp.Text) * 100);
-                    SetMaskValue(0xFFFF, (long)Value_Temp, 14);
+                    SetMaskValue(0xFFFF, Value_Temp, 14);
                     lastvalue = Tb_Temperature_SetDayHeatingTemp.Text;
                     }
                 }
@@ -454,7 +454,7 @@ namespace Caldelio
                     {
                         lock (this) {
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100);
-                        SetMaskValue(0xFFFF, (long)Value_Temp, 15);
+                        SetMaskValue(0xFFFF, Value_Temp, 15);
                         lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
                         }
                     }
@@ -495,7 +495,7 @@ namespace Caldelio
                 {
                     lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightHeatingTemp.Text) * 100);
-                    SetMaskValue(0xFFFF, (long)Value_Temp, 15);
+                    SetMaskValue(0xFFFF, Value_Temp, 15);
                     lastvalue = Tb_Temperature_SetNightHeatingTemp.Text;
                     }
                 }
@@ -546,7 +546,7 @@ namespace Caldelio
                     {
                         lock (this) {
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
-                        SetMaskValue(0xFFFF, (long)Value_Temp, 16);
+                        SetMaskValue(0xFFFF, Value_Temp, 16);
                         lastvalue = Tb_Temperature_SetDepressionHeatingTemp.Text;
                         }
                     }
@@ -587,7 +587,7 @@ namespace Caldelio
                 {
                     lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionHeatingTemp.Text) * 100);
-                    SetMaskValue(0xFFFF, (long)Value_Temp, 16);
+                    SetMaskValue(0xFFFF, Value_Temp, 16);
                     lastvalue = Tb_Temperature_SetDepressionHeatingTemp.Text;
                     }
                 }
@@ -638,7 +638,7 @@ namespace Caldelio
                     {
                         lock (this) {
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100);
-                        SetMaskValue(0xFFFF, (long)Value_Temp, 17);
+                        SetMaskValue(0xFFFF, Value_Temp, 17);
                         lastvalue = Tb_Temperature_SetDayCoolingTemp.Text;
                         }
                     }
@@ -679,7 +679,7 @@ namespace Caldelio
                 {
                     lock (this) {
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayCoolingTemp.Text) * 100);
-                    SetMaskValue(0xFFFF, (long)Value_Temp, 17);
+                    SetMaskValue(0xFFFF, Value_Temp, 17);
                     lastvalue = Tb_Temperature_SetDayCoolingTemp.Text;
                     }
                 }
@@ -730,7 +730,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100);
-                        SetMaskValue(0xFFFF, (long)Value_Temp, 18);
+                        SetMaskValue(0xFFFF, Value_Temp, 18);
                         lastvalue = Tb_Temperature_SetNightCoolingTemp.Text;
                         Monitor.Exit(this);
                     }
@@ -771,7 +771,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightCoolingTemp.Text) * 100);
-                    SetMaskValue(0xFFFF, (long)Value_Temp, 18);
+                    SetMaskValue(0xFFFF, Value_Temp, 18);
                     lastvalue = Tb_Temperature_SetNightCoolingTemp.Text;
                     Monitor.Exit(this);
                 }
@@ -822,7 +822,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
-                        SetMaskValue(0xFFFF, (long)Value_Temp, 19);
+                        SetMaskValue(0xFFFF, Value_Temp, 19);
                         lastvalue = Tb_Temperature_SetDepressionCoolingTemp.Text;
                         Monitor.Exit(this);
                     }
@@ -863,7 +863,7 @@ namespace Caldelio
                 {
                     Monitor.Enter(this);
                     long Value_Temp = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDepressionCoolingTemp.Text) * 100);
-                    SetMaskValue(0xFFFF, (long)Value_Temp, 19);
+                    SetMaskValue(0xFFFF, Value_Temp, 19);
                     lastvalue = Tb_Temperature_SetDepressionCoolingTemp.Text;
                     Monitor.Exit(this);
                 }

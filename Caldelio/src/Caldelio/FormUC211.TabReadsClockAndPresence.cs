@@ -35,7 +35,7 @@ namespace Caldelio
             // The value may be one that was just read or one that was just written. A value of
             // 0x0505, for example, checks TempCorrection (1), DepressTemp (4), PresenceMode (256)
             // and TimeProgram (1024).
-            value_int = (Int64)((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
 
             //Allowed temp. correction setting
             if ((value_int & 1) > 0)
@@ -159,7 +159,7 @@ namespace Caldelio
             RuntimeValueAttributes value;
             Int64 value_int;
 
-            value_int = (Int64)((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
 
             if ((value_int & 1) > 0) //Decentralized
             {
@@ -189,7 +189,7 @@ namespace Caldelio
             RuntimeValueAttributes value;
             Int64 value_int;
 
-            value_int = (Int64)((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
 
             //DI1 function
             if ((value_int & 256) > 0)
@@ -227,7 +227,7 @@ namespace Caldelio
             Int64 value_int;
 
             // RadioButtons
-            value_int = (Int64)((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
 
             // Presence mode -> In UC212 exists the "DefaultPresenceFunc" variable for collective function / Presence mode changeover
             if ((value_int & 1) > 0)
@@ -309,16 +309,16 @@ namespace Caldelio
                 Rb_ControllerSettings_RegulationType_PI.Checked = true;
             }
             // P-Band
-            value_int = (Int64)((CommunicationVariable)m100Variables[1]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[1]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
             double P_band = (Convert.ToDouble(value_int)) / 10;
             Tb_ControllerSettings_PBand.Text = string.Format("{0:F1}", P_band);
 
             // Integral
-            value_int = (Int64)((CommunicationVariable)m100Variables[2]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[2]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
             Tb_ControllerSettings_Iconst.Text = string.Format("{0:F0}", value_int);
 
             //Reset fan mode to auto
-            value_int = (Int64)((CommunicationVariable)m100Variables[3]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[3]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
             if ((value_int & 1) > 0)
             {
                 Rb_ControllerSettings_AutoResetFan_Enable.Checked = true;
@@ -343,14 +343,14 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
 
             // Modbus register 36
-            value_int = (Int64)((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
             // Temperature sensor correction
             long temp_int = (short)value_int;
             double p = (Convert.ToDouble(temp_int)) / 100;
             Tb_ControllerSettings_TempSensorCorr.Text = string.Format("{0:F2}", p);
 
             // Modbus register 38
-            value_int = (Int64)((CommunicationVariable)m100Variables[2]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[2]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
             //Temperature step
             long temp_2 = value_int;
             double p2 = (Convert.ToDouble(temp_2 & 0xFF)) / 100;
@@ -362,7 +362,7 @@ namespace Caldelio
             Tb_ControllerSettings_TimeSchedStep.Text = string.Format("{0:F0}", tem);
 
             // Modbus register 40
-            value_int = (Int64)((CommunicationVariable)m100Variables[4]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[4]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
             //Temperature on the display
             Chb_ControllerSettings_ShowMode_Temp.Checked = false;
             Chb_ControllerSettings_ShowMode_OutTemp.Checked = false;
@@ -382,7 +382,7 @@ namespace Caldelio
             }
 
             // Modbus register 41
-            value_int = (Int64)((CommunicationVariable)m100Variables[5]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[5]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
             // Display temperature - time
             long temp4_int_2 = value_int;
             double tem2 = (Convert.ToDouble(temp4_int_2 & 0xFF)) / 10;
@@ -393,7 +393,7 @@ namespace Caldelio
             Tb_ControllerSettings_EditReturnTime.Text = string.Format("{0:F0}", tep2);
 
             // Modbus register 42
-            value_int = (Int64)((CommunicationVariable)m100Variables[6]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[6]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
 
 
             //Quick edit mode          
@@ -412,7 +412,7 @@ namespace Caldelio
 
 
             // Modbus register 43
-            value_int = (Int64)((CommunicationVariable)m100Variables[7]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
+            value_int = ((CommunicationVariable)m100Variables[7]).GetInt64(ValueSelection.RefreshedOrWritten, out value, ValueTransformation.NativeValue);
 
             // Long push time
             long temp7_int_2 = value_int;

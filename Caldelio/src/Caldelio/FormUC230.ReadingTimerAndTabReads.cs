@@ -110,34 +110,34 @@ namespace Caldelio
             if ((statusReg.LongValue & 0x0100) > 0) // DI1 state
             {
                 btdi1.BackColor = System.Drawing.Color.LightGreen;
-                p.Update(this.channel, realadresamoduluUC230, "1", (int)0);
+                p.Update(this.channel, realadresamoduluUC230, "1", 0);
 
             }
             else
             {
                 btdi1.BackColor = System.Drawing.Color.Empty;
-                p.Update(this.channel, realadresamoduluUC230, "0", (int)0);
+                p.Update(this.channel, realadresamoduluUC230, "0", 0);
 
             }
             if ((statusReg.LongValue & 0x0001) > 0) // Outheat
             {
                 this.btoutheat.BackColor = System.Drawing.Color.LightGreen;
-                p.Update(this.channel, realadresamoduluUC230, "1", (int)2);
+                p.Update(this.channel, realadresamoduluUC230, "1", 2);
             }
             else
             {
                 this.btoutheat.BackColor = System.Drawing.Color.Empty;
-                p.Update(this.channel, realadresamoduluUC230, "0", (int)2);
+                p.Update(this.channel, realadresamoduluUC230, "0", 2);
             }
             if ((statusReg.LongValue & 0x0002) > 0) // Outcool
             {
                 this.btoutcool.BackColor = System.Drawing.Color.LightGreen;
-                p.Update(this.channel, realadresamoduluUC230, "1", (int)3);
+                p.Update(this.channel, realadresamoduluUC230, "1", 3);
             }
             else
             {
                 this.btoutcool.BackColor = System.Drawing.Color.Empty;
-                p.Update(this.channel, realadresamoduluUC230, "0", (int)3);
+                p.Update(this.channel, realadresamoduluUC230, "0", 3);
             }
 
             statusReg.Update(this.channel, realadresamoduluUC230, 8); // PID hodnota vytápění
@@ -146,7 +146,7 @@ namespace Caldelio
             long HeatPID = ((Int16)(statusReg.LongValue)) & 0x00ff;
             sbyte HeatPIDs1 = (sbyte)HeatPID;
             TbPIDHeat.Text = Convert.ToString(HeatPIDs1) + "%";
-            p.Update(this.channel, realadresamoduluUC230, Convert.ToString(HeatPIDs1), (int)4);
+            p.Update(this.channel, realadresamoduluUC230, Convert.ToString(HeatPIDs1), 4);
 
             // Register 8 is read a second time here, so heating and cooling demand can come from
             // two different samples.
@@ -157,7 +157,7 @@ namespace Caldelio
             CoolPID = CoolPID >> 8;
             sbyte CoolPIDs = (sbyte)CoolPID;
             TbPIDCool.Text = Convert.ToString(CoolPIDs) + "%";
-            p.Update(this.channel, realadresamoduluUC230, Convert.ToString(CoolPIDs), (int)5);
+            p.Update(this.channel, realadresamoduluUC230, Convert.ToString(CoolPIDs), 5);
 
             statusReg.Update(this.channel, realadresamoduluUC230, 12); // nastavení korekce teploty
             long setcorr = (Int16)(statusReg.LongValue);
@@ -183,13 +183,13 @@ namespace Caldelio
             long actroomtemp = (Int16)(statusReg.LongValue);
             double actroomtemps1 = Convert.ToDouble(~actroomtemp + 1) / -100;
             TbActTemp.Text = string.Format("{0:F2}", actroomtemps1) + "°C";
-            p.Update(this.channel, realadresamoduluUC230, string.Format("{0:F2}", actroomtemps1), (int)6);
+            p.Update(this.channel, realadresamoduluUC230, string.Format("{0:F2}", actroomtemps1), 6);
 
             statusReg.Update(this.channel, realadresamoduluUC230, 22); // aktuální teplota venku
             long actoutsidetemp = (Int16)(statusReg.LongValue);
             double actoutsidetemps1 = Convert.ToDouble(~actoutsidetemp + 1) / -100;
             TbOutsideTemp.Text = string.Format("{0:F2}", actoutsidetemps1) + "°C";
-            p.Update(this.channel, realadresamoduluUC230, string.Format("{0:F2}", actoutsidetemps1), (int)7);
+            p.Update(this.channel, realadresamoduluUC230, string.Format("{0:F2}", actoutsidetemps1), 7);
 
             statusReg.Update(this.channel, realadresamoduluUC230, 25); // aktuální režim přítomnosti 
             // The checks run in priority order, so if several bits are set, the lowest one wins.

@@ -20,7 +20,7 @@ namespace Caldelio
             this.mDriver.UpdateItem(this.mStatusItem);
             RuntimeValueAttributes valueAttributes;
             long longValue = this.m100Variables[0].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
-            if ((longValue & ((long) 1L)) > 0L)
+            if ((longValue & 1L) > 0L)
             {
                 this.RbPmResidential.Checked = true;
             }
@@ -28,7 +28,7 @@ namespace Caldelio
             {
                 this.Rb_ControllerSettings_PresenceMode_Hotel.Checked = true;
             }
-            if ((longValue & ((long) 2L)) > 0L)
+            if ((longValue & 2L) > 0L)
             {
                 this.Rb_ControllerSettings_TempCorr_Absolute.Checked = true;
             }
@@ -36,7 +36,7 @@ namespace Caldelio
             {
                 this.RbTcRelative.Checked = true;
             }
-            if ((longValue & ((long) 0x80L)) > 0L)
+            if ((longValue & 0x80L) > 0L)
             {
                 this.RbRegTypeOnOff.Checked = true;
             }
@@ -51,7 +51,7 @@ namespace Caldelio
             longValue = this.m100Variables[2].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
             this.Tb_ControllerSettings_Iconst.Text = $"{longValue:F0}";
             longValue = this.m100Variables[3].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
-            if ((longValue & ((long) 0x10L)) > 0L)
+            if ((longValue & 0x10L) > 0L)
             {
                 this.Rb_ControllerSettings_HeatOnly_Enable.Checked = true;
             }
@@ -59,7 +59,7 @@ namespace Caldelio
             {
                 this.Rb_ControllerSettings_HeatOnly_Disable.Checked = true;
             }
-            if ((longValue & ((long) 0x20L)) > 0L)
+            if ((longValue & 0x20L) > 0L)
             {
                 this.Rb_ControllerSettings_CoolOnly_Enable.Checked = true;
             }
@@ -82,12 +82,12 @@ namespace Caldelio
             long num5 = longValue;
             // One register packs two values. The low byte is the temperature step in hundredths,
             // so a low byte of 50 is shown as 0.50.
-            double num6 = Convert.ToDouble((long) (num5 & ((long) 0xffL))) / 100.0;
+            double num6 = Convert.ToDouble(num5 & 0xffL) / 100.0;
             this.Tb_ControllerSettings_TemperatureStep.Text = $"{num6:F2}";
             long num7 = longValue;
             // The high byte is the time-schedule step, taken as a whole number. For 0x0A32 this
             // gives 10, and the low byte gives a step of 0.50.
-            double num8 = Convert.ToDouble((long) ((num7 & 0xff00L) >> 8));
+            double num8 = Convert.ToDouble((num7 & 0xff00L) >> 8);
             this.Tb_ControllerSettings_TimeSchedStep.Text = $"{num8:F0}";
             longValue = this.m100Variables[4].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
             // The three show-mode boxes are cleared first because the bit tests below only ever
@@ -95,25 +95,25 @@ namespace Caldelio
             this.Chb_ControllerSettings_ShowMode_Temp.Checked = false;
             this.ChbSmOutTemp.Checked = false;
             this.ChbSmTime.Checked = false;
-            if ((longValue & ((long) 1L)) > 0L)
+            if ((longValue & 1L) > 0L)
             {
                 this.Chb_ControllerSettings_ShowMode_Temp.Checked = true;
             }
-            if ((longValue & ((long) 2L)) > 0L)
+            if ((longValue & 2L) > 0L)
             {
                 this.ChbSmOutTemp.Checked = true;
             }
-            if ((longValue & ((long) 4L)) > 0L)
+            if ((longValue & 4L) > 0L)
             {
                 this.ChbSmTime.Checked = true;
             }
             longValue = this.m100Variables[5].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
             long num9 = longValue;
             // The low byte of register 5 is in tenths: a raw 25 is shown as 2.5.
-            double num10 = Convert.ToDouble((long) (num9 & ((long) 0xffL))) / 10.0;
+            double num10 = Convert.ToDouble(num9 & 0xffL) / 10.0;
             this.Tb_ControllerSettings_ShowTime.Text = $"{num10:F1}";
             long num11 = longValue;
-            double num12 = Convert.ToDouble((long) ((num11 & 0xff00L) >> 8));
+            double num12 = Convert.ToDouble((num11 & 0xff00L) >> 8);
             this.Tb_ControllerSettings_EditReturnTime.Text = $"{num12:F0}";
             longValue = this.m100Variables[6].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
             // Only the low byte values 0, 1 and 2 change the combo box. Any other value leaves its
@@ -132,12 +132,12 @@ namespace Caldelio
             }
             longValue = this.m100Variables[7].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
             long num13 = longValue;
-            double num14 = Convert.ToDouble((long) (num13 & ((long) 0xffL))) / 10.0;
+            double num14 = Convert.ToDouble(num13 & 0xffL) / 10.0;
             this.Tb_ControllerSettings_LongPushTime.Text = $"{num14:F1}";
             long num15 = longValue;
             // Both push times are in tenths of a second. For 0x1E0F the long push is 1.5 and the
             // super-long push is 3.0.
-            double num16 = Convert.ToDouble((long) ((num15 & 0xff00L) >> 8)) / 10.0;
+            double num16 = Convert.ToDouble((num15 & 0xff00L) >> 8) / 10.0;
             this.Tb_ControllerSettings_SuperLongPushTime.Text = $"{num16:F1}";
         }
 
@@ -157,7 +157,7 @@ namespace Caldelio
                 this.CreateAndRegisterVariables100(2, 1);
                 this.mDriver.UpdateItem(this.mStatusItem);
                 longvalue = this.m100Variables[0].GetInt64(ValueSelection.CommunicationVariableValue, out this.attributes);
-                if ((longvalue & ((long) 0x200L)) > 0L)
+                if ((longvalue & 0x200L) > 0L)
                 {
                     // SetMaskValue is called again with 0 and 0 to clear the request once
                     // completion has been seen.
