@@ -79,15 +79,13 @@ namespace Caldelio
             double num4 = Convert.ToDouble(num3) / 100.0;
             this.Tb_ControllerSettings_TempSensorCorr.Text = $"{num4:F2}";
             longValue = this.m100Variables[2].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
-            long num5 = longValue;
             // One register packs two values. The low byte is the temperature step in hundredths,
             // so a low byte of 50 is shown as 0.50.
-            double num6 = Convert.ToDouble(num5 & 0xffL) / 100.0;
+            double num6 = Convert.ToDouble(longValue & 0xffL) / 100.0;
             this.Tb_ControllerSettings_TemperatureStep.Text = $"{num6:F2}";
-            long num7 = longValue;
             // The high byte is the time-schedule step, taken as a whole number. For 0x0A32 this
             // gives 10, and the low byte gives a step of 0.50.
-            double num8 = Convert.ToDouble((num7 & 0xff00L) >> 8);
+            double num8 = Convert.ToDouble((longValue & 0xff00L) >> 8);
             this.Tb_ControllerSettings_TimeSchedStep.Text = $"{num8:F0}";
             longValue = this.m100Variables[4].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
             // The three show-mode boxes are cleared first because the bit tests below only ever
@@ -108,12 +106,10 @@ namespace Caldelio
                 this.ChbSmTime.Checked = true;
             }
             longValue = this.m100Variables[5].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
-            long num9 = longValue;
             // The low byte of register 5 is in tenths: a raw 25 is shown as 2.5.
-            double num10 = Convert.ToDouble(num9 & 0xffL) / 10.0;
+            double num10 = Convert.ToDouble(longValue & 0xffL) / 10.0;
             this.Tb_ControllerSettings_ShowTime.Text = $"{num10:F1}";
-            long num11 = longValue;
-            double num12 = Convert.ToDouble((num11 & 0xff00L) >> 8);
+            double num12 = Convert.ToDouble((longValue & 0xff00L) >> 8);
             this.Tb_ControllerSettings_EditReturnTime.Text = $"{num12:F0}";
             longValue = this.m100Variables[6].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
             // Only the low byte values 0, 1 and 2 change the combo box. Any other value leaves its
@@ -131,13 +127,11 @@ namespace Caldelio
                 this.Cb_ControllerSettings_QuickEditMode.Text = "Fan mode";
             }
             longValue = this.m100Variables[7].GetInt64(ValueSelection.CommunicationVariableValue, out valueAttributes);
-            long num13 = longValue;
-            double num14 = Convert.ToDouble(num13 & 0xffL) / 10.0;
+            double num14 = Convert.ToDouble(longValue & 0xffL) / 10.0;
             this.Tb_ControllerSettings_LongPushTime.Text = $"{num14:F1}";
-            long num15 = longValue;
             // Both push times are in tenths of a second. For 0x1E0F the long push is 1.5 and the
             // super-long push is 3.0.
-            double num16 = Convert.ToDouble((num15 & 0xff00L) >> 8) / 10.0;
+            double num16 = Convert.ToDouble((longValue & 0xff00L) >> 8) / 10.0;
             this.Tb_ControllerSettings_SuperLongPushTime.Text = $"{num16:F1}";
         }
 
