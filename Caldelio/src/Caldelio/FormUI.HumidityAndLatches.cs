@@ -28,7 +28,7 @@ namespace Caldelio
                         lock (this)
                         {
                             // Priprava dat
-                            i = (long)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text));
+                            i = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text));
                             // Zapis do RcWare
                             SetValue(i, setheatingcurve);
                             // Vypocet
@@ -73,7 +73,7 @@ namespace Caldelio
                     lock (this)
                     {
                         // Priprava dat
-                        i = (long)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text));
+                        i = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetHeatingCurve.Text));
                         // Zapis do RcWare
                         SetValue(i, setheatingcurve);
                         // Vypocet
@@ -170,7 +170,7 @@ namespace Caldelio
                         lock (this)
                         {
                             // Priprava dat
-                            i = (long)Convert.ToInt64(Convert.ToDouble(Tb_Humidity_SetRH.Text) * 100);
+                            i = Convert.ToInt64(Convert.ToDouble(Tb_Humidity_SetRH.Text) * 100);
                             // Zapis do RcWare
                             SetValue(i, setrh);
                             // Vypocet
@@ -215,7 +215,7 @@ namespace Caldelio
                     lock (this)
                     {
                         // Priprava dat
-                        i = (long)Convert.ToInt64(Convert.ToDouble(Tb_Humidity_SetRH.Text) * 100);
+                        i = Convert.ToInt64(Convert.ToDouble(Tb_Humidity_SetRH.Text) * 100);
                         // Zapis do RcWare
                         SetValue(i, setrh);
                         // Vypocet
@@ -266,7 +266,7 @@ namespace Caldelio
                         lock (this)
                         {
                             // Priprava dat
-                            i = (long)Convert.ToInt64(Convert.ToDouble(Tb_Humidity_MinRH.Text) * 100);
+                            i = Convert.ToInt64(Convert.ToDouble(Tb_Humidity_MinRH.Text) * 100);
                             // Zapis do RcWare
                             SetValue(i, minrh);
                             // Vypocet
@@ -307,7 +307,7 @@ namespace Caldelio
                     lock (this)
                     {
                         // Priprava dat
-                        i = (long)Convert.ToInt64(Convert.ToDouble(Tb_Humidity_MinRH.Text) * 100);
+                        i = Convert.ToInt64(Convert.ToDouble(Tb_Humidity_MinRH.Text) * 100);
                         // Zapis do RcWare
                         SetValue(i, minrh);
                         // Vypocet
@@ -357,7 +357,7 @@ namespace Caldelio
                         lock (this)
                         {
                             // Priprava dat
-                            i = (long)Convert.ToInt64(Convert.ToDouble(Tb_Humidity_MaxRH.Text) * 100);
+                            i = Convert.ToInt64(Convert.ToDouble(Tb_Humidity_MaxRH.Text) * 100);
                             // Zapis do RcWare
                             SetValue(i, maxrh);
                             // Vypocet
@@ -398,7 +398,7 @@ namespace Caldelio
                     lock (this)
                     {
                         // Priprava dat
-                        i = (long)Convert.ToInt64(Convert.ToDouble(Tb_Humidity_MaxRH.Text) * 100);
+                        i = Convert.ToInt64(Convert.ToDouble(Tb_Humidity_MaxRH.Text) * 100);
                         // Zapis do RcWare
                         SetValue(i, maxrh);
                         // Vypocet
@@ -449,7 +449,7 @@ namespace Caldelio
                         lock (this)
                         {
                             // Priprava dat
-                            i = (long)Convert.ToInt64(Convert.ToDouble(Tb_Humidity_CorrRH.Text) * 100);
+                            i = Convert.ToInt64(Convert.ToDouble(Tb_Humidity_CorrRH.Text) * 100);
                             // Zapis do RcWare
                             SetValue(i, corrh);
                             // Vypocet
@@ -490,7 +490,7 @@ namespace Caldelio
                     lock (this)
                     {
                         // Priprava dat
-                        i = (long)Convert.ToInt64(Convert.ToDouble(Tb_Humidity_CorrRH.Text) * 100);
+                        i = Convert.ToInt64(Convert.ToDouble(Tb_Humidity_CorrRH.Text) * 100);
                         // Zapis do RcWare
                         SetValue(i, corrh);
                         // Vypocet

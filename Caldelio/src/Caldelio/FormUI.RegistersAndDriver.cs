@@ -284,11 +284,11 @@ namespace Caldelio
             statusAddress.StationNumber = Convert.ToByte(realadresamoduluUI);
             statusAddress.AnalogType = AnalogType.AnalogInputRegistersHoldingRegisters;
             statusAddress.ReadFunctionCode = FunctionCode.ReadHoldingRegisters;
-            statusAddress.ReadStartingAddress = (int)registr;
+            statusAddress.ReadStartingAddress = registr;
             // Exactly one holding register is read, using function code 3. Writes go to the same
             // address with function code 16.
             statusAddress.ReadQuantityInputs = 1;
-            statusAddress.WriteStartingAddress = (int)registr;
+            statusAddress.WriteStartingAddress = registr;
             statusAddress.WriteFunctionCode = FunctionCode.WrireMultipleRegisters;
 
             mStatus.CommunicationParameters = statusAddress;
@@ -323,7 +323,7 @@ namespace Caldelio
                 statusAddress.ReadStartingAddress = (int)(startadress + i);
                 // The quantity shrinks with i, so every request ends at the same last register.
                 // Example: start 0, length 3 gives quantities 3, 2 and 1 for addresses 0, 1 and 2.
-                statusAddress.ReadQuantityInputs = (int)length - i;
+                statusAddress.ReadQuantityInputs = length - i;
                 if (i == 0) 
                 {
                     mStatus.CommunicationParameters = statusAddress;

@@ -1001,17 +1001,17 @@ namespace Caldelio
             {
                 // The serial framing lives in register 4. Parity is chosen by exact match on the
                 // combo text, so any text outside these three writes nothing.
-                if (((string)(this.Cb_Settings_SerialPort_Parity.Text)) == "None")
+                if (this.Cb_Settings_SerialPort_Parity.Text == "None")
                 {
                         SetMaskValue(0x11, 0, 4);
                 
                 }
-                if (((string)(this.Cb_Settings_SerialPort_Parity.Text)) == "Even")
+                if (this.Cb_Settings_SerialPort_Parity.Text == "Even")
                 {
                         SetMaskValue(0x11, 0x01, 4);
                 
                 }
-                if (((string)(this.Cb_Settings_SerialPort_Parity.Text)) == "Odd")
+                if (this.Cb_Settings_SerialPort_Parity.Text == "Odd")
                 {
                     SetMaskValue(0x11, 0x10, 4);
                 
@@ -1024,11 +1024,11 @@ namespace Caldelio
             if (allowwrite == true)
             {
                 // Bit 1 (0x2) of register 4 carries the stop-bit setting.
-                if (((string)(this.Cb_Settings_SerialPort__StopBits.Text)) == "One")
+                if (this.Cb_Settings_SerialPort__StopBits.Text == "One")
                 {
                     SetMaskValue(0x2, 0, 4);
                 }
-                if (((string)(this.Cb_Settings_SerialPort__StopBits.Text)) == "Two")
+                if (this.Cb_Settings_SerialPort__StopBits.Text == "Two")
                     {
                         SetMaskValue(0x2, 0x2, 4);
                 

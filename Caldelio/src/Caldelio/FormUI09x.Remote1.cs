@@ -32,7 +32,7 @@ namespace Caldelio {
                       // OverflowException if the shifted value leaves the short range, and that
                       // ends in the catch below.
                       long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                      this.SetValue((long)value, this.decplaces3);
+                      this.SetValue(value, this.decplaces3);
                       // lastvalue is a single field shared by every box on the form. It is set
                       // here only after the write, so a later rejected entry comes back to this
                       // text.
@@ -94,7 +94,7 @@ namespace Caldelio {
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_ShowPlace.Text)));
                           short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
                           long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                          this.SetValue((long)value, this.decplaces3);
+                          this.SetValue(value, this.decplaces3);
                           this.lastvalue = this.Tb_Rem0_SetPlace.Text;
                           Monitor.Exit(this);
                       }
@@ -138,7 +138,7 @@ namespace Caldelio {
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_ShowPlace.Text)));
                       short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
                       long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                      this.SetValue((long)value, this.decplaces3);
+                      this.SetValue(value, this.decplaces3);
                       this.lastvalue = this.Tb_Rem0_SetPlace.Text;
                       Monitor.Exit(this);
                   }
@@ -553,7 +553,7 @@ namespace Caldelio {
                           short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
                           // For example SetPlace 2 and ShowPlace 0 give (2 << 8) + 0 = 512.
                           long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                          this.SetValue((long)value, this.decplaces4);
+                          this.SetValue(value, this.decplaces4);
                           this.lastvalue = this.Tb_Rem1_ShowPlace.Text;
                           Monitor.Exit(this);
                       }
@@ -596,7 +596,7 @@ namespace Caldelio {
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                       short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
                       long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                      this.SetValue((long)value, this.decplaces4);
+                      this.SetValue(value, this.decplaces4);
                       this.lastvalue = this.Tb_Rem1_ShowPlace.Text;
                       Monitor.Exit(this);
                   }
@@ -647,7 +647,7 @@ namespace Caldelio {
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                           short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
                           long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                          this.SetValue((long)value, this.decplaces4);
+                          this.SetValue(value, this.decplaces4);
                           this.lastvalue = this.Tb_Rem1_SetPlace.Text;
                           //set length of textbox 
                           if (Tb_Rem1_SetPlace.Text == "2")
@@ -708,7 +708,7 @@ namespace Caldelio {
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                       short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
                       long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                      this.SetValue((long)value, this.decplaces4);
+                      this.SetValue(value, this.decplaces4);
                       this.lastvalue = this.Tb_Rem1_SetPlace.Text;
                       Monitor.Exit(this);
                   }

@@ -634,7 +634,7 @@ namespace Caldelio
 						// The rounded value is cast to ushort, which fits because of the range
 						// test above.
 						ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_100percentCO2.Text));
-						SetMaskValue(0xFFFF, (ushort)datavalue, 201);
+						SetMaskValue(0xFFFF, datavalue, 201);
 						lastvalue = Tb_CO2_100percentCO2.Text;
 						}
 						finally
@@ -677,7 +677,7 @@ namespace Caldelio
 					try
 					{
 					ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_100percentCO2.Text));
-					SetMaskValue(0xFFFF, (ushort)datavalue, 201);
+					SetMaskValue(0xFFFF, datavalue, 201);
 					lastvalue = Tb_CO2_100percentCO2.Text;
 					}
 					finally
@@ -732,7 +732,7 @@ namespace Caldelio
 						try
 						{
 						ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_0percentCO2.Text));
-						SetMaskValue(0xFFFF, (ushort)datavalue, 202);
+						SetMaskValue(0xFFFF, datavalue, 202);
 						lastvalue = Tb_CO2_0percentCO2.Text;
 						}
 						finally
@@ -775,7 +775,7 @@ namespace Caldelio
 					try
 					{
 					ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_0percentCO2.Text));
-					SetMaskValue(0xFFFF, (ushort)datavalue, 202);
+					SetMaskValue(0xFFFF, datavalue, 202);
 					lastvalue = Tb_CO2_0percentCO2.Text;
 					}
 					finally
@@ -930,7 +930,7 @@ namespace Caldelio
 						try
 						{
 						ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2set.Text));
-						SetMaskValue(0xFFFF, (ushort)datavalue, 70);
+						SetMaskValue(0xFFFF, datavalue, 70);
 						lastvalue = Tb_CO2_CO2set.Text;
 						}
 						finally
@@ -973,7 +973,7 @@ namespace Caldelio
 					try
 					{
 					ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2set.Text));
-					SetMaskValue(0xFFFF, (ushort)datavalue, 70);
+					SetMaskValue(0xFFFF, datavalue, 70);
 					lastvalue = Tb_CO2_CO2set.Text;
 					}
 					finally
