@@ -284,8 +284,7 @@ namespace Caldelio
                         // Convert.ToInt64 rounds to the nearest whole number, with ties going to
                         // the even one. The text is parsed with the current culture, so whether a
                         // comma or a point is the decimal separator depends on the machine.
-                        long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100);
-                        SetValue(symbolValue3, settemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100), settemp);
                         // The accepted text becomes the value restored after the next rejected
                         // input.
                         lastvalue = Tb_Temperature_SetTemp.Text;
@@ -327,8 +326,7 @@ namespace Caldelio
                 if (((Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetTemp.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
-                    long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100);
-                    SetValue(symbolValue3, settemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100), settemp);
                     lastvalue = Tb_Temperature_SetTemp.Text;
                     Monitor.Exit(this);
                 }
@@ -373,8 +371,7 @@ namespace Caldelio
                         Monitor.Enter(this);
                         // Day temperature uses the same scaling by 100 as the normal setpoint:
                         // 18.25 is sent as 1825.
-                        long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100);
-                        SetValue(symbolValue3, setdaytemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100), setdaytemp);
                         lastvalue = Tb_Temperature_SetDayTemp.Text;
                         Monitor.Exit(this);
                     }
@@ -411,8 +408,7 @@ namespace Caldelio
                 if (((Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
-                    long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100);
-                    SetValue(symbolValue3, setdaytemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100), setdaytemp);
                     lastvalue = Tb_Temperature_SetDayTemp.Text;
                     Monitor.Exit(this);
                 }
@@ -455,8 +451,7 @@ namespace Caldelio
                     {
                         Monitor.Enter(this);
                         // Night temperature uses the same scaling by 100: 16 is sent as 1600.
-                        long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) * 100);
-                        SetValue(symbolValue3, setnighttemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) * 100), setnighttemp);
                         lastvalue = Tb_Temperature_SetNightTemp.Text;
                         Monitor.Exit(this);
                     }
@@ -493,8 +488,7 @@ namespace Caldelio
                 if (((Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) < -199.99)))
                 {
                     Monitor.Enter(this);
-                    long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) * 100);
-                    SetValue(symbolValue3, setnighttemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) * 100), setnighttemp);
                     lastvalue = Tb_Temperature_SetNightTemp.Text;
                     Monitor.Exit(this);
                 }
@@ -546,8 +540,7 @@ namespace Caldelio
                         // so set 2 and show 1 are sent as 2 << 8 + 1 = 512 + 1 = 513. Both boxes
                         // are read every time, so changing one box also resends the value of the
                         // other.
-                        long symbolValue3 = (Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace);
-                        SetValue(symbolValue3, decplaces1);
+                        SetValue((Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace), decplaces1);
                         lastvalue = Tb_Temperature_DecShowPlace.Text;
                         Monitor.Exit(this);
                     }
@@ -586,8 +579,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     Int16 TempShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
                     Int16 TempSetPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecSetPlace.Text));
-                    long symbolValue3 = (Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace);
-                    SetValue(symbolValue3, decplaces1);
+                    SetValue((Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace), decplaces1);
                     lastvalue = Tb_Temperature_DecShowPlace.Text;
                     Monitor.Exit(this);
                 }
@@ -635,8 +627,7 @@ namespace Caldelio
                         // Convert.ToInt16 throws OverflowException when the shifted value is above
                         // 32767, which happens when the set place is 128 or more. The catch below
                         // then shows the message and puts back the old text.
-                        long symbolValue3 = (Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace);
-                        SetValue(symbolValue3, decplaces1);
+                        SetValue((Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace), decplaces1);
                         lastvalue = Tb_Temperature_DecSetPlace.Text;
                         Monitor.Exit(this);
                     }
@@ -678,8 +669,7 @@ namespace Caldelio
                     // The set place is rounded to a whole number before packing, so 1.6 becomes 2
                     // and is packed as 2 << 8 = 512 plus the show place.
                     Int16 TempSetPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecSetPlace.Text));
-                    long symbolValue3 = (Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace);
-                    SetValue(symbolValue3, decplaces1);
+                    SetValue((Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace), decplaces1);
                     lastvalue = Tb_Temperature_DecSetPlace.Text;
                     Monitor.Exit(this);
                 }
@@ -725,8 +715,7 @@ namespace Caldelio
                         // Minimum temperature is scaled by 100 like the other setpoints, so 5.5 is
                         // sent as 550. The accepted text becomes the value restored after the next
                         // rejected input.
-                        long symbolValue3 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) * 100);
-                        SetValue(symbolValue3, mintemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) * 100), mintemp);
                         lastvalue = Tb_Temperature_SetTemp_Min.Text;
                         Monitor.Exit(this);
                     }

@@ -497,8 +497,7 @@ namespace Caldelio
                             // The value is sent as hundredths. For example, 12.34 becomes 1234 and
                             // -199.99 becomes -19999. Convert.ToInt64 rounds to the nearest whole
                             // number and picks the even one on a tie.
-                            long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100);
-                            SetValue(kkk, remote0);
+                            SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100), remote0);
                             lastvalue = Tb_Rem0_Value.Text;
                         }
                         finally
@@ -542,8 +541,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Rem0_Value.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Value.Text) >= -199.99)
                 {
                     Monitor.Enter(this);
-                    long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100);
-                    SetValue(kkk, remote0);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100), remote0);
                     lastvalue = Tb_Rem0_Value.Text;
                     Monitor.Exit(this);
                 }
@@ -631,8 +629,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Rem0_Step.Text) <= 2.55 && Convert.ToDouble(Tb_Rem0_Step.Text) > 0)
                 {
                     Monitor.Enter(this);
-                    UInt16 kkk = Convert.ToUInt16(Convert.ToDouble(Tb_Rem0_Step.Text) * 100);
-                    SetMaskValue(0xff, kkk, step2);
+                    SetMaskValue(0xff, Convert.ToUInt16(Convert.ToDouble(Tb_Rem0_Step.Text) * 100), step2);
                     lastvalue = Tb_Rem0_Step.Text;
                     Monitor.Exit(this);
                 }
@@ -671,8 +668,7 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Min.Text) >= -199.99)
                     {
                         Monitor.Enter(this);
-                        long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100);
-                        SetValue(kkk, minremote0);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100), minremote0);
                         lastvalue = Tb_Rem0_Min.Text;
                         Monitor.Exit(this);
                     }
@@ -705,8 +701,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Min.Text) >= -199.99)
                 {
                     Monitor.Enter(this);
-                    long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100);
-                    SetValue(kkk, minremote0);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100), minremote0);
                     lastvalue = Tb_Rem0_Min.Text;
                     Monitor.Exit(this);
                 }
@@ -745,8 +740,7 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Max.Text) >= -199.99)
                     {
                         Monitor.Enter(this);
-                        long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100);
-                        SetValue(kkk, maxremote0);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100), maxremote0);
                         lastvalue = Tb_Rem0_Max.Text;
                         Monitor.Exit(this);
                     }
@@ -779,8 +773,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99 && Convert.ToDouble(Tb_Rem0_Max.Text) >= -199.99)
                 {
                     Monitor.Enter(this);
-                    long kkk = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100);
-                    SetValue(kkk, maxremote0);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100), maxremote0);
                     lastvalue = Tb_Rem0_Max.Text;
                     Monitor.Exit(this);
                 }
@@ -830,8 +823,7 @@ namespace Caldelio
                             short placesh3 = Convert.ToInt16((Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
                             // The set places go in the high byte and the show places in the low byte.
                             // For example, set 1 and show 2 give (1 << 8) + 2 = 258.
-                            long placesh4 = Convert.ToInt16(placesh3 << 8) + Convert.ToInt16(placesh);
-                            SetValue(placesh4, decplaces3);
+                            SetValue(Convert.ToInt16(placesh3 << 8) + Convert.ToInt16(placesh), decplaces3);
                             lastvalue = Tb_Rem0_ShowPlace.Text;
                         }
                         finally
@@ -873,8 +865,7 @@ namespace Caldelio
                     {
                         short placesh = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
                         short placesh3 = Convert.ToInt16((Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
-                        long placesh4 = Convert.ToInt16(placesh3 << 8) + Convert.ToInt16(placesh);
-                        SetValue(placesh4, decplaces3);
+                        SetValue(Convert.ToInt16(placesh3 << 8) + Convert.ToInt16(placesh), decplaces3);
                         lastvalue = Tb_Rem0_ShowPlace.Text;
                     }
                     finally
@@ -924,8 +915,7 @@ namespace Caldelio
                         short placeset3 = Convert.ToInt16((Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
                         // The high byte holds the set places and the low byte holds the show
                         // places. For example, set 2 and show 0 give 512.
-                        long placeset4 = Convert.ToInt16(placeset3 << 8) + Convert.ToInt16(placeset);
-                        SetValue(placeset4, decplaces3);
+                        SetValue(Convert.ToInt16(placeset3 << 8) + Convert.ToInt16(placeset), decplaces3);
                         lastvalue = Tb_Rem0_SetPlace.Text;
                         Monitor.Exit(this);
                     }
@@ -960,8 +950,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     short placeset = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
                     short placeset3 = Convert.ToInt16((Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
-                    long placeset4 = Convert.ToInt16(placeset3 << 8) + Convert.ToInt16(placeset);
-                    SetValue(placeset4, decplaces3);
+                    SetValue(Convert.ToInt16(placeset3 << 8) + Convert.ToInt16(placeset), decplaces3);
                     lastvalue = Tb_Rem0_SetPlace.Text;
                     Monitor.Exit(this);
                 }

@@ -33,8 +33,7 @@ namespace Caldelio
 					// The value is stored in hundredths of a degree. Convert.ToInt64 rounds the
 					// product to the nearest whole number rather than truncating it. For example,
 					// 21.5 becomes 2150 and -12.34 becomes -1234.
-					long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text)*100);
-					SetValue(helper1,mintemp);
+					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text)*100),mintemp);
         		}
 				finally { System.Threading.Monitor.Exit(this); }
         	}
@@ -86,8 +85,7 @@ namespace Caldelio
 					System.Threading.Monitor.Enter(this);
 	        		{
 						// For example, 60.25 becomes 6025.
-						long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text)*100);
-						SetValue(helper1,maxtemp);
+						SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text)*100),maxtemp);
 						 // The accepted text becomes the new rollback value. A later rejection
 						 // then restores this entry instead of the text from when the box was
 						 // entered.
@@ -126,8 +124,7 @@ namespace Caldelio
         	{
 				System.Threading.Monitor.Enter(this);
         		{
-					long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text)*100);
-					SetValue(helper1,maxtemp);
+					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text)*100),maxtemp);
 					 // The text is saved only after SetValue returns. If the write throws, the
 					 // catch restores the previous accepted text.
 					 lastvalue=Tb_Temperature_SetTemp_Max.Text;
@@ -176,8 +173,7 @@ namespace Caldelio
     				System.Threading.Monitor.Enter(this);
     				{
     				// For example, -1.5 becomes -150.
-    				long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Corr.Text)*100);
-    				SetValue(helper1,corrtemp);
+    				SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Corr.Text)*100),corrtemp);
     				lastvalue=Tb_Temperature_Corr.Text;
     				}
     				System.Threading.Monitor.Exit(this);
@@ -212,8 +208,7 @@ namespace Caldelio
     		{
     			System.Threading.Monitor.Enter(this);
     			{
-    				long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Corr.Text)*100);
-    				SetValue(helper1,corrtemp);
+    				SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Corr.Text)*100),corrtemp);
     				lastvalue=Tb_Temperature_Corr.Text;
     			}
     			System.Threading.Monitor.Exit(this);
@@ -298,8 +293,7 @@ namespace Caldelio
     		{
     			System.Threading.Monitor.Enter(this);
     			{
-    				ushort helper2 = Convert.ToByte(Convert.ToDouble(Tb_Temperature_Step.Text)*100);
-    				SetMaskValue(255,helper2,step1);
+    				SetMaskValue(255,Convert.ToByte(Convert.ToDouble(Tb_Temperature_Step.Text)*100),step1);
     				lastvalue=Tb_Temperature_Step.Text;
     			}
     			System.Threading.Monitor.Exit(this);
@@ -344,8 +338,7 @@ namespace Caldelio
     				System.Threading.Monitor.Enter(this);
     				{
     					// For example, -10 becomes -1000.
-    					long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text)*100);
-    					SetValue(helper1,setoutsidetemp);
+    					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text)*100),setoutsidetemp);
     					lastvalue=Tb_Temperature_SetOutsideTemp.Text;
     				}
     				System.Threading.Monitor.Exit(this);
@@ -380,8 +373,7 @@ namespace Caldelio
     		{
     			System.Threading.Monitor.Enter(this);
     			{
-    				long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text)*100);
-    				SetValue(helper1,setoutsidetemp);
+    				SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text)*100),setoutsidetemp);
     				lastvalue=Tb_Temperature_SetOutsideTemp.Text;
     			}
     			System.Threading.Monitor.Exit(this);
@@ -425,8 +417,7 @@ namespace Caldelio
     			{
     				System.Threading.Monitor.Enter(this);
     				{
-    					long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text)*100);
-    					SetValue(helper1,minoutsidetemp);
+    					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text)*100),minoutsidetemp);
     					lastvalue=Tb_Temperature_SetOutsideTemp_Min.Text;
     				}
     				System.Threading.Monitor.Exit(this);
@@ -507,8 +498,7 @@ namespace Caldelio
     			{
     				System.Threading.Monitor.Enter(this);
     				{
-    					long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text)*100);
-    					SetValue(helper1,maxoutsidetemp);
+    					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text)*100),maxoutsidetemp);
     					lastvalue=Tb_Temperature_SetOutsideTemp_Max.Text;
     				}
     				System.Threading.Monitor.Exit(this);
@@ -543,8 +533,7 @@ namespace Caldelio
         	{
 				System.Threading.Monitor.Enter(this);
         		{
-					long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text)*100);
-					SetValue(helper1,maxoutsidetemp);
+					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text)*100),maxoutsidetemp);
 					lastvalue=Tb_Temperature_SetOutsideTemp_Max.Text;
         		}
 				System.Threading.Monitor.Exit(this);
@@ -589,8 +578,7 @@ namespace Caldelio
     				System.Threading.Monitor.Enter(this);
     				{
     					// For example, 55 becomes 5500.
-    					long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text)*100);
-    					SetValue(helper1,setdhwtemp);
+    					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text)*100),setdhwtemp);
     					lastvalue=Tb_Temperature_SetDHWTemp.Text;
     				}
     				System.Threading.Monitor.Exit(this);
@@ -625,8 +613,7 @@ namespace Caldelio
     		{
     			System.Threading.Monitor.Enter(this);
     			{
-    				long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text)*100);
-    				SetValue(helper1,setdhwtemp);
+    				SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp.Text)*100),setdhwtemp);
     				lastvalue=Tb_Temperature_SetDHWTemp.Text;
     			}
     			System.Threading.Monitor.Exit(this);
@@ -670,8 +657,7 @@ namespace Caldelio
     			{
     				System.Threading.Monitor.Enter(this);
     				{
-    					long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text)*100);
-    					SetValue(helper1,mindhwtemp);
+    					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text)*100),mindhwtemp);
     					lastvalue=Tb_Temperature_SetDHWTemp_Min.Text;
     				}
     				System.Threading.Monitor.Exit(this);
@@ -706,8 +692,7 @@ namespace Caldelio
     		{
     			System.Threading.Monitor.Enter(this);
     			{
-    				long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text)*100);
-    				SetValue(helper1,mindhwtemp);
+    				SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp_Min.Text)*100),mindhwtemp);
     				lastvalue=Tb_Temperature_SetDHWTemp_Min.Text;
     			}
     			System.Threading.Monitor.Exit(this);
@@ -750,8 +735,7 @@ namespace Caldelio
     			{
     				System.Threading.Monitor.Enter(this);
     				{
-    					long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text)*100);
-    					SetValue(helper1,maxdhwtemp);
+    					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text)*100),maxdhwtemp);
     					lastvalue=Tb_Temperature_SetDHWTemp_Max.Text;
     				}
     				System.Threading.Monitor.Exit(this);
@@ -786,8 +770,7 @@ namespace Caldelio
     		{
     			System.Threading.Monitor.Enter(this);
     			{
-    				long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text)*100);
-    				SetValue(helper1,maxdhwtemp);
+    				SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDHWTemp_Max.Text)*100),maxdhwtemp);
     				lastvalue=Tb_Temperature_SetDHWTemp_Max.Text;
     			}
     			System.Threading.Monitor.Exit(this);

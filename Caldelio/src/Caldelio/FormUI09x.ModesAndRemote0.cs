@@ -673,8 +673,7 @@ using System.Threading;
                         // and -5.5 becomes -550. Convert.ToInt64 rounds to the nearest integer
                         // rather than truncating, so a product like 1233.9999 from binary rounding
                         // still gives 1234.
-                        Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100);
-                        SetValue(cValue, remote0);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100), remote0);
                         // After a value is accepted, the current text becomes the fallback for the
                         // next rejected entry.
                         lastvalue = Tb_Rem0_Value.Text;
@@ -722,8 +721,7 @@ using System.Threading;
                 if ((Convert.ToDouble(Tb_Rem0_Value.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Value.Text) < -199.99))
                 {
                     Monitor.Enter(this);
-                    Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100);
-                    SetValue(cValue, remote0);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Value.Text) * 100), remote0);
                     lastvalue = Tb_Rem0_Value.Text;
                     Monitor.Exit(this);
                 }
@@ -825,8 +823,7 @@ using System.Threading;
                 if ((Convert.ToDouble(Tb_Rem0_Step.Text) <= 2.55) ^ (Convert.ToDouble(Tb_Rem0_Step.Text) <= 0))
                 {
                     Monitor.Enter(this);
-                    UInt16 cValue = Convert.ToUInt16(Convert.ToDouble(Tb_Rem0_Step.Text) * 100);
-                    SetMaskValue(255, cValue, step2);
+                    SetMaskValue(255, Convert.ToUInt16(Convert.ToDouble(Tb_Rem0_Step.Text) * 100), step2);
                     lastvalue = Tb_Rem0_Step.Text;
                     Monitor.Exit(this);
                 }
@@ -918,8 +915,7 @@ using System.Threading;
                 if ((Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Min.Text) < -199.99))
                 {
                     Monitor.Enter(this);
-                    Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100);
-                    SetValue(cValue, minremote0);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100), minremote0);
                     lastvalue = Tb_Rem0_Min.Text;
                     Monitor.Exit(this);
                 }
@@ -1010,8 +1006,7 @@ using System.Threading;
                 if ((Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Max.Text) < -199.99))
                 {
                     Monitor.Enter(this);
-                    Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100);
-                    SetValue(cValue, maxremote0);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100), maxremote0);
                     lastvalue = Tb_Rem0_Max.Text;
                     Monitor.Exit(this);
                 }

@@ -148,8 +148,7 @@ namespace Caldelio{
 					// the value too.
 					if(System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)<=32767^System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)<0){
 						lock(this){   
-							long temp=System.Convert.ToInt64(System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text));
-							SetMaskValue(255, temp, 5);
+							SetMaskValue(255, System.Convert.ToInt64(System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)), 5);
 							lastvalue=Tb_CO2_CO2Hysteresis.Text;
 						}
 					}

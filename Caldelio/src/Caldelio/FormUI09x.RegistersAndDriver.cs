@@ -650,8 +650,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    ushort value = (ushort)Convert.ToInt16(CbNewAddress.Text);
-                    SetMaskValue(255, value, 3);
+                    SetMaskValue(255, (ushort)Convert.ToInt16(CbNewAddress.Text), 3);
                     lastvalue = CbNewAddress.Text;
                 }
             }
@@ -672,8 +671,7 @@ namespace Caldelio
                 }
                 else
                 {
-                    ushort value = (ushort)Convert.ToInt16(CbNewAddress.Text);
-                    SetMaskValue(255, value, 3);
+                    SetMaskValue(255, (ushort)Convert.ToInt16(CbNewAddress.Text), 3);
                     lastvalue = CbNewAddress.Text;
                 }
             }

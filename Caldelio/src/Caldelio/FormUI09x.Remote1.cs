@@ -31,8 +31,7 @@ namespace Caldelio {
                       // ShowPlace 2 give (1 << 8) + 2 = 258. Convert.ToInt16 throws
                       // OverflowException if the shifted value leaves the short range, and that
                       // ends in the catch below.
-                      long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                      this.SetValue(value, this.decplaces3);
+                      this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces3);
                       // lastvalue is a single field shared by every box on the form. It is set
                       // here only after the write, so a later rejected entry comes back to this
                       // text.
@@ -93,8 +92,7 @@ namespace Caldelio {
                           Monitor.Enter(this);
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_ShowPlace.Text)));
                           short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
-                          long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                          this.SetValue(value, this.decplaces3);
+                          this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces3);
                           this.lastvalue = this.Tb_Rem0_SetPlace.Text;
                           Monitor.Exit(this);
                       }
@@ -137,8 +135,7 @@ namespace Caldelio {
                       Monitor.Enter(this);
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_ShowPlace.Text)));
                       short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
-                      long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                      this.SetValue(value, this.decplaces3);
+                      this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces3);
                       this.lastvalue = this.Tb_Rem0_SetPlace.Text;
                       Monitor.Exit(this);
                   }
@@ -191,8 +188,7 @@ namespace Caldelio {
                           // Scaling by 100 stores two decimals as an integer, so 21.5 becomes 2150
                           // and -12.34 becomes -1234. Convert.ToInt64 rounds any further decimals
                           // to the nearest hundredth.
-                          long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Value.Text) * 100);
-                          this.SetValue(value, remote1);
+                          this.SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Value.Text) * 100), remote1);
                           this.lastvalue = this.Tb_Rem1_Value.Text;
                           Monitor.Exit(this);
                       }
@@ -375,8 +371,7 @@ namespace Caldelio {
                       if (Convert.ToDouble(Tb_Rem1_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Min.Text) < -199.99)
                       {
                           Monitor.Enter(this);
-                          long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Min.Text) * 100);
-                          this.SetValue(value, this.minremote1);
+                          this.SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Min.Text) * 100), this.minremote1);
                           Monitor.Exit(this);
                       }
                       else
@@ -413,8 +408,7 @@ namespace Caldelio {
                   if (Convert.ToDouble(Tb_Rem1_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Min.Text) < -199.99)
                   {
                       Monitor.Enter(this);
-                      long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Min.Text) * 100);
-                      this.SetValue(value, this.minremote1);
+                      this.SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Min.Text) * 100), this.minremote1);
                       this.lastvalue = this.Tb_Rem1_Min.Text;
                       Monitor.Exit(this);
                   }
@@ -459,8 +453,7 @@ namespace Caldelio {
                       if (Convert.ToDouble(Tb_Rem1_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem1_Max.Text) < -199.99)
                       {
                           Monitor.Enter(this);
-                          long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Max.Text) * 100);
-                          this.SetValue(value, this.maxremote1);
+                          this.SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Max.Text) * 100), this.maxremote1);
                           Monitor.Exit(this);
                       }
                       else
@@ -499,8 +492,7 @@ namespace Caldelio {
                       Monitor.Enter(this);
                       // For example 199.99 scales to 19999, the largest value the check lets
                       // through.
-                      long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Max.Text) * 100);
-                      this.SetValue(value, this.maxremote1);
+                      this.SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_Max.Text) * 100), this.maxremote1);
                       this.lastvalue = this.Tb_Rem1_Max.Text;
                       Monitor.Exit(this);
                   }
@@ -552,8 +544,7 @@ namespace Caldelio {
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                           short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
                           // For example SetPlace 2 and ShowPlace 0 give (2 << 8) + 0 = 512.
-                          long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                          this.SetValue(value, this.decplaces4);
+                          this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces4);
                           this.lastvalue = this.Tb_Rem1_ShowPlace.Text;
                           Monitor.Exit(this);
                       }
@@ -595,8 +586,7 @@ namespace Caldelio {
                       Monitor.Enter(this);
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                       short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
-                      long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                      this.SetValue(value, this.decplaces4);
+                      this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces4);
                       this.lastvalue = this.Tb_Rem1_ShowPlace.Text;
                       Monitor.Exit(this);
                   }
@@ -646,8 +636,7 @@ namespace Caldelio {
                           Monitor.Enter(this);
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                           short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
-                          long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                          this.SetValue(value, this.decplaces4);
+                          this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces4);
                           this.lastvalue = this.Tb_Rem1_SetPlace.Text;
                           //set length of textbox 
                           if (Tb_Rem1_SetPlace.Text == "2")
@@ -707,8 +696,7 @@ namespace Caldelio {
                       Monitor.Enter(this);
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                       short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
-                      long value = Convert.ToInt16((set << 8)) + Convert.ToInt16(places);
-                      this.SetValue(value, this.decplaces4);
+                      this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces4);
                       this.lastvalue = this.Tb_Rem1_SetPlace.Text;
                       Monitor.Exit(this);
                   }
@@ -757,8 +745,7 @@ namespace Caldelio {
                       if (Convert.ToDouble(Tb_Rem2_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem2_Value.Text) < -199.99)
                       {
                           Monitor.Enter(this);
-                          long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Value.Text) * 100);
-                          this.SetValue(value, this.remote2);
+                          this.SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Value.Text) * 100), this.remote2);
                           this.lastvalue = this.Tb_Rem2_Value.Text;
                           Monitor.Exit(this);
                       }
@@ -798,8 +785,7 @@ namespace Caldelio {
                   if (Convert.ToDouble(Tb_Rem2_Value.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem2_Value.Text) < -199.99)
                   {
                       Monitor.Enter(this);
-                      long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Value.Text) * 100);
-                      this.SetValue(value, this.remote2);
+                      this.SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Value.Text) * 100), this.remote2);
                       this.lastvalue = this.Tb_Rem2_Value.Text;
                       Monitor.Exit(this);
                   }
@@ -938,8 +924,7 @@ namespace Caldelio {
                           Monitor.Enter(this);
                           // For example -5.25 scales to -525, so negative limits travel as
                           // negative integers.
-                          long value = Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Min.Text) * 100);
-                          this.SetValue(value, this.minremote2);
+                          this.SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Min.Text) * 100), this.minremote2);
                           this.lastvalue = this.Tb_Rem2_Min.Text;
                           Monitor.Exit(this);
                       }

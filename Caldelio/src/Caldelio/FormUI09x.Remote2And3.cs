@@ -34,8 +34,7 @@ namespace Caldelio
                     // The value is scaled to hundredths before writing, so 12.34 becomes 1234 and
                     // -199.99 becomes -19999. Convert.ToInt64 rounds to the nearest whole number
                     // instead of truncating, so 0.019 becomes 2.
-                    Int64 ov2 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem2_Min.Text)) * 100);
-                    SetValue(ov2, minremote2);
+                    SetValue(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem2_Min.Text)) * 100), minremote2);
                     // lastvalue is updated only after the write. A later rejected entry therefore
                     // restores the last text that was actually sent.
                     lastvalue = this.Tb_Rem2_Min.Text;
@@ -88,8 +87,7 @@ namespace Caldelio
                     if (Convert.ToDouble(this.Tb_Rem2_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem2_Max.Text) < -199.99)
                     {
                         Monitor.Enter(this);
-                        Int64 ov2 = Convert.ToInt64((Convert.ToDouble(Tb_Rem2_Max.Text)) * 100);
-                        SetValue(ov2, maxremote2);
+                        SetValue(Convert.ToInt64((Convert.ToDouble(Tb_Rem2_Max.Text)) * 100), maxremote2);
                         lastvalue = this.Tb_Rem2_Max.Text;
                         Monitor.Exit(this);
                     }
@@ -126,8 +124,7 @@ namespace Caldelio
                 if (Convert.ToDouble(this.Tb_Rem2_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem2_Max.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    Int64 ov2 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem2_Max.Text)) * 100);
-                    SetValue(ov2, maxremote2);
+                    SetValue(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem2_Max.Text)) * 100), maxremote2);
                     lastvalue = this.Tb_Rem2_Max.Text;
                     Monitor.Exit(this);
                 }
@@ -180,8 +177,7 @@ namespace Caldelio
                         // Both decimal-place settings are packed into one register value, with set
                         // places in the high byte and shown places in the low byte. For example,
                         // SetPlace 1 and ShowPlace 2 give 0x0102, which is 258.
-                        Int64 Dec = Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow);
-                        SetValue(Dec, decplaces5);
+                        SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces5);
                         lastvalue = this.Tb_Rem2_ShowPlace.Text;
                         Monitor.Exit(this);
                     }
@@ -216,8 +212,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text));
                     Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_SetPlace.Text));
-                    Int64 Dec = Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow);
-                    SetValue(Dec, decplaces5);
+                    SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces5);
                     lastvalue = this.Tb_Rem2_ShowPlace.Text;
                     Monitor.Exit(this);
                 }
@@ -264,8 +259,7 @@ namespace Caldelio
                         // rewrites the whole packed value and not just its high byte.
                         Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text));
                         Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_SetPlace.Text));
-                        Int64 Dec = Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow);
-                        SetValue(Dec, decplaces5);
+                        SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces5);
                         lastvalue = this.Tb_Rem2_SetPlace.Text;
                         Monitor.Exit(this);
                     }
@@ -300,8 +294,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text));
                     Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_SetPlace.Text));
-                    Int64 Dec = Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow);
-                    SetValue(Dec, decplaces5);
+                    SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces5);
                     lastvalue = this.Tb_Rem2_SetPlace.Text;
                     Monitor.Exit(this);
                 }
@@ -344,8 +337,7 @@ namespace Caldelio
                     if (Convert.ToDouble(this.Tb_Rem3_Value.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Value.Text) < -199.99)
                     {
                         Monitor.Enter(this);
-                        Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Value.Text)) * 100);
-                        SetValue(ov3, remote3);
+                        SetValue(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Value.Text)) * 100), remote3);
                         lastvalue = this.Tb_Rem3_Value.Text;
                         Monitor.Exit(this);
                     }
@@ -378,8 +370,7 @@ namespace Caldelio
                 if (Convert.ToDouble(this.Tb_Rem3_Value.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Value.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Value.Text)) * 100);
-                    SetValue(ov3, remote3);
+                    SetValue(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Value.Text)) * 100), remote3);
                     lastvalue = this.Tb_Rem3_Value.Text;
                     Monitor.Exit(this);
                 }
@@ -467,8 +458,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     // This uses the same scaling as the Return path: the value times 100 goes into
                     // the high byte, so 0.5 becomes 50 << 8, which is 0x3200.
-                    ushort stepvalue = (ushort)(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Step.Text)) * 100) << 8);
-                    SetMaskValue(0xFF00, stepvalue, step3);
+                    SetMaskValue(0xFF00, (ushort)(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Step.Text)) * 100) << 8), step3);
                     lastvalue = this.Tb_Rem3_Step.Text;
                     Monitor.Exit(this);
                 }
@@ -511,8 +501,7 @@ namespace Caldelio
                     if (Convert.ToDouble(this.Tb_Rem3_Min.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Min.Text) < -199.99)
                     {
                         Monitor.Enter(this);
-                        Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Min.Text)) * 100);
-                        SetValue(ov3, minremote3);
+                        SetValue(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Min.Text)) * 100), minremote3);
                         // lastvalue is left untouched here, so it still holds whatever the last
                         // focused box recorded.
                         Monitor.Exit(this);
@@ -548,8 +537,7 @@ namespace Caldelio
                 if (Convert.ToDouble(this.Tb_Rem3_Min.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Min.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Min.Text)) * 100);
-                    SetValue(ov3, minremote3);
+                    SetValue(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Min.Text)) * 100), minremote3);
                     Monitor.Exit(this);
                 }
                 else
@@ -589,8 +577,7 @@ namespace Caldelio
                     if (Convert.ToDouble(this.Tb_Rem3_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Max.Text) < -199.99)
                     {
                         Monitor.Enter(this);
-                        Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Max.Text)) * 100);
-                        SetValue(ov3, maxremote3);
+                        SetValue(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Max.Text)) * 100), maxremote3);
                         Monitor.Exit(this);
                     }
                     else
@@ -620,8 +607,7 @@ namespace Caldelio
                 if (Convert.ToDouble(this.Tb_Rem3_Max.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem3_Max.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Max.Text)) * 100);
-                    SetValue(ov3, maxremote3);
+                    SetValue(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem3_Max.Text)) * 100), maxremote3);
                     Monitor.Exit(this);
                 }
                 else
@@ -721,8 +707,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
                     Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_SetPlace.Text));
-                    Int64 Dec = Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow);
-                    SetValue(Dec, decplaces6);
+                    SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces6);
                     lastvalue = this.Tb_Rem3_ShowPlace.Text;
                     if (this.Tb_Rem3_ShowPlace.Text == "2")
                     {
@@ -779,8 +764,7 @@ namespace Caldelio
                         Monitor.Enter(this);
                         Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
                         Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_SetPlace.Text));
-                        Int64 Dec = Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow);
-                        SetValue(Dec, decplaces6);
+                        SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces6);
                         lastvalue = this.Tb_Rem3_SetPlace.Text;
                         Monitor.Exit(this);
                     }
@@ -815,8 +799,7 @@ namespace Caldelio
                     Monitor.Enter(this);
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
                     Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_SetPlace.Text));
-                    Int64 Dec = Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow);
-                    SetValue(Dec, decplaces6);
+                    SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces6);
                     lastvalue = this.Tb_Rem3_SetPlace.Text;
                     Monitor.Exit(this);
                 }
@@ -859,8 +842,7 @@ namespace Caldelio
                     if (Convert.ToDouble(this.Tb_Rem4_Value.Text) <= 199.99 ^ Convert.ToDouble(this.Tb_Rem4_Value.Text) < -199.99)
                     {
                         Monitor.Enter(this);
-                        Int64 ov3 = Convert.ToInt64((Convert.ToDouble(this.Tb_Rem4_Value.Text)) * 100);
-                        SetValue(ov3, remote4);
+                        SetValue(Convert.ToInt64((Convert.ToDouble(this.Tb_Rem4_Value.Text)) * 100), remote4);
                         lastvalue = this.Tb_Rem4_Value.Text;
                         Monitor.Exit(this);
                     }

@@ -26,8 +26,7 @@ namespace Caldelio
 					{
 					// Convert.ToInt64 rounds the scaled double to the nearest whole number instead
 					// of truncating it, so 0.015 * 100 can land on either 1 or 2.
-					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Value.Text)*100);
-					SetValue(value64, remote4);
+					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Value.Text)*100), remote4);
 					// Only a written value becomes the fallback text for the next rejected entry.
 					lastvalue = Tb_Rem4_Value.Text;
 					}
@@ -139,8 +138,7 @@ namespace Caldelio
 					// Same encoding as on Return, with the shift done in 64 bits before narrowing,
 					// e.g. 2.55 gives 255 << 8 = 0xFF00.
 					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Step.Text)*100)<<8;
-					ushort value16 = (ushort) value64;
-					SetMaskValue(0xff00, value16, step4);
+					SetMaskValue(0xff00, (ushort) value64, step4);
 						lastvalue = Tb_Rem4_Step.Text;
 					}
 					finally
@@ -193,8 +191,7 @@ namespace Caldelio
 						Monitor.Enter(this);
 						try
 						{
-						Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text)*100);
-						SetValue(value64, minremote4);
+						SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text)*100), minremote4);
 						// This handler never updates lastvalue, and a rejected entry stays in the
 						// box instead of being put back.
 						}
@@ -238,8 +235,7 @@ namespace Caldelio
 					Monitor.Enter(this);
 					try
 					{
-					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text)*100);
-					SetValue(value64, minremote4);
+					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text)*100), minremote4);
 					}
 					finally
 					{
@@ -289,8 +285,7 @@ namespace Caldelio
 						Monitor.Enter(this);
 						try
 						{
-						Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Max.Text)*100);
-						SetValue(value64, maxremote4);
+						SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Max.Text)*100), maxremote4);
 						}
 						finally
 						{
@@ -332,8 +327,7 @@ namespace Caldelio
 					Monitor.Enter(this);
 					try
 					{
-					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Max.Text)*100);
-					SetValue(value64, maxremote4);
+					SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Max.Text)*100), maxremote4);
 					}
 					finally
 					{
@@ -393,8 +387,7 @@ namespace Caldelio
 						short settingnumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_SetPlace.Text));
 						// Set places go in the high byte and shown places in the low byte, e.g.
 						// set 1 and shown 2 give 0x0102 = 258.
-						Int64 value64 = Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber);
-						SetValue(value64, decplaces7);
+						SetValue(Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber), decplaces7);
 						lastvalue = Tb_Rem4_ShowPlace.Text;
 						}
 						finally
@@ -438,8 +431,7 @@ namespace Caldelio
 					{
 					short shownumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_ShowPlace.Text));
 					short settingnumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_SetPlace.Text));
-					Int64 value64 = Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber);
-					SetValue(value64, decplaces7);
+					SetValue(Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber), decplaces7);
 					lastvalue = Tb_Rem4_ShowPlace.Text;
 					}
 					finally
@@ -494,8 +486,7 @@ namespace Caldelio
 						{
 						short shownumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_ShowPlace.Text));
 						short settingnumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_SetPlace.Text));
-						Int64 value64 = Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber);
-						SetValue(value64, decplaces7);
+						SetValue(Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber), decplaces7);
 						lastvalue = Tb_Rem4_SetPlace.Text;
 						}
 						finally
@@ -539,8 +530,7 @@ namespace Caldelio
 					{
 					short shownumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_ShowPlace.Text));
 					short settingnumber = (short) Convert.ToInt64(Convert.ToDouble(Tb_Rem4_SetPlace.Text));
-					Int64 value64 = Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber);
-					SetValue(value64, decplaces7);
+					SetValue(Convert.ToInt16(settingnumber<<8) + Convert.ToInt16(shownumber), decplaces7);
 					lastvalue = Tb_Rem4_SetPlace.Text;
 					}
 					finally
@@ -633,8 +623,7 @@ namespace Caldelio
 						{
 						// The rounded value is cast to ushort, which fits because of the range
 						// test above.
-						ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_100percentCO2.Text));
-						SetMaskValue(0xFFFF, datavalue, 201);
+						SetMaskValue(0xFFFF, (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_100percentCO2.Text)), 201);
 						lastvalue = Tb_CO2_100percentCO2.Text;
 						}
 						finally
@@ -676,8 +665,7 @@ namespace Caldelio
 					Monitor.Enter(this);
 					try
 					{
-					ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_100percentCO2.Text));
-					SetMaskValue(0xFFFF, datavalue, 201);
+					SetMaskValue(0xFFFF, (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_100percentCO2.Text)), 201);
 					lastvalue = Tb_CO2_100percentCO2.Text;
 					}
 					finally
@@ -731,8 +719,7 @@ namespace Caldelio
 						Monitor.Enter(this);
 						try
 						{
-						ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_0percentCO2.Text));
-						SetMaskValue(0xFFFF, datavalue, 202);
+						SetMaskValue(0xFFFF, (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_0percentCO2.Text)), 202);
 						lastvalue = Tb_CO2_0percentCO2.Text;
 						}
 						finally
@@ -774,8 +761,7 @@ namespace Caldelio
 					Monitor.Enter(this);
 					try
 					{
-					ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_0percentCO2.Text));
-					SetMaskValue(0xFFFF, datavalue, 202);
+					SetMaskValue(0xFFFF, (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_0percentCO2.Text)), 202);
 					lastvalue = Tb_CO2_0percentCO2.Text;
 					}
 					finally
@@ -832,8 +818,7 @@ namespace Caldelio
 						{
 						// The signed 64-bit value is handed to SetMaskValue as it is, and
 						// SetMaskValue decides how a negative value ends up in the 16 bits.
-						Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2corr.Text));
-						SetMaskValue(0xFFFF, value64, 203);
+						SetMaskValue(0xFFFF, Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2corr.Text)), 203);
 						lastvalue = Tb_CO2_CO2corr.Text;
 						}
 						finally
@@ -875,8 +860,7 @@ namespace Caldelio
 					Monitor.Enter(this);
 					try
 					{
-					Int64 value64 = Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2corr.Text));
-					SetMaskValue(0xFFFF, value64, 203);
+					SetMaskValue(0xFFFF, Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2corr.Text)), 203);
 					lastvalue = Tb_CO2_CO2corr.Text;
 					}
 					finally
@@ -929,8 +913,7 @@ namespace Caldelio
 						Monitor.Enter(this);
 						try
 						{
-						ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2set.Text));
-						SetMaskValue(0xFFFF, datavalue, 70);
+						SetMaskValue(0xFFFF, (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2set.Text)), 70);
 						lastvalue = Tb_CO2_CO2set.Text;
 						}
 						finally
@@ -972,8 +955,7 @@ namespace Caldelio
 					Monitor.Enter(this);
 					try
 					{
-					ushort datavalue = (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2set.Text));
-					SetMaskValue(0xFFFF, datavalue, 70);
+					SetMaskValue(0xFFFF, (ushort) Convert.ToInt64(Convert.ToDouble(Tb_CO2_CO2set.Text)), 70);
 					lastvalue = Tb_CO2_CO2set.Text;
 					}
 					finally

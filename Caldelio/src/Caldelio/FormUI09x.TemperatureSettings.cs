@@ -24,8 +24,7 @@ namespace Caldelio
                         // The controller receives hundredths as a whole number, so 21.5 becomes
                         // 2150 and -12.25 becomes -1225. Convert.ToInt64 rounds the product to the
                         // nearest integer instead of truncating it.
-                        long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) * 100);
-                        SetValue(value,setnighttemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) * 100),setnighttemp);
                         // lastvalue changes only after a successful write, so a later rejected
                         // edit goes back to the last text sent to the controller.
                         lastvalue = Tb_Temperature_SetNightTemp.Text;
@@ -74,8 +73,7 @@ namespace Caldelio
                 {
                     System.Threading.Monitor.Enter(this);
                     // Same scaling to hundredths, so 18 becomes 1800.
-                    long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) * 100);
-                    SetValue(value,setnighttemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetNightTemp.Text) * 100),setnighttemp);
                     lastvalue = Tb_Temperature_SetNightTemp.Text;
                     System.Threading.Monitor.Exit(this);
                 }
@@ -346,8 +344,7 @@ namespace Caldelio
                     {
                         System.Threading.Monitor.Enter(this);
                         // Scales to hundredths, so 5 becomes 500 and 10.25 becomes 1025.
-                        long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) * 100);
-                        SetValue(value,mintemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) * 100),mintemp);
                         // lastvalue is not reassigned after this write. It keeps the text captured
                         // on Enter, so a later rejected edit in this box returns to that text.
                         System.Threading.Monitor.Exit(this);
@@ -390,8 +387,7 @@ namespace Caldelio
                     Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
-                    long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) * 100);
-                    SetValue(value,mintemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Min.Text) * 100),mintemp);
                     // Releases the monitor without updating lastvalue, matching the Return path.
                     System.Threading.Monitor.Exit(this);
                 }
@@ -439,8 +435,7 @@ namespace Caldelio
                     {
                         System.Threading.Monitor.Enter(this);
                         // The highest heating setpoint in hundredths, so 80 becomes 8000.
-                        long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) * 100);
-                        SetValue(value,maxtemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) * 100),maxtemp);
                         // Updated after the write, so a later rejection in this box returns to the
                         // value just sent.
                         lastvalue = Tb_Temperature_SetTemp_Max.Text;
@@ -484,8 +479,7 @@ namespace Caldelio
                     Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
-                    long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) * 100);
-                    SetValue(value,maxtemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp_Max.Text) * 100),maxtemp);
                     lastvalue = Tb_Temperature_SetTemp_Max.Text;
                     System.Threading.Monitor.Exit(this);
                 }
@@ -534,8 +528,7 @@ namespace Caldelio
                         System.Threading.Monitor.Enter(this);
                         // The correction may be negative and keeps its sign after scaling, so -0.5
                         // becomes -50 and 1.25 becomes 125.
-                        long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Corr.Text) * 100);
-                        SetValue(value,corrtemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Corr.Text) * 100),corrtemp);
                         lastvalue = Tb_Temperature_Corr.Text;
                         System.Threading.Monitor.Exit(this);
                     }
@@ -576,8 +569,7 @@ namespace Caldelio
                     Convert.ToDouble(Tb_Temperature_Corr.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
-                    long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Corr.Text) * 100);
-                    SetValue(value,corrtemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_Corr.Text) * 100),corrtemp);
                     lastvalue = Tb_Temperature_Corr.Text;
                     System.Threading.Monitor.Exit(this);
                 }
@@ -726,8 +718,7 @@ namespace Caldelio
                         System.Threading.Monitor.Enter(this);
                         // Outdoor design temperatures are usually negative, and the sign survives
                         // scaling, so -15 becomes -1500.
-                        long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) * 100);
-                        SetValue(value,setoutsidetemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) * 100),setoutsidetemp);
                         lastvalue = Tb_Temperature_SetOutsideTemp.Text;
                         System.Threading.Monitor.Exit(this);
                     }
@@ -769,8 +760,7 @@ namespace Caldelio
                     Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
-                    long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) * 100);
-                    SetValue(value,setoutsidetemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp.Text) * 100),setoutsidetemp);
                     lastvalue = Tb_Temperature_SetOutsideTemp.Text;
                     System.Threading.Monitor.Exit(this);
                 }
@@ -819,8 +809,7 @@ namespace Caldelio
                         System.Threading.Monitor.Enter(this);
                         // The lowest settable outdoor temperature in hundredths, so -30 becomes
                         // -3000.
-                        long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) * 100);
-                        SetValue(value,minoutsidetemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) * 100),minoutsidetemp);
                         lastvalue = Tb_Temperature_SetOutsideTemp_Min.Text;
                         System.Threading.Monitor.Exit(this);
                     }
@@ -861,8 +850,7 @@ namespace Caldelio
                     Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) < -199.99)
                 {
                     System.Threading.Monitor.Enter(this);
-                    long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) * 100);
-                    SetValue(value,minoutsidetemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text) * 100),minoutsidetemp);
                     lastvalue = Tb_Temperature_SetOutsideTemp_Min.Text;
                     System.Threading.Monitor.Exit(this);
                 }
@@ -911,8 +899,7 @@ namespace Caldelio
                         System.Threading.Monitor.Enter(this);
                         // The highest settable outdoor temperature in hundredths, so 15 becomes
                         // 1500.
-                        long value = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text) * 100);
-                        SetValue(value,maxoutsidetemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Max.Text) * 100),maxoutsidetemp);
                         // Updated after the write, so a later rejection restores the value just
                         // sent.
                         lastvalue = Tb_Temperature_SetOutsideTemp_Max.Text;

@@ -239,8 +239,7 @@ namespace Caldelio
                 if (CbBaudrate.Text == "115200") br = 17;
                 // The code goes into the high byte. For example, 9600 gives 13 << 8 = 0x0D00. Mask
                 // 0xFF00 leaves the low byte of register 3 unchanged.
-                ushort nastaveni = (ushort)(br << 8);
-                SetMaskValue(0xFF00, nastaveni, 3);
+                SetMaskValue(0xFF00, (ushort)(br << 8), 3);
                 CbBaudrate.BackColor = System.Drawing.SystemColors.Window;
             }
         }
@@ -257,8 +256,7 @@ namespace Caldelio
                     // The value is sent as whole hundredths. For example, 21.5 becomes 2150.
                     // Convert.ToInt64 rounds any extra fraction to the nearest integer, with
                     // halves going to even.
-                    Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Max.Text) * 100));
-                    SetValue(nastaveni, maxremote2);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem2_Max.Text) * 100), maxremote2);
                     // lastvalue is stored only after a successful write, so it always holds the
                     // last value sent.
                     lastvalue = Tb_Rem2_Max.Text;
@@ -299,8 +297,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Min.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text) * 100));
-                    SetValue(nastaveni, minremote4);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Rem4_Min.Text) * 100), minremote4);
                     Monitor.Exit(this);
                 }
                 else
@@ -676,8 +673,7 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
-                        Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100));
-                        SetValue(nastaveni, settemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100), settemp);
                         lastvalue = Tb_Temperature_SetTemp.Text;
                         Monitor.Exit(this);
                     }
@@ -720,8 +716,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Temperature_SetTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100));
-                    SetValue(nastaveni, settemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetTemp.Text) * 100), settemp);
                     lastvalue = Tb_Temperature_SetTemp.Text;
                     Monitor.Exit(this);
                 }
@@ -768,8 +763,7 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) < -199.99)
                     {
                         Monitor.Enter(this);
-                        Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100));
-                        SetValue(nastaveni, setdaytemp);
+                        SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100), setdaytemp);
                         lastvalue = Tb_Temperature_SetDayTemp.Text;
                         Monitor.Exit(this);
                     }
@@ -807,8 +801,7 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) <= 199.99 ^ Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    Int64 nastaveni = (Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100));
-                    SetValue(nastaveni, setdaytemp);
+                    SetValue(Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetDayTemp.Text) * 100), setdaytemp);
                     lastvalue = Tb_Temperature_SetDayTemp.Text;
                     Monitor.Exit(this);
                 }
