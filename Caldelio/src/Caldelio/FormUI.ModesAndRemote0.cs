@@ -587,10 +587,10 @@ namespace Caldelio
                         {
                             // For example, 0.5 becomes 50, which is written into the low byte of
                             // step2.
-                            UInt16 kkk = Convert.ToUInt16(Convert.ToDouble(Tb_Rem0_Step.Text) * 100);
+                            UInt16 stepHundredths = Convert.ToUInt16(Convert.ToDouble(Tb_Rem0_Step.Text) * 100);
                             // Only the low byte of step2 changes; the high byte keeps whatever it
                             // holds.
-                            SetMaskValue(0xff, kkk, step2);
+                            SetMaskValue(0xff, stepHundredths, step2);
                             lastvalue = Tb_Rem0_Step.Text;
                         }
                         finally

@@ -28,16 +28,16 @@ namespace Caldelio
 
             RuntimeValueAttributes attribs;
 
-            long statusRetypeCV1 = m100Variables[0].GetInt64(0, out attribs);
+            long registerWord = m100Variables[0].GetInt64(0, out attribs);
 
             // The low byte of word 0 is the actual position, 0–255.
-            Tb_SB_ActualPosition.Text = Convert.ToString((statusRetypeCV1 & (0x00ff)));
+            Tb_SB_ActualPosition.Text = Convert.ToString((registerWord & (0x00ff)));
 
-            statusRetypeCV1 = m100Variables[1].GetInt64(0, out attribs);
+            registerWord = m100Variables[1].GetInt64(0, out attribs);
 
             // Bit 0 of word 1 sets the manual-control check box; the position command comes from
             // the same word.
-            if ((statusRetypeCV1 & (1)) > 0)
+            if ((registerWord & (1)) > 0)
             {
                 Chb_SB_ManualControl.Checked = true;
             }
@@ -48,52 +48,52 @@ namespace Caldelio
 
             // Shift binds tighter than AND, so the mask is 0xFF00 and this yields the high byte;
             // for example 0x3201 gives 0x32 = 50.
-            Tb_SB_PositionCommand.Text = Convert.ToString((statusRetypeCV1 & (0x00ff) << 8) >> 8);
+            Tb_SB_PositionCommand.Text = Convert.ToString((registerWord & (0x00ff) << 8) >> 8);
 
-            statusRetypeCV1 = m100Variables[2].GetInt64(0, out attribs);
+            registerWord = m100Variables[2].GetInt64(0, out attribs);
 
             // Bit 0 clear selects None and bit 0 set selects Up; Down is checked afterwards, so
             // with bit 1 set Down is the last button checked.
-            if ((statusRetypeCV1 & (1)) == 0)
+            if ((registerWord & (1)) == 0)
             {
                 Rb_SB_None.Checked = true;
             }
             
-            if ((statusRetypeCV1 & (1)) > 0)
+            if ((registerWord & (1)) > 0)
             {
                 Rb_SB_Up.Checked = true;
             }
 
-            if ((statusRetypeCV1 & (2)) > 0)
+            if ((registerWord & (2)) > 0)
             {
                 Rb_SB_Down.Checked = true;
             }
 
             // The high byte is in tenths of a second; for example 0x7B = 123 shows as "12.3".
-            double rotationtime = Convert.ToDouble(((statusRetypeCV1 & (0x00ff) << 8) >> 8) / 10.0000);
+            double rotationtime = Convert.ToDouble(((registerWord & (0x00ff) << 8) >> 8) / 10.0000);
             Tb_SB_RotationTime.Text = string.Format("{0:F1}", rotationtime);
 
 
-            statusRetypeCV1 = m100Variables[3].GetInt64(0, out attribs);
+            registerWord = m100Variables[3].GetInt64(0, out attribs);
 
             // The whole-position time is the raw low byte with no scaling, unlike the other times
             // here, which are in tenths.
-            double wholeposition = Convert.ToDouble((statusRetypeCV1 & (0x00ff)));
+            double wholeposition = Convert.ToDouble((registerWord & (0x00ff)));
             Tb_SB_WholePositionTime.Text = string.Format("{0:F0}", wholeposition);
 
-            double switchpositiontime = Convert.ToDouble((statusRetypeCV1 & (0x00ff) << 8) >> 8) / 10.0000;
+            double switchpositiontime = Convert.ToDouble((registerWord & (0x00ff) << 8) >> 8) / 10.0000;
             Tb_SB_SwitchShortTime.Text = string.Format("{0:F1}", switchpositiontime);
 
 
-            statusRetypeCV1 = m100Variables[4].GetInt64(0, out attribs);
+            registerWord = m100Variables[4].GetInt64(0, out attribs);
 
             // Word 4 holds two tenth-of-second times: the low byte is the short move and the high
             // byte is the wait between up and down.
-            double moveshorttime = Convert.ToDouble((statusRetypeCV1 & (0x00ff))) / 10.0000;
+            double moveshorttime = Convert.ToDouble((registerWord & (0x00ff))) / 10.0000;
             Tb_SB_MoveShortTime.Text = string.Format("{0:F1}", moveshorttime);
 
 
-            double waitingtime = Convert.ToDouble((statusRetypeCV1 & (0x00ff) << 8) >> 8) / 10.0000;
+            double waitingtime = Convert.ToDouble((registerWord & (0x00ff) << 8) >> 8) / 10.0000;
             Tb_SB_WaitingTimeUpDown.Text = string.Format("{0:F1}", waitingtime);
 
             #endregion
@@ -112,9 +112,9 @@ namespace Caldelio
             this.CreateAndRegisterVariables(statusLSB);
             RuntimeValueAttributes attribs;
             // Reading first supplies the attribs that the write below passes back.
-            long statusRetypeCV1 = mStatus.GetInt64(0, out attribs); // pristup p1
-            statusRetypeCV1 = longvalue;
-            mStatus.SetInt64Value(ValueSelection.WriteValue, statusRetypeCV1, attribs);  // zapis p2
+            long registerWord = mStatus.GetInt64(0, out attribs); // pristup p1
+            registerWord = longvalue;
+            mStatus.SetInt64Value(ValueSelection.WriteValue, registerWord, attribs);  // zapis p2
             mDriver.WriteItem(mStatusItem);
         }
         /// <summary>
@@ -482,9 +482,9 @@ namespace Caldelio
             this.CreateAndRegisterVariables(statusMSB); // nemazat, jinak se nezapise zadna data
 
             RuntimeValueAttributes attribs;
-            long statusRetypeCV1 = mStatus.GetInt64(0, out attribs); // pristup p1
-            statusRetypeCV1 = ii;
-            mStatus.SetInt64Value(ValueSelection.WriteValue, statusRetypeCV1, attribs);  // zapis p2
+            long registerWord = mStatus.GetInt64(0, out attribs); // pristup p1
+            registerWord = ii;
+            mStatus.SetInt64Value(ValueSelection.WriteValue, registerWord, attribs);  // zapis p2
             mDriver.WriteItem(mStatusItem);
 
             System.Threading.Thread.Sleep(1000);

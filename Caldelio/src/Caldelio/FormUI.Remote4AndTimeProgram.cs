@@ -26,9 +26,9 @@ namespace Caldelio
                         .ToDouble(Tb_Rem4_Min.Text) < -199.99)
                     {
                         Monitor.Enter(this);
-                        long currentTicks = Convert.ToInt64(Convert
+                        long hundredths = Convert.ToInt64(Convert
                             .ToDouble(Tb_Rem4_Min.Text) * 100);
-                        SetValue(currentTicks, minremote4);
+                        SetValue(hundredths, minremote4);
 
                         Monitor.Exit(this);
                     }
@@ -62,9 +62,9 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Rem4_Min.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Min.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    long currentTicks = Convert.ToInt64(Convert
+                    long hundredths = Convert.ToInt64(Convert
                         .ToDouble(Tb_Rem4_Min.Text) * 100);
-                    SetValue(currentTicks, minremote4);
+                    SetValue(hundredths, minremote4);
 
                     Monitor.Exit(this);
                 }
@@ -104,9 +104,9 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Rem4_Max.Text) <= 199.99 ^ Convert.ToDouble(Tb_Rem4_Max.Text) < -199.99)
                     {
                         Monitor.Enter(this);
-                        long currentTicks = Convert.ToInt64(Convert
+                        long hundredths = Convert.ToInt64(Convert
                             .ToDouble(Tb_Rem4_Max.Text) * 100);
-                        SetValue(currentTicks, maxremote4);
+                        SetValue(hundredths, maxremote4);
 
                         Monitor.Exit(this);
                     }
@@ -140,9 +140,9 @@ namespace Caldelio
                     .ToDouble(Tb_Rem4_Max.Text) < -199.99)
                 {
                     Monitor.Enter(this);
-                    long currentTicks = Convert.ToInt64(Convert
+                    long hundredths = Convert.ToInt64(Convert
                         .ToDouble(Tb_Rem4_Max.Text) * 100);
-                    SetValue(currentTicks, maxremote4);
+                    SetValue(hundredths, maxremote4);
 
                     Monitor.Exit(this);
                 }
@@ -188,9 +188,9 @@ namespace Caldelio
                         short cpSeterdecplaces = (short)Convert.ToInt64(Convert
                             .ToDouble(Tb_Rem4_SetPlace.Text));
 
-                        long currentTicks = Convert.ToInt16(cpSeterdecplaces << 8) + Convert
+                        long packedPlaces = Convert.ToInt16(cpSeterdecplaces << 8) + Convert
                             .ToInt16(cpShowdecplaces);
-                        SetValue(currentTicks, decplaces7);
+                        SetValue(packedPlaces, decplaces7);
                         lastvalue = Tb_Rem4_ShowPlace.Text;
                         Monitor.Exit(this);
                     }
@@ -232,9 +232,9 @@ namespace Caldelio
                     short cpSeterdecplaces = (short)Convert.ToInt64(Convert
                         .ToDouble(Tb_Rem4_SetPlace.Text));
 
-                    long currentTicks = Convert.ToInt16(cpSeterdecplaces << 8) + Convert
+                    long packedPlaces = Convert.ToInt16(cpSeterdecplaces << 8) + Convert
                         .ToInt16(cpShowdecplaces);
-                    SetValue(currentTicks, decplaces7);
+                    SetValue(packedPlaces, decplaces7);
                     lastvalue = Tb_Rem4_ShowPlace.Text;
                     Monitor.Exit(this);
                 }
@@ -282,9 +282,9 @@ namespace Caldelio
                         short cpSeterdecplaces = (short)Convert.ToInt64(Convert
                             .ToDouble(Tb_Rem4_SetPlace.Text));
 
-                        long currentTicks = Convert.ToInt16(cpSeterdecplaces << 8) + Convert
+                        long packedPlaces = Convert.ToInt16(cpSeterdecplaces << 8) + Convert
                             .ToInt16(cpShowdecplaces);
-                        SetValue(currentTicks, decplaces7);
+                        SetValue(packedPlaces, decplaces7);
                         lastvalue = Tb_Rem4_SetPlace.Text;
                         Monitor.Exit(this);
                     }
@@ -326,9 +326,9 @@ namespace Caldelio
                     short cpSeterdecplaces = (short)Convert.ToInt64(Convert
                         .ToDouble(Tb_Rem4_SetPlace.Text));
 
-                    long currentTicks = Convert.ToInt16(cpSeterdecplaces << 8) + Convert
+                    long packedPlaces = Convert.ToInt16(cpSeterdecplaces << 8) + Convert
                         .ToInt16(cpShowdecplaces);
-                    SetValue(currentTicks, decplaces7);
+                    SetValue(packedPlaces, decplaces7);
                     lastvalue = Tb_Rem4_SetPlace.Text;
                     Monitor.Exit(this);
                 }
@@ -645,9 +645,9 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_TPG_TimeDecPlaces.Text) <= 2 && Convert.ToDouble(Tb_TPG_TimeDecPlaces.Text) >= 0)
                 {
                     Monitor.Enter(this);
-                    short currentTicks = (short)Convert.ToInt64(Convert
+                    short decimalPlaces = (short)Convert.ToInt64(Convert
                         .ToDouble(Tb_TPG_TimeDecPlaces.Text));
-                    SetMaskValue(0x000F, currentTicks, 55);
+                    SetMaskValue(0x000F, decimalPlaces, 55);
                     lastvalue = Tb_TPG_TimeDecPlaces.Text;
 
                     Monitor.Exit(this);
@@ -684,9 +684,9 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_TPG_TimeDecPlaces.Text) <= 2 && Convert.ToDouble(Tb_TPG_TimeDecPlaces.Text) >= 0)
                     {
                         Monitor.Enter(this);
-                        short currentTicks = (short)Convert.ToInt64(Convert
+                        short decimalPlaces = (short)Convert.ToInt64(Convert
                             .ToDouble(Tb_TPG_TimeDecPlaces.Text));
-                        SetMaskValue(0x000F, currentTicks, 55);
+                        SetMaskValue(0x000F, decimalPlaces, 55);
                         lastvalue = Tb_TPG_TimeDecPlaces.Text;
 
                         Monitor.Exit(this);

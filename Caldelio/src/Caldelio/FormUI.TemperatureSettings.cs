@@ -254,10 +254,10 @@ namespace Caldelio
     				{
     					// The scaled value must fit the low byte; above 2.55 or below 0 the byte
     					// conversion throws. For example, 1.5 becomes 150.
-    					ushort helper2 = Convert.ToByte(Convert.ToDouble(Tb_Temperature_Step.Text)*100);
+    					ushort stepHundredths = Convert.ToByte(Convert.ToDouble(Tb_Temperature_Step.Text)*100);
     					// Unlike the other fields, the step goes through SetMaskValue with 255
     					// rather than SetValue.
-    					SetMaskValue(255,helper2,step1);
+    					SetMaskValue(255,stepHundredths,step1);
     					lastvalue=Tb_Temperature_Step.Text;
     				}
     				System.Threading.Monitor.Exit(this);
@@ -453,9 +453,9 @@ namespace Caldelio
     				System.Threading.Monitor.Enter(this);
             		
     					{
-    						long helper1 = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text)*100);
+    						long hundredths = Convert.ToInt64(Convert.ToDouble(Tb_Temperature_SetOutsideTemp_Min.Text)*100);
             	
-    						SetValue(helper1,minoutsidetemp);
+    						SetValue(hundredths,minoutsidetemp);
     						lastvalue=Tb_Temperature_SetOutsideTemp_Min.Text;
     					}
     				System.Threading.Monitor.Exit(this);

@@ -776,10 +776,10 @@ using System.Threading;
                         Monitor.Enter(this);
                         // The step is stored in hundredths. 0.5 becomes 50 and 2.55 becomes 255.
                         // Convert.ToUInt16 rounds to the nearest integer.
-                        UInt16 cValue = Convert.ToUInt16(Convert.ToDouble(Tb_Rem0_Step.Text) * 100);
+                        UInt16 stepHundredths = Convert.ToUInt16(Convert.ToDouble(Tb_Rem0_Step.Text) * 100);
                         // Only the low byte (mask 255) of the step value is written, and the
                         // scaled step always lies in 1..255.
-                        SetMaskValue(255, cValue, step2);
+                        SetMaskValue(255, stepHundredths, step2);
                         lastvalue = Tb_Rem0_Step.Text;
                         Monitor.Exit(this);
 
@@ -873,9 +873,9 @@ using System.Threading;
                     if ((Convert.ToDouble(Tb_Rem0_Min.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Min.Text) < -199.99))
                     {
                         Monitor.Enter(this);
-                        Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100);
+                        Int64 hundredths = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Min.Text) * 100);
                         // The minimum goes to minremote0, stored in hundredths like remote0.
-                        SetValue(cValue, minremote0);
+                        SetValue(hundredths, minremote0);
                         lastvalue = Tb_Rem0_Min.Text;
                         Monitor.Exit(this);
                     }
@@ -964,9 +964,9 @@ using System.Threading;
                     if ((Convert.ToDouble(Tb_Rem0_Max.Text) <= 199.99) ^ (Convert.ToDouble(Tb_Rem0_Max.Text) < -199.99))
                     {
                         Monitor.Enter(this);
-                        Int64 cValue = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100);
+                        Int64 hundredths = Convert.ToInt64(Convert.ToDouble(Tb_Rem0_Max.Text) * 100);
                         // The maximum goes to maxremote0, stored in hundredths.
-                        SetValue(cValue, maxremote0);
+                        SetValue(hundredths, maxremote0);
                         lastvalue = Tb_Rem0_Max.Text;
                         Monitor.Exit(this);
                     }
@@ -1056,17 +1056,17 @@ using System.Threading;
                     if (Convert.ToDouble(Tb_Rem0_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem0_ShowPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
-                        Int16 cValue = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
+                        Int16 showPlaces = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
                         // SetPlace is read here, but nothing in this handler checks it. If it does
                         // not parse, the catch block restores only the ShowPlace text.
-                        Int16 cValue2 = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text));
+                        Int16 setPlaces = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text));
                         // The two digit settings share one value. The SetPlace digit goes in the
                         // high byte and the ShowPlace digit in the low byte. For SetPlace 1 and
                         // ShowPlace 2 the result is (1 << 8) + 2 = 258.
-                        Int64 cValue3 = Convert.ToInt16(cValue2 << 8) + Convert.ToInt16(cValue);
+                        Int64 packedPlaces = Convert.ToInt16(setPlaces << 8) + Convert.ToInt16(showPlaces);
                         // Both digit counts are written together as one value, so changing one
                         // setting resends the other from its text box.
-                        SetValue(cValue3, decplaces3);
+                        SetValue(packedPlaces, decplaces3);
                         lastvalue = Tb_Rem0_ShowPlace.Text;
                         Monitor.Exit(this);
                     }

@@ -258,10 +258,10 @@ namespace Caldelio
 
             CreateAndRegisterVariables(203);
             mDriver.UpdateItem(mStatusItem);
-            Int64 longv1alue = mStatus.GetInt64(ValueSelection.Value, out attributes, ValueTransformation.None);
+            Int64 co2Correction = mStatus.GetInt64(ValueSelection.Value, out attributes, ValueTransformation.None);
             // The correction is signed, so the Int16 cast turns 0xFFF6 into -10 rather than 65526.
-            longv1alue = (Int16)longv1alue;
-            Tb_CO2_CO2corr.Text = Convert.ToString(longv1alue);
+            co2Correction = (Int16)co2Correction;
+            Tb_CO2_CO2corr.Text = Convert.ToString(co2Correction);
 
 
             CreateAndRegisterVariables(22);
