@@ -56,20 +56,20 @@ namespace Caldelio
         {
             // Each of the three symbol registers of the local display is written to its own fixed
             // address, in order 73, 74, 75.
-            SetValue(Display_Display.SymbolRegister0, 73);
-            SetValue(Display_Display.SymbolRegister1, 74);
-            SetValue(Display_Display.SymbolRegister2, 75);
+            SetValue(Display_Display.SymbolRegister0, displaysymbols0);
+            SetValue(Display_Display.SymbolRegister1, displaysymbols1);
+            SetValue(Display_Display.SymbolRegister2, displaysymbols2);
         }
 
         private void display_V21_SymbolRegisterChange(object sender, EventArgs e)
         {
             // The remote display writes to 70, 71 and 72, which are the same addresses that the
             // tab handler reads the remote-local symbols from.
-            SetValue(Display_Remote.SymbolRegister0, 70);
-            SetValue(Display_Remote.SymbolRegister1, 71);
+            SetValue(Display_Remote.SymbolRegister0, remotelocalsymbols0);
+            SetValue(Display_Remote.SymbolRegister1, remotelocalsymbols1);
             // Only the low 8 bits of the third remote register are written. Any higher bits in the
             // control's value are dropped.
-            SetValue(Display_Remote.SymbolRegister2 & 0xff, 72);
+            SetValue(Display_Remote.SymbolRegister2 & 0xff, remotelocalsymbols2);
         }
 
         private void display_Remote0_SymbolRegisterChange(object sender, EventArgs e)

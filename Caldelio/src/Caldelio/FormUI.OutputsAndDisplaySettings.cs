@@ -831,15 +831,15 @@ namespace Caldelio
 			{
 				if (Cb_Settings_SerialPort_Parity.Text == "None")
 				{
-					SetMaskValue(3, 0, 4);
+					SetMaskValue(3, 0, serialportsettings);
 				}
 				if (Cb_Settings_SerialPort_Parity.Text == "Even")
 				{
-					SetMaskValue(3, 1, 4);
+					SetMaskValue(3, 1, serialportsettings);
 				}
 				if (Cb_Settings_SerialPort_Parity.Text == "Odd")
 				{
-					SetMaskValue(3, 2, 4);
+					SetMaskValue(3, 2, serialportsettings);
 				}
 			}
 		}
@@ -853,11 +853,11 @@ namespace Caldelio
 			{
 				if (Cb_Settings_SerialPort__StopBits.Text == "One")
 				{
-					SetMaskValue(4, 0, 4);
+					SetMaskValue(4, 0, serialportsettings);
 				}
 				if (Cb_Settings_SerialPort__StopBits.Text == "Two")
 				{
-					SetMaskValue(4, 4, 4);
+					SetMaskValue(4, 4, serialportsettings);
 				}
 			}
 		}

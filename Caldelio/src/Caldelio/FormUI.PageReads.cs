@@ -1440,7 +1440,7 @@ namespace Caldelio
 
             if (tabControl1.SelectedIndex == 5)
             {
-                CreateAndRegisterVariables(70);
+                CreateAndRegisterVariables(remotelocalsymbols0);
                 // Client: Execute a ping through Unsolicited Channel "mChannel".
                 // This will trigger a LoopUp to SCADA Data Server side.
                 mDriver.UpdateItem(mStatusItem);
@@ -1455,7 +1455,7 @@ namespace Caldelio
 
 
 
-                CreateAndRegisterVariables(71);
+                CreateAndRegisterVariables(remotelocalsymbols1);
                 // Client: Execute a ping through Unsolicited Channel "mChannel".
                 // This will trigger a LoopUp to SCADA Data Server side.
                 mDriver.UpdateItem(mStatusItem);
@@ -1468,7 +1468,7 @@ namespace Caldelio
 
 
 
-                CreateAndRegisterVariables(72);
+                CreateAndRegisterVariables(remotelocalsymbols2);
                 // Client: Execute a ping through Unsolicited Channel "mChannel".
                 // This will trigger a LoopUp to SCADA Data Server side.
                 mDriver.UpdateItem(mStatusItem);
@@ -1479,7 +1479,7 @@ namespace Caldelio
                 Display_Remote.SymbolRegister2 = registerValue;
 
 
-                CreateAndRegisterVariables(73);
+                CreateAndRegisterVariables(displaysymbols0);
                 // Client: Execute a ping through Unsolicited Channel "mChannel".
                 // This will trigger a LoopUp to SCADA Data Server side.
                 mDriver.UpdateItem(mStatusItem);
@@ -1490,7 +1490,7 @@ namespace Caldelio
 
 
 
-                CreateAndRegisterVariables(74);
+                CreateAndRegisterVariables(displaysymbols1);
                 // Client: Execute a ping through Unsolicited Channel "mChannel".
                 // This will trigger a LoopUp to SCADA Data Server side.
                 mDriver.UpdateItem(mStatusItem);
@@ -1499,7 +1499,7 @@ namespace Caldelio
 
 
 
-                CreateAndRegisterVariables(75);
+                CreateAndRegisterVariables(displaysymbols2);
                 // Client: Execute a ping through Unsolicited Channel "mChannel".
                 // This will trigger a LoopUp to SCADA Data Server side.
                 mDriver.UpdateItem(mStatusItem);

@@ -1003,17 +1003,17 @@ namespace Caldelio
                 // combo text, so any text outside these three writes nothing.
                 if (this.Cb_Settings_SerialPort_Parity.Text == "None")
                 {
-                        SetMaskValue(0x11, 0, 4);
+                        SetMaskValue(0x11, 0, serialportsettings);
                 
                 }
                 if (this.Cb_Settings_SerialPort_Parity.Text == "Even")
                 {
-                        SetMaskValue(0x11, 0x01, 4);
+                        SetMaskValue(0x11, 0x01, serialportsettings);
                 
                 }
                 if (this.Cb_Settings_SerialPort_Parity.Text == "Odd")
                 {
-                    SetMaskValue(0x11, 0x10, 4);
+                    SetMaskValue(0x11, 0x10, serialportsettings);
                 
                 }
             }
@@ -1026,11 +1026,11 @@ namespace Caldelio
                 // Bit 1 (0x2) of register 4 carries the stop-bit setting.
                 if (this.Cb_Settings_SerialPort__StopBits.Text == "One")
                 {
-                    SetMaskValue(0x2, 0, 4);
+                    SetMaskValue(0x2, 0, serialportsettings);
                 }
                 if (this.Cb_Settings_SerialPort__StopBits.Text == "Two")
                     {
-                        SetMaskValue(0x2, 0x2, 4);
+                        SetMaskValue(0x2, 0x2, serialportsettings);
                 
                 }
             }

@@ -196,7 +196,7 @@ namespace Caldelio
         /// </summary>
         private void readTPSymbolControl()
         {
-            CreateAndRegisterVariables(70); // 0x0046
+            CreateAndRegisterVariables(remotelocalsymbols0); // 0x0046
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes attr;
             Int64 t;
@@ -207,30 +207,30 @@ namespace Caldelio
             Display_Display.SymbolRegisterAllow0 = t;
             Display_Remote.SymbolRegisterAllow0 = 65535;
             Display_Remote.SymbolRegister0 = t;
-            CreateAndRegisterVariables(71); 
+            CreateAndRegisterVariables(remotelocalsymbols1); 
             mDriver.UpdateItem(mStatusItem);
             t = mStatus.GetInt64(ValueSelection.ValueSelectionRaw, out attr, ValueTransformation.ValueTransformationNone);
             Display_Display.SymbolRegisterAllow1 = t;
             Display_Remote.SymbolRegisterAllow1 = 65535;
             Display_Remote.SymbolRegister1 = t;
-            CreateAndRegisterVariables(72);
+            CreateAndRegisterVariables(remotelocalsymbols2);
             mDriver.UpdateItem(mStatusItem);
             t = mStatus.GetInt64(ValueSelection.ValueSelectionRaw, out attr, ValueTransformation.ValueTransformationNone);
             Display_Display.SymbolRegisterAllow2 = t;
             Display_Remote.SymbolRegisterAllow2 = 65535;
             Display_Remote.SymbolRegister2 = t;
 
-            CreateAndRegisterVariables(73);
+            CreateAndRegisterVariables(displaysymbols0);
             mDriver.UpdateItem(mStatusItem);
             t = mStatus.GetInt64(ValueSelection.ValueSelectionRaw, out attr, ValueTransformation.ValueTransformationNone);
             // Display_Display's active symbols come from this second group of three words; its
             // allow masks were set above.
             Display_Display.SymbolRegister0 = t;
-            CreateAndRegisterVariables(74); 
+            CreateAndRegisterVariables(displaysymbols1); 
             mDriver.UpdateItem(mStatusItem);
             t = mStatus.GetInt64(ValueSelection.ValueSelectionRaw, out attr, ValueTransformation.ValueTransformationNone);
             Display_Display.SymbolRegister1 = t;
-            CreateAndRegisterVariables(75);
+            CreateAndRegisterVariables(displaysymbols2);
             mDriver.UpdateItem(mStatusItem);
             t = mStatus.GetInt64(ValueSelection.ValueSelectionRaw, out attr, ValueTransformation.ValueTransformationNone);
             Display_Display.SymbolRegister2 = t;

@@ -491,17 +491,17 @@ namespace Caldelio
         {
             // The local display symbols are written to registers 73 to 75, in the same order as
             // SymbolRegister0 to 2.
-            SetValue(Display_Display.SymbolRegister0, 73);
-            SetValue(Display_Display.SymbolRegister1, 74);
-            SetValue(Display_Display.SymbolRegister2, 75);
+            SetValue(Display_Display.SymbolRegister0, displaysymbols0);
+            SetValue(Display_Display.SymbolRegister1, displaysymbols1);
+            SetValue(Display_Display.SymbolRegister2, displaysymbols2);
         }
 
         private void display_V21_SymbolRegisterChange(object sender, EventArgs e)
         {
             // The remote/local symbol bits are written to registers 70 to 72.
-            SetValue(Display_Remote.SymbolRegister0, 70);
-            SetValue(Display_Remote.SymbolRegister1, 71);
-            SetValue(Display_Remote.SymbolRegister2, 72);
+            SetValue(Display_Remote.SymbolRegister0, remotelocalsymbols0);
+            SetValue(Display_Remote.SymbolRegister1, remotelocalsymbols1);
+            SetValue(Display_Remote.SymbolRegister2, remotelocalsymbols2);
         }
 
         private void display_Remote0_SymbolRegisterChange(object sender, EventArgs e)
