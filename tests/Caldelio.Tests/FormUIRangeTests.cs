@@ -6,7 +6,7 @@ using Xunit;
 namespace Caldelio.Tests
 {
     /// <summary>FormUI (station 60, a UI045): values the window must refuse or write in range.</summary>
-    public class FormUIMendTests
+    public class FormUIRangeTests
     {
         static FormUI Open(int level)
         {
