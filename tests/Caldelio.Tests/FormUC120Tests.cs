@@ -165,7 +165,7 @@ namespace Caldelio.Tests
                 Assert.True(Get<Timer>(w, "ReadingTimer").Enabled);
 
                 Rig.Device[station, 2] = 0;
-                Ui.Call(w, "FormUC120_KeyDown", w, new KeyEventArgs(Keys.F8));
+                Ui.Call(w, w.GetType().Name + "_KeyDown", w, new KeyEventArgs(Keys.F8));
                 Assert.Equal("Cannot write to EEPROM!", Ui.Messages.Last());
 
                 // The Init group is enabled at address 0 or 1 only; its handler is the job.
