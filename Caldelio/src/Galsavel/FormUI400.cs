@@ -394,8 +394,8 @@ namespace Galsavel
             // Switch to init mode
             SetMaskValue(0x0001, 0x0001, 2);
 
-            // Re-registering on each pass is needed because SetMaskValue left register 3
-            // registered.
+            // Re-registering on each pass is needed because SetMaskValue left its own item for
+            // register 2 registered.
             for (int i = 0; i < 3; i++)
             {
                 // Wait for answer
@@ -405,7 +405,7 @@ namespace Galsavel
                 if ((longvalue & 0x0200) > 0)
                 {
                     // Leave init mode        
-                    SetMaskValue(0x0000, 0x0000, 3);
+                    SetMaskValue(0x0001, 0x0000, 2);
                     string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller."; //(48)
                     string caption = "Writing to EEPROM finished";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
