@@ -318,6 +318,27 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void TheTimerTickLeavesTheFormUnlockedWhileThePcClockIsUnticked()
+        {
+            FormUI w = Open(60);
+            Get<CheckBox>(w, "ChbSynchronizePCTime").Checked = false;
+            Ui.Wait(() => false, 600);
+            bool free = false;
+            System.Threading.Thread other = new System.Threading.Thread(() =>
+            {
+                free = System.Threading.Monitor.TryEnter(w, 100);
+                if (free)
+                {
+                    System.Threading.Monitor.Exit(w);
+                }
+            });
+            other.Start();
+            other.Join();
+            Assert.True(free);
+            Close(w);
+        }
+
+        [Fact]
         public void EepromWriteAndResetReportWhetherTheModuleAcknowledged()
         {
             FormUI w = Open(60);

@@ -133,6 +133,8 @@ namespace Caldelio
             // Takes the form lock that the limit handlers also take, so the register reads and
             // value writes do not interleave.
             Monitor.Enter(this);
+            try
+            {
             // Status word 3: ErrorValue 1 means no reply, bit 8 shows the init picture, and bit 11
             // or 12 shows the write-lock picture.
             CP.Update(channel, realadresamoduluUI, 3);
@@ -351,6 +353,10 @@ namespace Caldelio
                 this.TbSynchronizeMonth.Text = Convert.ToString(DateTime.Now.Month);
                 this.TbSynchronizeYear.Text = Convert.ToString(DateTime.Now.Year);
                 this.CbSynchronizeDay.Text = Convert.ToString(DateTime.Now.DayOfWeek);
+            }
+            }
+            finally
+            {
                 Monitor.Exit(this);
             }
 
