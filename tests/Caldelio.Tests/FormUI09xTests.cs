@@ -332,6 +332,30 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void ADecimalPlaceRefusedForItsPartnerBoxLeavesTheFormUnlocked()
+        {
+            Rig.Device[St, 48] = 0x0101;
+            Tab("TPTemperature");
+            C<TextBox>("Tb_Temperature_DecSetPlace").Text = "x";
+            Type("Tb_Temperature_DecShowPlace", "1");
+            Assert.Equal("Only number (0 -> 2)", Ui.Messages.Single());
+            Assert.Equal(0x0101, Reg(48));
+            bool free = false;
+            Thread other = new Thread(() =>
+            {
+                free = Monitor.TryEnter(f, 100);
+                if (free)
+                {
+                    Monitor.Exit(f);
+                }
+            });
+            other.Start();
+            other.Join();
+            Assert.True(free);
+            Rig.Device[St, 48] = 0;
+        }
+
+        [Fact]
         public void ValuesBelowTheirRangeAreRefused()
         {
             Rig.Device[St, 15] = 2;

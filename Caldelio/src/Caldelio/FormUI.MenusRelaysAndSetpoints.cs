@@ -532,6 +532,8 @@ namespace Caldelio
                         // The write is done while holding a lock on the form, in the same way as
                         // the temperature writes.
                         Monitor.Enter(this);
+                        try
+                        {
                         // The show place is checked against 0 to 2. Values with decimals are
                         // rounded to a whole number and then cast to Int16.
                         Int16 TempShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
@@ -542,7 +544,11 @@ namespace Caldelio
                         // other.
                         SetValue((Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace), decplaces1);
                         lastvalue = Tb_Temperature_DecShowPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
 
                     else
@@ -577,11 +583,17 @@ namespace Caldelio
                 if ((Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) >= 0) && (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2))
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     Int16 TempShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
                     Int16 TempSetPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecSetPlace.Text));
                     SetValue((Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace), decplaces1);
                     lastvalue = Tb_Temperature_DecShowPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -622,6 +634,8 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) >= 0) && (Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2))
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         Int16 TempShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
                         Int16 TempSetPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecSetPlace.Text));
                         // Convert.ToInt16 throws OverflowException when the shifted value is above
@@ -629,7 +643,11 @@ namespace Caldelio
                         // then shows the message and puts back the old text.
                         SetValue((Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace), decplaces1);
                         lastvalue = Tb_Temperature_DecSetPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
 
                     else
@@ -665,13 +683,19 @@ namespace Caldelio
                 if ((Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) >= 0) && (Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2))
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     Int16 TempShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
                     // The set place is rounded to a whole number before packing, so 1.6 becomes 2
                     // and is packed as 2 << 8 = 512 plus the show place.
                     Int16 TempSetPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecSetPlace.Text));
                     SetValue((Convert.ToInt16(TempSetPlace << 8)) + Convert.ToInt16(TempShowPlace), decplaces1);
                     lastvalue = Tb_Temperature_DecSetPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {

@@ -909,6 +909,8 @@ namespace Caldelio
                     if ((Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2) && Convert.ToDouble(Tb_Rem0_SetPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         // The same packing is used as for the show-place box, so editing either
                         // box resends both halves of decplaces3.
                         short placeset = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
@@ -917,7 +919,11 @@ namespace Caldelio
                         // places. For example, set 2 and show 0 give 512.
                         SetValue(Convert.ToInt16(placeset3 << 8) + Convert.ToInt16(placeset), decplaces3);
                         lastvalue = Tb_Rem0_SetPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -948,11 +954,17 @@ namespace Caldelio
                 if ((Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2) && Convert.ToDouble(Tb_Rem0_SetPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     short placeset = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
                     short placeset3 = Convert.ToInt16((Convert.ToInt16(Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
                     SetValue(Convert.ToInt16(placeset3 << 8) + Convert.ToInt16(placeset), decplaces3);
                     lastvalue = Tb_Rem0_SetPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {

@@ -510,6 +510,8 @@ namespace Caldelio
                     {
 
                         Monitor.Enter(this);
+                        try
+                        {
                         Int16 rem1max, rem1setplace;
                         Int64 rem1;
 
@@ -532,7 +534,11 @@ namespace Caldelio
 
                         lastvalue = Tb_Rem1_ShowPlace.Text;
                         
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
 
                     }
 
@@ -580,6 +586,8 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     Int16 rem1max, rem1setplace;
                     Int64 rem1;
 
@@ -591,7 +599,11 @@ namespace Caldelio
 
                     SetValue(rem1, this.decplaces4);
                     lastvalue = Tb_Rem1_ShowPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
 
                 }
 
@@ -644,6 +656,8 @@ namespace Caldelio
                     {
 
                         Monitor.Enter(this);
+                        try
+                        {
                         Int16 rem1max, rem1setplace;
                         Int64 rem1;
 
@@ -675,7 +689,11 @@ namespace Caldelio
                             Tb_Rem1_Value.MaxLength = 5;
                         }
 
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
 
                 }
 
@@ -726,6 +744,8 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_SetPlace.Text) >= 0)
                 {
                 	Monitor.Enter(this);
+                    try
+                    {
                     Int16 rem1max, rem1setplace;
                     Int64 rem1;
 
@@ -737,7 +757,11 @@ namespace Caldelio
 
                     SetValue(rem1, this.decplaces4);
                     lastvalue = Tb_Rem1_SetPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
 
                 }
 

@@ -32,6 +32,8 @@ namespace Caldelio {
                         // update all happen while it is held, and Monitor lets the same thread
                         // enter it again.
                         Monitor.Enter(this);
+                        try
+                        {
                         // Convert.ToInt64 rounds to the nearest integer, with ties going to the
                         // even one. So 1.5 is sent as 2 and 0.5 as 0.
                         short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem2_ShowPlace.Text));
@@ -48,7 +50,11 @@ namespace Caldelio {
                         // Recording the accepted text lets the next invalid entry be restored to
                         // it.
                         lastvalue = Tb_Rem2_ShowPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -93,6 +99,8 @@ private void Tb_Rem2_ShowPlace_Leave(object sender, EventArgs e)
         if (Convert.ToDouble(Tb_Rem2_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem2_ShowPlace.Text) >= 0)
         {
             Monitor.Enter(this);
+            try
+            {
             short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem2_ShowPlace.Text));
             short setvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem2_SetPlace.Text));
             long value = (Convert.ToInt16(setvalue << 8) + Convert.ToInt16(showvalue));
@@ -100,7 +108,11 @@ private void Tb_Rem2_ShowPlace_Leave(object sender, EventArgs e)
             // set value back to modbus  
             SetValue(value, decplaces5);
             lastvalue = Tb_Rem2_ShowPlace.Text;
-            Monitor.Exit(this);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
         else
         {
@@ -153,6 +165,8 @@ private void Tb_Rem2_SetPlace_KeyDown(object sender, KeyEventArgs e)
             if (Convert.ToDouble(Tb_Rem2_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem2_SetPlace.Text) >= 0)
             {
                 Monitor.Enter(this);
+                try
+                {
                 short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem2_ShowPlace.Text));
                 short setvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem2_SetPlace.Text));
                 long value = (Convert.ToInt16(setvalue << 8) + Convert.ToInt16(showvalue));
@@ -160,7 +174,11 @@ private void Tb_Rem2_SetPlace_KeyDown(object sender, KeyEventArgs e)
                 // set value back to modbus  
                 SetValue(value, decplaces5);
                 lastvalue = Tb_Rem2_SetPlace.Text;
-                Monitor.Exit(this);
+                }
+                finally
+                {
+                    Monitor.Exit(this);
+                }
             }
             else
             {
@@ -200,6 +218,8 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
         if (Convert.ToDouble(Tb_Rem2_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem2_SetPlace.Text) >= 0)
         {
             Monitor.Enter(this);
+            try
+            {
             short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem2_ShowPlace.Text));
             short setvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem2_SetPlace.Text));
             long value = (Convert.ToInt16(setvalue << 8) + Convert.ToInt16(showvalue));
@@ -207,7 +227,11 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
             // set value back to modbus  
             SetValue(value, decplaces5);
             lastvalue = Tb_Rem2_SetPlace.Text;
-            Monitor.Exit(this);
+            }
+            finally
+            {
+                Monitor.Exit(this);
+            }
         }
         else
         {
@@ -667,6 +691,8 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                     if (Convert.ToDouble(Tb_Rem3_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem3_ShowPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_ShowPlace.Text));
                         short setvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_SetPlace.Text));
                         long value = (Convert.ToInt16(setvalue << 8) + Convert.ToInt16(showvalue));
@@ -692,7 +718,11 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                         {
                             this.Tb_Rem3_Value.MaxLength = 5;
                         }
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -730,6 +760,8 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                 if (Convert.ToDouble(Tb_Rem3_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem3_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_ShowPlace.Text));
                     short setvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_SetPlace.Text));
                     long value = (Convert.ToInt16(setvalue << 8) + Convert.ToInt16(showvalue));
@@ -751,7 +783,11 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                     {
                         this.Tb_Rem3_Value.MaxLength = 5;
                     } 
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -798,6 +834,8 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                     if (Convert.ToDouble(Tb_Rem3_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem3_SetPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_ShowPlace.Text));
                         short setvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_SetPlace.Text));
                         long value = (Convert.ToInt16(setvalue << 8) + Convert.ToInt16(showvalue));
@@ -805,7 +843,11 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                         // set value back to modbus  
                         SetValue(value, decplaces6);
                         lastvalue = Tb_Rem3_SetPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -843,6 +885,8 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                 if (Convert.ToDouble(Tb_Rem3_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem3_SetPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     short showvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_ShowPlace.Text));
                     short setvalue = (short)Convert.ToInt64(Convert.ToDouble(Tb_Rem3_SetPlace.Text));
                     long value = (Convert.ToInt16(setvalue << 8) + Convert.ToInt16(showvalue));
@@ -850,7 +894,11 @@ private void Tb_Rem2_SetPlace_Leave(object sender, EventArgs e)
                     // set value back to modbus  
                     SetValue(value, decplaces6);
                     lastvalue = Tb_Rem3_SetPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {

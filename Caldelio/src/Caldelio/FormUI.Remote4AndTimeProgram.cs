@@ -181,6 +181,8 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_ShowPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
 
                         short cpShowdecplaces = (short)Convert.ToInt64(Convert
                             .ToDouble(Tb_Rem4_ShowPlace.Text));
@@ -192,7 +194,11 @@ namespace Caldelio
                             .ToInt16(cpShowdecplaces);
                         SetValue(packedPlaces, decplaces7);
                         lastvalue = Tb_Rem4_ShowPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -225,6 +231,8 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Rem4_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
 
                     short cpShowdecplaces = (short)Convert.ToInt64(Convert
                         .ToDouble(Tb_Rem4_ShowPlace.Text));
@@ -236,7 +244,11 @@ namespace Caldelio
                         .ToInt16(cpShowdecplaces);
                     SetValue(packedPlaces, decplaces7);
                     lastvalue = Tb_Rem4_ShowPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -275,6 +287,8 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_SetPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
 
                         short cpShowdecplaces = (short)Convert.ToInt64(Convert
                             .ToDouble(Tb_Rem4_ShowPlace.Text));
@@ -286,7 +300,11 @@ namespace Caldelio
                             .ToInt16(cpShowdecplaces);
                         SetValue(packedPlaces, decplaces7);
                         lastvalue = Tb_Rem4_SetPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -319,6 +337,8 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Rem4_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem4_SetPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
 
                     short cpShowdecplaces = (short)Convert.ToInt64(Convert
                         .ToDouble(Tb_Rem4_ShowPlace.Text));
@@ -330,7 +350,11 @@ namespace Caldelio
                         .ToInt16(cpShowdecplaces);
                     SetValue(packedPlaces, decplaces7);
                     lastvalue = Tb_Rem4_SetPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {

@@ -251,6 +251,7 @@ namespace Caldelio
     			if(Convert.ToDouble(Tb_Temperature_Step.Text)<=(double)(199.99D) ^ Convert.ToDouble(Tb_Temperature_Step.Text)<=(double)(-200.00D))
     			{
     				System.Threading.Monitor.Enter(this);
+    				try
     				{
     					// The scaled value must fit the low byte; above 2.55 or below 0 the byte
     					// conversion throws. For example, 1.5 becomes 150.
@@ -260,7 +261,10 @@ namespace Caldelio
     					SetMaskValue(255,stepHundredths,step1);
     					lastvalue=Tb_Temperature_Step.Text;
     				}
-    				System.Threading.Monitor.Exit(this);
+    				finally
+    				{
+    					System.Threading.Monitor.Exit(this);
+    				}
     			}
     			else
     			{
@@ -292,11 +296,15 @@ namespace Caldelio
     		if(Convert.ToDouble(Tb_Temperature_Step.Text)<=(double)(199.99D) ^ Convert.ToDouble(Tb_Temperature_Step.Text)<=(double)(-200.00D))
     		{
     			System.Threading.Monitor.Enter(this);
+    			try
     			{
     				SetMaskValue(255,Convert.ToByte(Convert.ToDouble(Tb_Temperature_Step.Text)*100),step1);
     				lastvalue=Tb_Temperature_Step.Text;
     			}
-    			System.Threading.Monitor.Exit(this);
+    			finally
+    			{
+    				System.Threading.Monitor.Exit(this);
+    			}
     		}
     		else
     		{

@@ -803,6 +803,8 @@ namespace Caldelio
 					if( (Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) <= 2) && (Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) >= 0) )
 					{
 						System.Threading.Monitor.Enter( this ) ;
+						try
+						{
 						short sInp ;
 						short sOut ;
 						long lv ;
@@ -820,7 +822,11 @@ namespace Caldelio
 						lv = Convert.ToInt16(sOut<<8)+Convert.ToInt16(sInp);
 						SetValue( lv, decplaces2 ) ;
 						lastvalue = Tb_Humidity_DecShowPlace.Text ;
-						System.Threading.Monitor.Exit( this ) ;
+						}
+						finally
+						{
+							System.Threading.Monitor.Exit( this ) ;
+						}
 					}
 					else
 					{
@@ -855,6 +861,8 @@ namespace Caldelio
 				if( Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Humidity_DecShowPlace.Text) >= 0)
 				{
 					System.Threading.Monitor.Enter( this ) ;
+					try
+					{
 					short sInp ;
 					short sOut ;
 					long lv ;
@@ -863,7 +871,11 @@ namespace Caldelio
 					lv = Convert.ToInt16(sOut<<8)+Convert.ToInt16(sInp);
 					SetValue( lv, decplaces2 ) ;
 					lastvalue = Tb_Humidity_DecShowPlace.Text ;
-					System.Threading.Monitor.Exit( this ) ;
+					}
+					finally
+					{
+						System.Threading.Monitor.Exit( this ) ;
+					}
 				}
 				else
 				{

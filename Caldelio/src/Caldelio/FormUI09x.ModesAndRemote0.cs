@@ -1056,6 +1056,8 @@ using System.Threading;
                     if (Convert.ToDouble(Tb_Rem0_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem0_ShowPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         Int16 showPlaces = Convert.ToInt16(Convert.ToDouble(Tb_Rem0_ShowPlace.Text));
                         // SetPlace is read here, but nothing in this handler checks it. If it does
                         // not parse, the catch block restores only the ShowPlace text.
@@ -1068,7 +1070,11 @@ using System.Threading;
                         // setting resends the other from its text box.
                         SetValue(packedPlaces, decplaces3);
                         lastvalue = Tb_Rem0_ShowPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {

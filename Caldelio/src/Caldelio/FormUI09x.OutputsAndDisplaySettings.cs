@@ -29,6 +29,8 @@ namespace Caldelio
                         // The lock on this serializes the shared fields with the other handlers
                         // that take the same lock.
                         Monitor.Enter(this);
+                        try
+                        {
                         // The low byte comes from the show-places box, so both halves are always
                         // written together and neither is zeroed.
                         oldvalue = (short)System.Convert.ToInt64((Convert.ToDouble(Tb_Humidity_DecShowPlace.Text)));
@@ -40,7 +42,11 @@ namespace Caldelio
                         SetValue(longvalue, decplaces2);
                         // The accepted text becomes the restore point for the next rejected entry.
                         lastvalue = Tb_Humidity_DecSetPlaces.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -81,11 +87,17 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) <= 2 && Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     oldvalue = (short)System.Convert.ToInt64((Convert.ToDouble(Tb_Humidity_DecShowPlace.Text)));
                     newvalue = (short)Convert.ToInt64((Convert.ToDouble(Tb_Humidity_DecSetPlaces.Text)));
                     longvalue = System.Convert.ToInt16(newvalue << 8) + System.Convert.ToInt16(oldvalue);
                     SetValue(longvalue, decplaces2);
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {

@@ -19,6 +19,8 @@ namespace Caldelio {
                       // The scaling, the register write and the lastvalue update all run while
                       // holding the lock on this form instance.
                       Monitor.Enter(this);
+                      try
+                      {
                       // Every write reads the text of both boxes, so changing ShowPlace also
                       // resends the current SetPlace text. If the other box holds text that does
                       // not parse, the exception reverts this box instead.
@@ -36,7 +38,11 @@ namespace Caldelio {
                       // here only after the write, so a later rejected entry comes back to this
                       // text.
                       this.lastvalue = this.Tb_Rem0_ShowPlace.Text;
-                      Monitor.Exit(this);
+                      }
+                      finally
+                      {
+                          Monitor.Exit(this);
+                      }
                   }
                   else
                   {
@@ -90,11 +96,17 @@ namespace Caldelio {
                       if (Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem0_SetPlace.Text) >= 0)
                       {
                           Monitor.Enter(this);
+                          try
+                          {
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_ShowPlace.Text)));
                           short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
                           this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces3);
                           this.lastvalue = this.Tb_Rem0_SetPlace.Text;
-                          Monitor.Exit(this);
+                          }
+                          finally
+                          {
+                              Monitor.Exit(this);
+                          }
                       }
                       else
                       {
@@ -133,11 +145,17 @@ namespace Caldelio {
                   if (Convert.ToDouble(Tb_Rem0_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem0_SetPlace.Text) >= 0)
                   {
                       Monitor.Enter(this);
+                      try
+                      {
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem0_ShowPlace.Text)));
                       short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem0_SetPlace.Text))));
                       this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces3);
                       this.lastvalue = this.Tb_Rem0_SetPlace.Text;
-                      Monitor.Exit(this);
+                      }
+                      finally
+                      {
+                          Monitor.Exit(this);
+                      }
                   }
                   else
                   {
@@ -541,12 +559,18 @@ namespace Caldelio {
                       if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_ShowPlace.Text) >= 0)
                       {
                           Monitor.Enter(this);
+                          try
+                          {
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                           short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
                           // For example SetPlace 2 and ShowPlace 0 give (2 << 8) + 0 = 512.
                           this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces4);
                           this.lastvalue = this.Tb_Rem1_ShowPlace.Text;
-                          Monitor.Exit(this);
+                          }
+                          finally
+                          {
+                              Monitor.Exit(this);
+                          }
                       }
                       else
                       {
@@ -584,11 +608,17 @@ namespace Caldelio {
                   if (Convert.ToDouble(Tb_Rem1_ShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_ShowPlace.Text) >= 0)
                   {
                       Monitor.Enter(this);
+                      try
+                      {
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                       short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
                       this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces4);
                       this.lastvalue = this.Tb_Rem1_ShowPlace.Text;
-                      Monitor.Exit(this);
+                      }
+                      finally
+                      {
+                          Monitor.Exit(this);
+                      }
                   }
                   else
                   {
@@ -634,6 +664,8 @@ namespace Caldelio {
                       if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_SetPlace.Text) >= 0)
                       {
                           Monitor.Enter(this);
+                          try
+                          {
                           short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                           short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
                           this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces4);
@@ -655,7 +687,11 @@ namespace Caldelio {
                           {
                               this.Tb_Rem1_Value.MaxLength = 5;
                           }
-                          Monitor.Exit(this);
+                          }
+                          finally
+                          {
+                              Monitor.Exit(this);
+                          }
                       }
                       else
                       {
@@ -694,11 +730,17 @@ namespace Caldelio {
                   if (Convert.ToDouble(Tb_Rem1_SetPlace.Text) <= 2 && Convert.ToDouble(Tb_Rem1_SetPlace.Text) >= 0)
                   {
                       Monitor.Enter(this);
+                      try
+                      {
                       short places = (short)(Convert.ToInt64(Convert.ToDouble(Tb_Rem1_ShowPlace.Text)));
                       short set = (short)(Convert.ToInt64((Convert.ToDouble(Tb_Rem1_SetPlace.Text))));
                       this.SetValue(Convert.ToInt16((set << 8)) + Convert.ToInt16(places), this.decplaces4);
                       this.lastvalue = this.Tb_Rem1_SetPlace.Text;
-                      Monitor.Exit(this);
+                      }
+                      finally
+                      {
+                          Monitor.Exit(this);
+                      }
                   }
                   else
                   {

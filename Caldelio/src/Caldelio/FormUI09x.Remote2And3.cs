@@ -174,12 +174,18 @@ namespace Caldelio
                         // written.
                         Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_SetPlace.Text));
                         Monitor.Enter(this);
+                        try
+                        {
                         // Both decimal-place settings are packed into one register value, with set
                         // places in the high byte and shown places in the low byte. For example,
                         // SetPlace 1 and ShowPlace 2 give 0x0102, which is 258.
                         SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces5);
                         lastvalue = this.Tb_Rem2_ShowPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -210,11 +216,17 @@ namespace Caldelio
                 if (Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text));
                     Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_SetPlace.Text));
                     SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces5);
                     lastvalue = this.Tb_Rem2_ShowPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -255,13 +267,19 @@ namespace Caldelio
                     if (Convert.ToDouble(this.Tb_Rem2_SetPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem2_SetPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         // Shown places are read from the partner box, so editing set places
                         // rewrites the whole packed value and not just its high byte.
                         Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text));
                         Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_SetPlace.Text));
                         SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces5);
                         lastvalue = this.Tb_Rem2_SetPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -292,11 +310,17 @@ namespace Caldelio
                 if (Convert.ToDouble(this.Tb_Rem2_SetPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem2_SetPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_ShowPlace.Text));
                     Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem2_SetPlace.Text));
                     SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces5);
                     lastvalue = this.Tb_Rem2_SetPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -647,6 +671,8 @@ namespace Caldelio
                     if (Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
                         Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_SetPlace.Text));
                         Int64 Dec = Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow);
@@ -670,7 +696,11 @@ namespace Caldelio
                         {
                             Tb_Rem3_Value.MaxLength = 5;
                         }
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -705,6 +735,8 @@ namespace Caldelio
                 if (Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
                     Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_SetPlace.Text));
                     SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces6);
@@ -721,7 +753,11 @@ namespace Caldelio
                     {
                         Tb_Rem3_Value.MaxLength = 5;
                     }
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -762,11 +798,17 @@ namespace Caldelio
                     if (Convert.ToDouble(this.Tb_Rem3_SetPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem3_SetPlace.Text) >= 0)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
                         Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_SetPlace.Text));
                         SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces6);
                         lastvalue = this.Tb_Rem3_SetPlace.Text;
-                        Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -797,11 +839,17 @@ namespace Caldelio
                 if (Convert.ToDouble(this.Tb_Rem3_SetPlace.Text) <= 2 && Convert.ToDouble(this.Tb_Rem3_SetPlace.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     Int16 DecShow = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_ShowPlace.Text));
                     Int16 DecSet = (Int16)Convert.ToInt64(Convert.ToDouble(this.Tb_Rem3_SetPlace.Text));
                     SetValue(Convert.ToInt16((DecSet << 8)) + Convert.ToInt16(DecShow), decplaces6);
                     lastvalue = this.Tb_Rem3_SetPlace.Text;
-                    Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        Monitor.Exit(this);
+                    }
                 }
                 else
                 {

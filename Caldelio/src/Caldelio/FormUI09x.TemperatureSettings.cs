@@ -123,6 +123,8 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) >= 0)
                     {
                         System.Threading.Monitor.Enter(this);
+                        try
+                        {
                         // Convert.ToInt64 rounds fractional input, so 1.6 becomes 2, and the Int16
                         // cast keeps the low 16 bits of the result.
                         Int16 DecShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
@@ -140,7 +142,11 @@ namespace Caldelio
 
                         SetValue(value,decplaces1);
                         lastvalue = Tb_Temperature_DecShowPlace.Text;
-                        System.Threading.Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            System.Threading.Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -179,6 +185,8 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) <= 2 && Convert.ToDouble(Tb_Temperature_DecShowPlace.Text) >= 0)
                 {
                     System.Threading.Monitor.Enter(this);
+                    try
+                    {
                     // Rounds to a whole count before the Int16 cast, as on the Return path.
                     Int16 DecShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
                     // Text in the input-decimals box that does not parse sends this handler to the
@@ -191,7 +199,11 @@ namespace Caldelio
 
                     SetValue(value,decplaces1);
                     lastvalue = Tb_Temperature_DecShowPlace.Text;
-                    System.Threading.Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        System.Threading.Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -240,6 +252,8 @@ namespace Caldelio
                     if (Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2 && Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) >= 0)
                     {
                         System.Threading.Monitor.Enter(this);
+                        try
+                        {
                         Int16 DecShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
                         // Rounded to a whole count, so 1.4 becomes 1 before it is shifted.
                         Int16 DecSetPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecSetPlace.Text));
@@ -250,7 +264,11 @@ namespace Caldelio
                         SetValue(value,decplaces1);
                         // Updated after the write so that a later rejection restores this text.
                         lastvalue = Tb_Temperature_DecSetPlace.Text;
-                        System.Threading.Monitor.Exit(this);
+                        }
+                        finally
+                        {
+                            System.Threading.Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -286,6 +304,8 @@ namespace Caldelio
                 if (Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) <= 2 && Convert.ToDouble(Tb_Temperature_DecSetPlace.Text) >= 0)
                 {
                     System.Threading.Monitor.Enter(this);
+                    try
+                    {
                     Int16 DecShowPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecShowPlace.Text));
                     Int16 DecSetPlace = (Int16)Convert.ToInt64(Convert.ToDouble(Tb_Temperature_DecSetPlace.Text));
 
@@ -294,7 +314,11 @@ namespace Caldelio
 
                     SetValue(value,decplaces1);
                     lastvalue = Tb_Temperature_DecSetPlace.Text;
-                    System.Threading.Monitor.Exit(this);
+                    }
+                    finally
+                    {
+                        System.Threading.Monitor.Exit(this);
+                    }
                 }
                 else
                 {
