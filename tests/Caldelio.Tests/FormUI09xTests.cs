@@ -195,8 +195,9 @@ namespace Caldelio.Tests
             Type("Tb_Humidity_Step1", "0.5");
             Assert.Equal(0x3205, Reg(56));
             C<TextBox>("Tb_Humidity_MaxRH").Text = "50";
+            Type("Tb_Humidity_Step1", "3");
             Type("Tb_Humidity_Step1", "300");
-            Assert.Equal("Only number (0 -> 100)", Ui.Messages.Single());
+            Assert.Equal(Enumerable.Repeat("Only number (0 -> 2,55)", 2), Ui.Messages);
             Assert.Equal(0x3205, Reg(56));
             Rig.Device[St, 56] = 0;
         }

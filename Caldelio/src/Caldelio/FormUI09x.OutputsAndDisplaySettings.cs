@@ -142,10 +142,11 @@ namespace Caldelio
                 if (e.KeyCode == System.Windows.Forms.Keys.Return)
                 {
 
-                    // The XOR passes a value only when it is at most 100 and not at most -0.01,
-                    // so the accepted range is above -0.01 up to 100. A value that does not parse
-                    // throws and ends in the catch below.
-                    if (((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= 100) ^ ((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= -0.01))
+                    // The XOR passes a value only when it is at most 2.55 and not at most -0.01,
+                    // so the accepted range is above -0.01 up to 2.55, the largest step whose
+                    // hundredths fit bits 8-15. A value that does not parse throws and ends in the
+                    // catch below.
+                    if (((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= 2.55) ^ ((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= -0.01))
                     {
                         Monitor.Enter(this);
                         // This points mStatus and mStatusItem at the step1 register before the
@@ -171,8 +172,8 @@ namespace Caldelio
                     }
                     else
                     {
-                        string errmessage = "Only number (0 -> 100)";
-                        string caption = "Only number (0 -> 100)";
+                        string errmessage = "Only number (0 -> 2,55)";
+                        string caption = "Only number (0 -> 2,55)";
                         MessageBoxButtons buttons = MessageBoxButtons.OK;
                         DialogResult result;
                         result = System.Windows.Forms.MessageBox.Show(errmessage, caption, buttons);
@@ -183,8 +184,8 @@ namespace Caldelio
 
             catch (Exception)
             {
-                string errmessage = "Only number (0 -> 100)";
-                string caption = "Only number (0 -> 100)";
+                string errmessage = "Only number (0 -> 2,55)";
+                string caption = "Only number (0 -> 2,55)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result;
                 result = System.Windows.Forms.MessageBox.Show(errmessage, caption, buttons);
@@ -204,7 +205,7 @@ namespace Caldelio
             double stepvalue;
             try
             {
-                if (((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= 100) ^ ((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= -0.01))
+                if (((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= 2.55) ^ ((Convert.ToDouble(Tb_Humidity_Step1.Text)) <= -0.01))
                 {
                     Monitor.Enter(this);
                     CreateAndRegisterVariables(step1);
@@ -220,8 +221,8 @@ namespace Caldelio
                 }
                 else
                 {
-                    string errmessage = "Only number (0 -> 100)";
-                    string caption = "Only number (0 -> 100)";
+                    string errmessage = "Only number (0 -> 2,55)";
+                    string caption = "Only number (0 -> 2,55)";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
                     DialogResult result;
                     result = MessageBox.Show(errmessage, caption, buttons);
@@ -231,8 +232,8 @@ namespace Caldelio
             }
             catch (Exception)
             {
-                string errmessage = "Only number (0 -> 100)";
-                string caption = "Only number (0 -> 100)";
+                string errmessage = "Only number (0 -> 2,55)";
+                string caption = "Only number (0 -> 2,55)";
                 MessageBoxButtons buttons = MessageBoxButtons.OK;
                 DialogResult result;
                 result = MessageBox.Show(errmessage, caption, buttons);
