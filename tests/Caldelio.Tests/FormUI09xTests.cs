@@ -322,6 +322,19 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void Co2HysteresisAboveItsByteIsRefusedAndKeepsTheDo1Setting()
+        {
+            Rig.Device[St, 5] = 0x0105;
+            Tab("TPCO2");
+            Type("Tb_CO2_CO2Hysteresis", "300");
+            Assert.Equal("Only number (0 -> +255)", Ui.Messages.Single());
+            Assert.Equal(0x0105, Reg(5));
+            Type("Tb_CO2_CO2Hysteresis", "200");
+            Assert.Equal(0x01C8, Reg(5));
+            Rig.Device[St, 5] = 0;
+        }
+
+        [Fact]
         public void Co2SetpointIsWrittenAndAValueOutOfRangeRefused()
         {
             Tab("TPCO2");

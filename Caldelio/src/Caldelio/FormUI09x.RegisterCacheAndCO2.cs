@@ -113,21 +113,21 @@ namespace Caldelio{
 		private void Tb_CO2_CO2Hysteresis_KeyDown(object sender,System.Windows.Forms.KeyEventArgs e){
 			try{
 				if(e.KeyCode==System.Windows.Forms.Keys.Return){
-					// The XOR holds only for 0 to 32767. For -5 both sides are true, so the result
-					// is false. For 40000 both sides are false, so the result is also false.
-					if((System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)<=32767^System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)<0)){
+					// The XOR holds only for 0 to 255. For -5 both sides are true, so the result
+					// is false. For 300 both sides are false, so the result is also false.
+					if((System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)<=255^System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)<0)){
 						lock(this){
 							// Convert.ToInt64 rounds the double to the nearest even whole number,
 							// so 2.5 becomes 2 and 3.5 becomes 4.
 							long temp=System.Convert.ToInt64(System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text));
-							// Mask 255 means only the low byte of the value is written. For 300
-							// (0x12C), the low byte is 0x2C.
+							// Mask 255 means only the low byte of the value is written, which the
+							// range check above keeps the value inside.
 							SetMaskValue(255, temp, 5);
 							lastvalue=Tb_CO2_CO2Hysteresis.Text;
 						}
 					}else{
-						string messageBoxText = "Only number (0 -> +32767)"; 
-						string caption = "Only number (0 -> +32767)";
+						string messageBoxText = "Only number (0 -> +255)"; 
+						string caption = "Only number (0 -> +255)";
 						MessageBoxButtons button1 = MessageBoxButtons.OK;
 						DialogResult Result = MessageBox.Show(messageBoxText, caption, button1); 
 						Tb_CO2_CO2Hysteresis.Text=lastvalue;
@@ -135,8 +135,8 @@ namespace Caldelio{
 					}
 				}
 			}catch(System.Exception ){	
-			string messageBoxText = "Only number (0 -> +32767)"; 
-			string caption = "Only number (0 -> +32767)";
+			string messageBoxText = "Only number (0 -> +255)"; 
+			string caption = "Only number (0 -> +255)";
 			MessageBoxButtons button1 = MessageBoxButtons.OK;
 			DialogResult Result = MessageBox.Show(messageBoxText, caption, button1); 
 			Tb_CO2_CO2Hysteresis.Text=lastvalue;
@@ -144,25 +144,25 @@ namespace Caldelio{
 		}
 		private void Tb_CO2_CO2Hysteresis_Leave(object sender,System.EventArgs e){
 				try{
-					// This is the same 0 to 32767 check as on Return, so leaving the box commits
+					// This is the same 0 to 255 check as on Return, so leaving the box commits
 					// the value too.
-					if(System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)<=32767^System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)<0){
+					if(System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)<=255^System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)<0){
 						lock(this){   
 							SetMaskValue(255, System.Convert.ToInt64(System.Convert.ToDouble(Tb_CO2_CO2Hysteresis.Text)), 5);
 							lastvalue=Tb_CO2_CO2Hysteresis.Text;
 						}
 					}
 					else{
-						string messageBoxText = "Only number (0 -> +32767)"; 
-						string caption = "Only number (0 -> +32767)";
+						string messageBoxText = "Only number (0 -> +255)"; 
+						string caption = "Only number (0 -> +255)";
 						MessageBoxButtons button1 = MessageBoxButtons.OK;
 						DialogResult Result = MessageBox.Show(messageBoxText, caption, button1); 
 						Tb_CO2_CO2Hysteresis.Text=lastvalue;
 						
 					}
 				}catch(System.Exception ){
-					string messageBoxText = "Only number (0 -> +32767)"; 
-					string caption = "Only number (0 -> +32767)";
+					string messageBoxText = "Only number (0 -> +255)"; 
+					string caption = "Only number (0 -> +255)";
 					MessageBoxButtons button1 = MessageBoxButtons.OK;
 					DialogResult Result = MessageBox.Show(messageBoxText, caption, button1); 
 					Tb_CO2_CO2Hysteresis.Text=lastvalue;
