@@ -346,6 +346,20 @@ namespace Caldelio.Tests
         }
 
         [Fact]
+        public void PushLatchLevelIsReadFromBitTwo()
+        {
+            Rig.Device[St, 6] = 0x0400;
+            Rig.Device[St, 23] = 4;
+            Tab("TPDigital");
+            Assert.Equal("Log(1)", C<ComboBox>("Cb_Digital_LatchStatePUSHEnabled").Text);
+            Rig.Device[St, 23] = 0;
+            Tab("TPTemperature");
+            Tab("TPDigital");
+            Assert.Equal("Log(0)", C<ComboBox>("Cb_Digital_LatchStatePUSHEnabled").Text);
+            Rig.Device[St, 6] = 0;
+        }
+
+        [Fact]
         public void ADecimalPlaceRefusedForItsPartnerBoxLeavesTheFormUnlocked()
         {
             Rig.Device[St, 48] = 0x0101;

@@ -248,8 +248,7 @@ namespace Caldelio
             mDriver.UpdateItem(mStatusItem);
             RuntimeValueAttributes attributes;
 
-            // Bit 0 holds the DI1 latch level and bit 2 the push-button latch level. Only a clear
-            // bit 2 sets the push-button text.
+            // Bit 0 holds the DI1 latch level and bit 2 the push-button latch level.
             Int64 lstatus = ((CommunicationVariable)mStatus).GetInt64(ValueSelection.Cooked, out attributes, ValueTransformation.NoTransformation);
             longvalue2 = lstatus;
             if ((lstatus & 1) == 0)
@@ -261,6 +260,10 @@ namespace Caldelio
                 Cb_Digital_LatchStateDI1Enabled.Text = "Log(1)";
             }
             if ((lstatus & 4) == 0)
+            {
+                Cb_Digital_LatchStatePUSHEnabled.Text = "Log(0)";
+            }
+            if ((lstatus & 4) >0)
             {
                 Cb_Digital_LatchStatePUSHEnabled.Text = "Log(1)";
             }
