@@ -137,7 +137,7 @@ namespace Caldelio.Tests
         {
             Ui.Click(f, "writeAllToEepromToolStripMenuItem_Click");
             Assert.StartsWith("Writing to EEPROM finished.", Ui.Messages.Single());
-            Assert.Equal(0x0201, Reg(2));
+            Assert.Equal(0x0200, Reg(2));
             Assert.True(C<System.Windows.Forms.Timer>("ReadingTimer").Enabled);
             Rig.Device[St, 2] = 0;
             Ui.Call(f, "FormUI09x_KeyDown", f, new KeyEventArgs(Keys.F8));

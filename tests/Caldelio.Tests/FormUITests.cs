@@ -344,7 +344,7 @@ namespace Caldelio.Tests
             FormUI w = Open(60);
             Rig.Device[60, 2] = 0x200;
             Ui.Call(w, "FormUI_KeyDown", w, new KeyEventArgs(Keys.F8));
-            Assert.Equal(0x201, Reg(60, 2));
+            Assert.Equal(0x200, Reg(60, 2));
             Rig.Device[60, 2] = 0;
             Ui.Click(w, "BtWriteAllToEeprom_Click");
             Rig.Device[60, 2] = 0x2000;

@@ -254,7 +254,7 @@ namespace Caldelio
                 longvalue = ((CommunicationVariable)m100Variables[0]).GetInt64(ValueSelection.Current, out attributes, ValueTransformation.Raw);
                 if ((longvalue & 0x200) > 0)
                 {
-                    SetMaskValue(0, 0, 10);
+                    SetMaskValue(1, 0, 2);
                     string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     string caption = "Writing to EEPROM finished";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;

@@ -547,8 +547,8 @@ namespace Caldelio
                 longvalue = m100Variables[0].GetInt64(ValueSelection.FinishedValue, out attributes, ValueTransformation.None);
                 if ((longvalue & 512) > 0)
                 {
-                    // Mask 0 with value 0 writes register 3 back with its current contents.
-                    SetMaskValue(0, 0, 3);
+                    // Clears the request bit (bit 0 of register 2) set above.
+                    SetMaskValue(1, 0, 2);
                     string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     string caption = "Writing to EEPROM finished";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;
