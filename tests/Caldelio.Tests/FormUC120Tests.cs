@@ -160,13 +160,14 @@ namespace Caldelio.Tests
             With(station, w =>
             {
                 Ui.Click(w, "BtWriteAllToEeprom_Click");
-                Assert.Equal(1, Reg(station, 2) & 1);
+                Assert.Equal(0, Reg(station, 2) & 1);
                 Assert.StartsWith("Writing to EEPROM finished.", Ui.Messages.Single());
                 Assert.True(Get<Timer>(w, "ReadingTimer").Enabled);
 
                 Rig.Device[station, 2] = 0;
                 Ui.Call(w, w.GetType().Name + "_KeyDown", w, new KeyEventArgs(Keys.F8));
                 Assert.Equal("Cannot write to EEPROM!", Ui.Messages.Last());
+                Assert.Equal(1, Reg(station, 2));
 
                 // The Init group is enabled at address 0 or 1 only; its handler is the job.
                 Assert.False(Get<GroupBox>(w, "GbInitialization").Enabled);

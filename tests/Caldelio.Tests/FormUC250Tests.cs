@@ -178,12 +178,13 @@ namespace Caldelio.Tests
                 Rig.Device[Station, 2] = 0;
                 Ui.Click(w, "writeAllToEepromToolStripMenuItem_Click");
                 Assert.Equal(new[] { "Cannot write to EEPROM!" }, Ui.Messages);
+                Assert.Equal(1, Reg(2));
                 Assert.True(timer.Enabled);
                 Ui.Messages.Clear();
                 Rig.Device[Station, 2] = 0x200;
                 Ui.Call(w, "FormUC250_KeyDown", w, new KeyEventArgs(Keys.F8));
                 Assert.Equal(new[] { "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller." }, Ui.Messages);
-                Assert.Equal(0x201, Reg(2));
+                Assert.Equal(0x200, Reg(2));
                 Assert.True(timer.Enabled);
             }
             finally

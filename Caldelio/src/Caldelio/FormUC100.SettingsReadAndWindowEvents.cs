@@ -288,7 +288,7 @@ namespace Caldelio
                 // Bit 0x0200 of register 0x02 reports that the EEPROM write has finished.
                 if ((longvalue & 0x0200) > 0)
                 {
-                    SetMaskValue(0x0, 0x00, 3);
+                    SetMaskValue(0x01, 0x00, 2);
                     string messageBoxText0 = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     string caption0 = "Writing to EEPROM finished";
                     MessageBoxButtons button0 = MessageBoxButtons.OK;

@@ -414,9 +414,8 @@ namespace Caldelio
                 longvalue = m100Variables[0].GetInt64(ValueSelection.RawValue, out attributes, ValueTransformation.UsingAppliedTransformation);
 
                 if ((longvalue & 0x0200) > 0) { 
-                    // Mask 0 and value 0 leave register 3 as read, so this writes its current
-                    // value back unchanged.
-                    SetMaskValue(0x0000, 0, 3);
+                    // The request bit 0 of register 2 is cleared again.
+                    SetMaskValue(0x0001, 0, 2);
                     System.Windows.Forms.MessageBox.Show("Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.", "Writing to EEPROM finished", MessageBoxButtons.OK); ReadingTimer.Enabled = true; return; 
                 }
 

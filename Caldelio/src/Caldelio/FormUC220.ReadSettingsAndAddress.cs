@@ -339,10 +339,10 @@ namespace Caldelio
                 mDriver.UpdateItem(mStatusItem);
                 longvalue = m100Variables[0].GetInt64(ValueSelection.OriginalValue, out attributes, ValueTransformation.NoTransform);
                 // Bit 0x200 of register 0x0002 signals that the write is complete. The request
-                // bits are then cleared through register 3.
+                // bit is then cleared in register 2.
                 if ((longvalue & 0x0200) > 0)
                 {
-                    SetMaskValue(0x0000, 0x0000, 0x0003);
+                    SetMaskValue(0x0001, 0x0000, 0x0002);
                     string messageboxbody = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     string messageboxcaption = "Writing to EEPROM finished";
                     MessageBoxButtons infobutton = MessageBoxButtons.OK;

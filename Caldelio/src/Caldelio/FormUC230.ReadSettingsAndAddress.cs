@@ -140,7 +140,7 @@ namespace Caldelio
                 // Bit 0x200 of the status register signals that the EEPROM write has completed.
                 if ((longvalue & 0x200) > 0)
                 {
-                    SetMaskValue(0, 0, 3);
+                    SetMaskValue(0x01, 0, 2);
                     string text = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     string caption = "Writing to EEPROM finished";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;

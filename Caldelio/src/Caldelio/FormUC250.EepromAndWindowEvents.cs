@@ -153,9 +153,9 @@ namespace Caldelio
                 longvalue = this.m100Variables[0].GetInt64(ValueSelection.CommunicationVariableValue, out this.attributes);
                 if ((longvalue & 0x200L) > 0L)
                 {
-                    // SetMaskValue is called again with 0 and 0 to clear the request once
+                    // SetMaskValue is called again with 1 and 0 to clear the request once
                     // completion has been seen.
-                    this.SetMaskValue(0L, 0, 3);
+                    this.SetMaskValue(1L, 0, 2);
                     DialogResult result = MessageBox.Show("Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.", "Writing to EEPROM finished");
                     this.ReadingTimer.Enabled = true;
                     return;
