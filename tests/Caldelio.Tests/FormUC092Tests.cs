@@ -95,6 +95,7 @@ namespace Caldelio.Tests
                 Io.OnWrite(Station, 2, 1, 0x201);
                 Ui.Call(window, "FormUC092_KeyDown", window, new KeyEventArgs(Keys.F8));
                 Assert.Equal("Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.", Ui.Messages[1]);
+                Assert.Equal(0x200, Reg(2));
             }
             finally
             {

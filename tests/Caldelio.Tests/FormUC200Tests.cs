@@ -63,7 +63,7 @@ namespace Caldelio.Tests
             Open();
             this[2] = 0x200;
             Click("BtWriteAllToEeprom");
-            Assert.Equal(1, this[2] & 1);
+            Assert.Equal(0x200, this[2]);
             Assert.True(C<Timer>("ReadingTimer").Enabled);
             this[2] = 0;
             Click("BtWriteAllToEeprom");

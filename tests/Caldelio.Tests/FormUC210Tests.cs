@@ -101,6 +101,7 @@ namespace Caldelio.Tests
                 Rig.Device[St, 2] = 0x200;
                 Win.Click(w, "BtWriteAllToEeprom");
                 Assert.StartsWith("Writing to EEPROM finished.", Ui.Messages.Single());
+                Assert.Equal(0x200, R(2));
                 Assert.True(Win.C<Timer>(w, "ReadingTimer").Enabled);
                 Rig.Device[St, 2] = 0;
                 Ui.Messages.Clear();

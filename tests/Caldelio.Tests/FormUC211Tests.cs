@@ -108,11 +108,12 @@ namespace Caldelio.Tests
 
                 Ui.Click(w, "BtWriteAllToEeprom_Click");
                 Assert.StartsWith("Writing to EEPROM finished.", Ui.Messages.Single());
+                Assert.Equal(0x0600, Reg(2));
                 Assert.True(Get<Timer>(w, "ReadingTimer").Enabled);
                 // The Init group is enabled at address 0 or 1 only; its handler is the job.
                 Ui.Click(w, "BtInitialization_Click");
                 Assert.Contains("Initialization eeprom: OK!", Get<TextBox>(w, "textBox43").Text);
-                Assert.Equal(0x0611, Reg(2));
+                Assert.Equal(0x0610, Reg(2));
             });
             Rig.Device[St, 2] = 0x0600;
             Rig.Device[St, 3] = 0x0D00 | St;

@@ -189,6 +189,7 @@ namespace Caldelio.Tests
                 Rig.Device[Station, 2] = 0x200;
                 Ui.Call(w, "FormUC300_KeyDown", w, new KeyEventArgs(Keys.F8));
                 Assert.Equal(new[] { "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller." }, Ui.Messages);
+                Assert.Equal(0x200, Reg(2));
                 Assert.True(timer.Enabled);
             }
             finally

@@ -1032,9 +1032,8 @@ namespace Caldelio
 				longvalue = ((ESG.RcWare.SCADA.Runtime.Shared.Data.Int64CommunicationVariable)(m100Variables[0])).GetInt64((ESG.RcWare.SCADA.Runtime.Shared.Data.ValueSelection.KeepActualValue), out attributes);
 				if ((longvalue & 512) > 0)
 				{
-					// A zero mask with value 0 writes register 3 back unchanged (the read value
-					// ORed with 0).
-					SetMaskValue((long)0x0000, 0, 3);
+					// Clears the write request, bit 0 of register 2, again.
+					SetMaskValue((long)0x01, 0, 2);
 					string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
 					string caption = "Writing to EEPROM finished";
 					MessageBoxButtons buttons = MessageBoxButtons.OK;

@@ -607,9 +607,8 @@ namespace Caldelio
                 // error box.
                 if ((longvalue & 0x0200) > 0)
                 {//eeprom update succeded (0x02-write to eeprom and 0x01-command to save)
-                    // A mask of zero with a value of zero leaves register 3 as read and writes it
-                    // back unchanged.
-                    SetMaskValue(0x0000, 0, 3);
+                    // Clears the save command, bit 0 of register 2, again.
+                    SetMaskValue(0x0001, 0, 2);
                     string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     string caption = "Writing to EEPROM finished";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;

@@ -148,8 +148,8 @@ namespace Caldelio
                 longvalue = m100Variables[0].GetInt64(0L, out attributes, ValueTransformation.Scaled);
                 if ((longvalue & 0x00000200) > 0)
                 {
-                    // On success register 3 is written back as read (mask 0).
-                    SetMaskValue(0L, 0L, 3);
+                    // On success the save request, bit 0 of register 2, is cleared again.
+                    SetMaskValue(1L, 0L, 2);
                     DialogResult result =
                         MessageBox.Show(
                             "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.",

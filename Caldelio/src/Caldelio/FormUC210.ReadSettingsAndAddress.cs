@@ -279,8 +279,8 @@ namespace Caldelio
 
                 if ((longvalue & 512) > 0)
                 {
-                    // Clears the mask once the write is confirmed.
-                    SetMaskValue(0, 0, 3);         //smazani masky
+                    // Clears the write request bit once the write is confirmed.
+                    SetMaskValue(1, 0, 2);         //smazani masky
 
                     string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     string caption = "Writing to EEPROM finished";

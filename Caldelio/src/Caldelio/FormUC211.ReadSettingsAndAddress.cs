@@ -218,7 +218,7 @@ namespace Caldelio
                 {
                     // The request bit is cleared only on success; after a timeout the write
                     // request is left set.
-                    SetMaskValue(0x00, 0, 3);   //Disable write to eeprom
+                    SetMaskValue(0x01, 0, 2);   //Disable write to eeprom
                     string message = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     string caption = "Writing to EEPROM finished";
                     MessageBoxButtons buttons = MessageBoxButtons.OK;

@@ -229,7 +229,7 @@ namespace Caldelio
                 if ((longvalue & 512) > 0) //Eeprom is written
                 {
                     // Clears the write request again once the device confirms the write.
-                    SetMaskValue(0, 0, 3);
+                    SetMaskValue(1, 0, 2);
                     String zprava = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     String titulek = "Writing to EEPROM finished";
                     MessageBoxButtons tlacitka = MessageBoxButtons.OK;
