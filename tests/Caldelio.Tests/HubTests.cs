@@ -88,6 +88,29 @@ namespace Caldelio.Tests
                 .Select(r => r.Cells[0].Value + " " + r.Cells[1].Value + " " + r.Cells[2].Value).ToArray();
         }
 
+        /// <summary>Runs the body while the station falls silent after a read of the Modbus address, so the write that follows gets no answer.</summary>
+        static void SilentAfterRead(int station, int address, Action body)
+        {
+            IDictionary banks = Ui.Get<IDictionary>(Rig.Device, "stations");
+            object bank = banks[station];
+            Rig.Device.Log = line =>
+            {
+                if (line.StartsWith("station " + station + " fc 3 addr " + address + " "))
+                {
+                    banks.Remove(station);
+                }
+            };
+            try
+            {
+                body();
+            }
+            finally
+            {
+                Rig.Device.Log = null;
+                banks[station] = bank;
+            }
+        }
+
         [Fact]
         public void ScanRangeTakesOneTo255AndKeepsTheEndAboveTheStart()
         {
@@ -103,6 +126,11 @@ namespace Caldelio.Tests
             start.Text = "20";
             Ui.Click(Hub, "TbStartAddress_Leave");
             Assert.Equal("20", Get<TextBox>("TbEndAddress").Text);
+            Assert.Equal(20, Get<int>("endaddress"));
+
+            Range(1, 10);
+            start.Text = "20";
+            Ui.Call(Hub, "TbStartAddress_KeyDown", Hub, new KeyEventArgs(Keys.Return));
             Assert.Equal(20, Get<int>("endaddress"));
             Range(1, 10);
         }
@@ -482,6 +510,53 @@ namespace Caldelio.Tests
                 Rig.Close(list);
                 File.Delete(drl);
                 Rig.Device[2, 30] = 0;
+            }
+        }
+
+        [Fact]
+        public void RegisterFileImportCountsAWriteTheDeviceDoesNotAnswer()
+        {
+            Ui.AnswerBoxes();
+            string drl = Path.Combine(Path.GetTempPath(), "hubtest.drl");
+            File.WriteAllLines(drl, new[] { "30;\t1;\t//", "31;\t1;\t//" });
+            Ui.Files.Enqueue(drl);
+            FormRegisterList list = new FormRegisterList(Hub, "M210", 2, 2, true);
+            try
+            {
+                SilentAfterRead(2, 31, () =>
+                {
+                    list.Show();
+                    Assert.True(Ui.Wait(() => Ui.Get<Label>(list, "toolStripStatusSTATUS").Text.Contains("finished"), 20000));
+                });
+                Assert.Equal("Importing finished! \n(2 registers)\n(1) errors", Ui.Get<Label>(list, "toolStripStatusSTATUS").Text);
+            }
+            finally
+            {
+                Rig.Close(list);
+                File.Delete(drl);
+                Rig.Device[2, 30] = 0;
+            }
+        }
+
+        [Fact]
+        public void EditReportsAWriteTheDeviceDoesNotAnswer()
+        {
+            Ui.AnswerBoxes();
+            FormTransferChannel.celladdress = "1";
+            FormTransferChannel.cellregister = "5";
+            FormTransferChannel.celldeci = "0";
+            FormTransferChannel.cellname = "Mode";
+            FormTransferChannel.kanal = 2;
+            FormSetRegisterdec edit = new FormSetRegisterdec();
+            edit.Show();
+            try
+            {
+                SilentAfterRead(1, 4, () => Ui.Click(edit, "button1_Click"));
+                Assert.Equal(new[] { "Write error" }, Ui.Messages);
+            }
+            finally
+            {
+                edit.Close();
             }
         }
     }

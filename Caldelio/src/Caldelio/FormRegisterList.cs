@@ -314,10 +314,8 @@ namespace Caldelio
                             long RawValue = mStatus.GetInt64(ValueSelection.RawValue, out attribute, ValueTransformation.Raw);
                             RawValue = Convert.ToInt64(radek[1]);
                             mStatus.SetInt64Value(ValueSelection.WriteValue, RawValue, attribute, ValueTransformation.Raw); ;
-                            mDriver.WriteItem(mStatusItem);
-                            // Quality is taken from the read's attribute, so a failed write alone
-                            // may not be counted as an error.
-                            error = ((int)attribute.Quality & (int)DataQuality.BadQuality) == (int)DataQuality.BadQuality;
+                            // A write the device rejects or does not answer counts as an error.
+                            error = !mDriver.WriteItem(mStatusItem);
                             if (error)
                             {
                                 errorcounter++;

@@ -284,9 +284,8 @@ namespace Caldelio
                 num1 = this.mStatus.GetInt64(ValueSelection.Clipboard, out attributes1, ValueTransformation.Scada);
                 num1 = Convert.ToInt64(this.textBox1.Text);
                 this.mStatus.SetInt64Value(ValueSelection.Device2, num1, attributes1, ValueTransformation.Scada);
-                this.mDriver.WriteItem(this.mStatusItem);
-                // A quality with the 2 bit set is reported as a write error.
-                this.error = ((int)attributes1.Quality & 2) == 2;
+                // A write the device rejects or does not answer is reported as a write error.
+                this.error = !this.mDriver.WriteItem(this.mStatusItem);
                 if (this.error)
                 {
                     text1 = "Write error";
