@@ -1052,8 +1052,7 @@ namespace Display_V2
         public long SymbolRegisterAllow1
         {
             get { return symbolregisterallow1; }
-            // Unlike SymbolRegisterAllow0, this setter changes the Enabled state of the "_B" boxes
-            // only. A dim box that is not allowed is hidden but keeps its Enabled state.
+            // As SymbolRegisterAllow0: a cleared bit hides the dim box and disables both boxes.
             set
             {
                 symbolregisterallow1 = value;
@@ -1063,131 +1062,157 @@ namespace Display_V2
                 {
                     Symbol_C_G.Visible = true;
                     Symbol_C_B.Enabled = true;
+                    Symbol_C_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_C_G.Visible = false;
                     Symbol_C_B.Enabled = false;
+                    Symbol_C_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 2) > 0)
                 {
                     Symbol_F_G.Visible = true;
                     Symbol_F_B.Enabled = true;
+                    Symbol_F_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_F_G.Visible = false;
                     Symbol_F_B.Enabled = false;
+                    Symbol_F_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 4) > 0)
                 {
                     Symbol_procenta_G.Visible = true;
                     Symbol_procenta_B.Enabled = true;
+                    Symbol_procenta_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_procenta_G.Visible = false;
                     Symbol_procenta_B.Enabled = false;
+                    Symbol_procenta_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 8) > 0)
                 {
                     Symbol_rH_G.Visible = true;
                     Symbol_rH_B.Enabled = true;
+                    Symbol_rH_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_rH_G.Visible = false;
                     Symbol_rH_B.Enabled = false;
+                    Symbol_rH_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 16) > 0)
                 {
                     Symbol_1_G.Visible = true;
                     Symbol_1_B.Enabled = true;
+                    Symbol_1_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_1_G.Visible = false;
                     Symbol_1_B.Enabled = false;
+                    Symbol_1_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 32) > 0)
                 {
                     Symbol_2_G.Visible = true;
                     Symbol_2_B.Enabled = true;
+                    Symbol_2_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_2_G.Visible = false;
                     Symbol_2_B.Enabled = false;
+                    Symbol_2_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 64) > 0)
                 {
                     Symbol_3_G.Visible = true;
                     Symbol_3_B.Enabled = true;
+                    Symbol_3_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_3_G.Visible = false;
                     Symbol_3_B.Enabled = false;
+                    Symbol_3_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 128) > 0)
                 {
                     Symbol_4_G.Visible = true;
                     Symbol_4_B.Enabled = true;
+                    Symbol_4_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_4_G.Visible = false;
                     Symbol_4_B.Enabled = false;
+                    Symbol_4_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 256) > 0)
                 {
                     Symbol_5_G.Visible = true;
                     Symbol_5_B.Enabled = true;
+                    Symbol_5_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_5_G.Visible = false;
                     Symbol_5_B.Enabled = false;
+                    Symbol_5_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 512) > 0)
                 {
                     Symbol_6_G.Visible = true;
                     Symbol_6_B.Enabled = true;
+                    Symbol_6_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_6_G.Visible = false;
                     Symbol_6_B.Enabled = false;
+                    Symbol_6_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 1024) > 0)
                 {
                     Symbol_7_G.Visible = true;
                     Symbol_7_B.Enabled = true;
+                    Symbol_7_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_7_G.Visible = false;
                     Symbol_7_B.Enabled = false;
+                    Symbol_7_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 2048) > 0)
                 {
                     Symbol_A_G.Visible = true;
                     Symbol_A_B.Enabled = true;
+                    Symbol_A_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_A_G.Visible = false;
                     Symbol_A_B.Enabled = false;
+                    Symbol_A_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 4096) > 0)
                 {
                     Symbol_M_G.Visible = true;
                     Symbol_M_B.Enabled = true;
+                    Symbol_M_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_M_G.Visible = false;
                     Symbol_M_B.Enabled = false;
+                    Symbol_M_G.Enabled = false;
                 }
                 // One allow bit covers both fan halves of a level, matching the shared register
                 // bit.
@@ -1196,42 +1221,54 @@ namespace Display_V2
                     Symbol_Fan_L_1_G.Visible = true;
                     Symbol_Fan_R_1_G.Visible = true;
                     Symbol_Fan_L_1_B.Enabled = true;
+                    Symbol_Fan_L_1_G.Enabled = true;
                     Symbol_Fan_R_1_B.Enabled = true;
+                    Symbol_Fan_R_1_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_Fan_L_1_G.Visible = false;
                     Symbol_Fan_R_1_G.Visible = false;
                     Symbol_Fan_L_1_B.Enabled = false;
+                    Symbol_Fan_L_1_G.Enabled = false;
                     Symbol_Fan_R_1_B.Enabled = false;
+                    Symbol_Fan_R_1_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 16384) > 0)
                 {
                     Symbol_Fan_L_2_G.Visible = true;
                     Symbol_Fan_R_2_G.Visible = true;
                     Symbol_Fan_L_2_B.Enabled = true;
+                    Symbol_Fan_L_2_G.Enabled = true;
                     Symbol_Fan_R_2_B.Enabled = true;
+                    Symbol_Fan_R_2_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_Fan_L_2_G.Visible = false;
                     Symbol_Fan_R_2_G.Visible = false;
                     Symbol_Fan_L_2_B.Enabled = false;
+                    Symbol_Fan_L_2_G.Enabled = false;
                     Symbol_Fan_R_2_B.Enabled = false;
+                    Symbol_Fan_R_2_G.Enabled = false;
                 }
                 if ((symbolregisterallow1 & 32768) > 0)
                 {
                     Symbol_Fan_L_3_G.Visible = true;
                     Symbol_Fan_R_3_G.Visible = true;
                     Symbol_Fan_L_3_B.Enabled = true;
+                    Symbol_Fan_L_3_G.Enabled = true;
                     Symbol_Fan_R_3_B.Enabled = true;
+                    Symbol_Fan_R_3_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_Fan_L_3_G.Visible = false;
                     Symbol_Fan_R_3_G.Visible = false;
                     Symbol_Fan_L_3_B.Enabled = false;
+                    Symbol_Fan_L_3_G.Enabled = false;
                     Symbol_Fan_R_3_B.Enabled = false;
+                    Symbol_Fan_R_3_G.Enabled = false;
                 }
 
             }
@@ -1253,31 +1290,37 @@ namespace Display_V2
                 {
                     Symbol_SETTING_G.Visible = true;
                     Symbol_SETTING_B.Enabled = true;
+                    Symbol_SETTING_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_SETTING_G.Visible = false;
                     Symbol_SETTING_B.Enabled = false;
+                    Symbol_SETTING_G.Enabled = false;
                 }
                 if ((symbolregisterallow2 & 2) > 0)
                 {
                     Symbol_ERROR_G.Visible = true;
                     Symbol_ERROR_B.Enabled = true;
+                    Symbol_ERROR_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_ERROR_G.Visible = false;
                     Symbol_ERROR_B.Enabled = false;
+                    Symbol_ERROR_G.Enabled = false;
                 }
                 if ((symbolregisterallow2 & 4) > 0)
                 {
                     Symbol_No_G.Visible = true;
                     Symbol_No_B.Enabled = true;
+                    Symbol_No_G.Enabled = true;
                 }
                 else
                 {
                     Symbol_No_G.Visible = false;
                     Symbol_No_B.Enabled = false;
+                    Symbol_No_G.Enabled = false;
                 }
                 if ((symbolregisterallow2 & 8) > 0)
                 {
