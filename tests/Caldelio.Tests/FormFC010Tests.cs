@@ -15,6 +15,23 @@ namespace Caldelio.Tests
             return Rig.Device[St, register];
         }
 
+        /// <summary>Whether another thread can take the window's lock now.</summary>
+        static bool Unlocked(Form window)
+        {
+            bool free = false;
+            System.Threading.Thread other = new System.Threading.Thread(() =>
+            {
+                free = System.Threading.Monitor.TryEnter(window, 100);
+                if (free)
+                {
+                    System.Threading.Monitor.Exit(window);
+                }
+            });
+            other.Start();
+            other.Join();
+            return free;
+        }
+
         [Fact]
         public void OpensWithTheModulesIdentityAndF5ReadsItAgain()
         {
@@ -164,6 +181,21 @@ namespace Caldelio.Tests
                 Assert.Equal(2, R(28));
                 Win.Type(w, "Tb_ControllerSettings_PBand", "7000");
                 Assert.Equal("Only number (0 -> 6553,5)", Ui.Messages.Single());
+            });
+        }
+
+        [Fact]
+        public void AFractionalSlaveCountIsRefusedAndLeavesTheFormUnlocked()
+        {
+            Win.Run(St, w =>
+            {
+                Rig.Device[St, 28] = 0x0500;
+                Win.Type(w, "Tb_ControllerSettings_NumberOfSlave", "12.5");
+                Assert.Equal("Only number (0 -> 255)", Ui.Messages.Single());
+                Assert.True(Unlocked(w));
+                Win.Leave(w, "Tb_ControllerSettings_NumberOfSlave", "12.5");
+                Assert.True(Unlocked(w));
+                Assert.Equal(0x0500, R(28));
             });
         }
 

@@ -440,6 +440,8 @@ namespace Caldelio
                     if (System.Convert.ToDouble(Tb_ControllerSettings_NumberOfSlave.Text) <= 255 & System.Convert.ToDouble(Tb_ControllerSettings_NumberOfSlave.Text) >= 0)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         // The range check parses the text as a double, but this line parses it as
                         // an integer. A fractional entry such as 12.5 therefore passes the check,
                         // throws here, and ends in the catch branch with the range message.
@@ -448,7 +450,11 @@ namespace Caldelio
                         // becomes 1280.
                         SetMaskValue((UInt16)65280, Tempdata, 28);
                         lastvalue = Tb_ControllerSettings_NumberOfSlave.Text;
+                        }
+                        finally
+                        {
                         Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -478,12 +484,18 @@ namespace Caldelio
                 if (System.Convert.ToDouble(Tb_ControllerSettings_NumberOfSlave.Text) <= 255 & System.Convert.ToDouble(Tb_ControllerSettings_NumberOfSlave.Text) >= 0)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     // As on the Enter path, fractional text passes the double check and then
                     // throws here as an integer parse.
                     UInt16 Tempdata = (UInt16)(System.Convert.ToInt64(Tb_ControllerSettings_NumberOfSlave.Text) << 8);
                     SetMaskValue((UInt16)65280, Tempdata, 28);
                     lastvalue = Tb_ControllerSettings_NumberOfSlave.Text;
+                    }
+                    finally
+                    {
                     Monitor.Exit(this);
+                    }
                 }
                 else
                 {
