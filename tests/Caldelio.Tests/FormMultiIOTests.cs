@@ -22,6 +22,23 @@ namespace Caldelio.Tests
             return Io.Open<FormMultiIO>(Station);
         }
 
+        /// <summary>Whether another thread can take the window's lock now.</summary>
+        static bool Unlocked(Form window)
+        {
+            bool free = false;
+            System.Threading.Thread other = new System.Threading.Thread(() =>
+            {
+                free = System.Threading.Monitor.TryEnter(window, 100);
+                if (free)
+                {
+                    System.Threading.Monitor.Exit(window);
+                }
+            });
+            other.Start();
+            other.Join();
+            return free;
+        }
+
         static void Key(Form window, Keys key)
         {
             Ui.Call(window, "FormMultiIO_KeyDown", window, new KeyEventArgs(key));
@@ -198,6 +215,35 @@ namespace Caldelio.Tests
                 Rig.Close(window);
                 Rig.Device[Station, 24] = 0;
                 Rig.Device[Station, 25] = 0;
+            }
+        }
+
+        [Fact]
+        public void ANegativeOutputLimitIsRefusedAndLeavesTheFormUnlocked()
+        {
+            Form window = Open();
+            ushort[] limits = { Reg(25), Reg(26) };
+            try
+            {
+                Io.Type(window, "comboBox14", "-1", "comboBox14_Enter", "comboBox14_Leave");
+                Assert.True(Unlocked(window));
+                Io.Type(window, "comboBox15", "-1", "comboBox15_Enter", "comboBox15_Leave");
+                Assert.True(Unlocked(window));
+                Ui.Get<ComboBox>(window, "comboBox15").Text = "-1";
+                Ui.Call(window, "comboBox15_KeyDown", window, new KeyEventArgs(Keys.Return));
+                Assert.True(Unlocked(window));
+                Ui.Get<ComboBox>(window, "comboBox14").Text = "-1";
+                Ui.Click(window, "comboBox14_SelectedIndexChanged");
+                Assert.True(Unlocked(window));
+                Ui.Get<ComboBox>(window, "comboBox15").Text = "-1";
+                Ui.Click(window, "comboBox15_SelectedIndexChanged");
+                Assert.True(Unlocked(window));
+                Assert.Equal(Enumerable.Repeat("Only number (0-10)", 5), Ui.Messages);
+                Assert.Equal(limits, new[] { Reg(25), Reg(26) });
+            }
+            finally
+            {
+                Rig.Close(window);
             }
         }
 

@@ -993,6 +993,8 @@ namespace Caldelio
                 if (Convert.ToDouble(CbAO1.Text) <= 10)
                 {
                     System.Threading.Monitor.Enter(this);
+                    try
+                    {
 
                     longvalue = Convert.ToInt64((Convert.ToDouble(CbAO1.Text) / 2.442002442002442e-8)) / 100000;
 
@@ -1000,7 +1002,11 @@ namespace Caldelio
 
                     lastvalue = CbAO1.Text;
 
+                    }
+                    finally
+                    {
                     System.Threading.Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -1030,6 +1036,8 @@ namespace Caldelio
                     if (Convert.ToDouble(CbAO1.Text) <= 10)
                     {
                         System.Threading.Monitor.Enter(this);
+                        try
+                        {
 
                         longvalue = Convert.ToInt64((Convert.ToDouble(CbAO1.Text) / 2.442002442002442e-8)) / 100000;
 
@@ -1037,7 +1045,11 @@ namespace Caldelio
 
                         lastvalue = CbAO1.Text;
 
+                        }
+                        finally
+                        {
                         System.Threading.Monitor.Exit(this);
+                        }
                     }
                     else
                     {

@@ -538,10 +538,16 @@ namespace Caldelio
                 if (Convert.ToDouble(comboBox14.Text) <= 10)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     longvalue = Convert.ToInt64(Convert.ToDouble(comboBox14.Text) / 0.00000002442002442002442) / 100000;
                     rozsah(25);
                     limitaAO1 = comboBox14.Text;
+                    }
+                    finally
+                    {
                     Monitor.Exit(this);
+                    }
 
 
                 }
@@ -591,11 +597,17 @@ namespace Caldelio
                     if (Convert.ToDouble(comboBox15.Text) <= 10)
                     {
                         Monitor.Enter(this);
+                        try
+                        {
                         // Same scaling as output 1: volts × 409.5, truncated. 10 V gives 4095.
                         longvalue = Convert.ToInt64(Convert.ToDouble(comboBox15.Text) / 0.00000002442002442002442) / 100000;
                         rozsah(26);
                         limitaAO2 = comboBox15.Text;
+                        }
+                        finally
+                        {
                         Monitor.Exit(this);
+                        }
                     }
                     else
                     {
@@ -628,10 +640,16 @@ namespace Caldelio
                 if (Convert.ToDouble(comboBox15.Text) <= 10)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     longvalue = Convert.ToInt64(Convert.ToDouble(comboBox15.Text) / 0.00000002442002442002442) / 100000;
                     rozsah(26);
                     limitaAO2 = comboBox15.Text;
+                    }
+                    finally
+                    {
                     Monitor.Exit(this);
+                    }
                 }
                 else
                 {
@@ -708,10 +726,16 @@ namespace Caldelio
                 if (Convert.ToDouble(comboBox14.Text) <= 10)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     longvalue = Convert.ToInt64(Convert.ToDouble(comboBox14.Text) / 0.00000002442002442002442) / 100000;
                     rozsah(25);
                     limitaAO1 = comboBox14.Text;
+                    }
+                    finally
+                    {
                     Monitor.Exit(this);
+                    }
 
 
                 }
@@ -748,10 +772,16 @@ namespace Caldelio
                 if (Convert.ToDouble(comboBox15.Text) <= 10)
                 {
                     Monitor.Enter(this);
+                    try
+                    {
                     longvalue = Convert.ToInt64(Convert.ToDouble(comboBox15.Text) / 0.00000002442002442002442) / 100000;
                     rozsah(26);
                     limitaAO2 = comboBox15.Text;
+                    }
+                    finally
+                    {
                     Monitor.Exit(this);
+                    }
                 }
                 else
                 {
