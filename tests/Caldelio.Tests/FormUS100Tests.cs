@@ -71,8 +71,10 @@ namespace Caldelio.Tests
         {
             Open();
             this[2] = 0x200;
+            Written();
             Click("BtWriteAllToEeprom");
-            Assert.Equal(1, this[2] & 1);
+            Assert.Equal(new[] { 2, 2 }, Written());
+            Assert.Equal(0x200, this[2]);
             Assert.True(C<Timer>("ReadingTimer").Enabled);
             this[2] = 0;
             Click("BtWriteAllToEeprom");

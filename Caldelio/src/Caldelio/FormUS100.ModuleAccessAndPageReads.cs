@@ -408,9 +408,9 @@ namespace Caldelio
                 longvalue = m100Variables[0].GetInt64(ValueSelection.Value, out attributes, ValueTransformation.LittleEndian);
                 if ((longvalue & 512) > 0)
                 {
-                    // Mask 0 and value 0 leave the value unchanged, so this writes register 3 back
-                    // exactly as it was read.
-                    SetMaskValue(0, 0, 3);
+                    // Clears the write request, bit 0 of register 2, once the unit reports the
+                    // write.
+                    SetMaskValue(1 << 0, 0, 2);
                     string Text1 = "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller.";
                     string Text2 = "Writing to EEPROM finished";
                     MessageBoxButtons myButtons = MessageBoxButtons.OK;
