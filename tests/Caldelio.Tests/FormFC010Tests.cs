@@ -15,22 +15,6 @@ namespace Caldelio.Tests
             return Rig.Device[St, register];
         }
 
-        /// <summary>Whether another thread can take the window's lock now.</summary>
-        static bool Unlocked(Form window)
-        {
-            bool free = false;
-            System.Threading.Thread other = new System.Threading.Thread(() =>
-            {
-                free = System.Threading.Monitor.TryEnter(window, 100);
-                if (free)
-                {
-                    System.Threading.Monitor.Exit(window);
-                }
-            });
-            other.Start();
-            other.Join();
-            return free;
-        }
 
         [Fact]
         public void OpensWithTheModulesIdentityAndF5ReadsItAgain()
@@ -192,9 +176,9 @@ namespace Caldelio.Tests
                 Rig.Device[St, 28] = 0x0500;
                 Win.Type(w, "Tb_ControllerSettings_NumberOfSlave", "12.5");
                 Assert.Equal("Only number (0 -> 255)", Ui.Messages.Single());
-                Assert.True(Unlocked(w));
+                Assert.True(Ui.Unlocked(w));
                 Win.Leave(w, "Tb_ControllerSettings_NumberOfSlave", "12.5");
-                Assert.True(Unlocked(w));
+                Assert.True(Ui.Unlocked(w));
                 Assert.Equal(0x0500, R(28));
             });
         }

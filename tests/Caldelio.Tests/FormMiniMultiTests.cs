@@ -23,22 +23,6 @@ namespace Caldelio.Tests
             return Io.Open<FormMiniMulti>(Station);
         }
 
-        /// <summary>Whether another thread can take the window's lock now.</summary>
-        static bool Unlocked(Form window)
-        {
-            bool free = false;
-            System.Threading.Thread other = new System.Threading.Thread(() =>
-            {
-                free = System.Threading.Monitor.TryEnter(window, 100);
-                if (free)
-                {
-                    System.Threading.Monitor.Exit(window);
-                }
-            });
-            other.Start();
-            other.Join();
-            return free;
-        }
 
         static Timer jumpers;
 
@@ -197,10 +181,10 @@ namespace Caldelio.Tests
             try
             {
                 Io.Type(window, "CbAO1", "-1", "CbAO1_Enter", "CbAO1_Leave");
-                Assert.True(Unlocked(window));
+                Assert.True(Ui.Unlocked(window));
                 Ui.Get<ComboBox>(window, "CbAO1").Text = "-1";
                 Ui.Click(window, "CbAO1_SelectedIndexChanged");
-                Assert.True(Unlocked(window));
+                Assert.True(Ui.Unlocked(window));
                 Assert.Equal(new[] { "Only number (0-10)", "Only number (0-10)" }, Ui.Messages);
                 Assert.Equal(0, Reg(9));
             }

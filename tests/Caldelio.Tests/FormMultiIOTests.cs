@@ -22,22 +22,6 @@ namespace Caldelio.Tests
             return Io.Open<FormMultiIO>(Station);
         }
 
-        /// <summary>Whether another thread can take the window's lock now.</summary>
-        static bool Unlocked(Form window)
-        {
-            bool free = false;
-            System.Threading.Thread other = new System.Threading.Thread(() =>
-            {
-                free = System.Threading.Monitor.TryEnter(window, 100);
-                if (free)
-                {
-                    System.Threading.Monitor.Exit(window);
-                }
-            });
-            other.Start();
-            other.Join();
-            return free;
-        }
 
         static void Key(Form window, Keys key)
         {
@@ -226,18 +210,18 @@ namespace Caldelio.Tests
             try
             {
                 Io.Type(window, "comboBox14", "-1", "comboBox14_Enter", "comboBox14_Leave");
-                Assert.True(Unlocked(window));
+                Assert.True(Ui.Unlocked(window));
                 Io.Type(window, "comboBox15", "-1", "comboBox15_Enter", "comboBox15_Leave");
-                Assert.True(Unlocked(window));
+                Assert.True(Ui.Unlocked(window));
                 Ui.Get<ComboBox>(window, "comboBox15").Text = "-1";
                 Ui.Call(window, "comboBox15_KeyDown", window, new KeyEventArgs(Keys.Return));
-                Assert.True(Unlocked(window));
+                Assert.True(Ui.Unlocked(window));
                 Ui.Get<ComboBox>(window, "comboBox14").Text = "-1";
                 Ui.Click(window, "comboBox14_SelectedIndexChanged");
-                Assert.True(Unlocked(window));
+                Assert.True(Ui.Unlocked(window));
                 Ui.Get<ComboBox>(window, "comboBox15").Text = "-1";
                 Ui.Click(window, "comboBox15_SelectedIndexChanged");
-                Assert.True(Unlocked(window));
+                Assert.True(Ui.Unlocked(window));
                 Assert.Equal(Enumerable.Repeat("Only number (0-10)", 5), Ui.Messages);
                 Assert.Equal(limits, new[] { Reg(25), Reg(26) });
             }

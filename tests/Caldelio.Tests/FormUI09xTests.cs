@@ -1,6 +1,5 @@
 using System;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using Galsavel;
 using Xunit;
@@ -96,18 +95,7 @@ namespace Caldelio.Tests
         public void TheTimerTickLeavesTheFormUnlocked()
         {
             Ui.Wait(() => false, 600);
-            bool free = false;
-            Thread other = new Thread(() =>
-            {
-                free = Monitor.TryEnter(f, 100);
-                if (free)
-                {
-                    Monitor.Exit(f);
-                }
-            });
-            other.Start();
-            other.Join();
-            Assert.True(free);
+            Assert.True(Ui.Unlocked(f));
         }
 
         [Fact]
@@ -368,18 +356,7 @@ namespace Caldelio.Tests
             Type("Tb_Temperature_DecShowPlace", "1");
             Assert.Equal("Only number (0 -> 2)", Ui.Messages.Single());
             Assert.Equal(0x0101, Reg(48));
-            bool free = false;
-            Thread other = new Thread(() =>
-            {
-                free = Monitor.TryEnter(f, 100);
-                if (free)
-                {
-                    Monitor.Exit(f);
-                }
-            });
-            other.Start();
-            other.Join();
-            Assert.True(free);
+            Assert.True(Ui.Unlocked(f));
             Rig.Device[St, 48] = 0;
         }
 

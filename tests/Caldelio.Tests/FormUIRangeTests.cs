@@ -76,18 +76,7 @@ namespace Caldelio.Tests
             Enter(w, "Tb_Temperature_Step", (1.5).ToString());
             Assert.Equal(0x3296, Reg(56));
             Assert.Equal(new[] { "Only number (0 -> 100)", "Only number (-199,99 -> +199,99)" }, Ui.Messages);
-            bool free = false;
-            System.Threading.Thread other = new System.Threading.Thread(() =>
-            {
-                free = System.Threading.Monitor.TryEnter(w, 100);
-                if (free)
-                {
-                    System.Threading.Monitor.Exit(w);
-                }
-            });
-            other.Start();
-            other.Join();
-            Assert.True(free);
+            Assert.True(Ui.Unlocked(w));
             Close(w);
         }
 

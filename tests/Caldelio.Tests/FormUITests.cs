@@ -323,18 +323,7 @@ namespace Caldelio.Tests
             FormUI w = Open(60);
             Get<CheckBox>(w, "ChbSynchronizePCTime").Checked = false;
             Ui.Wait(() => false, 600);
-            bool free = false;
-            System.Threading.Thread other = new System.Threading.Thread(() =>
-            {
-                free = System.Threading.Monitor.TryEnter(w, 100);
-                if (free)
-                {
-                    System.Threading.Monitor.Exit(w);
-                }
-            });
-            other.Start();
-            other.Join();
-            Assert.True(free);
+            Assert.True(Ui.Unlocked(w));
             Close(w);
         }
 

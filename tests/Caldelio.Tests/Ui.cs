@@ -118,6 +118,23 @@ namespace Caldelio.Tests
             }
         }
 
+        /// <summary>Whether another thread can take the window's lock now.</summary>
+        public static bool Unlocked(Form window)
+        {
+            bool free = false;
+            Thread other = new Thread(() =>
+            {
+                free = Monitor.TryEnter(window, 100);
+                if (free)
+                {
+                    Monitor.Exit(window);
+                }
+            });
+            other.Start();
+            other.Join();
+            return free;
+        }
+
         /// <summary>Pumps messages until the condition holds or the time is up.</summary>
         public static bool Wait(Func<bool> done, int ms = 5000)
         {
