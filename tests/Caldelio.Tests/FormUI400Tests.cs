@@ -149,19 +149,6 @@ namespace Caldelio.Tests
         }
 
         [Fact]
-        public void EepromWriteAcknowledgedByTheModuleClearsTheRequest()
-        {
-            With(w =>
-            {
-                MSeriesTests.Answer(82, 1, 0x201);
-                Ui.Click(w, "BtWriteAllToEeprom_Click");
-                Assert.Equal(new[] { "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller." }, Ui.Messages);
-                Assert.Equal(0x200, Rig.Device[82, 2]);
-                Assert.True(Ui.Get<System.Windows.Forms.Timer>(w, "ReadingTimer").Enabled);
-            });
-        }
-
-        [Fact]
         public void InitializationIsOfferedInInitModeAndReportsTheModulesAnswer()
         {
             Rig.Device[82, 2] = 0x100;

@@ -175,12 +175,12 @@ namespace Caldelio.Tests
         {
             Each((w, s, i) =>
             {
-                // FormUI400 waits for the module's acknowledgement (bit 0x200).
+                // FormUI400 waits for the module's acknowledgement (bit 0x200), then clears its request.
                 Rig.Device[s, 2] = (ushort)(w is FormUI400 ? 0x200 : 0);
                 Ui.Messages.Clear();
                 Key(w, Keys.F8);
                 Assert.Equal(new[] { "Writing to EEPROM finished. To apply new address and baudrate, reboot the controller." }, Ui.Messages);
-                Assert.Equal(1, Rig.Device[s, 2] & 1);
+                Assert.Equal(w is FormUI400 ? 0 : 1, Rig.Device[s, 2] & 1);
                 Assert.True(Ui.Get<System.Windows.Forms.Timer>(w, "ReadingTimer").Enabled);
             });
         }
