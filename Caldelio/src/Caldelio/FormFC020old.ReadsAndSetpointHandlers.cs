@@ -80,7 +80,7 @@ CreateAndRegisterVariables100(9, 2);//z FB10-11
             else { ChbOutputsManualDO4.Checked = false; }
             if (((value & 16)) > 0) { ChbOutputsManualDO5.Checked = true; }
             else { ChbOutputsManualDO5.Checked = false; }
-            if ((value & 8) > 0) { ChbOutputsManualSWCO.Checked = true; }
+            if ((value & 32) > 0) { ChbOutputsManualSWCO.Checked = true; }
             else { ChbOutputsManualSWCO.Checked = false;   }
             // Only stage codes 0 to 3 set the combo text. Any other high byte leaves the previous
             // text in place.
