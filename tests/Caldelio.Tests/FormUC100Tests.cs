@@ -224,6 +224,11 @@ namespace Caldelio.Tests
             C<TextBox>("TbSynchronizeYear").Text = "2027";
             Click("BtSynchronize");
             Assert.Equal(new[] { 0x34, 0x0512, 0x1224, 0x27 }, new[] { this[48] >> 8, this[49], this[50], this[51] });
+            // Translated day names: the weekday comes from the picked item (index 2, Wednesday).
+            Ui.Call(W, "TranslateText");
+            C<ComboBox>("CbSynchronizeDay").SelectedIndex = 2;
+            Click("BtSynchronize");
+            Assert.Equal(3, this[49] >> 8);
 
             Type("TbOutsideTemp", "-5");
             Assert.Equal(0xFE0C, this[21]);

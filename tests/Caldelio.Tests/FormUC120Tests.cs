@@ -201,6 +201,12 @@ namespace Caldelio.Tests
                 Assert.Equal(0x0208, Reg(station, 49));
                 Assert.Equal(0x0703, Reg(station, 50));
                 Assert.Equal(0x0025, Reg(station, 51));
+
+                // Translated day names: the weekday comes from the picked item (index 2, Wednesday).
+                Ui.Call(w, "TranslateText");
+                Get<ComboBox>(w, "CbSynchronizeDay").SelectedIndex = 2;
+                Ui.Click(w, "BtSynchronize_Click");
+                Assert.Equal(3, Reg(station, 49) >> 8);
             });
         }
 

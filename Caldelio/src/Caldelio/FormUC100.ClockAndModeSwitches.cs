@@ -78,8 +78,8 @@ namespace Caldelio
 					SetMaskValue(1, 1, 2);
 					SetMaskValue(65535, (UInt16)value, 48);
 					Thread.Sleep(300);
-					// Only the exact English day names set den. Any other combo text leaves den at
-					// the value from the last call.
+					// The English day names set den; any other text takes it from the selected item
+					// (0 is Monday). With no selection, den keeps the value from the last call.
 					if(CbSynchronizeDay.Text == "Monday")    {den = 1;}
 					else if(CbSynchronizeDay.Text == "Tuesday")   {den = 2;}
 					else if(CbSynchronizeDay.Text == "Wednesday") {den = 3;}
@@ -87,6 +87,7 @@ namespace Caldelio
 					else if(CbSynchronizeDay.Text == "Friday")    {den = 5;}
 					else if(CbSynchronizeDay.Text == "Saturday")  {den = 6;}
 					else if(CbSynchronizeDay.Text == "Sunday")    {den = 7;}
+					else if(CbSynchronizeDay.SelectedIndex >= 0) {den = CbSynchronizeDay.SelectedIndex + 1;}
 					value = ((den << 8) + ((Convert.ToInt16(TbSynchronizeHour.Text) / 10) << 4) + (Convert.ToInt16(TbSynchronizeHour.Text) % 10));
 					SetMaskValue(1, 1, 2);
 					SetMaskValue(65535, (UInt16)value, 49);
@@ -303,8 +304,8 @@ namespace Caldelio
 		LbDate.Text = translate;
 		Translating(Chb_RTC_SynchronizePCTime.Text);
 		Chb_RTC_SynchronizePCTime.Text = translate;
-      // Refilled from Monday to Sunday, so index 0 is Monday. The typed path compares the selected
-      // text against English names.
+      // Refilled from Monday to Sunday, so index 0 is Monday. The typed path takes the weekday from
+      // the selected index when the text is not an English name.
       CbSynchronizeDay.Items.Clear();
 		Translating("Monday");
 		CbSynchronizeDay.Items.Add(translate);

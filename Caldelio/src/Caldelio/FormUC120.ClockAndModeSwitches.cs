@@ -137,6 +137,10 @@ namespace Caldelio
                         {
                             den = 7;
                         }
+                        else if (CbSynchronizeDay.SelectedIndex >= 0)
+                        {
+                            den = CbSynchronizeDay.SelectedIndex + 1;
+                        }
 
                         // This is the same hour/day layout as the PC-time branch, built from the
                         // entered hour.
@@ -386,8 +390,8 @@ namespace Caldelio
             LbDate.Text = translate;
             Translating(Chb_RTC_SynchronizePCTime.Text);
             Chb_RTC_SynchronizePCTime.Text = translate;
-            // The day combo is rebuilt in Monday..Sunday order. TimeSynchronize compares its Text
-            // with the English names, so the order and values matter there.
+            // The day combo is rebuilt in Monday..Sunday order. TimeSynchronize takes the day from
+            // the selected index when its Text is not an English name, so the order matters there.
             CbSynchronizeDay.Items.Clear();
             Translating("Monday");
             CbSynchronizeDay.Items.Add(translate);

@@ -314,8 +314,8 @@ namespace Caldelio
             Translating(Chb_RTC_SynchronizePCTime.Text);
             Chb_RTC_SynchronizePCTime.Text = translate;
             // The weekday list is rebuilt from Monday to Sunday, so index 0 is Monday.
-            // TimeSynchronize compares CbSynchronizeDay.Text against the untranslated English
-            // names.
+            // TimeSynchronize takes the weekday from that index when CbSynchronizeDay.Text is none
+            // of the English names.
             CbSynchronizeDay.Items.Clear();
             Translating("Monday");
             CbSynchronizeDay.Items.Add(translate);

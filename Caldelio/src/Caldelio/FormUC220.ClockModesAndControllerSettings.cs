@@ -94,8 +94,8 @@ namespace Caldelio
                 SetMaskValue(0xFFFF, (ushort)DataToWrite, 0x30);
                 Thread.Sleep(300);
 
-                // The comparison is against the English day names. The combo box must hold exactly
-                // these strings, or den is left unchanged.
+                // The English day names set den; any other text takes it from the selected index
+                // (0 is Monday). With no selection, den is left unchanged.
                 if (CbSynchronizeDay.Text == "Monday")
                     den = 1;
                 else if (CbSynchronizeDay.Text == "Tuesday")
@@ -110,6 +110,8 @@ namespace Caldelio
                     den = 6;
                 else if (CbSynchronizeDay.Text == "Sunday")
                     den = 7;
+                else if (CbSynchronizeDay.SelectedIndex >= 0)
+                    den = CbSynchronizeDay.SelectedIndex + 1;
 
                 // Same layout as the PC branch: day number in the high byte, BCD hour in the low
                 // byte.
