@@ -75,9 +75,12 @@ namespace Caldelio.Tests
         public void CalibrationSetsTheRangeCalibratesWithTheCalys10AndLeavesTheScaleAlone()
         {
             using (var calibrator = new Calibrator("/dev/ttyUSB13", "AOIP,CALYS10,0,1.0"))
+            using (var other = new Calibrator("/dev/ttyUSB14", "OTHER,DEVICE,0,1.0"))
             {
                 MSeriesTests.AtStation1(0x54, w =>
                 {
+                    // A port listed first that answers with another identity is passed over.
+                    Io.Set(w, "ports", new[] { other.Link, calibrator.Link });
                     MSeriesTests.Only(w, "ChbRange1");
                     MSeriesTests.Answer(1, 0x10, 0x410);
                     Rig.Device[1, 6] = 49150;

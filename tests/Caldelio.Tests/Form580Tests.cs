@@ -165,17 +165,20 @@ namespace Caldelio.Tests
 
         /// <summary>
         /// Initialisation at address 1: without the module's OK bit it stops; with it, the window
-        /// finds the Calys 10 (the calibrator stand-in on a pty that mono lists as /dev/ttyUSB14)
-        /// and calibrates the range.
+        /// finds the Calys 10 (the calibrator stand-in on the pty /dev/ttyUSB14) past a port before
+        /// it in the window's port list that answers with another identity, and calibrates the
+        /// range.
         /// </summary>
         [Fact]
         public void InitialisationChecksTheModuleAndCalibratesTheRangeWithACalys10()
         {
             Calibrator calibrator = new Calibrator("/dev/ttyUSB14", "AOIP,CALYS10,0,1.0");
+            Calibrator other = new Calibrator("/dev/ttyUSB13", "OTHER,DEVICE,0,1.0");
             Form window = null;
             try
             {
                 window = MSeries.OpenOne(0x0058);
+                Io.Set(window, "ports", new[] { other.Link, calibrator.Link });
                 Rig.Device[1, 6] = 49150;
                 TextBox info = Ui.Get<TextBox>(window, "TbInfo");
                 Assert.True(Ui.Get<GroupBox>(window, "GbInitialization").Enabled);
@@ -196,6 +199,14 @@ namespace Caldelio.Tests
                 Assert.Equal(0xAAAA, Rig.Device[1, 4]);
                 Assert.Equal(0xAAAA, Rig.Device[1, 5]);
                 Assert.Equal("-50+50A", Text(window, "CbRangeAI8"));
+
+                // The search at 115200 baud passes over that port to a Calys 75 as well.
+                using (Calibrator calys75 = new Calibrator("/dev/ttyUSB15", "\"AOIP,Calys 75,0,1.0\""))
+                {
+                    Io.Set(window, "ports", new[] { other.Link, calys75.Link });
+                    Ui.Click(window, "BtInitialization_Click");
+                    Assert.Contains("Calys 75 connected! (/dev/ttyUSB15)", info.Text);
+                }
             }
             finally
             {
@@ -204,7 +215,9 @@ namespace Caldelio.Tests
                     MSeries.CloseOne(window);
                 }
                 calibrator.Dispose();
+                other.Dispose();
             }
+            Assert.Contains("< *IDN?", other.Commands);
             Assert.Contains("< RANGE_OUT V50\n< OUT +0.0000e+0000\n< OUT 4.000e+0000\n< OUT +2.000e+0000\n< OUT +0.0000e+0000\n< LOC", calibrator.Heard);
         }
     }

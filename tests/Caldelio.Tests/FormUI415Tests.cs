@@ -172,8 +172,10 @@ namespace Caldelio.Tests
         {
             string programs = FormMain.calibratorport.PortName;
             using (Calibrator calibrator = new Calibrator("/tmp/ui415.pty", "AOIP,CALYS10,0,1.0"))
+            using (Calibrator other = new Calibrator("/tmp/ui415other.pty", "OTHER,DEVICE,0,1.0"))
             {
-                typeof(FormUI415).GetField("ports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, new[] { calibrator.Link });
+                // A port listed first that answers with another identity is passed over.
+                typeof(FormUI415).GetField("ports", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).SetValue(f, new[] { other.Link, calibrator.Link });
                 Rig.Device[St, 20] = 5005;
                 Rig.Device.Log = line =>
                 {

@@ -1143,6 +1143,7 @@ namespace Caldelio
                         found = true;
                         break;
                     }
+                    CalibratorSerialPort.Close();
                 }
                 catch
                 {

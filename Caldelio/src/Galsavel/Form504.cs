@@ -1121,6 +1121,7 @@ namespace Galsavel
                         calibratorFound = true;
                         break;
                     }
+                    CalibratorSerialPort.Close();
                 }
                 catch
                 {

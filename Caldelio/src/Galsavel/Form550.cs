@@ -1918,6 +1918,7 @@ namespace Galsavel
                         kalibrovano = true;
                         break;
                     }
+                    CalibratorSerialPort.Close();
                 }
                 catch
                 {
@@ -1953,6 +1954,7 @@ namespace Galsavel
                             kalibrovano = true;
                             break;
                         }
+                        CalibratorSerialPort.Close();
                     }
                     catch
                     {

@@ -831,6 +831,7 @@ namespace Galsavel {
                                 found = true;
                                 break;
                             }
+                            this.CalibratorSerialPort.Close();
                         }
                         catch {
                             this.CalibratorSerialPort.Close();
@@ -856,6 +857,7 @@ namespace Galsavel {
                                     found = true;
                                     break;
                                 }
+                                this.CalibratorSerialPort.Close();
                             }
                             catch {
                                 this.CalibratorSerialPort.Close();
