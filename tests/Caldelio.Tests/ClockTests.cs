@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
@@ -80,6 +81,31 @@ namespace Caldelio.Tests
                 });
             }
             Assert.Equal(expected, seen);
+        }
+
+        [Fact]
+        public void PcTimeSynchronizeWritesThePcYearWhateverTheYearBoxHolds()
+        {
+            List<string> expected = new List<string>();
+            List<string> seen = new List<string>();
+            foreach (object[] x in Windows)
+            {
+                if (x[3] == null)
+                {
+                    continue;
+                }
+                int station = (int)x[1];
+                Win.Run(station, w =>
+                {
+                    // The year register follows min/sec, day/hour and month/day.
+                    Win.C<Control>(w, "TbSynchronizeYear").Text = "2019";
+                    Win.Check(w, (string)x[3]);
+                    Win.Click(w, (string)x[2]);
+                    expected.Add(x[0] + ": " + Bcd(DateTime.Now.Year - 2000).ToString("X2"));
+                    seen.Add(x[0] + ": " + Rig.Device[station, (int)x[4] + 3].ToString("X2"));
+                });
+            }
+            Assert.True(expected.SequenceEqual(seen), "written: " + string.Join(", ", seen));
         }
     }
 }

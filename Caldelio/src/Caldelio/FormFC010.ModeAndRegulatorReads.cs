@@ -526,9 +526,9 @@ namespace Caldelio
             SetMaskValue(1, 1, 2);//prepinac
             SetMaskValue(0xffff, result, 49);
             System.Threading.Thread.Sleep(300); // cakanie na preslanie
-            // The year is read from the text box even when PC time is used. For example, 2024
-            // becomes BCD 0x24 and is written to register 51.
-            result = ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10 << 4) + (Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10;  //rok
+            // The year goes out as BCD. For example, 2024 becomes 0x24 and is written to
+            // register 51.
+            result = ((DateTime.Now.Year - 2000) / 10 << 4) + (DateTime.Now.Year - 2000) % 10;  //rok
             SetMaskValue(1, 1, 2);//prepinac
             SetMaskValue(0xffff, result, 51);
             System.Threading.Thread.Sleep(300); // cakanie na preslanie

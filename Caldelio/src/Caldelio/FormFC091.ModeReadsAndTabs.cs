@@ -847,10 +847,9 @@ namespace Caldelio
 					synchronize=((weekday<<8)+(((DateTime.Now.Hour/10)<<4)+(DateTime.Now.Hour%10)));
 					SetMaskValue(0x0001, 0x0001, 2);
 					SetMaskValue(0xFFFF, synchronize, 49);
-					// The year is taken from the text box even in PC-time mode. The register holds
-					// two BCD digits of (year - 2000). Example: 2024 gives 2<<4 + 4 = 0x24. Text
-					// that is not a number makes Convert.ToInt16 throw before the rest is written.
-					synchronize=((((Convert.ToInt16(TbSynchronizeYear.Text))-2000)/10)<<4)+(((Convert.ToInt16(TbSynchronizeYear.Text))-2000)%10);
+					// The register holds two BCD digits of (year - 2000). Example: 2024 gives
+					// 2<<4 + 4 = 0x24.
+					synchronize=((((DateTime.Now.Year)-2000)/10)<<4)+(((DateTime.Now.Year)-2000)%10);
 					SetMaskValue(0x0001, 0x0001, 2);
 					SetMaskValue(0xFFFF, synchronize, 51);
 					// Month and day of month as BCD, month in the high byte. Example: 7 March

@@ -55,9 +55,8 @@ namespace Caldelio
 					SetMaskValue(1, 1, 2);
 					SetMaskValue(65535, (UInt16)value, 49);
 					Thread.Sleep(300);
-					// Even in PC-time mode the year comes from the typed field, not the PC clock.
 					// Year 2000+47 gives (4<<4)+7 = 0x47.
-					value = (((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10 << 4) + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10));
+					value = (((DateTime.Now.Year - 2000) / 10 << 4) + ((DateTime.Now.Year - 2000) % 10));
 					SetMaskValue(1, 1, 2);
 					SetMaskValue(65535, (UInt16)value, 51);
 					Thread.Sleep(300);

@@ -82,7 +82,7 @@ namespace Caldelio
                         System.Threading.Thread.Sleep(300);
 
                         //year
-                        tmp = (Convert.ToInt16(Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10 << 4) + (Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10;
+                        tmp = (Convert.ToInt16(System.DateTime.Now.Year - 2000) / 10 << 4) + (System.DateTime.Now.Year - 2000) % 10;
 
                         this.SetMaskValue(1, 1, 2);
                         this.SetMaskValue(65535, (UInt16)tmp, 51);

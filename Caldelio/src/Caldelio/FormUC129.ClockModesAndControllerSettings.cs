@@ -27,8 +27,8 @@ namespace Caldelio
             Refresh();
             try
             {
-            // When checked, minutes, seconds, weekday, hour, month and day come from the PC clock.
-            // The year still comes from TbSynchronizeYear in both branches.
+            // When checked, minutes, seconds, weekday, hour, month, day and year come from the PC
+            // clock.
             if (Chb_RTC_SynchronizePCTime.Checked)
             {
                 // Maps the weekday to 1 (Monday) through 7 (Sunday). This differs from DayOfWeek's
@@ -66,8 +66,8 @@ namespace Caldelio
                 Thread.Sleep(300);
 
                 // Register 51 holds the year minus 2000 (0x7d0) as two BCD digits. A year of 2000
-                // + 17 gives 0x17. Convert.ToInt16 throws on empty or non-numeric text.
-                rtc_value = (((Convert.ToInt16(this.TbSynchronizeYear.Text) - 0x7d0) / 10) << 4) + ((Convert.ToInt16(this.TbSynchronizeYear.Text) - 0x7d0) % 10);
+                // + 17 gives 0x17.
+                rtc_value = (((System.DateTime.Now.Year - 0x7d0) / 10) << 4) + ((System.DateTime.Now.Year - 0x7d0) % 10);
                 SetMaskValue(1, 1, 2); SetMaskValue(0xffff, (ushort)rtc_value, 51);
                 Thread.Sleep(300);
 

@@ -24,9 +24,8 @@ namespace Caldelio
             {
             long value;
 
-            // In the PC branch, only the year still comes from TbSynchronizeYear, so that field
-            // must hold a number even here. DateTime.Now is read again for every field, so a write
-            // that straddles a minute or day boundary can mix two moments.
+            // DateTime.Now is read again for every field, so a write that straddles a minute or
+            // day boundary can mix two moments.
             if (ChbSynchronizePCTime.Checked)
             {
                 // Maps the weekday to 1 for Monday through 7 for Sunday. The day is stored in bits
@@ -85,7 +84,7 @@ namespace Caldelio
 
                 // The year is sent as two BCD digits counted from 2000. For example, 2024 gives
                 // (2<<4)+4 = 0x24. Only years 2000-2099 fit this form.
-                value = (((System.Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10) << 4) + (System.Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10;
+                value = (((System.DateTime.Now.Year - 2000) / 10) << 4) + (System.DateTime.Now.Year - 2000) % 10;
                 SetMaskValue(1, 1, 2);
                 // The PC branch writes the year (51) before the date (50). The manual branch
                 // writes them the other way round.

@@ -674,10 +674,8 @@ namespace Caldelio
                 SetMaskValue(0x0001, 0x0001, 2);
                 SetMaskValue(0xFFFF, dd, 49);
                 System.Threading.Thread.Sleep(300);
-                // Even on the PC path the year comes from the text box. Register 51 is the
-                // two-digit BCD year, so 2024 gives 0x24. Unparsable text throws here after 48 and
-                // 49 have already been written.
-                dd = (((Convert.ToInt16((TbSynchronizeYear.Text)) - 2000) / 10) << 4) + ((Convert.ToInt16((TbSynchronizeYear.Text)) - 2000) % 10);
+                // Register 51 is the two-digit BCD year, so 2024 gives 0x24.
+                dd = (((DateTime.Now.Year - 2000) / 10) << 4) + ((DateTime.Now.Year - 2000) % 10);
                 SetMaskValue(0x0001, 0x0001, 2);
                 SetMaskValue(0xFFFF, dd, 51);
                 System.Threading.Thread.Sleep(300);

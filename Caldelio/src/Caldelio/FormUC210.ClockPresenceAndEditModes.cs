@@ -294,8 +294,7 @@ namespace Caldelio
 			{
 			long value;
 			// If PC time is chosen, each register reads DateTime.Now again, so a minute or hour
-			// boundary crossed between writes can split the time. The year is taken from the text
-			// box in both branches.
+			// boundary crossed between writes can split the time.
 			if (ChbSynchronizePCTime.Checked == true)
 			{
 				// The day number runs from 1 for Monday to 7 for Sunday. den is a field, so if
@@ -347,8 +346,8 @@ namespace Caldelio
 			System.Threading.Thread.Sleep(300);
 
 			// Only two digits of the year are sent: the year minus 2000, split into tens and units
-			// nibbles. A year text that cannot be parsed throws here; the click handler shows the error.
-			value = (((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10);
+			// nibbles.
+			value = (((DateTime.Now.Year - 2000) / 10) << 4) + ((DateTime.Now.Year - 2000) % 10);
 			SetMaskValue(0x0001, 0x0001, 2);
 			SetMaskValue(65535,value,51);
 			System.Threading.Thread.Sleep(300);

@@ -572,8 +572,7 @@ namespace Caldelio
             {
             //--odesílám den, čas
             long g;
-            // Uses the PC's current date and time, except for the year, which always comes from
-            // TbSynchronizeYear in both branches.
+            // Uses the PC's current date and time.
             if (ChbSynchronizePCTime.Checked)//--aktuální čas a datum PC
             {
                 //--zjišťuji den
@@ -607,9 +606,8 @@ namespace Caldelio
                 SetMaskValue(0xFFFF, (ushort)(g), 49);
                 System.Threading.Thread.Sleep(300);
                 // The year is stored as two BCD digits counted from 2000. For example, 2024 gives
-                // 0x24. Non-numeric text in the year box makes Convert.ToInt16 throw a
-                // FormatException.
-                g = ((((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10)); //--rok
+                // 0x24.
+                g = ((((System.DateTime.Now.Year - 2000) / 10) << 4) + ((System.DateTime.Now.Year - 2000) % 10)); //--rok
                 SetMaskValue(0x0001, 1, 2);
                 SetMaskValue(0xFFFF, (ushort)(g), 51);
                 System.Threading.Thread.Sleep(300);

@@ -66,10 +66,9 @@ namespace Caldelio
                 Thread.Sleep(300);
 
                 // Only the two-digit year is stored, as BCD. 2024 gives ((24 / 10) << 4) + 24 % 10
-                // = 0x24. The year comes from TbSynchronizeYear in both branches, so the text box
-                // must hold a number even when the PC time is used.
-                DataToWrite = (((Convert.ToInt16(TbSynchronizeYear.Text))-2000) / 10) << 4;
-                DataToWrite = DataToWrite + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10);
+                // = 0x24.
+                DataToWrite = (((DateTime.Now.Year)-2000) / 10) << 4;
+                DataToWrite = DataToWrite + ((DateTime.Now.Year - 2000) % 10);
                 SetMaskValue(0x0001, 1, 0x02);
                 SetMaskValue(0xFFFF, (ushort)DataToWrite, 0x33);
                 Thread.Sleep(300);

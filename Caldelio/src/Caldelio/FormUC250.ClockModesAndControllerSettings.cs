@@ -74,10 +74,8 @@ namespace Caldelio
                 SetMaskValue(65535, (ushort)timedata2, 49);
                 System.Threading.Thread.Sleep(300);
 
-                // Year as a two-digit BCD offset from 2000. 2024 gives 0x24 = 36. The year comes
-                // from the text box in both branches. A non-numeric text makes Convert.ToInt16
-                // throw here; the click handler shows the error.
-                long timedata3 = ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10 << 4) + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10);
+                // Year as a two-digit BCD offset from 2000. 2024 gives 0x24 = 36.
+                long timedata3 = ((System.DateTime.Now.Year - 2000) / 10 << 4) + ((System.DateTime.Now.Year - 2000) % 10);
                 SetMaskValue(1, 1, 2);
                 SetMaskValue(65535, (ushort)timedata3, 51);
                 System.Threading.Thread.Sleep(300);

@@ -562,7 +562,7 @@ namespace Caldelio
 
                 // The year is sent as a two-digit BCD offset from 2000, so 2017 becomes 0x17. A
                 // year below 2000 or above 2099 does not fit two BCD digits.
-                data = ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10 << 4) + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10);
+                data = ((System.DateTime.Now.Year - 2000) / 10 << 4) + ((System.DateTime.Now.Year - 2000) % 10);
                 SetMaskValue(0x0001, 0x0001, 0x02);
                 SetMaskValue(0xFFFF, (ushort)data, 51);
                 System.Threading.Thread.Sleep(300);

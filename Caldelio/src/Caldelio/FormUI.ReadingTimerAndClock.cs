@@ -327,8 +327,7 @@ namespace Caldelio
 
             this.TbDate.Text = Convert.ToString(datum + "." + mesic + "." + Convert.ToString(2000 + rok));
 
-            // While PC sync is ticked, the manual fields follow the PC clock every tick, so
-            // TimeSynchronize sends what is shown.
+            // While PC sync is ticked, the manual fields follow the PC clock every tick.
             if (ChbSynchronizePCTime.Checked == true)
             {
                 if (DateTime.Now.Second < 10)
@@ -410,9 +409,7 @@ namespace Caldelio
                 SetMaskValue(65535, seconds, 78);
                 System.Threading.Thread.Sleep(300);
 
-                // Even in PC mode the year comes from the text box, which the timer keeps equal to
-                // the PC year while sync is ticked.
-                seconds = (((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10);
+                seconds = (((DateTime.Now.Year - 2000) / 10) << 4) + ((DateTime.Now.Year - 2000) % 10);
                 SetMaskValue(1, 1, 2);
                 SetMaskValue(65535, seconds, 79);
                 System.Threading.Thread.Sleep(300);

@@ -1281,10 +1281,8 @@ namespace Caldelio
                 SetMaskValue(0xFFFF, tim, 23);
                 Thread.Sleep(300);
 
-                // The year is sent as two BCD digits after 2000. 2024 gives 0x24. The year is
-                // taken from the text box even in PC-time mode; the timer keeps it filled with the
-                // PC year.
-                tim = (((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) / 10) << 4) + ((Convert.ToInt16(TbSynchronizeYear.Text) - 2000) % 10);
+                // The year is sent as two BCD digits after 2000. 2024 gives 0x24.
+                tim = (((DateTime.Now.Year - 2000) / 10) << 4) + ((DateTime.Now.Year - 2000) % 10);
                 SetMaskValue(0x0001, 0x0001, 2);
                 SetMaskValue(0xFFFF, tim, 24);
                 Thread.Sleep(300);
